@@ -1,0 +1,16 @@
+namespace SYVIVO
+{
+    /// <summary>
+    /// Build and compatibility constants kept as strings; the compatibility levels trail the
+    /// current version.
+    /// </summary>
+    class Version
+    {
+        internal const string CurrentVersion = "2.4.1821.1";
+        internal const string CurrentVersionAssembly = "2.4.1821.1";
+        internal const string DatabaseCompatibilityLevel = "2.4.1720.1";
+        internal const string ApplicationCompatibilityLevel = "2.4.1720.1";
+        internal const string Copyright = "Worldwide © Jalrotra 2004-2018";
+    }
+
+}

@@ -1,0 +1,224 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.ServiceModel.Configuration;
+using System.ServiceModel.Dispatcher;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Web;
+using System.Text;
+using System.Xml;
+
+using Newtonsoft.Json;
+
+/*
+A WCF extension for IDispatchMessageFormatter
+
+To use it, the WebHttp behavior of the endpoint must apply this extension
+*/
+
+namespace Base.Service.ServiceContracts
+{
+    /// <summary>
+    /// Config element that creates the JSON behaviour with wrapped requests and JSON in both
+    /// directions.
+    /// </summary>
+    public class WebHttpJsonElement : BehaviorExtensionElement
+    {
+        public WebHttpJsonElement()
+        {
+        }
+
+        public override Type BehaviorType
+        {
+            get { return typeof(WebHttpJsonElement.WebHttpJsonBehavior); }
+        }
+
+        protected override object CreateBehavior()
+        {
+            var r = new WebHttpJsonBehavior
+                    {
+                        DefaultBodyStyle = WebMessageBodyStyle.WrappedRequest,
+                        DefaultOutgoingResponseFormat = WebMessageFormat.Json,
+                        DefaultOutgoingRequestFormat = WebMessageFormat.Json,
+                        AutomaticFormatSelectionEnabled = false
+                    };
+            return r;
+        }
+
+        public class WebHttpJsonBehavior : WebHttpBehavior
+        {
+            /// <summary>
+            /// Holds the built-in formatter per operation name for calls the custom formatter hands
+            /// back; shared by all endpoints.
+            /// </summary>
+            static Dictionary<string, IDispatchMessageFormatter> formatters = new Dictionary<string, IDispatchMessageFormatter>();
+
+            protected override IDispatchMessageFormatter GetReplyDispatchFormatter(OperationDescription operationDescription, ServiceEndpoint endpoint)
+            {
+                var mf = new MessageFormatter();
+
+                return mf;
+            }
+
+            protected override IDispatchMessageFormatter GetRequestDispatchFormatter(OperationDescription operationDescription, ServiceEndpoint endpoint)
+            {
+                var mf = MessageFormatter.Instance;
+
+                // Stores the default formatter before returning the shared one, so
+                // DeserializeRequest can delegate Get, List, Create and empty-body calls.
+                formatters[operationDescription.Name] = base.GetRequestDispatchFormatter(operationDescription, endpoint);
+                return mf;
+            }
+
+            internal class MessageFormatter : IDispatchMessageFormatter
+            {
+                private JsonSerializerSettings jsonSettings;
+
+                internal static MessageFormatter Instance = new MessageFormatter();
+
+                public void DeserializeRequest(Message message, object[] parameters)
+                {
+                    string operationName = message.Properties["HttpOperationName"].ToString();
+                    IDispatchMessageFormatter f = formatters[operationName];
+
+                    // Operations named with these prefixes, or with no body, go through the
+                    // standard formatter instead of JSON parsing.
+                    if (operationName.StartsWith("Get") ||
+                        operationName.StartsWith("List") ||
+                        operationName.StartsWith("Create") ||
+                        message.IsEmpty)
+                    {
+                        f.DeserializeRequest(message, parameters);
+                        return;
+                    }
+
+                    XmlDictionaryReader reader = message.GetReaderAtBodyContents();
+                    reader.ReadStartElement("Binary");
+                    Byte[] rawBody = reader.ReadContentAsBase64();
+
+                    var target = message.Headers.To;
+                    // Parameter types are looked up by the request's local path, which must equal
+                    // the prefix/method key built by ExtHelper.
+                    var parameterTypes = ExtHelper.GetParameterTypes(message.Headers.To.LocalPath);
+
+                    if (parameterTypes != null)
+                    {
+                        PrepareJsonSettings();
+                        JsonSerializer ser = JsonSerializer.Create(jsonSettings);
+
+                        // A single parameter takes the whole body as its value, with no wrapping
+                        // object.
+                        if (parameterTypes.Count == 1)
+                        {
+                            MemoryStream ms = new MemoryStream(rawBody);
+
+                            using (StreamReader sr = new StreamReader(ms))
+                            {
+                                using (JsonTextReader jt = new JsonTextReader(sr))
+                                {
+                                    parameters[0] = ser.Deserialize(jt, parameterTypes[0]);
+                                }
+                            }
+
+                            return;
+                        }
+
+                        MemoryStream ms2 = new MemoryStream(rawBody);
+
+                        using (StreamReader sr = new StreamReader(ms2))
+                        {
+                            using (JsonTextReader jt = new JsonTextReader(sr))
+                            {
+                                // Several parameters expect one object whose properties follow
+                                // parameter order; property names are read but not used for
+                                // matching.
+                                jt.Read();
+
+                                for (int i = 0; i < parameters.Length; i++)
+                                {
+                                    jt.Read();
+                                    string parameterName = jt.Value as string;
+                                    jt.Read();
+
+                                    object obj = ser.Deserialize(jt, parameterTypes[i]);
+                                    parameters[i] = obj;
+
+                                    Cleanup(obj);
+                                }
+                            }
+                        }
+
+                        return;
+                    }
+
+                    // Without registered types the raw body goes to the second parameter, so such
+                    // operations need at least two parameters.
+                    parameters[1] = rawBody;
+                }
+
+                private static void InternalCleanup(object obj, HashSet<object> done)
+                {
+                    if (done.Contains(obj))
+                        return;
+
+                    done.Add(obj);
+                }
+
+                private void Cleanup(object obj)
+                {
+                    InternalCleanup(this, new HashSet<object>());
+                }
+
+                public Message SerializeReply(MessageVersion messageVersion, object[] parameters, object result)
+                {
+                    // Stream results pass through unchanged, using the content type the operation
+                    // set or a binary default.
+                    if (result is Stream)
+                    {
+                        var contentType = WebOperationContext.Current.OutgoingResponse.ContentType;
+
+                        if (contentType == null)
+                        {
+                            contentType = "application/binary";
+                        }
+
+                        return WebOperationContext.Current.CreateStreamResponse(result as Stream, contentType);
+                    }
+
+                    PrepareJsonSettings();
+                    JsonSerializer ser = JsonSerializer.Create(jsonSettings);
+
+                    MemoryStream ms = new MemoryStream();
+                    JsonTextWriter writer = new JsonTextWriter( new StreamWriter(ms, Encoding.UTF8));
+
+                    ser.Serialize(writer, result);
+                    // Flush writes buffered text into the stream before rewinding it for the
+                    // response.
+                    writer.Flush();
+                    ms.Flush();
+                    ms.Seek(0, SeekOrigin.Begin);
+
+                    return WebOperationContext.Current.CreateStreamResponse(ms, "application/json");
+                }
+
+                private void PrepareJsonSettings()
+                {
+                    if (jsonSettings == null)
+                    {
+                        // Reference preservation adds $id/$ref markers, which clients must
+                        // understand; null members are left out.
+                        jsonSettings = new JsonSerializerSettings()
+                        {
+                            NullValueHandling = NullValueHandling.Ignore,
+                            Formatting = Newtonsoft.Json.Formatting.Indented,
+                            MaxDepth = 1024,
+                            PreserveReferencesHandling = PreserveReferencesHandling.All
+                        };
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,240 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.ComponentModel;
+using DevExpress.XtraGrid.Views.Grid;
+
+using ICM.DataViewer;
+using ICM.Processing;
+
+namespace ICM.GUILibrary {
+    /// <summary>
+    /// Lists the engine's pending inserts in a grid, with a toolbar that sets their check state
+    /// either for every record or only for the rows highlighted in the grid.
+    /// </summary>
+    public class ConsViewInserts : System.Windows.Forms.UserControl {
+        private ICM.DataViewer.SimpleConsolidationListViewGrid gridInserts;
+        private DevExpress.XtraBars.BarManager barManager1;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraBars.Bar bar1;
+        private ICM.CodeLibrary.ExportMenu exportMenu1;
+        private DevExpress.XtraBars.BarButtonItem btnCheckAll;
+        private DevExpress.XtraBars.BarButtonItem btnUncheckAll;
+        private DevExpress.XtraBars.BarButtonItem btnToggleAll;
+        private DevExpress.XtraBars.BarButtonItem btnCheckSelected;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem1;
+        private DevExpress.XtraBars.BarButtonItem btnUncheckSelected;
+        private DevExpress.XtraBars.BarButtonItem btnToggleSelected;
+        private System.ComponentModel.IContainer components;
+
+        public ConsViewInserts() {
+            InitializeComponent();
+        }
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing) {
+            // InitializeComponent never assigns components, so it stays null here and this check
+            // keeps Dispose from throwing.
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Binds the grid to the engine's Inserts list using the service's mappings.
+        /// </summary>
+        public void Init(ICM.Processing.ConsolidationEngine ce) {
+            gridInserts.InitViewGrid(ce.Inserts, ce.Service.Mappings, "Insert");
+        }
+
+        public object DataSource {
+            get { return gridInserts.DataSource; }
+        }
+
+        #region Designer generated code
+
+        private void InitializeComponent() {
+			this.gridInserts = new ICM.DataViewer.SimpleConsolidationListViewGrid();
+			this.exportMenu1 = new ICM.CodeLibrary.ExportMenu();
+			this.barManager1 = new DevExpress.XtraBars.BarManager();
+			this.bar1 = new DevExpress.XtraBars.Bar();
+			this.btnCheckAll = new DevExpress.XtraBars.BarButtonItem();
+			this.btnUncheckAll = new DevExpress.XtraBars.BarButtonItem();
+			this.btnToggleAll = new DevExpress.XtraBars.BarButtonItem();
+			this.btnCheckSelected = new DevExpress.XtraBars.BarButtonItem();
+			this.btnUncheckSelected = new DevExpress.XtraBars.BarButtonItem();
+			this.btnToggleSelected = new DevExpress.XtraBars.BarButtonItem();
+			this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+			this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+			this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+			this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+			this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
+			((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
+			this.SuspendLayout();
+			this.gridInserts.ContextMenu = this.exportMenu1;
+			this.gridInserts.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.gridInserts.Location = new System.Drawing.Point(0, 33);
+			this.gridInserts.Name = "gridInserts";
+			this.gridInserts.Size = new System.Drawing.Size(416, 271);
+			this.gridInserts.TabIndex = 4;
+			// 
+			// barManager1
+			// 
+			this.barManager1.AllowCustomization = false;
+			this.barManager1.AllowMoveBarOnToolbar = false;
+			this.barManager1.AllowQuickCustomization = false;
+			this.barManager1.AllowShowToolbarsPopup = false;
+			this.barManager1.Bars.AddRange(new DevExpress.XtraBars.Bar[] {
+            this.bar1});
+			this.barManager1.DockControls.Add(this.barDockControlTop);
+			this.barManager1.DockControls.Add(this.barDockControlBottom);
+			this.barManager1.DockControls.Add(this.barDockControlLeft);
+			this.barManager1.DockControls.Add(this.barDockControlRight);
+			this.barManager1.Form = this;
+			this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.btnCheckAll,
+            this.btnUncheckAll,
+            this.btnToggleAll,
+            this.barButtonItem1,
+            this.btnCheckSelected,
+            this.btnUncheckSelected,
+            this.btnToggleSelected});
+			this.barManager1.MaxItemId = 10;
+			// 
+			// bar1
+			// 
+			this.bar1.BarName = "Custom 1";
+			this.bar1.DockCol = 0;
+			this.bar1.DockRow = 0;
+			this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+			this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.btnCheckAll),
+            new DevExpress.XtraBars.LinkPersistInfo(this.btnUncheckAll),
+            new DevExpress.XtraBars.LinkPersistInfo(this.btnToggleAll),
+            new DevExpress.XtraBars.LinkPersistInfo(this.btnCheckSelected, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.btnUncheckSelected),
+            new DevExpress.XtraBars.LinkPersistInfo(this.btnToggleSelected)});
+			this.bar1.OptionsBar.AllowQuickCustomization = false;
+			this.bar1.OptionsBar.AllowRename = true;
+			this.bar1.OptionsBar.DisableClose = true;
+			this.bar1.OptionsBar.DisableCustomization = true;
+			this.bar1.OptionsBar.DrawDragBorder = false;
+			this.bar1.OptionsBar.UseWholeRow = true;
+			this.bar1.Text = "Custom 1";
+			// 
+			// btnCheckAll
+			// 
+			this.btnCheckAll.Caption = "Check all";
+			this.btnCheckAll.Glyph = global::ICM.Properties.Resources.All_Check;
+			this.btnCheckAll.Hint = "Check all records";
+			this.btnCheckAll.Id = 3;
+			this.btnCheckAll.Name = "btnCheckAll";
+			this.btnCheckAll.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnCheckAll_ItemClick);
+			// 
+			// btnUncheckAll
+			// 
+			this.btnUncheckAll.Caption = "Uncheck all";
+			this.btnUncheckAll.Glyph = global::ICM.Properties.Resources.All_Uncheck;
+			this.btnUncheckAll.Hint = "Uncheck all records";
+			this.btnUncheckAll.Id = 4;
+			this.btnUncheckAll.Name = "btnUncheckAll";
+			this.btnUncheckAll.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnUncheckAll_ItemClick);
+			// 
+			// btnToggleAll
+			// 
+			this.btnToggleAll.Caption = "Toggle all";
+			this.btnToggleAll.Glyph = global::ICM.Properties.Resources.All_Toggle;
+			this.btnToggleAll.Hint = "Toggle check all records";
+			this.btnToggleAll.Id = 5;
+			this.btnToggleAll.Name = "btnToggleAll";
+			this.btnToggleAll.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnToggleAll_ItemClick);
+			// 
+			// btnCheckSelected
+			// 
+			this.btnCheckSelected.Caption = "Check selected";
+			this.btnCheckSelected.Glyph = global::ICM.Properties.Resources.Selection_Check;
+			this.btnCheckSelected.Hint = "Check  selected records";
+			this.btnCheckSelected.Id = 7;
+			this.btnCheckSelected.Name = "btnCheckSelected";
+			this.btnCheckSelected.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnCheckSelected_ItemClick);
+			// 
+			// btnUncheckSelected
+			// 
+			this.btnUncheckSelected.Caption = "Uncheck selected";
+			this.btnUncheckSelected.Glyph = global::ICM.Properties.Resources.Selection_Uncheck;
+			this.btnUncheckSelected.Hint = "Uncheck selected records";
+			this.btnUncheckSelected.Id = 8;
+			this.btnUncheckSelected.Name = "btnUncheckSelected";
+			this.btnUncheckSelected.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnUncheckSelected_ItemClick);
+			// 
+			// btnToggleSelected
+			// 
+			this.btnToggleSelected.Caption = "Toggle selected";
+			this.btnToggleSelected.Glyph = global::ICM.Properties.Resources.Selection_Toggle;
+			this.btnToggleSelected.Hint = "Toggle selected records";
+			this.btnToggleSelected.Id = 9;
+			this.btnToggleSelected.Name = "btnToggleSelected";
+			this.btnToggleSelected.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnToggleSelected_ItemClick);
+			// 
+			// barButtonItem1
+			// 
+			this.barButtonItem1.Caption = "-";
+			this.barButtonItem1.Id = 6;
+			this.barButtonItem1.Name = "barButtonItem1";
+			// 
+			// ConsViewInserts
+			// 
+			this.Controls.Add(this.gridInserts);
+			this.Controls.Add(this.barDockControlLeft);
+			this.Controls.Add(this.barDockControlRight);
+			this.Controls.Add(this.barDockControlBottom);
+			this.Controls.Add(this.barDockControlTop);
+			this.Name = "ConsViewInserts";
+			this.Size = new System.Drawing.Size(416, 304);
+			((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
+			this.ResumeLayout(false);
+
+        }
+
+
+
+        #endregion
+
+        /// <summary>
+        /// The all-records buttons go through this selection object, while the selected-rows
+        /// buttons ask the grid itself, since only the grid knows which rows are highlighted.
+        /// </summary>
+        public ICM.Processing.SimpleSelection Actions {
+            get { return gridInserts.Actions; }
+        }
+
+		private void btnCheckAll_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+			Actions.SelectAll();
+		}
+
+		private void btnUncheckAll_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+			Actions.UnselectAll();
+		}
+
+		private void btnToggleAll_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+			Actions.Invert();
+		}
+
+		private void btnCheckSelected_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+			gridInserts.CheckSelectedRows();
+		}
+
+		private void btnUncheckSelected_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+			gridInserts.UncheckSelectedRows();
+		}
+
+		private void btnToggleSelected_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+			gridInserts.ToggleSelectedRows();
+		}
+	}
+}

@@ -1,0 +1,180 @@
+using cytevio.data.common;
+using cytevio.interfaces;
+using System;
+using System.IO;
+using System.IO.Pipes;
+using System.Linq;
+using System.Net;
+using System.Text;
+
+namespace cytevio.communication.server
+{
+    public class NamedPipeTransport : IHttpServerTransport, IDisposable
+    {
+        private NamedPipeServerStream stream;
+        private String name;
+        IConfigurationFactory factory;
+
+        public NamedPipeTransport(IConfigurationFactory factory)
+        {
+            this.factory = factory ?? throw null;
+        }
+
+        public void Address(String address)
+        {
+            name = "qxhttp/" + address.Replace("pipe://", "");
+            if (name[name.Length - 1] == '/') name = name.Substring(0, name.Length - 1);
+        }
+
+        public void Start()
+        {
+            stream = new NamedPipeServerStream(name, PipeDirection.InOut, 2, PipeTransmissionMode.Byte, PipeOptions.Asynchronous, 128 * 1024, 128 * 1024);            
+        }
+
+        public void BeginGetContext(Action<IAsyncResult> cb, object state)
+        {
+            stream.BeginWaitForConnection(new AsyncCallback(cb), state);
+        }
+
+        public IHttpServerTransportContext EndGetContext(IAsyncResult result)
+        {
+            stream.EndWaitForConnection(result);
+            return new TransportContext(factory, stream);
+        }
+
+        private class TransportContext : IHttpServerTransportContext
+        {
+            IHttpServerTransportRequest request;
+            IHttpServerTransportResponse response;
+            IConfigurationFactory factory;
+            NamedPipeServerStream stream;
+
+            private IHttpServerTransportRequest ParseRequest()
+            {
+                var buf = new Byte[4096];
+                var l = stream.Read(buf, 0, buf.Length);
+                var splitIndex = -1;
+                //Scan for the end of the headers (combination of double newlines)
+                for (var i = 1; i < l-1; i += 2) {
+                    if(buf[i] == '\n') {
+                        if(buf[i-1] == '\n') {
+                            splitIndex = i - 1;
+                            break;
+                        }
+                        if(buf[i+1] == '\n') {
+                            splitIndex = i;
+                            break;
+                        }
+                    }
+                }
+                if (splitIndex < 0) splitIndex = l;
+                var headers = Encoding.UTF8.GetString(buf, 0, splitIndex).Split('\n');
+                string[] method_url = headers[0].Split(new[] { ' ' }, 3);
+                var method = method_url[0];
+                var url = method_url[1];
+                var hdr = factory.Create();
+                var contentLength = 0;
+                foreach (var a in headers.Skip(1)) {
+                    var s = a.Split(':');
+                    var k = s[0].Trim();
+                    var v = s[1].Trim();
+                    hdr[k] = v;
+                    if (k.ToLower() == "content-length") int.TryParse(v, out contentLength);
+                }
+                var mStream = new MemoryStream();
+                var extra = Math.Max(0, l - (splitIndex + 2));
+                if (extra > 0) mStream.Write(buf, splitIndex + 2, extra);
+                var remaining = contentLength - extra;
+                while (remaining > 0) {
+                    var n = stream.Read(buf, 0, Math.Min(buf.Length, remaining));
+                    if (n <= 0) break;
+                    mStream.Write(buf, 0, n);
+                    remaining -= n;
+                }
+                mStream.Position = 0;
+                return new TransportRequest(factory, method, url, mStream, hdr);
+            }
+
+            public TransportContext(IConfigurationFactory factory, NamedPipeServerStream stream)
+            {
+                this.factory = factory ?? throw null;
+                this.stream = stream ?? throw null;
+                this.request = ParseRequest();
+                this.response = new TransportResponse(stream);
+            }
+
+            public IHttpServerTransportRequest Request => request;
+
+            public IHttpServerTransportResponse Response => response;
+        }
+
+        private class TransportRequest : IHttpServerTransportRequest
+        {
+            IConfigurationFactory factory;
+            String method, url;
+            MemoryStream body;
+            IData headers;
+            public Encoding ContentEncoding { get; set; } = Encoding.UTF8;
+            public TransportRequest(IConfigurationFactory factory, String method, String url, MemoryStream body, IData headers)
+            {
+                this.factory = factory ?? throw null;
+                this.method = method ?? throw null;
+                this.url = url ?? throw null;
+                this.body = body ?? throw null;
+                this.headers = headers ?? throw null;
+                Url = new Uri(url);
+                RawUrl = url;
+            }
+
+            public Stream InputStream => body;
+
+            public Uri Url { get; private set; }
+
+            public String RawUrl { get; private set; }
+
+            public String HttpMethod => method;
+
+            public System.Collections.Specialized.NameValueCollection Headers => new System.Collections.Specialized.NameValueCollection();
+
+            public CookieCollection Cookies => new CookieCollection();
+
+            public IData Query => factory.Create();
+        }
+
+        private class TransportResponse : IHttpServerTransportResponse
+        {
+            public Encoding ContentEncoding { get; set; } = Encoding.UTF8;
+
+            public Stream OutputStream { get; private set; } = new MemoryStream();
+
+            public int StatusCode { get; set; } = 200;
+            public string StatusDescription { get; set; } = "OK";
+            public string ContentType { get; set; } = "";
+            private NamedPipeServerStream targetStream;
+
+            public TransportResponse(NamedPipeServerStream targetStream)
+            {
+                this.targetStream = targetStream;
+            }
+
+            public void Close()
+            {
+                var messageHeader = $"HTTP/1.1 {this.StatusCode} {this.StatusDescription}\nContent-Type: {this.ContentType}\nServer: Qx-NamedPipe-1\nContent-Length: {this.OutputStream.Position}\n\n";
+                var headerBytes = Encoding.UTF8.GetBytes(messageHeader);
+                this.targetStream.Write(headerBytes, 0, headerBytes.Length);
+                this.OutputStream.Position = 0;
+                this.OutputStream.CopyTo(this.targetStream);
+                this.targetStream.WaitForPipeDrain();
+                this.targetStream.Disconnect();
+            }
+        }
+
+        public void Close()
+        {
+        }
+
+        public void Dispose()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace cytevio.interfaces {
+    /// <summary>
+    /// Kind of a message in a result; None means unclassified.
+    /// </summary>
+    public enum MsgType {
+        None = 0,
+        Warning = 1,
+        Error = 2,
+        Notice = 3
+    }
+}

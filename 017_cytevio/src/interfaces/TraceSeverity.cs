@@ -1,0 +1,16 @@
+namespace cytevio.interfaces {
+    public enum TraceSeverity {
+        NoError = 0,
+        Trace = 1,
+        Debug = 2,
+        Info = 3,
+        Normal = 4,
+        Warning = 5,
+        /// <summary>
+        /// Values are ordered, so severities can be compared to find the highest.
+        /// </summary>
+        Error = 10,
+        Panic = 13,
+        Fatal = 16
+    }
+}

@@ -1,0 +1,47 @@
+using System.Web;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+
+using ServiceStack;
+using ServiceStack.ServiceHost;
+using ServiceModel.Base;
+using Base.Model.Types;
+using Base.Model;
+using ServiceModel.Base.Utilities;
+using Base.Utilities;
+
+using SYVIVO.Model.Types;
+
+using DbType = Base.Model.Types.DbType;
+
+
+namespace SYVIVO.Model
+{
+    #region NextStepResponse
+
+    /// <summary>
+    /// Response<br></br>
+    /// Assembly: SYVIVO.Model
+    /// </summary>
+    [DataContract(Namespace = "http://schemas.example/ws", IsReference = true)]
+    public class NextStepResponse : BaseResponse
+    {
+        #region Fields
+
+        #endregion
+        #region Properties
+
+        /// <summary>
+        /// Outcome of the step as free text; the contract places no format on it, so callers should
+        /// not parse it.
+        /// </summary>
+        [DataMember]
+        public string Result { get; set; }
+        #endregion
+        #region Validate Method
+
+        #endregion
+    }
+
+    #endregion
+}

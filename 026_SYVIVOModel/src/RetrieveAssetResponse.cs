@@ -1,0 +1,48 @@
+using System.Web;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+
+using ServiceStack;
+using ServiceStack.ServiceHost;
+using ServiceModel.Base;
+using Base.Model.Types;
+using Base.Model;
+using ServiceModel.Base.Utilities;
+using Base.Utilities;
+
+using SYVIVO.Model.Types;
+
+using DbType = Base.Model.Types.DbType;
+
+
+namespace SYVIVO.Model
+{
+    #region RetrieveAssetResponse
+
+    /// <summary>
+    /// Response<br></br>
+    /// Assembly: SYVIVO.Model
+    /// </summary>
+    [DataContract(Namespace = "http://schemas.example/ws", IsReference = true)]
+    [KnownType(typeof(Bag))]
+    public class RetrieveAssetResponse : BaseResponse
+    {
+        #region Fields
+
+        #endregion
+        #region Properties
+
+        /// <summary>
+        /// The asset is returned as a string, not a Bag, so the Bag KnownType on this class is not
+        /// used by this member.
+        /// </summary>
+        [DataMember]
+        public string Result { get; set; }
+        #endregion
+        #region Validate Method
+
+        #endregion
+    }
+
+    #endregion
+}

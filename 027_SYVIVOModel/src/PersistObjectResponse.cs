@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+using ServiceModel.Base;
+using Base.Model.Types;
+
+namespace SYVIVO.Model {
+  [DataContract(Namespace="http://schemas.jalrotra.com/ws",IsReference=true)]
+  [KnownType(typeof(Bag))]
+  public partial class PersistObjectResponse : BaseResponse { }
+}

@@ -1,0 +1,18 @@
+using System.Runtime.Serialization;
+using ServiceModel.Base;
+using SYVIVO.Model.Types;
+
+namespace SYVIVO.Model {
+  [DataContract(Namespace="http://schemas.jalrotra.com/ws",IsReference=true)]
+  public partial class RetrieveObjectsRequest : BaseOperation {
+    /// <summary>
+    /// Hides the base member. The getter cast throws if BaseParameters holds another type; null
+    /// passes through.
+    /// </summary>
+    [DataMember]
+    public new RetrieveObjectsParameters Parameters {
+      get { return (RetrieveObjectsParameters) this.BaseParameters; }
+      set { this.BaseParameters = value; }
+    }
+  }
+}

@@ -1,0 +1,9 @@
+namespace syvivo.interfaces
+{
+    public class Options
+    {
+        public bool IncludeNulls;
+        public bool Indented;
+        public string TestName;
+    }
+}

@@ -1,0 +1,6 @@
+namespace SYVIVO.GenericWS
+{
+    public class KeyField
+    {
+    }
+}

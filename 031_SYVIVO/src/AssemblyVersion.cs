@@ -1,0 +1,2 @@
+using System.Reflection;
+[assembly: AssemblyVersion("2.4.1821.1")]

@@ -1,0 +1,10 @@
+namespace Components.Registration
+{
+	public class RunMode
+	{
+		public RunMode()
+		{
+		}
+		public static bool IsPoc;
+	}
+}

@@ -1,0 +1,10 @@
+namespace SP.Agent
+{
+	class TP : cytevio.interfaces.TPBase
+	{
+		/// <summary>
+		/// Parsed is set on creation, so every instance starts marked parsed.
+		/// </summary>
+		public TP() { Parsed = true; }
+	}
+}

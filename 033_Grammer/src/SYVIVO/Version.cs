@@ -1,0 +1,21 @@
+using System;
+
+namespace SYVIVO
+{
+    /// <summary>
+    /// Version strings for this build; the compatibility levels are kept separately from the
+    /// current version.
+    /// </summary>
+    class Version
+    {
+        internal const string CurrentVersion = "2.4.1821.1";
+        
+        internal const string CurrentVersionAssembly = CurrentVersion;
+
+        internal const string DatabaseCompatibilityLevel = "2.4.1720.1";
+
+        internal const string ApplicationCompatibilityLevel = "2.4.1720.1";
+
+        internal const string Copyright = "Worldwide © Jalrotra 2004-2018";
+    }
+}

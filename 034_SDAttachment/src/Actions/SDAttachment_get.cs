@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using html = System.Net.FtpClient;
+
+namespace SDAttachment.Actions
+{
+    public class SDAttachment_get:BaseAction
+    {
+        #region BaseAction Members
+
+        /// <summary>
+        /// Arguments are: action, type name, entity id, attachment oid.
+        /// </summary>
+        public override void Execute(string[] args)
+        {
+            string ftpentryfullfilename = null;
+
+            string sdfilename = null;
+            string filepath = null;
+            string localpath2 = null;
+            Dictionary<string, string> d = this.GetConfig();
+            string sdserver = d["sdserver"];
+            string sduser = d["sduser"];
+            string sdpassword = d["sdpassword"];
+            string localpath = d["localpath"];
+            string ftproot = d["ftproot"];
+            string ftpuser = d["ftpuser"];
+            string ftppassword = d["ftppassword"];
+            string ftpserver = d["ftpserver"];
+
+            MySession session = null;
+            try
+            {
+                string id = args[1];
+                // The entity id is parsed as an int here, while put parses it as a long.
+                int entity_id = int.Parse(args[2]);
+                java.lang.Long attachment_oid = new java.lang.Long(long.Parse(args[3]));
+
+                Log_entity_id = entity_id.ToString();
+                Log_attachment_oid = args[3];
+
+                session = MySession.openMySession(sdserver, sduser, sdpassword);
+                com.hp.itsm.api.interfaces.IAttachedItemHome attachedItemHome = session.getAttachedItemHome();
+                com.hp.itsm.api.interfaces.IEntityInfoHome entityInfoHome = session.getEntityInfoHome();
+                // The type name is matched case-insensitively against the API's interface names
+                // with an 'i' prefix added; Substring(1) then takes its correctly cased form.
+                Type it = typeof(com.hp.itsm.api.interfaces.IAttachedItemHome).Assembly.GetType("com.hp.itsm.api.interfaces.i" + id, false, true);
+                if (it == null)
+                {
+                    throw new Exception("Type " + id + " not valid!");
+                }
+                id = it.Name.Substring(1);
+
+                com.hp.ifc.api.ApiHome apiHome = session.getApiHome("com.hp.itsm.api.impl.Api" + id + "Home") as com.hp.ifc.api.ApiHome;
+                if (apiHome == null)
+                {
+                    throw new Exception("Type " + id + " not valid!");
+                }
+                Log_entity_type = id;
+
+                com.hp.itsm.api.interfaces.ILifeCycleObject lifeCycleObject = apiHome.entityOpen((long)entity_id) as com.hp.itsm.api.interfaces.ILifeCycleObject;
+                if (lifeCycleObject != null)
+                {
+                    com.hp.itsm.api.interfaces.IAttachment attachment = lifeCycleObject.getAttachment();
+                    com.hp.itsm.api.interfaces.IAttachedItem[] attachedItems = attachment.getAttachedItems();
+                    foreach (com.hp.itsm.api.interfaces.IAttachedItem attachedItem in attachedItems)
+                    {
+                        if (((attachedItem as com.hp.ifc.api.IApiEntity).getOID()).longValue() == attachment_oid.longValue())
+                        {
+                            // The store path is ftproot/Type/ followed by the entity OID as 32 hex
+                            // digits split into 3-character folders. For example, OID 0x1A gives
+                            // 31 zeros then "1A", so ten folders of "000" and a last folder "01A".
+                            string strPath = ftproot;
+                            if (!strPath.EndsWith("/"))
+                                strPath += "/";
+                            strPath += id + "/";
+                            string key2 = String.Format("{0:X32}", ((lifeCycleObject as com.hp.ifc.api.IApiEntity).getOID()).longValue());
+                            while (key2.Length > 0)
+                            {
+                                if (key2.Length < 3)
+                                {
+                                    strPath += key2 + "/";
+                                    key2 = "";
+                                }
+                                else
+                                {
+                                    strPath += key2.Substring(0, 3) + "/";
+                                    key2 = key2.Substring(3);
+                                }
+                            }
+                            filepath = strPath;
+                            string attachmentoidhex = String.Format("{0:X32}", ((attachedItem as com.hp.ifc.api.IApiEntity).getOID()).longValue());
+                            // The attachment OID as 32 hex digits is read as a GUID, and the file
+                            // is stored under its hyphenated "D" form.
+                            Guid bytes = new Guid(attachmentoidhex);
+                            strPath = filepath + bytes.ToString("D");
+                            ftpentryfullfilename = strPath;
+                            // Each download goes into its own subfolder named after the decimal
+                            // attachment OID.
+                            localpath2 = (((attachedItem as com.hp.ifc.api.IApiEntity).getOID()).longValue()).ToString();
+                            sdfilename = attachedItem.getBaseName();
+                            break;
+                        }
+                    }
+                    if (ftpentryfullfilename == null)
+                    {
+                        throw new Exception("attachment not found");
+                    }
+                }
+                else
+                {
+                    throw new Exception("entity not found");
+                }
+            }
+            finally
+            {
+                if (session != null)
+                    session.closeConnection();
+            }
+
+            // Only reached once the attachment was found, because otherwise an exception has
+            // already been thrown.
+            if (ftpentryfullfilename != null)
+            {
+                using (html.FtpClient client = new html.FtpClient(ftpuser, ftppassword, ftpserver))
+                {
+                    client.SecurityNotAvailable += new html.SecurityNotAvailable(cl_SecurityNotAvailable);
+                    string localfilepath = Path.Combine(localpath, localpath2);
+                    if (!Directory.Exists(localfilepath))
+                        Directory.CreateDirectory(localfilepath);
+                    // The target folder is compared with the resolved path of the file, so a base
+                    // name holding separators or ".." that points outside the OID folder is
+                    // refused.
+                    string localdirectory = Path.GetFullPath(localfilepath).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+                    localfilepath = Path.Combine(localfilepath, sdfilename);
+                    string targetdirectory = Path.GetDirectoryName(Path.GetFullPath(localfilepath));
+                    if (targetdirectory == null ||
+                        !string.Equals(targetdirectory.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar), localdirectory, StringComparison.OrdinalIgnoreCase))
+                    {
+                        throw new Exception("invalid attachment file name " + sdfilename);
+                    }
+                    // Any existing local copy is removed before the download.
+                    if (File.Exists(localfilepath))
+                        File.Delete(localfilepath);
+
+                    Log_filename = sdfilename;
+                    Log_fullfilename = localfilepath;
+
+                    client.Download(ftpentryfullfilename, localfilepath, html.FtpDataType.Binary);
+                }
+            }
+        }
+        /// <summary>
+        /// Leaving Cancel false lets the connection go on without FTP security when the server does
+        /// not offer it.
+        /// </summary>
+        void cl_SecurityNotAvailable(html.FtpSecurityNotAvailable e)
+        {
+            e.Cancel = false;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using Jalvavel.Model.Enums.Base;
+
+namespace Jalvavel.Model.Base
+{
+    /// <summary>
+    /// Write shape of a treatment; toolings are linked by id only.
+    /// </summary>
+    public interface ITreatmentSaveDto : IDto
+    {
+        #region Propiedades
+
+        int Id { get; set; }
+
+        string Name { get; set; }
+
+        string Description { get; set; }
+
+        TreatmentScope Scope { get; set; }
+
+        ToolingPartType ToolingPartType { get; set; }
+
+        ToolingStatus ToolingStatus { get; set; }
+
+        #endregion Propiedades
+
+        #region Toolings
+
+        /// <summary>
+        /// Company that owns the toolings listed in ToolingIdList.
+        /// </summary>
+        int CompanyIdForToolings { get; set; }
+
+        HashSet<int> ToolingIdList { get; set; } // IDs of the Tooling to associate with this entity (they are already saved in the db)
+
+        #endregion Toolings
+    }
+}

@@ -1,0 +1,28 @@
+namespace Jalvavel.Model.Cad
+{
+    /// <summary>
+    /// Source of the assembly description in an imported model.
+    /// </summary>
+    public enum AssemblyDescriptionOption
+    {
+        /// <summary>
+        /// By Name
+        /// </summary>
+        ByName = 0,
+
+        /// <summary>
+        /// By TAG
+        /// </summary>
+        ByTag = 1,
+
+        /// <summary>
+        /// By Property
+        /// </summary>
+        ByProperty = 2,
+
+        /// <summary>
+        /// By Description
+        /// </summary>
+        ByDescription = 3
+    }
+}

@@ -1,0 +1,11 @@
+namespace Jalvavel.Model.Cad
+{
+    /// <summary>
+    /// Where the drawing designer is read from.
+    /// </summary>
+    public enum DrawingDesignerOption
+    {
+        ByIfcEntity = 0,
+        ByProperty = 1
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using Jalvavel.Core.Base;
+using Jalvavel.Model.Base;
+using Jalvavel.Model.Enums.Stock;
+
+namespace Jalvavel.Model.Stock
+{
+    /// <summary>
+    /// One entry in an order's status history, recording who set the status and when.
+    /// </summary>
+    public interface IOrderStatusDto : IDto
+    {
+        int OrderId { get; set; }
+        int? EmployeeId { get; set; }
+        EmployeeDto Employee { get; set; }
+        OrderStatusValue Status { get; set; }
+        /// <summary>
+        /// StatusDateTime is when the status took effect; CreationDateTime is when the entry was
+        /// recorded.
+        /// </summary>
+        DateTime StatusDateTime { get; set; }
+        DateTime CreationDateTime { get; set; }
+        string CreationUserName { get; set; }
+    }
+}

@@ -1,0 +1,84 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+
+namespace Jalvavel.Model.Stock
+{
+    /// <summary>
+    /// Result for all weeks of the availability calculation of a stock article, displaying the incomings details
+    /// </summary>
+    [DebuggerDisplay("StockArticleId={this.StockArticleId}, Length={this.Length}, Width={this.Width}")]
+    public class StockToTermDetailsResultDto : IStockToTermDetailsResultDto, IStockToTermBaseDto, IDto
+    {
+        /// <summary>
+        /// Gets or sets the stock article identifier.
+        /// </summary>
+        /// <value>
+        /// The stock article identifier.
+        /// </value>
+        public int StockArticleId { get; set; }
+
+        /// <summary>
+        /// Gets or sets the length.
+        /// </summary>
+        /// <value>
+        /// The length.
+        /// </value>
+        public double Length { get; set; }
+
+        /// <summary>
+        /// Gets or sets the width.
+        /// </summary>
+        /// <value>
+        /// The width.
+        /// </value>
+        public double Width { get; set; }
+
+        /// <summary>
+        /// Gets or sets the current quantity.
+        /// </summary>
+        /// <value>
+        /// The current quantity.
+        /// </value>
+        public double? CurrentQuantity { get; set; }
+
+        /// <summary>
+        /// Gets or sets the current quantity threshold message.
+        /// </summary>
+        /// <value>
+        /// The current quantity threshold message.
+        /// </value>
+        public string CurrentQuantityThresholdMessage { get; set; }
+
+        /// <summary>
+        /// Gets or sets the current weight.
+        /// </summary>
+        /// <value>
+        /// The current weight.
+        /// </value>
+        public double? CurrentWeight { get; set; }
+
+        /// <summary>
+        /// Gets or sets the weeks.
+        /// </summary>
+        /// <value>
+        /// The weeks.
+        /// </value>
+        public Dictionary<int, StockToTermWeekDto> Weeks { get; set; }
+
+        /// <summary>
+        /// Gets or sets the incoming orders.
+        /// </summary>
+        /// <value>
+        /// The incoming orders.
+        /// </value>
+        public IEnumerable<IncomingOrderInfoDto> IncomingOrders { get; set; }
+
+        /// <summary>
+        /// Gets or sets the incoming bookings.
+        /// </summary>
+        /// <value>
+        /// The incoming bookings.
+        /// </value>
+        public IEnumerable<IncomingBookingInfoDto> IncomingBookings { get; set; }
+    }
+}

@@ -1,0 +1,370 @@
+using JalraLor;
+using SYVIVO.Connector.SyllabusPlus.Generated;
+using SP.Model;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace SYVIVO.Connector.SyllabusPlus.Generated {
+  /// <summary>
+  /// Data connector for the entity HCMaximumHour
+  /// </summary>
+  public class GENHCMaximumHour : SyllabusPlusBase {
+
+    /// <summary>
+    /// Fields Supported by Entity
+    /// </summary>
+    public static MembersDict Fields = new MembersDict();
+
+    /// <summary>
+    /// Related Entities
+    /// </summary>
+    public static SortedDictionary<string, SyllabusRelatedEntity> RelatedEntities = new SortedDictionary<string, SyllabusRelatedEntity>();
+
+
+    /// <summary>
+    /// Default Constructor
+    /// </summary>
+    /// <param name="application">Caltano Application</param>
+    /// <param name="fields">Selected fields</param>
+    public GENHCMaximumHour(Application application, List<string> fields) : base(application, fields) {
+    }
+
+    /// <summary>
+    /// Runs once per type, before first use, so both tables are filled before any instance reads
+    /// them; adding a key twice would throw and stop the type from loading.
+    /// </summary>
+    static GENHCMaximumHour()
+    {
+      RelatedEntities.Add("HCMaximumHour_AssociatedTags", new SyllabusRelatedEntity("HCMaximumHour_AssociatedTags", "AssociatedTags", "HCMaximumHours", "Tags"));
+      RelatedEntities.Add("HCMaximumHour_TimeBlocks", new SyllabusRelatedEntity("HCMaximumHour_TimeBlocks", "TimeBlocks", "HCMaximumHours", "TimeBlocks"));
+      Fields.Add("Department_ObjectId", new SyllabusField("Department_ObjectId", false, "string", true, null));
+      Fields.Add("Description", new SyllabusField("Description", false, "string", false, null));
+      Fields.Add("Enabled", new SyllabusField("Enabled", false, "bool", false, null));
+      Fields.Add("HostKey", new SyllabusField("HostKey", false, "string", false, null));
+      Fields.Add("MaximumPeriods", new SyllabusField("MaximumPeriods", false, "int", false, null));
+      Fields.Add("Name", new SyllabusField("Name", false, "string", false, null));
+      // Fields whose second argument is true, such as this one, SubTypeTitle and TimeStamp, have
+      // no case in SetValues, so a value sent for them is never written back.
+      Fields.Add("RelationshipChanges", new SyllabusField("RelationshipChanges", true, "string", false, null));
+      Fields.Add("RelationshipChanges2", new SyllabusField("RelationshipChanges2", false, "string", false, null));
+      Fields.Add("SubTypeTitle", new SyllabusField("SubTypeTitle", true, "string", false, null));
+      Fields.Add("TimeStamp", new SyllabusField("TimeStamp", true, "DateTime", false, null));
+      Fields.Add("UniqueName", new SyllabusField("UniqueName", false, "string", false, null));
+      Fields.Add("UserText1", new SyllabusField("UserText1", false, "string", false, null));
+      Fields.Add("UserText1NoLineFeeds", new SyllabusField("UserText1NoLineFeeds", false, "string", false, null));
+      Fields.Add("UserText2", new SyllabusField("UserText2", false, "string", false, null));
+      Fields.Add("UserText3", new SyllabusField("UserText3", false, "string", false, null));
+      Fields.Add("UserText4", new SyllabusField("UserText4", false, "string", false, null));
+      Fields.Add("UserText5", new SyllabusField("UserText5", false, "string", false, null));
+    }
+
+    /// <summary>
+    /// Retrieve All Rows Of The Entity
+    /// </summary>
+    public override IEnumerable<object[]> Read() {
+      // The rows are produced lazily, one record at a time, so the college collection is walked
+      // only while the caller keeps enumerating.
+      foreach (IHCMaximumHour record in _application.ActiveCollege.HCMaximumHours) {
+        yield return GetValues(record);
+      }
+    }
+
+    /// <summary>
+    /// Insert Values Into Syllabus+ 
+    /// </summary>
+    public override void Insert(object[] values) {
+      // The record is created before any value is set; if every setter then fails, an empty record
+      // still remains in the college.
+      var newObject = _application.ActiveCollege.CreateHCMaximumHour();
+      SetValues(newObject, values);
+    }
+
+    /// <summary>
+    /// Update Values Inside Syllabus+
+    /// </summary>
+    public override void Update(string hostKey, object[] values) {
+       HCMaximumHours records = _application.ActiveCollege.HCMaximumHours.Find(hostKey);
+       // A key matching no record, or more than one record, is skipped with no error. Indexing
+       // starts at 1, so records[1] is the only match.
+       if (records.Count == 1) {
+         var record = records[1];
+         SetValues(record, values);
+       }
+    }
+
+    /// <summary>
+    /// Delete Values From Syllabus+
+    /// </summary>
+    public override void Delete(string hostKey) {
+       HCMaximumHours records = _application.ActiveCollege.HCMaximumHours.Find(hostKey);
+       // Nothing is deleted unless exactly one record matches the key.
+       if (records.Count == 1) {
+         var record = records[1];
+         _application.ActiveCollege.DeleteHCMaximumHour(record);
+       }
+    }
+
+    /// <summary>
+    /// Given a Syllabus+ Object, get all selected values
+    /// </summary>
+    public object[] GetValues(IHCMaximumHour record) {
+      // Values line up with _selectedFields by position; a field with no case, or one whose getter
+      // throws, is left as null.
+      object[] values = new object[_selectedFields.Count];
+      for(int col = 0; col < _selectedFields.Count; col++) {
+      try {
+        switch ( _selectedFields[col] ) {
+          // The selected name here is Department_HostKey, while the Fields table lists
+          // Department_ObjectId; a record with no Department leaves this column null.
+          case "Department_HostKey":
+            values[col] = record.Department.HostKey;
+			break;
+		  case "Description":
+            values[col] = record.Description;
+			break;
+		  case "Enabled":
+            values[col] = record.Enabled;
+			break;
+		  case "HostKey":
+            values[col] = record.HostKey;
+			break;
+		  case "MaximumPeriods":
+            values[col] = record.MaximumPeriods;
+			break;
+		  case "Name":
+            values[col] = record.Name;
+			break;
+		  case "ObjectId":
+            values[col] = record.ObjectId;
+			break;
+		  case "RelationshipChanges":
+            values[col] = record.RelationshipChanges;
+			break;
+		  case "RelationshipChanges2":
+            values[col] = record.RelationshipChanges2;
+			break;
+		  case "SubTypeTitle":
+            values[col] = record.SubTypeTitle;
+			break;
+		  case "TimeStamp":
+            values[col] = record.TimeStamp;
+			break;
+		  case "UniqueName":
+            values[col] = record.UniqueName;
+			break;
+		  case "UserText1":
+            values[col] = record.UserText1;
+			break;
+		  case "UserText1NoLineFeeds":
+            values[col] = record.UserText1NoLineFeeds;
+			break;
+		  case "UserText2":
+            values[col] = record.UserText2;
+			break;
+		  case "UserText3":
+            values[col] = record.UserText3;
+			break;
+		  case "UserText4":
+            values[col] = record.UserText4;
+			break;
+		  case "UserText5":
+            values[col] = record.UserText5;
+			break;
+        }
+      }catch(Exception ex) { }
+      }
+      return values;
+    }
+
+
+    /// <summary>
+    /// Given a Syllabus+ Object and a set of values which is not null, populate Syllabus+ 
+    /// </summary>
+    public void SetValues(IHCMaximumHour record, object[] values) {
+      for(int col = 0; col < _selectedFields.Count; col++) {
+        // A column holding the Null marker is skipped, leaving the current value as it is; a plain
+        // null here throws, since Equals is called on it.
+        if (values[col].Equals(SyllabusSpecialField.Null)) {
+          continue;
+        }
+        // Any cast, parse or lookup failure drops only this field; the remaining columns are still
+        // applied.
+        try {
+          switch ( _selectedFields[col] ) {
+            case "Department_HostKey":
+            record.Department = FindObject<Department>(values[col], (x) => _college.Departments.Find(x)); 
+			break;
+			case "Description":
+              record.Description = (string) values[col];
+			break;
+			case "Enabled":
+              // Text "1" counts as true; other text goes to bool.Parse, so "0" throws and the
+              // field keeps its old value.
+              record.Enabled = values[col] is bool ? (bool) values[col] : (values[col].ToString() == "1"  || bool.Parse((string) values[col]));
+			break;
+			case "HostKey":
+              record.HostKey = (string) values[col];
+			break;
+			case "MaximumPeriods":
+              // A non-int value is turned into text and parsed, so "8" gives 8 and "8.5" throws
+              // and is skipped.
+              record.MaximumPeriods = values[col] is int ? (int) values[col] : int.Parse(values[col].ToString());
+			break;
+			case "Name":
+              record.Name = (string) values[col];
+			break;
+			case "RelationshipChanges2":
+              record.RelationshipChanges2 = (string) values[col];
+			break;
+			case "UniqueName":
+              record.UniqueName = (string) values[col];
+			break;
+			case "UserText1":
+              record.UserText1 = (string) values[col];
+			break;
+			case "UserText1NoLineFeeds":
+              record.UserText1NoLineFeeds = (string) values[col];
+			break;
+			case "UserText2":
+              record.UserText2 = (string) values[col];
+			break;
+			case "UserText3":
+              record.UserText3 = (string) values[col];
+			break;
+			case "UserText4":
+              record.UserText4 = (string) values[col];
+			break;
+			case "UserText5":
+              record.UserText5 = (string) values[col];
+			break;
+	    }
+      }catch(Exception ex) { }
+      }
+    }
+
+
+    internal override GenEnumerable<IObjectWithName> OpenCollection() {
+      return new GenEnumerable<IObjectWithName>(_application.ActiveCollege.HCMaximumHours);
+    }
+
+
+    /// <summary>
+    /// With a record given, the key is looked up only among that record's own links; with null, it
+    /// is looked up across the whole college. Only a single match is returned.
+    /// </summary>
+    internal override IObjectWithName FindRelated(IObjectWithName obj, string relatedKey, string linkName) {
+      if (obj != null) {
+        IHCMaximumHour item = (IHCMaximumHour) obj;
+        switch (linkName) {
+          case "AssociatedTags":
+            var col1 = item.AssociatedTags.Find(relatedKey);
+            if (col1.Count == 1) return col1[1] as IObjectWithName ;
+            break;
+
+          case "TimeBlocks":
+            var col2 = item.TimeBlocks.Find(relatedKey);
+            if (col2.Count == 1) return col2[1] as IObjectWithName ;
+            break;
+       }
+     } else {
+        switch (linkName) {
+          case "AssociatedTags":
+            var col1 = _application.ActiveCollege.Tags.Find(relatedKey);
+            if (col1.Count == 1) return col1[1] as IObjectWithName ;
+            break;
+
+          case "TimeBlocks":
+            var col2 = _application.ActiveCollege.TimeBlocks.Find(relatedKey);
+            if (col2.Count == 1) return col2[1] as IObjectWithName ;
+            break;
+       }
+      }
+      return null;
+    }
+
+    /// <summary>
+    /// relatedObj must be of the type the link holds, Tag or TimeBlock; any other type throws a
+    /// cast error here. An unknown link name does nothing.
+    /// </summary>
+    internal override void CreateRelationInternal(IObjectWithName obj, IObjectWithName relatedObj, string linkName) {
+        IHCMaximumHour item = (IHCMaximumHour) obj;
+        switch (linkName) {
+          case "AssociatedTags":
+            var col1 = (Tag) relatedObj;
+            item.AssociatedTags.Add(col1);
+            break;
+
+          case "TimeBlocks":
+            var col2 = (TimeBlock) relatedObj;
+            item.TimeBlocks.Add(col2);
+            break;
+       }
+    }
+
+    internal override void RemoveRelationInternal(IObjectWithName obj, IObjectWithName relatedObj, string linkName) {
+        IHCMaximumHour item = (IHCMaximumHour) obj;
+        switch (linkName) {
+          case "AssociatedTags":
+            var col1 = (Tag) relatedObj;
+            item.AssociatedTags.Remove(col1);
+            break;
+
+          case "TimeBlocks":
+            var col2 = (TimeBlock) relatedObj;
+            item.TimeBlocks.Remove(col2);
+            break;
+       }
+    }
+
+    internal override IObjectWithName Find(string key) {
+      var records = _application.ActiveCollege.HCMaximumHours.Find(key);
+      if (records.Count == 1) return records[1] as IObjectWithName ;
+      return null;
+    }
+
+    /// <summary>
+    /// An unknown link name returns null, not an empty collection, so callers must check for null.
+    /// </summary>
+    internal override GenEnumerable<IObjectWithName> GetLinkCollection(string linkName, IObjectWithName obj) {
+        IHCMaximumHour item = (IHCMaximumHour) obj;
+        switch (linkName) {
+          case "AssociatedTags":
+            return new GenEnumerable<IObjectWithName>(item.AssociatedTags);
+
+          case "TimeBlocks":
+            return new GenEnumerable<IObjectWithName>(item.TimeBlocks);
+
+       }
+      return null;
+    }
+
+    internal override GenEnumerable<IObjectWithName> GetAllOtherCollection(string linkName) {
+        switch (linkName) {
+          case "AssociatedTags":
+            return new GenEnumerable<IObjectWithName>(_application.ActiveCollege.Tags);
+
+          case "TimeBlocks":
+            return new GenEnumerable<IObjectWithName>(_application.ActiveCollege.TimeBlocks);
+
+       }
+      return null;
+    }
+
+    protected override object[] GetValues(object Object) {
+      return GetValues(Object as IHCMaximumHour);
+    }
+
+    /// <summary>
+    /// The HostKey is passed so listeners can pick out the record without reading it again.
+    /// </summary>
+    private void AfterCreateEvent(HCMaximumHour Object) {
+      AfterCreate(Object, Object.HostKey);
+    }
+
+    private void AfterModifyEvent(HCMaximumHour Object, string PropertyName) {
+      AfterModify(Object, PropertyName, Object.HostKey);
+    }
+
+  }
+}

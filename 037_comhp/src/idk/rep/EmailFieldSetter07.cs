@@ -1,0 +1,27 @@
+using System.Runtime.CompilerServices;
+using com.hp.ifc.wf;
+
+namespace com.hp.idk.rep
+{
+	/// <summary>
+	/// Unlike the atv setters, this one stores through atw, under key 633318790267007.
+	/// </summary>
+	internal sealed class EmailFieldSetter07 : SpecificSet
+	{
+		private readonly WFEmail email;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal EmailFieldSetter07(WFEmail email)
+		{
+			this.email = email;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void set(object value)
+		{
+			// Switching this call to atv would change which store routine receives key
+			// 633318790267007.
+			WFEmail.atw(email, 633318790267007L, value);
+		}
+	}
+}

@@ -1,0 +1,31 @@
+namespace com.hp.idk.rep
+{
+	#pragma warning disable 1591
+	
+	
+	/// <summary>
+	/// Account contract.
+	/// </summary>
+	[global::IKVM.Attributes.SourceFileAttribute(null)]
+	public interface IAccount
+	{
+		
+		public const string REVISION = "$Revision: 2 $";
+		
+		[global::IKVM.Attributes.HideFromJavaAttribute]
+		public static class __Fields
+		{
+			/// <summary>
+			/// Must keep the same value as REVISION above.
+			/// </summary>
+			public const string REVISION = "$Revision: 2 $";
+		}
+		
+		bool isSystemAccount();
+		
+		/// <summary>
+		/// Days left before the password expires.
+		/// </summary>
+		int getDaysUntilPasswordExpires();
+	}
+}

@@ -1,0 +1,38 @@
+namespace com.hp.idk.rep
+{
+	using System;
+	
+	using AppInteger = com.hp.ifc.types.AppInteger;
+	using AppOID = com.hp.ifc.types.AppOID;
+	using AppString = com.hp.ifc.types.AppString;
+	using AppAttributeSelection = com.hp.ifc.util.marshal.AppAttributeSelection;
+	using ApplicationException = com.hp.ifc.util.types.ApplicationException;
+	using AppOIDPool = com.hp.ifc.util.AppOIDPool;
+	using AppRoleInfo = com.hp.ifc.rep.AppRoleInfo;
+	using AppContext = com.hp.ifc.wf.AppContext;
+	using Entity = com.hp.ifc.wf.Entity;
+	using IAppContextOther = com.hp.ifc.wf.IAppContextOther;
+	using AppObject = com.hp.ifc.wf.AppObject;
+	using EntityHome = com.hp.ifc.wf.EntityHome;
+	
+	/// <summary>
+	/// Home for Index entities; it hides a detail selection under 1124 from view.
+	/// </summary>
+	public class IndexHome:com.hp.ifc.wf.EntityHome
+	{
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public IndexHome():base()
+		{
+		}
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override com.hp.ifc.util.marshal.AppAttributeSelection getInvisibleSelection()
+		{
+			com.hp.ifc.util.marshal.AppAttributeSelection selection = base.getInvisibleSelection();
+			// The nested selection for 1124 is built with 21 and is added to the base invisible
+			// selection, replacing any entry already at that key.
+			com.hp.ifc.util.marshal.AppAttributeSelection detailSelection = new com.hp.ifc.util.marshal.AppAttributeSelection(21L);
+			selection.putValue(1124L, detailSelection);
+			return selection;
+		}
+	}
+}

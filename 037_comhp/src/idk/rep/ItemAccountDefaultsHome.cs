@@ -1,0 +1,43 @@
+namespace com.hp.idk.rep
+{
+	using System;
+	
+	using AppInteger = com.hp.ifc.types.AppInteger;
+	using AppOID = com.hp.ifc.types.AppOID;
+	using AppString = com.hp.ifc.types.AppString;
+	using AppAttributeSelection = com.hp.ifc.util.marshal.AppAttributeSelection;
+	using ApplicationException = com.hp.ifc.util.types.ApplicationException;
+	using AppOIDPool = com.hp.ifc.util.AppOIDPool;
+	using AppRoleInfo = com.hp.ifc.rep.AppRoleInfo;
+	using AppContext = com.hp.ifc.wf.AppContext;
+	using Entity = com.hp.ifc.wf.Entity;
+	using IAppContextOther = com.hp.ifc.wf.IAppContextOther;
+	using AppObject = com.hp.ifc.wf.AppObject;
+	using EntityHome = com.hp.ifc.wf.EntityHome;
+	
+	/// <summary>
+	/// Home for account defaults that makes five attributes part of the cached selection.
+	/// </summary>
+	public class ItemAccountDefaultsHome:com.hp.ifc.wf.EntityHome
+	{
+		public const System.String REVISION = "$Revision: 1 $";
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public ItemAccountDefaultsHome():base()
+		{
+		}
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		
+		public override com.hp.ifc.util.marshal.AppAttributeSelection getCachedSelection()
+		{
+			// Adds each attribute only when it is absent, so entries already set by the base
+			// selection or a subclass are kept as they are.
+			com.hp.ifc.util.marshal.AppAttributeSelection selection = base.getCachedSelection();
+			selection.putValueIfNotExists(com.hp.ifc.util.AppOIDPool.getOID(281481151971346L));
+			selection.putValueIfNotExists(com.hp.ifc.util.AppOIDPool.getOID(281481151971340L));
+			selection.putValueIfNotExists(com.hp.ifc.util.AppOIDPool.getOID(281481151971342L));
+			selection.putValueIfNotExists(com.hp.ifc.util.AppOIDPool.getOID(281481151971344L));
+			selection.putValueIfNotExists(com.hp.ifc.util.AppOIDPool.getOID(281481151971348L));
+			return selection;
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using com.hp.ifc.util;
+using j2netif;
+using java.lang;
+using Class = ikvm.@internal.ClassLiteral;
+
+namespace com.hp.idk.rep
+{
+	[SourceFile("SystemAction.java")]
+	public class SystemAction : Action
+	{
+		[LineNumberTable(20)]
+		public SystemAction()
+		{
+			GC.KeepAlive(this);
+		}
+
+		[LineNumberTable(23)]
+		protected internal override void afterQuery()
+		{
+			base.afterQuery();
+			// Outside system-designer builds, loaded system actions cannot be modified or deleted.
+			if (!AppCompilerDirectives.SYSTEMDESIGNER)
+			{
+				getProperties().setDeleteAllowed(false);
+				getProperties().setModifyAllowed(false);
+			}
+		}
+
+		// Constants
+		public const string REVISION = "$Revision: 6 $";
+	}
+}

@@ -1,0 +1,55 @@
+using System;
+using com.hp.ifc.util.marshal;
+namespace com.hp.idk.rep
+{
+	/// <summary>
+	/// A kernel code whose ordering attribute is kept unique.
+	/// </summary>
+	public class WFKernelCodeOrdered : WFKernelCode
+	{
+		public const System.String REVISION = "$Revision: 3 $";
+		
+		/// <summary>
+		/// Non-Integer values are ignored. A unique value is stored. If the uniqueness check
+		/// throws, the set is retried with value+1 through setValue, so a taken 5 tries 6, then 7,
+		/// and so on until a free one is found.
+		/// </summary>
+		private void  setOrdering(System.Object b)
+		{
+			if (b is java.lang.Integer)
+			{
+				try
+				{
+					if (checkUniqueValue(281481141616857L, b))
+						standardSetValue(281481141616857L, b);
+				}
+				catch (System.Exception)
+				{
+					long l = 281481141616857L;
+					setValue(l, new java.lang.Integer(((java.lang.Integer) b).intValue() + 1));
+				}
+			}
+		}
+
+		public WFKernelCodeOrdered()
+		{
+			GC.KeepAlive(this);
+		}
+		
+		/// <summary>
+		/// Ordering becomes the default sort attribute, and every write to it goes through
+		/// setOrdering.
+		/// </summary>
+		protected internal override void  afterCreate()
+		{
+			base.afterCreate();
+			setDefaultOrderingAttribute(281481141616857L);
+			registerSpecificSet(281481141616857L, new KernelCodeOrderingSet(this));
+		}
+		
+		internal static void  callSetOrdering(WFKernelCodeOrdered b, System.Object c)
+		{
+			b.setOrdering(c);
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System.Runtime.CompilerServices;
+using com.hp.ifc.util.marshal;
+using com.hp.ifc.wf;
+
+namespace com.hp.idk.rep
+{
+	/// <summary>
+	/// Adapter that adds the wrapped attribute as a condition via addWhere4 to a caller's query.
+	/// </summary>
+	internal sealed class WhereGet4 : SpecificGetWhere
+	{
+		internal WhereGet4(Attribute attribute)
+		{
+			this.attribute = attribute;
+		}
+
+		public override void get(AppWhere condition)
+		{
+			Attribute.addWhere4(attribute, condition);
+		}
+
+		private readonly Attribute attribute;
+	}
+}

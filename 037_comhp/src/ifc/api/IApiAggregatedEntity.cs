@@ -1,0 +1,26 @@
+namespace com.hp.ifc.api
+{
+	#pragma warning disable 1591
+	
+	
+	/// <summary>
+	/// Entity that is stored inside another entity.
+	/// </summary>
+	[global::IKVM.Attributes.SourceFileAttribute(null)]
+	public interface IApiAggregatedEntity
+	{
+		
+		public const string REVISION = "$Revision: 1 $";
+		
+		[global::IKVM.Attributes.HideFromJavaAttribute]
+		public static class __Fields
+		{
+			public const string REVISION = "$Revision: 1 $";
+		}
+		
+		/// <summary>
+		/// Moves the aggregated data into its owner entity.
+		/// </summary>
+		void transfer();
+	}
+}

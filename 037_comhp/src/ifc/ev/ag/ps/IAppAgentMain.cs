@@ -1,0 +1,34 @@
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using com.hp.ifc.ev.ag.ps;
+using ikvm.io;
+using ikvm.lang;
+using java.io;
+using java.lang;
+
+namespace com.hp.ifc.ev.ag.ps
+{
+    /// <summary>
+    /// Entry point of an agent.
+    /// </summary>
+    public interface IAppAgentMain
+    {
+        
+        /// <summary>
+        /// Must match the copy in __Fields.
+        /// </summary>
+        public const string REVISION = "$Revision: 2 $";
+        
+        /// <summary>
+        /// Runs one agent action.
+        /// </summary>
+        void execute(com.hp.ifc.ev.ag.ps.AppAgentAction action);
+        
+        [HideFromJava]
+        public static class __Fields
+        {
+            public const string REVISION = "$Revision: 2 $";
+        }
+    }
+}

@@ -1,0 +1,579 @@
+namespace com.hp.ifc.io
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    public sealed class AppStreamer : java.lang.Object
+    {
+        private const int NULL = 110;
+        private const int OID = 111;
+        private const int STRING = 115;
+        private const int PERSISTABLE = 112;
+        private const int SERIALIZABLE = 76;
+        private const int LONG = 74;
+        private const int INTEGER = 73;
+        private const int BOOLEAN = 90;
+        private const int DOUBLE = 68;
+        private const int FLOAT = 70;
+        private const int BYTE = 66;
+        private const int CHARACTER = 67;
+        private const int SHORT = 83;
+        private const int ARRAY = 91;
+        private const int INVOCATIONTARGETEXCEPTION = 116;
+        public const string REVISION = "$Revision: 17 $";
+
+        [Serializable]
+        public class Version40Error : java.lang.RuntimeException
+        {
+            private java.lang.Exception exception;
+
+            [global::IKVM.Attributes.HideFromJava]
+            protected Version40Error(SerializationInfo info, StreamingContext context)
+                : base(info, context)
+            {
+            }
+
+            public Version40Error(java.lang.Exception e)
+            {
+                exception = e;
+            }
+
+            public virtual java.lang.Exception getException()
+            {
+                return exception;
+            }
+
+        }
+
+        public static com.hp.ifc.types.AppOID readOID(IAppDataStream iads)
+        {
+            long b = iads.readLong();
+            return b != -1L ? new com.hp.ifc.types.AppOID(b) : null;
+        }
+
+        public static void writeOID(IAppDataStream iads, com.hp.ifc.types.AppOID aoid)
+        {
+            if ((object)aoid == null)
+            {
+                iads.writeLong(-1L);
+            }
+            else
+            {
+                iads.writeLong(aoid.longValue());
+            }
+        }
+
+        public static string readUTF(IAppDataStream iads)
+        {
+            return (sbyte)iads.readByte() != 110 ? iads.readUTF() : null;
+        }
+
+        public static string readString(IAppDataStream iads)
+        {
+            return (sbyte)iads.readByte() != 110 ? iads.readString() : null;
+        }
+
+        public static void writeUTF(IAppDataStream iads, string str)
+        {
+            if (str == null)
+            {
+                iads.writeByte(110);
+            }
+            else
+            {
+                iads.writeByte(115);
+                iads.writeUTF(str);
+            }
+        }
+
+        public static void writeString(IAppDataStream iads, string str)
+        {
+            if (str == null)
+            {
+                iads.writeByte(110);
+            }
+            else
+            {
+                iads.writeByte(115);
+                iads.writeString(str);
+            }
+        }
+
+        public static object readValue(IAppDataStream iads)
+        {
+            int type = (sbyte)iads.readByte();
+            switch (type)
+            {
+                case 110:
+                {
+                    return null;
+                }
+
+                case 111:
+                {
+                    return new com.hp.ifc.types.AppOID(iads.readLong());
+                }
+
+                case 112:
+                {
+                    string text1 = null;
+                    try
+                    {
+                        text1 = iads.readUTF();
+                        if (java.lang.String.instancehelper_equals(text1, "com.hp.ifc.util.marshal.AppRecordset"))
+                        {
+                            text1 = "com.hp.ifc.util.marshal.recordset.AppRecordset";
+                        }
+                        java.lang.Class class1 = getClassFromName(text1);
+                        java.lang.reflect.Constructor constructor1 = class1.getConstructor(new java.lang.Class[0]);
+                        if (AppDataStreamClass == null)
+                        {
+                            AppDataStreamClass = LoadClass("com.hp.ifc.io.IAppDataStream");
+                        }
+                        java.lang.reflect.Method method1 = class1.getMethod("load", new java.lang.Class[] { AppDataStreamClass });
+                        object obj2 = constructor1.newInstance(new object[0]);
+                        method1.invoke(obj2, new object[] { iads });
+                        return obj2;
+                    }
+                    catch (Exception exception2)
+                    {
+                        com.hp.ifc.util.AppLog.log(exception2);
+                        string text3 = new java.lang.StringBuffer().append("Unable to deserialize an object (").append(text1).append(").\r\n").append(java.lang.Throwable.instancehelper_getMessage(exception2)).toString();
+                        throw new AppStreamException(text3);
+                    }
+                }
+
+                case 115:
+                {
+                    return iads.readUTF();
+                }
+
+                case 74:
+                    return new java.lang.Long(iads.readLong());
+                case 73:
+                    return new java.lang.Integer(iads.readInt());
+                case 90:
+                    return new java.lang.Boolean(iads.readBoolean());
+                case 68:
+                    return new java.lang.Double(iads.readDouble());
+                case 70:
+                    return new java.lang.Float(iads.readFloat());
+                case 66:
+                    return new java.lang.Byte((byte)(sbyte)iads.readByte());
+                case 67:
+                    return new java.lang.Character(iads.readChar());
+                case 83:
+                    return new java.lang.Short(iads.readShort());
+                case 91:
+                {
+                    if (iads.readBoolean())
+                    {
+                        type = (sbyte)iads.readByte();
+                        switch (type)
+                        {
+                            case 74:
+                            {
+                                return iads.readLongs(iads.readInt());
+                            }
+
+                            case 73:
+                            {
+                                return iads.readInts(iads.readInt());
+                            }
+
+                            case 90:
+                            {
+                                int num3 = iads.readInt();
+                                bool[] flagArray1 = new bool[num3];
+                                for (int num4 = 0; num4 < num3; num4++)
+                                {
+                                    flagArray1[num4] = iads.readBoolean();
+                                }
+                                return flagArray1;
+                            }
+
+                            case 68:
+                            {
+                                return iads.readDoubles(iads.readInt());
+                            }
+
+                            case 70:
+                            {
+                                return iads.readFloats(iads.readInt());
+                            }
+
+                            case 66:
+                            {
+                                return iads.readBytes(iads.readInt());
+                            }
+
+                            case 67:
+                            {
+                                return iads.readChars(iads.readInt());
+                            }
+
+                            case 83:
+                            {
+                                return iads.readShorts(iads.readInt());
+                            }
+
+                            default:
+                            {
+                                Exception targetException = (Exception)readValue(iads);
+                                return new java.lang.reflect.InvocationTargetException(targetException);
+                            }
+                        }
+                    }
+                    try
+                    {
+                        object[] objArray1 = (object[])java.lang.reflect.Array.newInstance(getClassFromName(iads.readUTF()), iads.readInt());
+                        for (int num2 = 0; num2 < objArray1.Length; num2++)
+                        {
+                            objArray1[num2] = readValue(iads);
+                        }
+                        return objArray1;
+                    }
+                    catch (Exception exception4)
+                    {
+                        com.hp.ifc.util.AppLog.log(exception4);
+                        string text4 = "Unable to deserialize an array of objects.";
+                        throw new AppStreamException(text4);
+                    }
+                }
+
+                case 116:
+                {
+                    Exception exception5 = (Exception)readValue(iads);
+                    return new java.lang.reflect.InvocationTargetException(exception5);
+                }
+
+                case 76:
+                {
+                    try
+                    {
+                        int num5 = iads.readInt();
+                        byte[] bufferArray1 = iads.readBytes(num5);
+                        java.io.ByteArrayInputStream stream1 = new java.io.ByteArrayInputStream(bufferArray1);
+                        java.io.ObjectInputStream stream2 = new java.io.ObjectInputStream(stream1);
+                        object obj3 = stream2.readObject();
+                        return obj3;
+                    }
+                    catch (Exception exception7)
+                    {
+                        com.hp.ifc.util.AppLog.log(exception7);
+                        string text5 = "Unable to deserialize an object.";
+                        throw new AppStreamException(text5);
+                    }
+                }
+
+                default:
+                {
+                    string text6 = new java.lang.StringBuffer().append("Unable to unmarshal type : ").append(type).toString();
+                    throw new AppStreamException(text6);
+                }
+            }
+        }
+
+        public static void writeValue(IAppDataStream iads, object obj)
+        {
+            if (obj is com.hp.ifc.types.AppOID)
+            {
+                iads.writeByte(111);
+                iads.writeLong(((com.hp.ifc.types.AppOID)obj).longValue());
+            }
+            else if (obj is string)
+            {
+                iads.writeByte(115);
+                iads.writeUTF((string)obj);
+            }
+            else if (obj is IAppPersistable)
+            {
+                iads.writeByte(112);
+                iads.writeUTF(java.lang.Object.instancehelper_getClass(obj).getName());
+                try
+                {
+                    ((IAppPersistable)obj).save(iads);
+                }
+                catch (Exception exception4)
+                {
+                    com.hp.ifc.util.AppLog.log(exception4);
+                    AppStreamException exception5;
+                    try
+                    {
+                        exception5 = new AppStreamException(new java.lang.StringBuffer().append("Unable to serialize object: ").append(obj).toString());
+                    }
+                    catch (Exception)
+                    {
+                        exception5 = new AppStreamException("Unable to serialize object");
+                    }
+                    throw exception5;
+                }
+            }
+            else if (obj == null)
+            {
+                iads.writeByte(110);
+            }
+            else
+            {
+                java.lang.Class class1 = java.lang.Object.instancehelper_getClass(obj);
+                if (class1.isArray())
+                {
+                    class1 = class1.getComponentType();
+                    iads.writeByte(91);
+                    if (class1.isPrimitive())
+                    {
+                        iads.writeBoolean(true);
+                        if (class1 == java.lang.Long.TYPE)
+                        {
+                            iads.writeByte(74);
+                            long[] numArray1 = (long[])obj;
+                            iads.writeInt(numArray1.Length);
+                            iads.writeLongs(numArray1);
+                        }
+                        else if (class1 == java.lang.Integer.TYPE)
+                        {
+                            iads.writeByte(73);
+                            int[] numArray2 = (int[])obj;
+                            iads.writeInt(numArray2.Length);
+                            iads.writeInts(numArray2);
+                        }
+                        else if (class1 == java.lang.Boolean.TYPE)
+                        {
+                            iads.writeByte(90);
+                            bool[] flagArray1 = (bool[])obj;
+                            iads.writeInt(flagArray1.Length);
+                            for (int num1 = 0; num1 < flagArray1.Length; num1++)
+                            {
+                                iads.writeBoolean(flagArray1[num1]);
+                            }
+                        }
+                        else if (class1 == java.lang.Double.TYPE)
+                        {
+                            iads.writeByte(68);
+                            double[] numArray3 = (double[])obj;
+                            iads.writeInt(numArray3.Length);
+                            iads.writeDoubles(numArray3);
+                        }
+                        else if (class1 == java.lang.Float.TYPE)
+                        {
+                            iads.writeByte(70);
+                            float[] numArray4 = (float[])obj;
+                            iads.writeInt(numArray4.Length);
+                            iads.writeFloats(numArray4);
+                        }
+                        else if (class1 == java.lang.Byte.TYPE)
+                        {
+                            iads.writeByte(66);
+                            byte[] bufferArray1 = (byte[])obj;
+                            iads.writeInt(bufferArray1.Length);
+                            iads.writeBytes(bufferArray1);
+                        }
+                        else if (class1 == java.lang.Character.TYPE)
+                        {
+                            iads.writeByte(67);
+                            char[] bufferArray2 = (char[])obj;
+                            iads.writeInt(bufferArray2.Length);
+                            iads.writeChars(bufferArray2);
+                        }
+                        else if (class1 == java.lang.Short.TYPE)
+                        {
+                            iads.writeByte(83);
+                            short[] numArray5 = (short[])obj;
+                            iads.writeInt(numArray5.Length);
+                            iads.writeShorts(numArray5);
+                        }
+                    }
+                    else
+                    {
+                        iads.writeBoolean(false);
+                        iads.writeUTF(class1.getName());
+                        object[] objArray1 = (object[])obj;
+                        iads.writeInt(objArray1.Length);
+                        for (int num2 = 0; num2 < objArray1.Length; num2++)
+                        {
+                            writeValue(iads, objArray1[num2]);
+                        }
+                    }
+                }
+                else if (obj is java.lang.Long)
+                {
+                    iads.writeByte(74);
+                    iads.writeLong(((java.lang.Long)obj).longValue());
+                }
+                else if (obj is java.lang.Integer)
+                {
+                    iads.writeByte(73);
+                    iads.writeInt(((java.lang.Integer)obj).intValue());
+                }
+                else if (obj is java.lang.Boolean)
+                {
+                    iads.writeByte(90);
+                    iads.writeBoolean(((java.lang.Boolean)obj).booleanValue());
+                }
+                else if (obj is java.lang.reflect.InvocationTargetException)
+                {
+                    java.lang.reflect.InvocationTargetException exception1 = (java.lang.reflect.InvocationTargetException)obj;
+                    Exception exception2 = exception1.getTargetException();
+                    if (exception2 is Version40Error)
+                    {
+                        exception2 = ((Version40Error)exception2).getException();
+                    }
+                    else
+                    {
+                        iads.writeByte(116);
+                    }
+                    writeValue(iads, exception2);
+                }
+                else if (java.io.Serializable.IsInstance(obj))
+                {
+                    try
+                    {
+                        java.io.ByteArrayOutputStream stream1 = new java.io.ByteArrayOutputStream();
+                        kv stream2 = new kv((java.io.OutputStream)stream1);
+                        stream2.writeObject(obj);
+                        stream2.flush();
+                        iads.writeByte(76);
+                        byte[] bufferArray3 = stream1.toByteArray();
+                        iads.writeInt(bufferArray3.Length);
+                        iads.writeBytes(bufferArray3);
+                    }
+                    catch (Exception exception4)
+                    {
+                        com.hp.ifc.util.AppLog.log(exception4);
+                        AppStreamException exception5;
+                        try
+                        {
+                            exception5 = new AppStreamException(new java.lang.StringBuffer().append("Unable to serialize object: ").append(obj).toString());
+                        }
+                        catch (Exception)
+                        {
+                            exception5 = new AppStreamException("Unable to serialize object");
+                        }
+                        throw exception5;
+                    }
+                }
+                else if (obj is java.lang.Double)
+                {
+                    iads.writeByte(68);
+                    iads.writeDouble(((java.lang.Double)obj).doubleValue());
+                }
+                else if (obj is java.lang.Float)
+                {
+                    iads.writeByte(70);
+                    iads.writeFloat(((java.lang.Float)obj).floatValue());
+                }
+                else if (obj is java.lang.Byte)
+                {
+                    iads.writeByte(66);
+                    iads.writeByte((byte)(sbyte)((java.lang.Byte)obj).byteValue());
+                }
+                else if (obj is java.lang.Character)
+                {
+                    iads.writeByte(67);
+                    iads.writeChar(((java.lang.Character)obj).charValue());
+                }
+                else if (obj is java.lang.Short)
+                {
+                    iads.writeByte(83);
+                    iads.writeShort(((java.lang.Short)obj).shortValue());
+                }
+                else
+                {
+                    string text1 = new java.lang.StringBuffer().append("Unable to serialize type : ").append(java.lang.Object.instancehelper_getClass(obj).getName()).toString();
+                    throw new AppStreamException(text1);
+                }
+            }
+        }
+
+        private static java.lang.Class getClassFromName(string className)
+        {
+            string text1 = className;
+            if (java.lang.String.instancehelper_equals(text1, "com.hp.ifc.ev.rul.AppRuleInfo"))
+            {
+                text1 = "com.hp.ifc.rep.rul.AppRuleInfo";
+            }
+            else if (java.lang.String.instancehelper_equals(text1, "com.hp.ifc.ev.ag.AppActionTemplateInfo"))
+            {
+                text1 = "com.hp.ifc.rep.rul.AppActionTemplateInfo";
+            }
+            else if (java.lang.String.instancehelper_equals(text1, "com.hp.ifc.ev.tmpl.AppEmailTemplateInfo"))
+            {
+                text1 = "com.hp.ifc.rep.rul.AppEmailTemplateInfo";
+            }
+            else if (java.lang.String.instancehelper_equals(text1, "com.hp.ifc.ev.tmpl.AppUpdateDataTemplateInfo"))
+            {
+                text1 = "com.hp.ifc.rep.rul.AppUpdateDataTemplateInfo";
+            }
+            else if (java.lang.String.instancehelper_equals(text1, "com.hp.itsm.common.rep.ITSMAuditPolicy"))
+            {
+                text1 = "com.hp.idk.rep.AuditPolicy";
+            }
+            return java.lang.Class.forName(text1);
+        }
+
+        internal static java.lang.Class LoadClass(string className)
+        {
+            try
+            {
+                return java.lang.Class.forName(className);
+            }
+            catch (java.lang.ClassNotFoundException exception1)
+            {
+                string text1 = java.lang.Throwable.instancehelper_getMessage(exception1);
+                throw new java.lang.NoClassDefFoundError(text1);
+            }
+        }
+
+        public AppStreamer()
+        {
+        }
+
+        [Obsolete]
+        public static void writeArray(IAppDataStream iads, IAppPersistable[] iaparr)
+        {
+            if (iaparr == null)
+            {
+                iads.writeInt(-1);
+            }
+            else
+            {
+                iads.writeInt(iaparr.Length);
+                for (int num1 = 0; num1 < iaparr.Length; num1++)
+                {
+                    iaparr[num1].save(iads);
+                }
+            }
+        }
+
+        [Obsolete]
+        public static object[] readArray(IAppDataStream iads, java.lang.Class c)
+        {
+            int num1 = iads.readInt();
+            if (num1 == -1)
+            {
+                return null;
+            }
+            try
+            {
+                object[] objArray1 = (object[])java.lang.reflect.Array.newInstance(c, num1);
+                if (AppDataStreamClass == null)
+                {
+                    AppDataStreamClass = LoadClass("com.hp.ifc.io.IAppDataStream");
+                }
+                java.lang.reflect.Constructor constructor1 = c.getConstructor(new java.lang.Class[] { AppDataStreamClass });
+                for (int num3 = 0; num3 < num1; num3++)
+                {
+                    objArray1[num3] = constructor1.newInstance(new object[] { iads });
+                }
+                return objArray1;
+            }
+            catch (Exception exception1) when (!(exception1 is java.lang.Error))
+            {
+                string text1 = "Unable to deseriable an array of object.";
+                throw new AppStreamException(text1);
+            }
+        }
+
+        internal static java.lang.Class AppDataStreamClass;
+    }
+}

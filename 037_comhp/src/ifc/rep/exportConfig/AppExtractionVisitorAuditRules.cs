@@ -1,0 +1,40 @@
+namespace com.hp.ifc.rep.exportConfig {
+    using System.Runtime.CompilerServices;
+    
+    
+    [IKVM.Attributes.SourceFile(@"AppExtractionVisitorAuditRules.java")]
+    public class AppExtractionVisitorAuditRules : com.hp.ifc.rep.exportConfig.AppJavaObjectExtractionVisitor {
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal AppExtractionVisitorAuditRules(com.hp.ifc.types.AppOID[] _ids, com.hp.ifc.wf.AppEntityHome _home) : 
+                base(_ids, _home) {
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private string getLogInfo(com.hp.ifc.wf.IAppEntity iae) {
+            string txt = null;
+            if ((iae != null)) {
+                com.hp.idk.rep.AuditPolicy rule = com.hp.idk.rep.AuditPolicies.getRule(iae.getID());
+                if ((rule != null)) {
+                    com.hp.ifc.types.AppOID ent_id = rule.getEntityID();
+                    if ((ent_id != null)) {
+                        com.hp.ifc.rep.exportConfig.AppEntityInfo ent_info = com.hp.ifc.rep.exportConfig.AppObjectModel.getEntityInfo(ent_id);
+                        if ((ent_info != null)) {
+                            txt = (new java.lang.StringBuffer("Audit rules for ").append(com.hp.ifc.rep.exportConfig.AppAcesUtilities.getName(ent_info)).toString());
+                        }
+                    }
+                }
+            }
+            return txt;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void visitEntityPre(com.hp.ifc.wf.IAppEntity iae) {
+            if (this.handlePauseAndCancelRequest()) {
+                return;
+            }
+            string info = this.getLogInfo(iae);
+            this.consumer.startEntity(iae, info, 1);
+        }
+    }
+}

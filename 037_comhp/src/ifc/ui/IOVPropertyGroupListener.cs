@@ -1,0 +1,18 @@
+using System;
+using com.hp.ifc.util ;
+using com.hp.ifc.ui ;
+using com.hp.ifc.ui.datafld.container ;
+
+namespace com.hp.ifc.ui {
+public interface IOVPropertyGroupListener {
+
+    /** Version control */
+    public const String REVISION = "$Revision: $";
+
+    /// <summary>
+    /// The flag gives the new selection state, so one callback covers both select and deselect.
+    /// </summary>
+    void selectionChanged(OVPropertyGroup ovpg, bool selected);
+    };
+
+}

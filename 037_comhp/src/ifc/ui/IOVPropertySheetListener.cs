@@ -1,0 +1,19 @@
+using System;
+using com.hp.ifc.util ;
+using com.hp.ifc.ui ;
+using com.hp.ifc.ui.frame ;
+
+namespace com.hp.ifc.ui {
+public interface IOVPropertySheetListener {
+
+    /** Version control */
+    public const String REVISION = "$Revision: 1 $";
+
+
+    /// <summary>
+    /// Gets the edited object together with the property set to apply to it.
+    /// </summary>
+    void applyChanges(object o, OVPropertySet ovps);
+    };
+
+}

@@ -1,0 +1,43 @@
+using System;
+using IKVM.Attributes;
+
+namespace com.hp.ifc.ui.comp
+{
+	[Serializable]
+	[Modifiers(Modifiers.Super)]
+	[InnerClass(null, default(Modifiers))]
+	[SourceFile(null)]
+	internal sealed class NonFocusTextArea : javax.swing.JTextArea
+	{
+		/// <summary>
+		/// Empty static initializer hook kept for the Java class model.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[System.Runtime.CompilerServices.SpecialName]
+		public static void initStatic()
+		{
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		internal NonFocusTextArea()
+		{
+		}
+
+		public override bool isManagingFocus()
+		{
+			// Returning false lets Tab move focus out of the area instead of being handled by it.
+			return false;
+		}
+
+		[HideFromJava]
+		static NonFocusTextArea()
+		{
+			global::javax.swing.JTextArea.__n3f1040d18b54b1c2cd1e4b5e();
+		}
+
+		[HideFromJava]
+		protected NonFocusTextArea(System.Runtime.Serialization.SerializationInfo b, System.Runtime.Serialization.StreamingContext c): base(b, c)
+		{
+		}
+	}
+}

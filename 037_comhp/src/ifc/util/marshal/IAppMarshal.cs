@@ -1,0 +1,28 @@
+using System;
+using com.hp.ifc.util;
+using com.hp.ifc.io;
+using com.hp.ifc.util.marshal;
+
+namespace com.hp.ifc.util.marshal {
+
+/**
+ * $Revision: 6 $
+ **/ 
+ public interface IAppMarshal : IAppPersistable, java.io.Serializable.__Interface, java.io.Externalizable
+    {
+
+    /** Version control */
+    public const String REVISION = "$Revision: 6 $";
+
+	/**
+	 * marshals this class into the given data stream.
+	 */	
+	void marshal(IAppDataStream iads);
+
+	/**
+	 * unmarshals this class from the given data stream.
+	 */	
+	void unmarshal(IAppDataStream iads);
+    }
+
+}

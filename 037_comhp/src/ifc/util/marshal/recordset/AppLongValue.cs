@@ -1,0 +1,200 @@
+using System;
+using System.Runtime.CompilerServices;
+
+using com.hp.ifc.io;
+
+using IKVM.Attributes;
+
+using java.lang;
+
+using Runtime = IKVM.Runtime;
+
+namespace com.hp.ifc.util.marshal.recordset
+{
+	/// <summary>
+	/// Cell holding a single long, written with type code 3. getInt and getFloat throw
+	/// ConversionException when the value is out of range.
+	/// </summary>
+	[SourceFile(null)]
+	public class AppLongValue : AppValue
+	{
+		private long value;
+		public const string REVISION = "$Revision: 1 $";
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public AppLongValue() : this(0L)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public AppLongValue(long num) : base()
+		{
+			value = num;
+			setType(3);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void load(IAppDataStream iAppDataStream_0)
+		{
+			base.load(iAppDataStream_0);
+			// Base fields come before the long, matching the write order in save.
+			value = iAppDataStream_0.readLong();
+		}
+
+		public override long getLong()
+		{
+			return value;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public AppLongValue(IAppDataStream iAppDataStream_0) : base()
+		{
+			load(iAppDataStream_0);
+		}
+
+		/// <summary>
+		/// Unlike AppIntValue.setInt, this setter leaves the null flag unchanged.
+		/// </summary>
+		public override void setLong(long num)
+		{
+			value = num;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override object getObjectValue()
+		{
+			Long.__n3f1040d18b54b1c2cd1e4b5e();
+			return new Long(value);
+		}
+
+		public override bool getBoolean()
+		{
+			// Zero and negative values read as false.
+			int num = (value >= 1L) ? 1 : 0;
+			return num != 0;
+		}
+
+		public override void setBoolean(bool flag)
+		{
+			int num = flag ? 1 : 0;
+			value = ((num == 0) ? 0 : 1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override double getDouble()
+		{
+			double num = value;
+			java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
+			// Every long lies inside the double range, so the exception path is never reached;
+			// values above 2^53 lose precision.
+			if (num >= -1.7976931348623157E+308 && value <= 1.7976931348623157E+308)
+			{
+				return value;
+			}
+			Long.__n3f1040d18b54b1c2cd1e4b5e();
+			string text = new Long(value).toString();
+			string text2 = "Long";
+			string text3 = "Double";
+			string text4 = "Value out of range.";
+			Throwable.__n350b49d78442d68bfb57f494();
+			throw new AppValue.ConversionException(text, text2, text3, text4);
+		}
+
+		public override void setDouble(double d)
+		{
+			// d2l saturates without throwing; NaN gives 0 and values beyond the long range clamp
+			// to long.MinValue or long.MaxValue.
+			value = Runtime.ByteCodeHelper.d2l(d);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override int getInt()
+		{
+			// Values outside the int range throw instead of truncating; for example 2^31 is
+			// rejected.
+			if (value >= -2147483648L && value <= 2147483647L)
+			{
+				return (int)value;
+			}
+			Long.__n3f1040d18b54b1c2cd1e4b5e();
+			string text = new Long(value).toString();
+			string text2 = "Long";
+			string text3 = "Integer";
+			string text4 = "Value out of range.";
+			Throwable.__n350b49d78442d68bfb57f494();
+			throw new AppValue.ConversionException(text, text2, text3, text4);
+		}
+
+		public override void setInt(int i)
+		{
+			value = i;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override float getFloat()
+		{
+			// Every long also fits inside the float range, so this branch always returns, rounding
+			// to about 24 bits of precision.
+			if (value >= -3.40282351E+38f && value <= 3.40282351E+38f)
+			{
+				return value;
+			}
+			Long.__n3f1040d18b54b1c2cd1e4b5e();
+			string text = new Long(value).toString();
+			string text2 = "Long";
+			string text3 = "Float";
+			string text4 = "Value out of range.";
+			Throwable.__n350b49d78442d68bfb57f494();
+			throw new AppValue.ConversionException(text, text2, text3, text4);
+		}
+
+		public override void setFloat(float f)
+		{
+			value = Runtime.ByteCodeHelper.f2l(f);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override string getString()
+		{
+			Long.__n3f1040d18b54b1c2cd1e4b5e();
+			return new Long(value).toString();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void setString(string str)
+		{
+			// Non-numeric or out-of-range text throws NumberFormatException from the Long
+			// constructor.
+			value = new Long(str).longValue();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override int compareTo(object obj)
+		{
+			// Any other cell type compares as equal (0) once the base comparison has run.
+			if (!(obj is AppLongValue))
+			{
+				base.compareTo(obj);
+				return 0;
+			}
+			long num = ((AppLongValue)obj).getLong();
+			long num2 = getLong();
+			if (num2 > num)
+			{
+				return 1;
+			}
+			if (num <= num2)
+			{
+				return 0;
+			}
+			return -1;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void save(IAppDataStream iAppDataStream_0)
+		{
+			base.save(iAppDataStream_0);
+			iAppDataStream_0.writeLong(value);
+		}
+	}
+}

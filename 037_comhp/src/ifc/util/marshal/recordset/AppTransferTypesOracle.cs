@@ -1,0 +1,135 @@
+using java.lang;
+using java.lang.reflect;
+using System;
+
+namespace com.hp.ifc.util.marshal.recordset
+{
+	/// <summary>
+	/// Type table for the Oracle driver. Its static constructor points typeLibName at the Oracle
+	/// driver's constants class. If that class cannot be loaded, construction throws from
+	/// initTypes.
+	/// </summary>
+	public class AppTransferTypesOracle : global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC
+	{
+		public const string REVISION = "$Revision: 1 $";
+
+		/// <summary>
+		/// Empty. The base constructor does the loading and calls the initTypes override below.
+		/// </summary>
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public AppTransferTypesOracle()
+		{
+		}
+
+		/// <summary>
+		/// Internal code 4 receives NUMERIC four times, and this method sets no driver code for
+		/// internal 2, 3 or 5. Code 6 takes both TIMESTAMP and DATE, and 10 takes CLOB. A missing
+		/// field is logged before rethrowing. Other failures, including a null typeLib, are
+		/// rethrown without logging.
+		/// </summary>
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		internal override void initTypes()
+		{
+			try
+			{
+				global::java.lang.reflect.Field field = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("NUMERIC"));
+				object obj = default(object);
+				int num = field.getInt(obj);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(1, num);
+				global::java.lang.reflect.Field field2 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("NUMERIC"));
+				object obj2 = default(object);
+				int num2 = field2.getInt(obj2);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(4, num2);
+				global::java.lang.reflect.Field field3 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("NUMERIC"));
+				object obj3 = default(object);
+				int num3 = field3.getInt(obj3);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(4, num3);
+				global::java.lang.reflect.Field field4 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("NUMERIC"));
+				object obj4 = default(object);
+				int num4 = field4.getInt(obj4);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(4, num4);
+				global::java.lang.reflect.Field field5 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("NUMERIC"));
+				object obj5 = default(object);
+				int num5 = field5.getInt(obj5);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(4, num5);
+				global::java.lang.reflect.Field field6 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("TIMESTAMP"));
+				object obj6 = default(object);
+				int num6 = field6.getInt(obj6);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(6, num6);
+				global::java.lang.reflect.Field field7 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("DATE"));
+				object obj7 = default(object);
+				int num7 = field7.getInt(obj7);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(6, num7);
+				global::java.lang.reflect.Field field8 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("CHAR"));
+				object obj8 = default(object);
+				int num8 = field8.getInt(obj8);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(7, num8);
+				global::java.lang.reflect.Field field9 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("VARCHAR"));
+				object obj9 = default(object);
+				int num9 = field9.getInt(obj9);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(7, num9);
+				global::java.lang.reflect.Field field10 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("LONGVARCHAR"));
+				object obj10 = default(object);
+				int num10 = field10.getInt(obj10);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(8, num10);
+				global::java.lang.reflect.Field field11 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("CLOB"));
+				object obj11 = default(object);
+				int num11 = field11.getInt(obj11);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(10, num11);
+				return;
+			}
+			catch (global::java.lang.IllegalAccessException ex)
+			{
+				throw new global::java.lang.RuntimeException(ex.getMessage());
+			}
+			catch (global::java.lang.NoSuchFieldException ex2)
+			{
+				global::com.hp.ifc.util.marshal.recordset.AppLog.log("Data Access", ex2);
+				throw new global::java.lang.RuntimeException(ex2.getMessage());
+			}
+			catch (global::System.Exception ex3) when (!(ex3 is global::java.lang.Error))
+			{
+				throw new global::java.lang.RuntimeException(ex3.Message);
+			}
+		}
+
+		/// <summary>
+		/// Lists a smaller fixed set of codes than the base. As there, the literals are not read
+		/// from typeLib.
+		/// </summary>
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		internal override void listExternalTypes()
+		{
+			global::java.io.PrintStream @out = global::java.lang.System.@out;
+			global::java.lang.StringBuffer stringBuffer = new global::java.lang.StringBuffer();
+			global::java.lang.StringBuffer stringBuffer2 = stringBuffer.append("Listing:\texternal\tinternal code");
+			global::System.String str = stringBuffer2.toString();
+			@out.println(str);
+			global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.printExternalType(-1);
+			global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.printExternalType(2);
+			global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.printExternalType(12);
+			global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.printExternalType(93);
+		}
+
+		/// <summary>
+		/// Builds the Oracle table and prints both directions of the mapping.
+		/// </summary>
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public static void main(global::System.String[] strarr)
+		{
+			global::com.hp.ifc.util.marshal.recordset.AppTransferTypesOracle appTransferTypesOracle = new global::com.hp.ifc.util.marshal.recordset.AppTransferTypesOracle();
+			appTransferTypesOracle.listTypes();
+		}
+
+		/// <summary>
+		/// Runs before the first Oracle instance is built. Reading the base field first triggers
+		/// the base static constructor, so this value replaces the java.sql.Types default. It does
+		/// not touch typesSet: if another table was built first, the Oracle constants are never
+		/// loaded.
+		/// </summary>
+		static AppTransferTypesOracle()
+		{
+			global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLibName = global::System.String.Intern("oracle.jdbc.driver.OracleTypes");
+		}
+	}
+}

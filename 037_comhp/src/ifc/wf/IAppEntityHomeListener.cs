@@ -1,0 +1,18 @@
+using System;
+using com.hp.ifc.wf;
+
+namespace com.hp.ifc.wf {
+/**
+ * $Revision: 1 $
+ **/ 
+public interface IAppEntityHomeListener : java.util.EventListener {
+
+    /** Version control */
+    public const String REVISION = "$Revision: 1 $";
+	/// <summary>
+	/// The int code and the object payload are read as the home defines them.
+	/// </summary>
+	void homeEvent(AppEntityHome aeh, int i, object obj);
+    };
+
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace com.hp.ifc.wf {
+/**
+ * $Revision: 3 $
+ **/ 
+public interface IAppEntitySetListener : java.util.EventListener {
+
+    /** Version control */
+    public const String REVISION = "$Revision: 3 $";
+	/// <summary>
+	/// The int code and the object payload are read as the set defines them.
+	/// </summary>
+	void entitySetEvent(IAppEntitySet iaes, int i, object obj);
+    };
+
+}

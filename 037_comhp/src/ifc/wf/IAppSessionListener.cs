@@ -1,0 +1,16 @@
+using System;
+using com.hp.ifc.wf;
+
+namespace com.hp.ifc.wf {
+public interface IAppSessionListener {
+
+    /** Version control */
+    public const String REVISION = "$Revision: 9 $";
+
+    /// <summary>
+    /// Called with the record once it has been saved.
+    /// </summary>
+    void entitySaved(IAppEntity iae);
+    };
+
+}

@@ -1,0 +1,22 @@
+using System;
+using IKVM.Attributes;
+using com.hp.itsm.api.interfaces;
+
+namespace com.hp.itsm.api.impl{
+    [Serializable]
+    [Implements(new string[] { "com.hp.itsm.api.interfaces.IServiceCode1Where" })]
+    [SourceFile(null)]
+    public class ApiServiceCode1Where : ApiCodeOrderedWhere, IServiceCode1Where, ICodeOrderedWhere, ICodeWhere {
+        // The cast selects the base constructor overload that takes a BaseName, passing null.
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public ApiServiceCode1Where()
+            : base((global::com.hp.itsm.api.BaseName)null)
+        {
+        }
+        
+        // Deserialization uses this constructor, and this class has no fields of its own to
+        // restore.
+        [HideFromJava]
+        protected ApiServiceCode1Where(System.Runtime.Serialization.SerializationInfo b, System.Runtime.Serialization.StreamingContext c) : base(b, c) { }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Runtime.Serialization;
+using com.hp.ifc.core.util;
+using com.hp.ifc.core.xmlapi.bind;
+using com.hp.ifc.graph.@object;
+using System.Xml.Serialization;
+using System.Runtime.CompilerServices;
+using java.lang;
+using com.hp.itsm.api;
+using com.hp.itsm.api.ext;
+using com.hp.itsm.api.exception;
+using com.hp.itsm.api.impl;
+using com.hp.itsm.api.interfaces;
+using H = com.hp.ifc.graph.structure;
+using com.hp.ifc.old.util;
+using com.hp.ifc.core.tz;
+using com.hp.itsm.core.model;
+using com.hp.ifc.types;
+using IKVM.Attributes;
+
+namespace com.hp.itsm.api.impl
+{
+	/// <summary>
+	/// Adds no members of its own; all filtering comes from ApiCodeOrderedWhere. The
+	/// ImplementsAttribute entry names the same interface as IWorkordercode18Where in the base
+	/// list, so change both together.
+	/// </summary>
+	[Serializable]
+	[ImplementsAttribute(new[] {"com.hp.itsm.api.interfaces.IWorkordercode18Where"})]
+	[SourceFileAttribute(null)]
+	public class ApiWorkordercode18Where : ApiCodeOrderedWhere, IApiWhere, IObjectWhere, ITopEntityWhere, ILocalizableItemWhere, ICodeWhere, ICodeOrderedWhere, IWorkordercode18Where
+	{
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public ApiWorkordercode18Where() : base()
+		{
+		}
+		
+		// Deserialization constructor. The base class restores all state, and HideFromJava keeps
+		// it out of the Java-side view.
+		[HideFromJava]
+		protected ApiWorkordercode18Where(SerializationInfo b, StreamingContext c) : base(b, c)
+		{
+		}
+	}
+}

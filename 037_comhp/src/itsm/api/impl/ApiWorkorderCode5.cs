@@ -1,0 +1,35 @@
+using java.lang;
+using java.util;
+using com.hp.ifc.api;
+using com.hp.ifc.types;
+using IKVM.Attributes;
+
+
+namespace com.hp.itsm.api.impl
+{
+	/// <summary>
+	/// Code of the second ordered list. It can list the work orders that refer to it.
+	/// </summary>
+	[Implements(new string[]{"com.hp.itsm.api.interfaces.IWorkorderCode5"})]
+	[SourceFile(null)]
+	public class ApiWorkorderCode5 : ApiCodeOrdered, IApiEntity, com.hp.itsm.api.interfaces.IObject, com.hp.itsm.api.interfaces.ITopEntity, com.hp.itsm.api.interfaces.ILocalizableItem, com.hp.itsm.api.interfaces.ICode, com.hp.itsm.api.interfaces.ICodeOrdered, com.hp.itsm.api.interfaces.IWorkorderCode5
+	{
+		public ApiWorkorderCode5()
+		{
+		}
+		
+		// Collects the work orders that point to this code through field 1082392622. Returns an
+		// empty array when there are none.
+		public virtual com.hp.itsm.api.interfaces.IWorkorder[] getWorkorder_WorkorderCode5()
+		{
+			com.hp.itsm.api.interfaces.IWorkorderHome iwh = getSession().getWorkorderHome();
+			// 556859410 is the work order entity, shared with ApiWorkorderCode6. Only the field
+			// number selects which code slot is followed.
+			Vector v = getInverseRefSet(556859410L, 1082392622L, iwh);
+			com.hp.itsm.api.interfaces.IWorkorder[] r = new com.hp.itsm.api.interfaces.IWorkorder[v.size()];
+			// copyInto throws if the vector holds anything that is not an IWorkorder.
+			v.copyInto((object[]) r);
+			return r;
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using System;
+
+namespace com.hp.itsm.api.interfaces
+{
+	
+	/// <summary>
+	/// Tells for each field of a change category whether it may be edited and whether it must be
+	/// filled.
+	/// </summary>
+	[IKVM.Attributes.SourceFile(null)]
+	public interface IChangeCategoryEntitlement
+	{
+		
+		
+		
+		
+		/// <summary>
+		/// Each field has a pair of checks. This list includes Attributes, Children, KernelCodeText
+		/// and ParentCode, which the flat code lists lack.
+		/// </summary>
+		System.Boolean isModifyAllowedAttributes();
+		System.Boolean isRequiredAttributes();
+		System.Boolean isModifyAllowedCodeDisabled();
+		System.Boolean isRequiredCodeDisabled();
+		System.Boolean isModifyAllowedChildren();
+		System.Boolean isRequiredChildren();
+		System.Boolean isModifyAllowedComment();
+		System.Boolean isRequiredComment();
+		System.Boolean isModifyAllowedIncomingGenericRelations();
+		System.Boolean isRequiredIncomingGenericRelations();
+		System.Boolean isModifyAllowedOutgoingGenericRelations();
+		System.Boolean isRequiredOutgoingGenericRelations();
+		System.Boolean isModifyAllowedIcon();
+		System.Boolean isRequiredIcon();
+		System.Boolean isModifyAllowedItemType();
+		System.Boolean isRequiredItemType();
+		System.Boolean isModifyAllowedKernelCodeText();
+		System.Boolean isRequiredKernelCodeText();
+		System.Boolean isModifyAllowedJavaConstant();
+		System.Boolean isRequiredJavaConstant();
+		System.Boolean isModifyAllowedApplicationText();
+		System.Boolean isRequiredApplicationText();
+		/// <summary>
+		/// Check this before moving the category under another parent.
+		/// </summary>
+		System.Boolean isModifyAllowedParentCode();
+		System.Boolean isRequiredParentCode();
+		System.Boolean isModifyAllowedText();
+		System.Boolean isRequiredText();
+	}
+}

@@ -1,0 +1,72 @@
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+namespace com.hp.itsm.api.interfaces
+{
+	/// <summary>
+	/// Edit and required checks for each field of a problem history line, including the spent time.
+	/// </summary>
+	[SourceFile(null)]
+	public interface IHistoryLineProblemEntitlement
+	{
+		bool isModifyAllowedAttribute();
+
+		bool isRequiredAttribute();
+
+		bool isModifyAllowedIncomingGenericRelations();
+
+		bool isRequiredIncomingGenericRelations();
+
+		bool isModifyAllowedOutgoingGenericRelations();
+
+		bool isRequiredOutgoingGenericRelations();
+
+		bool isModifyAllowedHistoryLineAttachment();
+
+		bool isRequiredHistoryLineAttachment();
+
+		bool isModifyAllowedInformation();
+
+		bool isRequiredInformation();
+
+		bool isModifyAllowedItemType();
+
+		bool isRequiredItemType();
+
+		bool isModifyAllowedNewValue();
+
+		bool isRequiredNewValue();
+
+		bool isModifyAllowedProblem();
+
+		bool isRequiredProblem();
+
+		bool isModifyAllowedRegistration();
+
+		bool isRequiredRegistration();
+
+		/// <summary>
+		/// Spent time appears only on the problem, service call and work order kinds of history
+		/// line.
+		/// </summary>
+		bool isModifyAllowedSpentTime();
+
+		bool isRequiredSpentTime();
+
+		bool isModifyAllowedSubject();
+
+		bool isRequiredSubject();
+
+		bool isModifyAllowedSystem();
+
+		bool isRequiredSystem();
+
+		bool isModifyAllowedValueFrom();
+
+		bool isRequiredValueFrom();
+
+		bool isModifyAllowedValueTo();
+
+		bool isRequiredValueTo();
+	}
+}

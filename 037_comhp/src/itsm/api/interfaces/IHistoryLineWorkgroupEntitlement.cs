@@ -1,0 +1,64 @@
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+namespace com.hp.itsm.api.interfaces
+{
+	/// <summary>
+	/// Edit and required checks for each field of a workgroup history line.
+	/// </summary>
+	[SourceFile(null)]
+	public interface IHistoryLineWorkgroupEntitlement
+	{
+		bool isModifyAllowedAttribute();
+
+		bool isRequiredAttribute();
+
+		bool isModifyAllowedIncomingGenericRelations();
+
+		bool isRequiredIncomingGenericRelations();
+
+		bool isModifyAllowedOutgoingGenericRelations();
+
+		bool isRequiredOutgoingGenericRelations();
+
+		bool isModifyAllowedHistoryLineAttachment();
+
+		bool isRequiredHistoryLineAttachment();
+
+		bool isModifyAllowedInformation();
+
+		bool isRequiredInformation();
+
+		bool isModifyAllowedItemType();
+
+		bool isRequiredItemType();
+
+		bool isModifyAllowedNewValue();
+
+		bool isRequiredNewValue();
+
+		bool isModifyAllowedRegistration();
+
+		bool isRequiredRegistration();
+
+		bool isModifyAllowedSubject();
+
+		bool isRequiredSubject();
+
+		bool isModifyAllowedSystem();
+
+		bool isRequiredSystem();
+
+		bool isModifyAllowedValueFrom();
+
+		bool isRequiredValueFrom();
+
+		bool isModifyAllowedValueTo();
+
+		bool isRequiredValueTo();
+
+		bool isModifyAllowedWorkgroup();
+
+		bool isRequiredWorkgroup();
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+namespace com.hp.itsm.api.interfaces
+{
+	
+	/// <summary>
+	/// Ordered code table for the third contract code slot.
+	/// </summary>
+	[global::IKVM.Attributes.SourceFile(null)]
+	[global::IKVM.Attributes.Implements(new System.String[]{ "com.hp.itsm.api.interfaces.ICodeOrdered" })]
+	public interface IMaintenanceContractCode3 : com.hp.ifc.api.IApiEntity, IObject, ITopEntity, ILocalizableItem, ICode, ICodeOrdered
+	{
+		// Contracts that use this code in slot three.
+		IMaintenanceContract[]  getMaintenanceContract_MaintenanceContractCode3();
+	}
+}

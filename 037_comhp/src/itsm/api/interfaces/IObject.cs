@@ -1,0 +1,14 @@
+namespace com.hp.itsm.api.interfaces
+{
+	/// <summary>
+	/// The base of all records here. Each record exposes its session.
+	/// </summary>
+	[global::IKVM.Attributes.SourceFileAttribute("IObject.java")]
+	public interface IObject
+	{
+		/// <summary>
+		/// Returns the ApiSDSession behind this record.
+		/// </summary>
+		global::com.hp.itsm.api.interfaces.ApiSDSession getSession();
+	}
+}

@@ -1,0 +1,21 @@
+using System.Runtime.CompilerServices;
+using com.hp.ifc.api;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using java.lang;
+
+namespace com.hp.itsm.api.interfaces
+{
+	/// <summary>
+	/// Third ordered code list, bound only to the PersonCode3 slot.
+	/// </summary>
+	[Implements(new string[]
+	{
+		"com.hp.itsm.api.interfaces.ICodeOrdered"
+	})]
+	[SourceFile(null)]
+	public interface IPersonCode3 : IApiEntity, IObject, ITopEntity, ILocalizableItem, ICode, ICodeOrdered
+	{
+		IPerson[] getPerson_PersonCode3();
+	}
+}

@@ -1,0 +1,14 @@
+namespace com.hp.itsm.api.interfaces
+{
+	/// <summary>
+	/// Ordered code for service slot 15, with the reverse list of services.
+	/// </summary>
+	[global::IKVM.Attributes.SourceFileAttribute("IServiceCode15.scala")]
+	[global::IKVM.Attributes.Implements(new string[] { "com.hp.itsm.api.interfaces.ICodeOrdered" })]
+	public interface IServiceCode15 : global::com.hp.ifc.api.IApiEntity, IObject, ITopEntity, ILocalizableItem, ICode, ICodeOrdered
+	{
+		// This is an interface
+
+		com.hp.itsm.api.interfaces.IService[] getService_ServiceCode15();
+	}
+}

@@ -1,0 +1,16 @@
+namespace com.hp.itsm.api.interfaces
+{
+	/// <summary>
+	/// Ordered, flat code list for work-order custom code field 10. It is built on ICodeOrdered.
+	/// </summary>
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
+		"com.hp.itsm.api.interfaces.ICodeOrdered"
+	})]
+	[global::IKVM.Attributes.SourceFileAttribute("IWorkorderCode10.java")]
+	public interface IWorkorderCode10 : global::com.hp.ifc.api.IApiEntity, global::com.hp.itsm.api.interfaces.IObject, global::com.hp.itsm.api.interfaces.ITopEntity, global::com.hp.itsm.api.interfaces.ILocalizableItem, global::com.hp.itsm.api.interfaces.ICode, global::com.hp.itsm.api.interfaces.ICodeOrdered
+	{
+		
+		// The reverse link, listing the work orders that use this code in field 10.
+		global::com.hp.itsm.api.interfaces.IWorkorder[] getWorkorder_WorkorderCode10();
+	}
+}
