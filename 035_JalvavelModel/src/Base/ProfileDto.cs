@@ -1,5 +1,5 @@
 using System.Diagnostics;
-using Sp.Core.Base.Enums;
+using Jalvavel.Core.Base.Enums;
 using Jalvavel.Model.Enums.Base;
 
 namespace Jalvavel.Model.Base

@@ -1,4 +1,4 @@
-using Sp.Core.Base;
+using Jalvavel.Core.Base;
 using Jalvavel.Model.Base;
 using Jalvavel.Model.Documents;
 using Jalvavel.Model.ProjectManager;

@@ -1,5 +1,5 @@
-using Sp.Core;
-using Sp.Core.Base;
+using Jalvavel.Core;
+using Jalvavel.Core.Base;
 using Jalvavel.Model.Base;
 using Jalvavel.Model.ProjectManager;
 using System;

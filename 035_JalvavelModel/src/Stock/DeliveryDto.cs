@@ -1,5 +1,5 @@
-using Sp.Core.Base;
-using Sp.Core.Base.Extensions;
+using Jalvavel.Core.Base;
+using Jalvavel.Core.Base.Extensions;
 using Jalvavel.Model.Base;
 using Jalvavel.Model.Documents;
 using Jalvavel.Model.ProjectManager;

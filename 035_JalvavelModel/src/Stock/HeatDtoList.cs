@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Sp.Core;
+using Jalvavel.Core;
 
 namespace Jalvavel.Model.Stock
 {

@@ -1,4 +1,4 @@
-using Sp.Core.Base.Extensions;
+using Jalvavel.Core.Base.Extensions;
 using Jalvavel.Model.Enums.Stock;
 using Jalvavel.Model.ProjectManager;
 using System;

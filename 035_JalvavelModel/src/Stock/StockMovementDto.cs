@@ -1,4 +1,4 @@
-using Sp.Core.Base.Extensions;
+using Jalvavel.Core.Base.Extensions;
 using Jalvavel.Model.Base;
 using Jalvavel.Model.Document;
 using Jalvavel.Model.Enums.Stock;

@@ -1,0 +1,6 @@
+namespace Jalvavel.Model.Analysis
+{
+    public interface IAnalysisPeriodDto : IDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Jalvavel.Model.Base
+{
+    public interface IAddressDto : IDto
+    {
+    }
+}

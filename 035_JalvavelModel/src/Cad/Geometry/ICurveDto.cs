@@ -1,0 +1,6 @@
+namespace Jalvavel.Model.Cad.Geometry
+{
+    public interface ICurveDto : IDto
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Enums the model names but does not define; only the members the model uses are declared.
+namespace Jalvavel.Model.Enums
+{
+    public enum ErrorCode
+    {
+    }
+}

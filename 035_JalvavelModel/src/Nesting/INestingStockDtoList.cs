@@ -1,0 +1,6 @@
+namespace Jalvavel.Model.Nesting
+{
+    public interface INestingStockDtoList
+    {
+    }
+}

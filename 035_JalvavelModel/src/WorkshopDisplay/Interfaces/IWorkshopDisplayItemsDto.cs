@@ -1,0 +1,6 @@
+namespace Jalvavel.Model.WorkshopDisplay.Interfaces
+{
+    public interface IWorkshopDisplayItemsDto
+    {
+    }
+}
