@@ -1,6 +1,7 @@
 namespace cytevio
 {
     using cytevio.interfaces;
+    using cytevio.data.common;
 
     /// <summary>
     /// Extension helpers that wrap values in RV results.

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using cytevio.interfaces;
 namespace cytevio.data.common
 {
+#if OLD_COPY_018
 	/// <summary>
 	/// Debugger proxy that lists entries as key/value pairs. RootHidden shows them directly under
 	/// the object.
@@ -206,6 +207,7 @@ namespace cytevio.data.common
 			set { Root.Set("data", value); }
 		}
 	}
+#endif
 
 	public class ConfigurationFactory : IConfigurationFactory
 	{
@@ -292,6 +294,30 @@ namespace cytevio.data.common
 		{
 			return new ConfigurationData();
 		}
+		public IData Create()
+		{
+			return new ConfigurationData();
+		}
+		public IDataList CreateList(IData options = null)
+		{
+			return new DataList(this);
+		}
+		public IData From(Object obj, bool skipPropExceptions)
+		{
+			return Create().Assign(obj, skipPropExceptions);
+		}
+		public IConfiguration CreateConfig(string type, int version, string id = null)
+		{
+			return Create(type, version, id);
+		}
+		public IConfiguration CreateConfig(string type, string id, IData data)
+		{
+			return new Configuration(new ConfigurationData().SetMeta(type, id).Set("data", data));
+		}
+		public IConfiguration CreateConfig(IData root)
+		{
+			return Create(root);
+		}
 
 		//Cannot clone/modify
 		static IData emptyData = new EmptyConfigurationData();
@@ -353,6 +379,10 @@ namespace cytevio.data.common
 		public object Get(string name, object defaultValue = null)
 		{
 			return defaultValue;
+		}
+		public object Get(Type type, string name)
+		{
+			return null;
 		}
 		public T Get<T>(string name)
 		{

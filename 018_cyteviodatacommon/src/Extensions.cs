@@ -188,6 +188,7 @@ namespace cytevio.data.common
 		public static int Int = Int32.MinValue+1;
 	}
 
+#if OLD_COPY_018
 	public static class IDataExtensions
 	{
 		public static IData GetMeta(this IData data, out string type)
@@ -374,4 +375,5 @@ namespace cytevio.data.common
 			}
 		}
 	}
+#endif
 }

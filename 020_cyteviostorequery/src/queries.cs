@@ -23,10 +23,6 @@ namespace cytevio.store.query
     public enum Operator { None, Equals, NotEquals, Greater, Lesser, GreaterEquals, LesserEquals, Concat, In, NotIn, Like, LikeUpper };
 
     // Enumerated type used by simple queries:
-    // 0: none, 1: ascending, 2: descending.
-    public enum OrderByDirection { None, Ascending, Descending };
-
-    // Enumerated type used by simple queries:
     // 0: none, 1: IS NULL, 2: IS NOT NULL, 3: NOT.
     public enum UnaryOperator { None, IsNull, NotIsNull, Not };
     #endregion

@@ -140,7 +140,7 @@ namespace SYVIVO.Model
         public System.Collections.Generic.List<ActiveTriggers> Result;
     }
 
-    [DataContract(Namespace = "http://schemas.jalrotra.com/ws", IsReference = true)]
+    [DataContract(Namespace = "http://schemas.jalrotra.example/ws", IsReference = true)]
     public class GetSolutionFromTaskRequest : BaseOperation
     {
         [DataMember]

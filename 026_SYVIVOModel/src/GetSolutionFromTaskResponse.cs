@@ -24,7 +24,7 @@ namespace SYVIVO.Model
     /// Response<br></br>
     /// Assembly: SYVIVO.Model
     /// </summary>
-    [DataContract(Namespace = "http://schemas.example/ws", IsReference = true)]
+    [DataContract(Namespace = "http://schemas.jalrotra.example/ws", IsReference = true)]
     public class GetSolutionFromTaskResponse : BaseResponse
     {
         #region Fields

@@ -23,7 +23,7 @@ namespace SYVIVO.Model
     /// Operation<br></br>
     /// Assembly: SYVIVO.Model
     /// </summary>
-    [DataContract(Namespace = "http://schemas.example/ws", IsReference = true)]
+    [DataContract(Namespace = "http://schemas.jalrotra.example/ws", IsReference = true)]
     public class GetSolutionsRequest : BaseOperation
     {
         #region Fields

@@ -25,7 +25,7 @@ namespace SYVIVO.Model
     /// Response<br></br>
     /// Assembly: SYVIVO.Model
     /// </summary>
-    [DataContract(Namespace = "http://schemas.example/ws", IsReference = true)]
+    [DataContract(Namespace = "http://schemas.jalrotra.example/ws", IsReference = true)]
     public class GetSolutionsResponse : BaseResponse
     {
         #region Fields

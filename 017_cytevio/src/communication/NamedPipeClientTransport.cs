@@ -30,7 +30,7 @@ namespace cytevio.communication {
                 stream.Dispose();
             }
             this.name = name;
-            var streamName = "qxhttp/" + name;
+            var streamName = "qxhttp_" + name;
             stream = new NamedPipeClientStream(streamName);
             // Waits up to 15000 ms for the server pipe, then Connect throws.
             stream.Connect(15000);

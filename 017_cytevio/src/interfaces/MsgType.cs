@@ -6,6 +6,9 @@ namespace cytevio.interfaces {
         None = 0,
         Warning = 1,
         Error = 2,
-        Notice = 3
+        Notice = 3,
+        // Names other parts use for the same kinds.
+        Erroneous = Error,
+        Notify = Notice
     }
 }

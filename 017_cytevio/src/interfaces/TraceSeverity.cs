@@ -11,6 +11,12 @@ namespace cytevio.interfaces {
         /// </summary>
         Error = 10,
         Panic = 13,
-        Fatal = 16
+        Fatal = 16,
+        // Names other parts use for the same levels.
+        Verbose = Trace,
+        Information = Info,
+        Warn = Warning,
+        Major = Error,
+        Critical = Panic
     }
 }

@@ -9,6 +9,11 @@ namespace cytevio.license
 		Write = 1,
 		Read = 2,
 		Execute = 3,
-		ReadWrite = 4
+		ReadWrite = 4,
+		// Editions: a module is licensed for them when the licence grants it at all.
+		Enterprise = 5,
+		EVALUATION = 6,
+		PERSONAL = 7,
+		INTEGRATECOM = 8
 	}
 }

@@ -8,6 +8,7 @@ namespace cytevio.license
 		None = 0,
 		Licensed = 1,
 		NotLicensed = 2,
-		Expired = 3
+		Expired = 3,
+		Granted = Licensed
 	}
 }

@@ -33,6 +33,9 @@ namespace cytevio.license
 		LDAP = 25,
 		Union = 26,
 		ServiceNow = 27,
-		SyllabusPlus = 28
+		SyllabusPlus = 28,
+		DOCUMENTATIONPORTAL = 29,
+		Imports = 30,
+		ICM = 31
 	}
 }

@@ -203,4 +203,11 @@ namespace SYVIVO.Model.Types
         public Guid WorkflowID { get; set; }
     }
     
+    /// <summary>
+    /// Parameters of InitiateLongPollRequest (027); no member of them is read anywhere.
+    /// </summary>
+    [DataContract(Namespace = "http://schemas.vendor.example/ws", IsReference = true)]
+    public class InitiateLongPollParameters : BaseParameters
+    {
+    }
 }

@@ -22,8 +22,9 @@ namespace cytevio.communication.server
 
         public void Address(String address)
         {
-            name = "qxhttp/" + address.Replace("pipe://", "");
-            if (name[name.Length - 1] == '/') name = name.Substring(0, name.Length - 1);
+            // Only the host part names the pipe, as on the client; the path is the prefix of the
+            // request urls. A '/' is not allowed in a pipe name on Unix.
+            name = "qxhttp_" + address.Replace("pipe://", "").Split('/')[0];
         }
 
         public void Start()
@@ -31,15 +32,20 @@ namespace cytevio.communication.server
             stream = new NamedPipeServerStream(name, PipeDirection.InOut, 2, PipeTransmissionMode.Byte, PipeOptions.Asynchronous, 128 * 1024, 128 * 1024);            
         }
 
+        // Each connection gets its own server stream, which the response closes: Mono cannot wait
+        // for a new connection on a stream after Disconnect.
         public void BeginGetContext(Action<IAsyncResult> cb, object state)
         {
+            if (stream == null) Start();
             stream.BeginWaitForConnection(new AsyncCallback(cb), state);
         }
 
         public IHttpServerTransportContext EndGetContext(IAsyncResult result)
         {
-            stream.EndWaitForConnection(result);
-            return new TransportContext(factory, stream);
+            var connected = stream;
+            stream = null;
+            connected.EndWaitForConnection(result);
+            return new TransportContext(factory, connected);
         }
 
         private class TransportContext : IHttpServerTransportContext
@@ -164,13 +170,16 @@ namespace cytevio.communication.server
                 this.targetStream.Write(headerBytes, 0, headerBytes.Length);
                 this.OutputStream.Position = 0;
                 this.OutputStream.CopyTo(this.targetStream);
-                this.targetStream.WaitForPipeDrain();
-                this.targetStream.Disconnect();
+                this.targetStream.Flush();
+                try { this.targetStream.WaitForPipeDrain(); } catch (PlatformNotSupportedException) { }
+                this.targetStream.Dispose();
             }
         }
 
         public void Close()
         {
+            stream?.Dispose();
+            stream = null;
         }
 
         public void Dispose()

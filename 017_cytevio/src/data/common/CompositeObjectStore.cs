@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using Void = cytevio.interfaces.Void;
 
 namespace cytevio.data.common
 {

@@ -3,7 +3,7 @@ namespace cytevio.data.common {
 	using System.Collections.Generic;
 using cytevio.interfaces;
 
-using static cytevio.data.common.RVHelper;
+using static cytevio.RVHelper;
 
 	/// ###############################################
 	///		Configurations

@@ -20,7 +20,7 @@ namespace cytevio.db {
     /// <summary>
     /// This class provides a database layer based on Microsoft SQL Server
     /// </summary>
-    public class DbSqlServer : IDatabase, IBulkOutput {
+    public partial class DbSqlServer : IDatabase, IBulkOutput {
 
         // the connection string data recpieved from construction
         readonly IData connectionData;
@@ -553,9 +553,9 @@ namespace cytevio.db {
         /// <param name="fields">The list of column definitions to ensure</param>
         /// <param name="recreateTable">If true, recreates the whole table from scratch</param>
         /// <returns>RV with value as Void</returns>
-        public IR<Void> EnsureTable(string table, IEnumerable<FieldDef> fields, bool recreateTable = false) {
+        public IR<bool> EnsureTable(string table, IEnumerable<FieldDef> fields, bool recreateTable = false) {
 
-            return Helper.TryCatch<Void>(() => {
+            return Helper.TryCatch<bool>(() => {
                 var quotedTable = QuoteName(table);
 
                 if (recreateTable) {
@@ -645,7 +645,7 @@ namespace cytevio.db {
                         EnsureTable(string.Format("{0}#{1}", table, f.Name), subList);
                     }
 
-                return Void.Value.AsRV();
+                return true.AsRV();
 
             }, null).TraceError(tracer, SqlTracePoints.QXSQL_ENSURETABLE_FAIL);
         }
@@ -722,6 +722,7 @@ namespace cytevio.db {
             internal Dictionary<string, Context> subCtx = new Dictionary<string, Context>();
 
             internal Context(DbStatementType type, string table, IList<FieldDef> fieldDefs, DbSqlServer db) {
+                State = db.factory.Create();
                 Type = type;
                 Table = table;
                 FieldDefs = fieldDefs;
@@ -743,6 +744,7 @@ namespace cytevio.db {
             public string Table { get; private set; }
             public int TotalDataCount { get; private set; }
             public DbStatementType Type { get; private set; }
+            public IData State { get; private set; }
 
             public void Dispose() {
                 if (Command != null) {
