@@ -7,7 +7,6 @@ using System.Reflection;
 using System;
 using System.IO;
 using System.Threading;
-using Expression.Blend.DataStore.DataStore;
 
 namespace DMScreens
 {
