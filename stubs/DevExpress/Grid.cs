@@ -129,13 +129,15 @@ namespace DevExpress.XtraGrid.Views.Base
         }
     }
 
-    public abstract class BaseView : Component
+    public abstract class BaseView : Component, ISupportInitialize
     {
+        public void BeginInit() { BeginUpdate(); }
+        public void EndInit() { EndUpdate(); }
         GridControl gridControl;
         public GridControl GridControl
         {
             get { return gridControl; }
-            set { if (gridControl == value) return; gridControl = value; if (value != null && value.MainView == null) value.MainView = this; }
+            set { if (gridControl == value) return; gridControl = value; value?.ViewCollection.AddRange(new[] { this }); }
         }
         internal void AttachTo(GridControl grid) { gridControl = grid; }
         public string Name { get; set; } = "";
@@ -201,7 +203,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellBeginEdit += (s, e) => { CancelEventArgs c = new CancelEventArgs(); ShowingEditor?.Invoke(this, c); e.Cancel = c.Cancel; };
             grid.CurrentCellDirtyStateChanged += OnDirty;
             grid.CellValueChanged += OnCellValueChanged;
-            grid.CurrentCellChanged += (s, e) => OnFocusChanged();
+            grid.CurrentCellChanged += (s, e) => { if (!building) OnFocusChanged(); };
             grid.Scroll += (s, e) => { if (e.ScrollOrientation == ScrollOrientation.VerticalScroll) TopRowChanged?.Invoke(this, EventArgs.Empty); };
             grid.ColumnHeaderMouseClick += OnHeaderClick;
             grid.ColumnDisplayIndexChanged += OnDisplayIndexChanged;
@@ -679,13 +681,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             GridColumn c = ColumnOf(e.ColumnIndex);
             if (c == null || e.RowIndex < 0) return;
-            if (grid.Columns[e.ColumnIndex].DataPropertyName.Length == 0)
-            {
-                SetCellValue(GetRow(e.RowIndex), c, e.Value);
-                e.ParsingApplied = true;
-                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, e.Value));
-            }
-            else if (e.Value is string && ((string)e.Value).Length == 0 && FindProperty(c.FieldName)?.PropertyType != typeof(string))
+            if (grid.Columns[e.ColumnIndex].DataPropertyName.Length == 0) return;
+            if (e.Value is string && ((string)e.Value).Length == 0 && FindProperty(c.FieldName)?.PropertyType != typeof(string))
             {
                 e.Value = DBNull.Value; e.ParsingApplied = true;
             }
@@ -705,8 +702,15 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (building || e.RowIndex < 0) return;
             GridColumn c = ColumnOf(e.ColumnIndex);
-            if (c == null || grid.Columns[e.ColumnIndex].DataPropertyName.Length == 0) return;
+            if (c == null) return;
             object row = GetRow(e.RowIndex);
+            if (grid.Columns[e.ColumnIndex].DataPropertyName.Length == 0)
+            {
+                object v = grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                SetCellValue(row, c, v);
+                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, v));
+                return;
+            }
             if (row is DataRowView && !((DataRowView)row).IsNew) ((DataRowView)row).EndEdit();
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, CellValue(row, c)));
         }
@@ -784,7 +788,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             ApplyOptions();
         }
-        public GridView(GridControl grid) : this() { GridControl = grid; }
+        public GridView(GridControl grid) : this() { GridControl = grid; if (grid != null && grid.MainView == null) grid.MainView = this; }
 
         public GridOptionsView OptionsView { get; }
         public GridOptionsBehavior OptionsBehavior { get; }

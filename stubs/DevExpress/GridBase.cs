@@ -17,7 +17,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         None = 0, CanFiltered = 1, CanFocused = 2, CanGrouped = 4, CanMoved = 8, CanResized = 16, CanSorted = 32, ReadOnly = 64,
         ShowInCustomizationForm = 128, ShowCaption = 256, FixedWidth = 512, NonEditable = 1024,
-        ShowInExpressionEditor = 2048, CanShowEditor = 4096, CanSummed = 8192, ShowInTree = 16384
+        ShowInExpressionEditor = 2048, CanShowEditor = 4096, CanSummed = 8192, ShowInTree = 16384, CanShowInCustomizationForm = 32768, CanFocus = CanFocused
     }
 
     public enum ColumnFilterType { None, Value, Custom, AutoFilter }
@@ -113,7 +113,18 @@ namespace DevExpress.XtraGrid.Columns
         public string StyleName { get { return styleName; } set { styleName = value ?? ""; Changed(); } }
         public ViewStyle Style { get { return style; } set { style = value; View?.Invalidate(); } }
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; Changed(); } }
+        public RepositoryItem ColumnEdit
+        {
+            get { return columnEdit; }
+            set
+            {
+                if (columnEdit != null) columnEdit.PropertiesChanged -= OnEditChanged;
+                columnEdit = value;
+                if (value != null) value.PropertiesChanged += OnEditChanged;
+                Changed();
+            }
+        }
+        void OnEditChanged(object sender, EventArgs e) { Changed(); }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public ColumnSortOrder SortOrder
         {
