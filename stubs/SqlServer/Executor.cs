@@ -39,6 +39,8 @@ namespace SqlServer.StandIn {
                             cmd.ExecuteNonQuery();
                             t.Commit();
                         }
+                        // the connection knew the types before the script added citext
+                        c.ReloadTypes();
                         installed.Add(csb.Database);
                     }
                 }

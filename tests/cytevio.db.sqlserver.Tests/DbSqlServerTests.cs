@@ -69,14 +69,14 @@ namespace cytevio.db.sqlserver.Tests {
         public void EnsureTableCreatesThenAddsColumns() {
             var t = NewTable();
             db.EnsureTable(t, Fields()).Check();
-            Assert.Contains(t, db.Tables().Value, StringComparer.OrdinalIgnoreCase);
+            Assert.Contains(t, db.Tables().Value);
             Assert.Equal(6, db.Fields(t).Value.Count());
 
             // a second call adds only the missing column
             var more = Fields();
             more.Add(new FieldDef("Extra", typeof(long)));
             db.EnsureTable(t, more).Check();
-            Assert.Contains("Extra", db.Fields(t).Value, StringComparer.OrdinalIgnoreCase);
+            Assert.Contains("Extra", db.Fields(t).Value);
 
             // the key column gets newid() as default and is the primary key
             db.Execute(Q($"INSERT INTO [{t}] ([Name]) VALUES ('x')")).Check();
@@ -154,8 +154,8 @@ namespace cytevio.db.sqlserver.Tests {
 
             var structure = db.GetStructure().Value;
             var sets = structure.List("dataSources").SelectMany(d => d.List("schemas")).SelectMany(s => s.List("datasets"));
-            var set = sets.Single(x => string.Equals(x.Str("name"), t, StringComparison.OrdinalIgnoreCase));
-            var items = set.List("dataItems").ToDictionary(x => x.Str("name"), x => x.Str("type"), StringComparer.OrdinalIgnoreCase);
+            var set = sets.Single(x => x.Str("name") == t);
+            var items = set.List("dataItems").ToDictionary(x => x.Str("name"), x => x.Str("type"));
             Assert.Equal("uniqueidentifier", items["Id"]);
             Assert.Equal("bit", items["Active"]);
             Assert.Equal("datetime", items["When"]);
