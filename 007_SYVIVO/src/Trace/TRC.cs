@@ -62,6 +62,8 @@ namespace SYVIVO.Trace
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         internal void Trace(uint id, params object[] args)
         {
+            if(!TraceEnabled)
+                return;
             int bufpos = 0;
 
             // Each event is serialized into a pooled scratch buffer outside lockBuffer, so only

@@ -22,6 +22,7 @@ namespace SYVIVO.Common
         readonly object lockQueue = new object();
         readonly AutoResetEvent evtWork = new AutoResetEvent(false);
         readonly ManualResetEvent evtDrained = new ManualResetEvent(false);
+        readonly AutoResetEvent evtOpenTried = new AutoResetEvent(false);
         readonly Queue<string> queuedFiles = new Queue<string>();
         readonly long maxFileSize;
         readonly long maxQueueSize;
@@ -34,14 +35,9 @@ namespace SYVIVO.Common
         volatile bool writingBlocked;
         volatile bool disposed;
 
-        public string QueueFolder { get; private set; }
+        readonly string queueFolder;
 
         public Action<SafeWriterBase> QueueEmpty { get; set; }
-
-        /// <summary>
-        /// Bytes dropped because the queue reached its maximum size.
-        /// </summary>
-        public long Dropped { get; private set; }
 
         protected SafeWriterBase(bool writingBlocked, string tempFolder, string ident, Action<SafeWriterBase> queueEmpty, long maxFileSize, long maxQueueSize)
         {
@@ -49,11 +45,11 @@ namespace SYVIVO.Common
             this.QueueEmpty = queueEmpty;
             this.maxFileSize = maxFileSize;
             this.maxQueueSize = maxQueueSize;
-            QueueFolder = Path.Combine(tempFolder, ident);
-            Directory.CreateDirectory(QueueFolder);
+            queueFolder = Path.Combine(tempFolder, ident);
+            Directory.CreateDirectory(queueFolder);
 
             // Files left by an earlier writer on this folder are sent first, oldest first.
-            foreach(string file in Directory.GetFiles(QueueFolder, "*" + cQueueExt).OrderBy(f => f, StringComparer.Ordinal))
+            foreach(string file in Directory.GetFiles(queueFolder, "*" + cQueueExt).OrderBy(f => f, StringComparer.Ordinal))
             {
                 if(!long.TryParse(Path.GetFileNameWithoutExtension(file), out long seq))
                     continue;
@@ -72,7 +68,7 @@ namespace SYVIVO.Common
             {
                 if(sender != null || disposed)
                     return;
-                sender = new Thread(SendLoop) { IsBackground = true, Name = "SafeWriter " + Path.GetFileName(QueueFolder) };
+                sender = new Thread(SendLoop) { IsBackground = true, Name = "SafeWriter " + Path.GetFileName(queueFolder) };
                 sender.Start();
             }
         }
@@ -121,15 +117,22 @@ namespace SYVIVO.Common
                     }
                 }
 
+                // A full queue drops the packet.
                 if(queueSize + count > maxQueueSize)
-                {
-                    Dropped += count;
                     return;
-                }
                 if(currentFile != null && currentFile.Length + count > maxFileSize)
                     CloseCurrentFile();
                 if(currentFile == null)
-                    currentFile = new FileStream(Path.Combine(QueueFolder, (nextSeq++).ToString("D12") + cQueueExt), FileMode.CreateNew, FileAccess.Write, FileShare.Read);
+                {
+                    // Another writer on the same folder may have taken the next number or
+                    // removed the emptied folder.
+                    Directory.CreateDirectory(queueFolder);
+                    string name;
+                    do
+                        name = Path.Combine(queueFolder, (nextSeq++).ToString("D12") + cQueueExt);
+                    while(File.Exists(name));
+                    currentFile = new FileStream(name, FileMode.CreateNew, FileAccess.Write, FileShare.Read);
+                }
                 currentFile.Write(buffer, offset, count);
                 queueSize += count;
                 evtDrained.Reset();
@@ -229,22 +232,33 @@ namespace SYVIVO.Common
                     {
                         opened = false;
                     }
+                    if(opened)
+                    {
+                        lock(lockQueue)
+                            connected = true;
+                    }
+                    evtOpenTried.Set();
                     if(!opened)
                     {
                         evtWork.WaitOne(1000);
                         continue;
                     }
-                    lock(lockQueue)
-                        connected = true;
                 }
 
-                if(SendFile(file))
+                long sent = SendFile(file);
+                if(sent >= 0)
                 {
                     lock(lockQueue)
                     {
                         queuedFiles.Dequeue();
-                        queueSize -= new FileInfo(file).Length;
-                        File.Delete(file);
+                        queueSize -= sent;
+                        try
+                        {
+                            File.Delete(file);
+                        }
+                        catch(IOException)
+                        {
+                        }
                     }
                 }
                 else
@@ -256,32 +270,48 @@ namespace SYVIVO.Common
             }
         }
 
-        bool SendFile(string file)
+        /// <summary>
+        /// Returns the number of bytes sent, 0 for a file that is gone, or -1 when the target failed.
+        /// </summary>
+        long SendFile(string file)
         {
+            FileStream fs;
             try
             {
+                fs = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete);
+            }
+            catch(Exception ex) when(ex is FileNotFoundException || ex is DirectoryNotFoundException)
+            {
+                return 0;
+            }
+            try
+            {
+                long sent = 0;
                 byte[] chunk = new byte[cSendChunk];
-                using(FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete))
+                using(fs)
                 {
                     int read;
                     while((read = fs.Read(chunk, 0, chunk.Length)) > 0)
+                    {
                         WriteTarget(chunk, 0, read);
+                        sent += read;
+                    }
                 }
                 FlushTarget();
-                return true;
+                return sent;
             }
             catch(IOException)
             {
-                return false;
+                return -1;
             }
             catch(ObjectDisposedException)
             {
-                return false;
+                return -1;
             }
         }
 
         /// <summary>
-        /// While the target is connected and writing is not blocked, the queue is first given up
+        /// While writing is not blocked and the target can be reached, the queue is first given up
         /// to 2 s to be sent. Then the sender stops and the target is closed. Unsent data stays in
         /// the queue folder for the next writer on it; an empty queue folder is removed.
         /// </summary>
@@ -289,9 +319,17 @@ namespace SYVIVO.Common
         {
             bool drain;
             lock(lockQueue)
-                drain = !disposed && connected && !writingBlocked;
+                drain = !disposed && !writingBlocked && (currentFile != null || queuedFiles.Count > 0);
             if(drain)
-                Flush(2000);
+            {
+                // The sender gets one more attempt to reach the target at once; the queue is only
+                // waited for when the target is there.
+                StartSender();
+                evtOpenTried.Reset();
+                evtWork.Set();
+                if(connected || (evtOpenTried.WaitOne(500) && connected))
+                    Flush(2000);
+            }
             lock(lockQueue)
             {
                 if(disposed)
@@ -308,8 +346,8 @@ namespace SYVIVO.Common
                 Disconnect();
                 try
                 {
-                    if(!Directory.EnumerateFileSystemEntries(QueueFolder).Any())
-                        Directory.Delete(QueueFolder);
+                    if(!Directory.EnumerateFileSystemEntries(queueFolder).Any())
+                        Directory.Delete(queueFolder);
                 }
                 catch(IOException)
                 {

@@ -57,16 +57,18 @@ namespace Base.Service.ServiceContracts
 
             protected override IDispatchMessageFormatter GetReplyDispatchFormatter(OperationDescription operationDescription, ServiceEndpoint endpoint)
             {
-                var mf = new MessageFormatter();
+                var mf = new MessageFormatter { ReplyFormatter = base.GetReplyDispatchFormatter(operationDescription, endpoint) };
 
                 return mf;
             }
 
             protected override IDispatchMessageFormatter GetRequestDispatchFormatter(OperationDescription operationDescription, ServiceEndpoint endpoint)
             {
-                var mf = MessageFormatter.Instance;
+                // One formatter per operation knows its operation name: Mono sets no
+                // "HttpOperationName" message property.
+                var mf = new MessageFormatter { OperationName = operationDescription.Name };
 
-                // Stores the default formatter before returning the shared one, so
+                // Stores the default formatter before returning, so
                 // DeserializeRequest can delegate Get, List, Create and empty-body calls.
                 formatters[operationDescription.Name] = base.GetRequestDispatchFormatter(operationDescription, endpoint);
                 return mf;
@@ -78,9 +80,13 @@ namespace Base.Service.ServiceContracts
 
                 internal static MessageFormatter Instance = new MessageFormatter();
 
+                internal string OperationName;
+
+                internal IDispatchMessageFormatter ReplyFormatter;
+
                 public void DeserializeRequest(Message message, object[] parameters)
                 {
-                    string operationName = message.Properties["HttpOperationName"].ToString();
+                    string operationName = OperationName;
                     IDispatchMessageFormatter f = formatters[operationName];
 
                     // Operations named with these prefixes, or with no body, go through the
@@ -94,9 +100,7 @@ namespace Base.Service.ServiceContracts
                         return;
                     }
 
-                    XmlDictionaryReader reader = message.GetReaderAtBodyContents();
-                    reader.ReadStartElement("Binary");
-                    Byte[] rawBody = reader.ReadContentAsBase64();
+                    Byte[] rawBody = ReadRawBody(message);
 
                     var target = message.Headers.To;
                     // Parameter types are looked up by the request's local path, which must equal
@@ -158,6 +162,25 @@ namespace Base.Service.ServiceContracts
                     parameters[1] = rawBody;
                 }
 
+                /// <summary>
+                /// .NET presents a raw body as base64 in a "Binary" element; Mono keeps it as a Stream on
+                /// its own message type and its body reader gives only a placeholder text.
+                /// </summary>
+                private static Byte[] ReadRawBody(Message message)
+                {
+                    var streamProperty = message.GetType().GetProperty("Stream", typeof(Stream));
+                    if (streamProperty != null)
+                    {
+                        var data = new MemoryStream();
+                        ((Stream)streamProperty.GetValue(message, null)).CopyTo(data);
+                        return data.ToArray();
+                    }
+
+                    XmlDictionaryReader reader = message.GetReaderAtBodyContents();
+                    reader.ReadStartElement("Binary");
+                    return reader.ReadContentAsBase64();
+                }
+
                 private static void InternalCleanup(object obj, HashSet<object> done)
                 {
                     if (done.Contains(obj))
@@ -184,7 +207,7 @@ namespace Base.Service.ServiceContracts
                             contentType = "application/binary";
                         }
 
-                        return WebOperationContext.Current.CreateStreamResponse(result as Stream, contentType);
+                        return CreateStreamResponse(messageVersion, parameters, result as Stream, contentType);
                     }
 
                     PrepareJsonSettings();
@@ -200,7 +223,17 @@ namespace Base.Service.ServiceContracts
                     ms.Flush();
                     ms.Seek(0, SeekOrigin.Begin);
 
-                    return WebOperationContext.Current.CreateStreamResponse(ms, "application/json");
+                    return CreateStreamResponse(messageVersion, parameters, ms, "application/json");
+                }
+
+                /// <summary>
+                /// Stands for WebOperationContext.CreateStreamResponse, which Mono lacks: the operation's
+                /// own reply formatter writes a Stream result as the raw body.
+                /// </summary>
+                private Message CreateStreamResponse(MessageVersion messageVersion, object[] parameters, Stream stream, string contentType)
+                {
+                    WebOperationContext.Current.OutgoingResponse.ContentType = contentType;
+                    return ReplyFormatter.SerializeReply(messageVersion, parameters, stream);
                 }
 
                 private void PrepareJsonSettings()

@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+// The filter interpreter is internal; its tests reach it directly.
+[assembly: InternalsVisibleTo("SYVIVO.Trace.Tests")]
