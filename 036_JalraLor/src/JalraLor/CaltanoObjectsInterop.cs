@@ -11,8 +11,8 @@ namespace JalraLor
     /// TypeIdentifier with this Guid lets an embedded copy of this type count as the same interface
     /// across assemblies, so the Guid must not change.
     /// </summary>
-    [ComImport, TypeIdentifier, Guid("3C0825B7-BE66-49D2-B980-03BF6D4778A9"), DefaultMember("Name"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    public interface IDepartment
+    [ComImport, Guid("3C0825B7-BE66-49D2-B980-03BF6D4778A9"), DefaultMember("Name"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IDepartment : IObjectWithName
     {
         /// <summary>
         /// 1698 is the same DispId that IDepartmentGroup writes as 0x6a2. Tags therefore resolve to
@@ -112,7 +112,7 @@ namespace JalraLor
     /// difference. Most DispIds match IDepartment, so shared server members are reached with the
     /// same numbers. Unlike IDepartment, this interface has no Zone and adds Members.
     /// </summary>
-    [ComImport, Guid("8857E673-721A-4975-A7ED-E3051A91F713"), DefaultMember("Name"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeIdentifier]
+    [ComImport, Guid("8857E673-721A-4975-A7ED-E3051A91F713"), DefaultMember("Name"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IDepartmentGroup
     {
         [DispId(0x6a2)]

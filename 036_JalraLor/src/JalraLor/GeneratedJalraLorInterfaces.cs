@@ -14,7 +14,7 @@ namespace JalraLor
     /// late-bound read of the object itself returns its Name. Member order and DispIds must stay as
     /// declared, because vtable slots follow declaration order.
     /// </summary>
-    [Guid("35D3D65A-A9B7-465F-8D31-806ED093DB98"), ComImport, TypeIdentifier, InterfaceType(ComInterfaceType.InterfaceIsDual), DefaultMember("Name")]
+    [Guid("35D3D65A-A9B7-465F-8D31-806ED093DB98"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), DefaultMember("Name")]
     public interface IHCResourceBreak
     {
         /// <summary>
@@ -86,7 +86,7 @@ namespace JalraLor
     /// Collection interface. The class redeclares GetEnumerator with DispId(-4), the standard
     /// DISPID_NEWENUM, so that foreach can walk the COM IEnumVARIANT.
     /// </summary>
-    [Guid("D72EDAE3-2B56-4285-B0D4-3979FFB5858F"), ComImport, TypeIdentifier, InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [Guid("D72EDAE3-2B56-4285-B0D4-3979FFB5858F"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IHCResourceBreaks : IEnumerable
     {
         /// <summary>
@@ -125,20 +125,17 @@ namespace JalraLor
     /// <summary>
     /// This event is raised after the server creates a break, and it passes the new object.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IHCResourceBreaksEvents_AfterCreateHCResourceBreakEventHandler")]
     public delegate void IHCResourceBreaksEvents_AfterCreateHCResourceBreakEventHandler([MarshalAs(UnmanagedType.Interface), In] HCResourceBreak Object);
 
     /// <summary>
     /// After a delete, only ObjectId and HostKey are passed, because the object itself is no longer
     /// there to send.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IHCResourceBreaksEvents_AfterDeleteHCResourceBreakEventHandler")]
     public delegate void IHCResourceBreaksEvents_AfterDeleteHCResourceBreakEventHandler([In, MarshalAs(UnmanagedType.BStr)] string ObjectId, [MarshalAs(UnmanagedType.BStr), In] string HostKey);
 
     /// <summary>
     /// This event is raised once the change is made. PropertyName names the property that was
     /// modified on the object passed in.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IHCResourceBreaksEvents_AfterModifyHCResourceBreakEventHandler")]
     public delegate void IHCResourceBreaksEvents_AfterModifyHCResourceBreakEventHandler([In, MarshalAs(UnmanagedType.Interface)] HCResourceBreak Object, [MarshalAs(UnmanagedType.BStr), In] string PropertyName);
 }

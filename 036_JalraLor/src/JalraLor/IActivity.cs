@@ -13,7 +13,7 @@ namespace JalraLor {
 	[System.Runtime.InteropServices.ComImportAttribute,
 		System.Runtime.InteropServices.GuidAttribute("69C951F9-87A2-4049-A03F-1EFE44ED2CFE"), 
 		System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), 
-		System.Runtime.InteropServices.TypeIdentifierAttribute, 
+		
 		System.Reflection.DefaultMemberAttribute("Name")]
 	public interface IActivity {
 		

@@ -14,7 +14,6 @@ namespace JalraLor
   [Guid("07D42FA9-DA6B-4350-91DD-83C387F59248")]
   [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [System.Reflection.DefaultMember("Name")]
-  [TypeIdentifier]
   public interface IActivityTemplate
   {
     /// <summary>

@@ -11,7 +11,6 @@ namespace JalraLor
     /// this local copy stand for the server type by GUID, so the GUID must stay unchanged.
     /// </summary>
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeIdentifier]
     [DefaultMember("Name")]
     [Guid("7ED44BCA-1CB6-40B3-9A7B-31EE4AF608EB")]
     [ComImport]

@@ -8,7 +8,6 @@ namespace JalraLor
     /// <summary>
     /// Collection of groups; IEnumerable makes foreach bridge to the server's enumerator.
     /// </summary>
-    [TypeIdentifier]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("A16A2B5B-70A7-491B-9AB5-8091327488E6")]
     [ComImport]

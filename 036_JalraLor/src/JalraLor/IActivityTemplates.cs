@@ -10,7 +10,6 @@ namespace JalraLor
     /// </summary>
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("403EDA9C-6F30-4F1D-B2D0-C2C60358076E")]
-    [TypeIdentifier]
     [ComImport]
     public interface IActivityTemplates : IEnumerable
     {

@@ -14,7 +14,6 @@ namespace JalraLor
     [ComImport]
     [DefaultMember("Name")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeIdentifier]
     public interface IAvailabilityPattern
     {
         /// <summary>

@@ -12,7 +12,6 @@ namespace JalraLor
     [Guid("1C3E1C74-50AE-48A8-A585-79450AE534CF")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
-    [TypeIdentifier]
     public interface IAvailabilityPatterns : IEnumerable
     {
         [DispId(4)]

@@ -8,8 +8,8 @@ namespace JalraLor {
 	/// DispId must match the server's type library exactly, while declaration order does not
 	/// matter. DefaultMember("Name") pairs with DispId 0 on Name.
 	/// </summary>
-	[ComImport, Guid("3711A8C5-0D45-4463-B0D1-1F123DE57BF7"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("Name"), TypeIdentifier]
-	public interface IConstraintProfile
+	[ComImport, Guid("3711A8C5-0D45-4463-B0D1-1F123DE57BF7"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("Name")]
+	public interface IConstraintProfile : IObjectWithName
 	{
 
 		[DispId(400)]

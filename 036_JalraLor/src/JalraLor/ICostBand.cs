@@ -13,7 +13,7 @@ namespace JalraLor
     /// vtable slot, so each DispId must match the server's type library exactly; renaming a member
     /// is harmless but changing its DispId breaks the call.
     /// </summary>
-    [ComImport, DefaultMember("Name"), InterfaceType((short) 2), Guid("50D8B01F-ED1B-4CAB-A931-383222AA5173"), TypeIdentifier]
+    [ComImport, DefaultMember("Name"), InterfaceType((short) 2), Guid("50D8B01F-ED1B-4CAB-A931-383222AA5173")]
     public interface ICostBand
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace JalraLor
     /// Collection of cost bands, also dispatch-only; IEnumerable is satisfied through DispId -4
     /// (DISPID_NEWENUM) below.
     /// </summary>
-    [ComImport, Guid("B04C7BA4-B8A5-4DDB-92DE-C1B3F5C421E6"), InterfaceType((short) 2), TypeIdentifier]
+    [ComImport, Guid("B04C7BA4-B8A5-4DDB-92DE-C1B3F5C421E6"), InterfaceType((short) 2)]
     public interface ICostBands : IEnumerable
     {
         /// <summary>

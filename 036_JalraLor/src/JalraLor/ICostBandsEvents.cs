@@ -10,19 +10,16 @@ namespace JalraLor
     /// Callbacks for the collection's event interface; all three share the same TypeIdentifier
     /// scope GUID and differ only by name.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.ICostBandsEvents_AfterCreateCostBandEventHandler")]
     public delegate void ICostBandsEvents_AfterCreateCostBandEventHandler([In, MarshalAs(UnmanagedType.Interface)] CostBand Object);
 
     /// <summary>
     /// Only identifiers are passed on delete, not the band object, so handlers cannot read other
     /// band properties here.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.ICostBandsEvents_AfterDeleteCostBandEventHandler")]
     public delegate void ICostBandsEvents_AfterDeleteCostBandEventHandler([In, MarshalAs(UnmanagedType.BStr)] string ObjectId, [In, MarshalAs(UnmanagedType.BStr)] string HostKey);
 
     /// <summary>
     /// PropertyName identifies which member of the band changed.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.ICostBandsEvents_AfterModifyCostBandEventHandler")]
     public delegate void ICostBandsEvents_AfterModifyCostBandEventHandler([In, MarshalAs(UnmanagedType.Interface)] CostBand Object, [In, MarshalAs(UnmanagedType.BStr)] string PropertyName);
 }

@@ -14,6 +14,5 @@ namespace JalraLor
 	//
 	//   HostKey:
 	//     The host key of the deleted object.
-	[System.Runtime.InteropServices.TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IECPPathwaysEvents_AfterDeleteECPPathwayEventHandler")]
 	public delegate void IECPPathwaysEvents_AfterDeleteECPPathwayEventHandler([In][MarshalAs(UnmanagedType.BStr)] string ObjectId, [In][MarshalAs(UnmanagedType.BStr)] string HostKey);
 }

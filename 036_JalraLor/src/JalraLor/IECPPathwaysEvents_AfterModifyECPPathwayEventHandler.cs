@@ -15,6 +15,5 @@ namespace JalraLor
 	//
 	//   PropertyName:
 	//     The name of the property that has been modified
-	[System.Runtime.InteropServices.TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IECPPathwaysEvents_AfterModifyECPPathwayEventHandler")]
 	public delegate void IECPPathwaysEvents_AfterModifyECPPathwayEventHandler([In][MarshalAs(UnmanagedType.Interface)] ECPPathway Object, [In][MarshalAs(UnmanagedType.BStr)] string PropertyName);
 }

@@ -9,7 +9,6 @@ namespace JalraLor
     //     EquipmentItem
     [DefaultMember("Name")]
     [Guid("037DE080-9FE9-44FB-A007-B1FEB6567CEF")]
-    [TypeIdentifier]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface IEquipmentItem

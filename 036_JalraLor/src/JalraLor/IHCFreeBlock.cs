@@ -10,7 +10,7 @@ namespace JalraLor
     /// values must match the server's and must not be renumbered. TypeIdentifier marks it as an
     /// embedded interop type matched to the server's type by GUID.
     /// </summary>
-    [ComImport, Guid("C92AA18E-E1DC-40F3-95C6-D28C4ECF2550"), DefaultMember("Name"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeIdentifier]
+    [ComImport, Guid("C92AA18E-E1DC-40F3-95C6-D28C4ECF2550"), DefaultMember("Name"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IHCFreeBlock
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace JalraLor
     /// Dispatch collection of free blocks, also embedded by GUID; it inherits IEnumerable so
     /// foreach works over the COM enumerator.
     /// </summary>
-    [ComImport, Guid("03BD2920-9B90-4FBE-926D-3422375CD7DB"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeIdentifier]
+    [ComImport, Guid("03BD2920-9B90-4FBE-926D-3422375CD7DB"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IHCFreeBlocks : IEnumerable
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

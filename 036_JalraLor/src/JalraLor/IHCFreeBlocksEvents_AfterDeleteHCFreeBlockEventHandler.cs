@@ -6,6 +6,5 @@ namespace JalraLor
     /// Passes only ObjectId and HostKey, not the record, since it has already been deleted when
     /// this is raised.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IHCFreeBlocksEvents_AfterDeleteHCFreeBlockEventHandler")]
     public delegate void IHCFreeBlocksEvents_AfterDeleteHCFreeBlockEventHandler([In, MarshalAs(UnmanagedType.BStr)] string ObjectId, [In, MarshalAs(UnmanagedType.BStr)] string HostKey);
 }

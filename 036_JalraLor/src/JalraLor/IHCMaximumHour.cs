@@ -10,7 +10,6 @@ namespace JalraLor {
     /// dispatch IDs and member signatures must stay as the library defines them. Calls go through
     /// IDispatch, so the server binds each member by its DispId and not by its position.
     /// </summary>
-    [TypeIdentifier()]
     [ComImport()]
     [Guid("763729B8-8C0A-4A0C-A8E4-D77638051C3A")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]

@@ -9,7 +9,6 @@ namespace JalraLor {
     /// Dispatch-only collection interface. Its DispIds, including -4 for enumeration, must match
     /// the server's type library.
     /// </summary>
-    [TypeIdentifier()]
     [ComImport()]
     [Guid("B8C0BE57-C19C-418A-9CF1-086161451DE6")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -71,21 +70,15 @@ namespace JalraLor {
     /// Event delegates are bound to the server's event interface by the GUID and type name given in
     /// TypeIdentifier. Renaming them breaks that binding.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IHCMaximumHoursEvents_AfterCreateHCMaximumHourE" +
-        "ventHandler")]
     public delegate void IHCMaximumHoursEvents_AfterCreateHCMaximumHourEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] HCMaximumHour Object);
     
     /// <summary>
     /// Delete passes only the identifying strings and no object.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IHCMaximumHoursEvents_AfterDeleteHCMaximumHourE" +
-        "ventHandler")]
     public delegate void IHCMaximumHoursEvents_AfterDeleteHCMaximumHourEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string ObjectId, [In()] [MarshalAs(UnmanagedType.BStr)] string HostKey);
     
     /// <summary>
     /// PropertyName tells the handler which property changed on the object it is given.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IHCMaximumHoursEvents_AfterModifyHCMaximumHourE" +
-        "ventHandler")]
     public delegate void IHCMaximumHoursEvents_AfterModifyHCMaximumHourEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] HCMaximumHour Object, [In()] [MarshalAs(UnmanagedType.BStr)] string PropertyName);
 }

@@ -18,8 +18,7 @@ namespace JalraLor
     [Guid("42805C9B-E11D-4EDC-91D4-2D5AAC62368E")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [DefaultMember("Name")]
-    [TypeIdentifier]
-    public interface ILocation
+    public interface ILocation : IObjectWithName
     {
         /// <summary>
         /// The DispId on each accessor repeats the one on its property. Both copies must change

@@ -6,9 +6,8 @@ namespace JalraLor
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 	[global::System.Reflection.DefaultMemberAttribute("Name")]
-	[global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("440B7F78-37BA-4589-B965-2AD274CF5103")]
-	public interface ILocationGroup
+	public interface ILocationGroup : IObjectWithName
 	{
 		/// <summary>
 		/// Specifies the Tag that links alarms and alerts to corresponding Location object.

@@ -7,7 +7,6 @@ namespace JalraLor
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-	[global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("94C069F4-57A7-4679-8C93-587F781ACCB3")]
 	public interface ILocationGroups : IEnumerable
 	{

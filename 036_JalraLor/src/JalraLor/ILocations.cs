@@ -7,7 +7,6 @@ namespace JalraLor
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-	[global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("25F2B096-A225-4901-A6C8-3BDB54475AD8")]
 	public interface ILocations : IEnumerable
 	{

@@ -5,14 +5,13 @@ using System.Reflection;
 namespace JalraLor {
 
   /// <summary>
-  /// Dispatch-only COM interface with TypeIdentifier, so the type is matched to the server's
+  /// Dispatch-only COM interface with so the type is matched to the server's
   /// interface by this GUID, not by assembly; the GUID must stay as is or casts of server objects
   /// to this interface fail.
   /// </summary>
   [ComImport]
   [Guid("B9EA44E5-0F67-4061-A0F3-36B3CF12F129")]
   [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-  [TypeIdentifier]
   [DefaultMember("Name")]
   public interface IPooledResource {
 

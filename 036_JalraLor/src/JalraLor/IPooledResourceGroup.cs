@@ -11,7 +11,7 @@ namespace JalraLor
     /// wrong member. DefaultMember Name pairs with DispId 0, making Name the value a script reads
     /// when it uses the object directly.
     /// </summary>
-    [ComImport, DefaultMember("Name"), TypeIdentifier, Guid("049FC469-6D57-445A-9F7F-E12D0751E1FB"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [ComImport, DefaultMember("Name"), Guid("049FC469-6D57-445A-9F7F-E12D0751E1FB"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IPooledResourceGroup
     {
         /// <summary>

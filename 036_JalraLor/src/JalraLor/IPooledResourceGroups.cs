@@ -9,7 +9,7 @@ namespace JalraLor
     /// Indexer, Count and GetEnumerator follow the standard COM collection pattern (DispId 0, Count
     /// 4, NewEnum -4), which lets For Each in script hosts and foreach in C# both work.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeIdentifier, Guid("756DF57E-45BA-4D1B-AC81-B4DA2F2D8D0F")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("756DF57E-45BA-4D1B-AC81-B4DA2F2D8D0F")]
     public interface IPooledResourceGroups : IEnumerable
     {
         /// <summary>

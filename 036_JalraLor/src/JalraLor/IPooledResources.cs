@@ -9,7 +9,7 @@ namespace JalraLor
     /// Membership collection for pooled resources; unlike the group collection it supports Add and
     /// Remove.
     /// </summary>
-    [InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("3BAA4C2B-D968-432E-9B39-D8B3510893E5"), TypeIdentifier, ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("3BAA4C2B-D968-432E-9B39-D8B3510893E5"), ComImport]
     public interface IPooledResources : IEnumerable
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace JalraLor
     /// DefaultMember("Name") pairs with Name's DispId 0, so a late-bound read of the section itself
     /// yields its name.
     /// </summary>
-    [ComImport, Guid("202F2677-4B73-4AFA-881E-82A7999A31FB"), DefaultMember("Name"), TypeIdentifier, InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [ComImport, Guid("202F2677-4B73-4AFA-881E-82A7999A31FB"), DefaultMember("Name"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface ISection
     {
         /// <summary>

@@ -10,8 +10,8 @@ namespace JalraLor
     /// treats it as equivalent to any other embedded copy with the same Guid, so the Guid must not
     /// be changed. DefaultMember names Name, which is the member carrying DispId 0.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("97D60967-8BCD-42E5-BB1B-82076A52E4AC"), System.Runtime.InteropServices.InterfaceType((short)2), System.Runtime.InteropServices.TypeIdentifier, System.Reflection.DefaultMember("Name")]
-    public interface IStaffMember
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("97D60967-8BCD-42E5-BB1B-82076A52E4AC"), System.Runtime.InteropServices.InterfaceType((short)2), System.Reflection.DefaultMember("Name")]
+    public interface IStaffMember : IObjectWithName
     {
         /// <summary>
         /// Every accessor is marked InternalCall with no managed body. The runtime supplies the COM

@@ -11,7 +11,6 @@ namespace JalraLor
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("21CE2029-E84B-4FCB-89B8-D202B071F011")]
     [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeIdentifier()]
     [System.Reflection.DefaultMember("Name")]
     public interface IStudent
     {

@@ -14,7 +14,6 @@ namespace JalraLor
 	/// </summary>
 	[ComImport]
 	[Guid("A11E3CA0-650A-4D60-9A6C-2ED5561A0EED")]
-	[TypeIdentifier]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[DefaultMember("Name")]
 	public interface IStudentSet

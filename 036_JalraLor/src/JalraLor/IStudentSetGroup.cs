@@ -11,7 +11,7 @@ namespace JalraLor
     /// the vtable; renumbering a DispId sends calls to a different server member.
     /// DefaultMember("Name") lets late-bound callers read the object as its name.
     /// </summary>
-    [ComImport, Guid("847AC9F9-9C66-43EB-8EE0-E2923370A0D2"), DefaultMember("Name"), TypeIdentifier, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("847AC9F9-9C66-43EB-8EE0-E2923370A0D2"), DefaultMember("Name"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IStudentSetGroup
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace JalraLor
     /// Collection of groups; IEnumerable is satisfied by the DispId -4 member, so foreach works on
     /// it.
     /// </summary>
-    [ComImport, Guid("6D135AC1-A7A9-4422-812C-724F8D76DF3C"), TypeIdentifier, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("6D135AC1-A7A9-4422-812C-724F8D76DF3C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IStudentSetGroups : IEnumerable
     {
         /// <summary>

@@ -6,6 +6,5 @@ namespace JalraLor
     /// PropertyName tells which property changed, so a handler can skip the ones it does not care
     /// about.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IStudentSetGroupsEvents_AfterModifyStudentSetGroupEventHandler")]
     public delegate void IStudentSetGroupsEvents_AfterModifyStudentSetGroupEventHandler([MarshalAs(UnmanagedType.Interface), In] StudentSetGroup Object, [MarshalAs(UnmanagedType.BStr), In] string PropertyName);
 }

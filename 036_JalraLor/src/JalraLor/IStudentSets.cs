@@ -9,7 +9,7 @@ namespace JalraLor
     /// <summary>
     /// Dispatch-only collection of student sets, also used as the Members property type of a group.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("E6F962ED-1F88-4134-9DFF-17073463ED16"), TypeIdentifier]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("E6F962ED-1F88-4134-9DFF-17073463ED16")]
     public interface IStudentSets : IEnumerable
     {
         /// <summary>

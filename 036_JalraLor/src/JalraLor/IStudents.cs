@@ -10,7 +10,7 @@ namespace JalraLor
     /// Dispatch-only collection of students, laid out like IStudentSets with the same DispIds for
     /// each member.
     /// </summary>
-    [ComImport, Guid("AE7B3F9D-0C8A-484F-BAB1-A9C9A08C2213"), TypeIdentifier, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("AE7B3F9D-0C8A-484F-BAB1-A9C9A08C2213"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IStudents : IEnumerable
     {
         /// <summary>

@@ -14,7 +14,6 @@ namespace JalraLor
     [Guid("30E1F191-6390-4030-A03E-3370FE1DAEF7")]
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeIdentifier()]
     public interface ISuitabilities : IEnumerable
     {
         

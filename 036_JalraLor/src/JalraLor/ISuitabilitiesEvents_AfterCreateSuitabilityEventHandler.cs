@@ -10,7 +10,6 @@ namespace JalraLor
     /// The same scope GUID ties all three event delegates to one event interface. Type equivalence
     /// matches it by this GUID and name, so keep both unchanged.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.ISuitabilitiesEvents_AfterCreateSuitabilityEventHandler")]
     public delegate void ISuitabilitiesEvents_AfterCreateSuitabilityEventHandler([MarshalAs(UnmanagedType.Interface), In()] Suitability Object);
 }
 

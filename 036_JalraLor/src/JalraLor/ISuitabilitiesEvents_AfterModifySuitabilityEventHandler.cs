@@ -9,7 +9,6 @@ namespace JalraLor
     /// <summary>
     /// PropertyName says which property changed, so a handler can ignore changes it does not track.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.ISuitabilitiesEvents_AfterModifySuitabilityEventHandler")]
     public delegate void ISuitabilitiesEvents_AfterModifySuitabilityEventHandler(
         [MarshalAs(UnmanagedType.Interface), In()] Suitability Object, 
         [MarshalAs(UnmanagedType.BStr), In()] string PropertyName);

@@ -16,8 +16,7 @@ namespace JalraLor
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [DefaultMember("Name")]
-    [TypeIdentifier()]
-    public interface ISuitability
+    public interface ISuitability : IObjectWithName
     {
         
         /// <summary>

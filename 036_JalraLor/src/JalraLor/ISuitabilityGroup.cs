@@ -14,7 +14,6 @@ namespace JalraLor;
 [DefaultMember("Name")]
 [Guid("44A67917-FEF0-463D-B00C-41179C886966")]
 [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-[TypeIdentifier]
 public interface ISuitabilityGroup
 {
     /// <summary>

@@ -12,7 +12,6 @@ namespace JalraLor
 	[ComImport]
 	[Guid("EA198495-83C9-4027-8630-1E4C799AF9FB")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-	[TypeIdentifier]
 	public interface ISuitabilityGroups : IEnumerable
 	{
 		[DispId(4)]

@@ -11,7 +11,6 @@ namespace JalraLor
     /// </summary>
     [Guid("48B6FD98-4E25-4C07-800D-F34875C7831E")]
     [ComImport]
-    [TypeIdentifier]
     [DefaultMember("Name")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ITimeBlockGroup

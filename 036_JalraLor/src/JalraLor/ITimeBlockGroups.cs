@@ -11,7 +11,6 @@ namespace JalraLor
     /// </summary>
     [ComImport]
     [Guid("9D32233A-7473-4A34-9AB1-212C6FF61E64")]
-    [TypeIdentifier]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ITimeBlockGroups : IEnumerable
     {

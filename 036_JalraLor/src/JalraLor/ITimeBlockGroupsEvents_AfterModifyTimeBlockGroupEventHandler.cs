@@ -7,6 +7,5 @@ namespace JalraLor
     /// <summary>
     /// PropertyName names the single property that changed on the passed group.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.ITimeBlockGroupsEvents_AfterModifyTimeBlockGroupEventHandler")]
     public delegate void ITimeBlockGroupsEvents_AfterModifyTimeBlockGroupEventHandler([In] [MarshalAs(UnmanagedType.Interface)] TimeBlockGroup Object, [In] [MarshalAs(UnmanagedType.BStr)] string PropertyName);
 }

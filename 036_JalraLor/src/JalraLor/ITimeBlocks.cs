@@ -11,7 +11,6 @@ namespace JalraLor
     [ComImport]
     [Guid("2C50BFC5-487C-4A59-8304-F9673F1914A2")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeIdentifier]
     public interface ITimeBlocks : IEnumerable
     {
         /// <summary>

@@ -11,7 +11,6 @@ namespace JalraLor
     [ComImport]
     [DefaultMember("Name")]
     [Guid("367104D1-49C7-4DEB-A784-D39438C4A1AB")]
-    [TypeIdentifier]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IUsagePreferencePattern
     {

@@ -9,7 +9,6 @@ namespace JalraLor
     /// </summary>
     [ComImport]
     [Guid("ACE759DC-C9E6-4357-942A-8532773C8E06")]
-    [TypeIdentifier]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IUsagePreferencePatterns : IEnumerable
     {

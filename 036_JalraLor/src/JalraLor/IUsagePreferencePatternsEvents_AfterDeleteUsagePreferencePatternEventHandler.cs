@@ -6,6 +6,5 @@ namespace JalraLor
     /// Raised after deletion, so it passes only ObjectId and HostKey strings, with no pattern
     /// object.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IUsagePreferencePatternsEvents_AfterDeleteUsagePreferencePatternEventHandler")]
     public delegate void IUsagePreferencePatternsEvents_AfterDeleteUsagePreferencePatternEventHandler([In][MarshalAs(UnmanagedType.BStr)] string ObjectId, [In][MarshalAs(UnmanagedType.BStr)] string HostKey);
 }

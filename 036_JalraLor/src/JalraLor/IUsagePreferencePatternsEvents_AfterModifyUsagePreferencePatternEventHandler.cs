@@ -5,6 +5,5 @@ namespace JalraLor
     /// <summary>
     /// Raised after a change; PropertyName names the property that changed on the passed pattern.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IUsagePreferencePatternsEvents_AfterModifyUsagePreferencePatternEventHandler")]
     public delegate void IUsagePreferencePatternsEvents_AfterModifyUsagePreferencePatternEventHandler([In][MarshalAs(UnmanagedType.Interface)] UsagePreferencePattern Object, [In][MarshalAs(UnmanagedType.BStr)] string PropertyName);
 }

@@ -10,7 +10,6 @@ namespace JalraLor
     /// </summary>
     [Guid("9A85D0D6-ABE7-4AB2-8289-6B4B9E58B506"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     [DefaultMember("Name")]
-    [TypeIdentifier]
     public interface IZone
     {
         /// <summary>

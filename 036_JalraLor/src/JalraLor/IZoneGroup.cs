@@ -10,11 +10,10 @@ namespace JalraLor
     /// </summary>
     [Guid("23EC2FFF-5B68-4817-BC1C-CFB914D1D2ED"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     [DefaultMember("Name")]
-    [TypeIdentifier]
     public interface IZoneGroup
     {
         /// <summary>
-        /// With TypeIdentifier, this interface is matched to other embedded copies by its Guid, so
+        /// With this interface is matched to other embedded copies by its Guid, so
         /// the Guid must stay equal to the server's interface id. The dispatch ids for members
         /// shared with IZone (1698, 398, 399, 400, 0, 59, 1933, 2230, 58, 60, 1697, 393 to 397,
         /// 2211) are the same in both interfaces. Neither interface inherits the other, so a change

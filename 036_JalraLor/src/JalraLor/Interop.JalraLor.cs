@@ -13,7 +13,6 @@ namespace JalraLor
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [DefaultMember("Name")]
     [Guid("49FBE2F4-76C8-4387-A45F-74D83E5BBB2B")]
-    [TypeIdentifier()]
     public interface IProgrammeOfStudyGroup
     {
         /// <summary>
@@ -276,7 +275,6 @@ namespace JalraLor
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("40D9C616-74F5-473C-A058-DED4A7C969A9")]
-    [TypeIdentifier()]
     public interface IProgrammeOfStudyGroups : System.Collections.IEnumerable
     {
         /// <summary>
@@ -329,20 +327,17 @@ namespace JalraLor
     /// Event callback types come from one event type library, identified by the shared GUID string.
     /// The second TypeIdentifier argument must be the full type name for type equivalence.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IProgrammeOfStudyGroupsEvents_AfterCreateProgrammeOfStudyGroupEventHandler")]
     public delegate void IProgrammeOfStudyGroupsEvents_AfterCreateProgrammeOfStudyGroupEventHandler([In(), MarshalAs(UnmanagedType.Interface)] ProgrammeOfStudyGroup Object);
 
     /// <summary>
     /// After a delete, only the ObjectId and HostKey strings are passed, not the object.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IProgrammeOfStudyGroupsEvents_AfterDeleteProgrammeOfStudyGroupEventHandler")]
     public delegate void IProgrammeOfStudyGroupsEvents_AfterDeleteProgrammeOfStudyGroupEventHandler([In(), MarshalAs(UnmanagedType.BStr)] string ObjectId, [In(), MarshalAs(UnmanagedType.BStr)] string HostKey);
 
     /// <summary>
     /// PropertyName tells the handler which property changed, so a handler can skip changes it does
     /// not need.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IProgrammeOfStudyGroupsEvents_AfterModifyProgrammeOfStudyGroupEventHandler")]
     public delegate void IProgrammeOfStudyGroupsEvents_AfterModifyProgrammeOfStudyGroupEventHandler([In(), MarshalAs(UnmanagedType.Interface)] ProgrammeOfStudyGroup Object, [In(), MarshalAs(UnmanagedType.BStr)] string PropertyName);
 
     /// <summary>
@@ -352,7 +347,6 @@ namespace JalraLor
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("B70C40F6-B917-47A4-A547-6DA86618CFB7")]
-    [TypeIdentifier()]
     public interface IProgrammesOfStudy : System.Collections.IEnumerable
     {
         /// <summary>
@@ -412,16 +406,13 @@ namespace JalraLor
     /// Takes the created programme as an interface object. This matches the group delegates apart
     /// from the element type.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IProgrammesOfStudyEvents_AfterCreateProgrammeOfStudyEventHandler")]
     public delegate void IProgrammesOfStudyEvents_AfterCreateProgrammeOfStudyEventHandler([In(), MarshalAs(UnmanagedType.Interface)] ProgrammeOfStudy Object);
 
     /// <summary>
     /// Like the group delete event, only the two identifier strings are passed.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IProgrammesOfStudyEvents_AfterDeleteProgrammeOfStudyEventHandler")]
     public delegate void IProgrammesOfStudyEvents_AfterDeleteProgrammeOfStudyEventHandler([In(), MarshalAs(UnmanagedType.BStr)] string ObjectId, [In(), MarshalAs(UnmanagedType.BStr)] string HostKey);
 
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IProgrammesOfStudyEvents_AfterModifyProgrammeOfStudyEventHandler")]
     public delegate void IProgrammesOfStudyEvents_AfterModifyProgrammeOfStudyEventHandler([In(), MarshalAs(UnmanagedType.Interface)] ProgrammeOfStudy Object, [In(), MarshalAs(UnmanagedType.BStr)] string PropertyName);
 
     /// <summary>
@@ -432,7 +423,6 @@ namespace JalraLor
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [DefaultMember("Name")]
     [Guid("6E5D996E-2FD7-438B-B7D4-B47F2BC03E21")]
-    [TypeIdentifier()]
     public interface IResource
     {
         [DispId(0)]
@@ -457,7 +447,6 @@ namespace JalraLor
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("CA4B379F-D757-4596-B9C8-AD93A9D64664")]
-    [TypeIdentifier()]
     public interface IResources : System.Collections.IEnumerable
     {
         /// <summary>

@@ -12,7 +12,6 @@ namespace JalraLor
     [System.Runtime.InteropServices.GuidAttribute("6BEF6037-04F9-4FE4-9B3C-23FF0184AA22")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Reflection.DefaultMemberAttribute("Name")]
-    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     public interface IStaffMemberGroup
     {
         

@@ -10,7 +10,6 @@ namespace JalraLor
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F303697B-11B9-4DCF-BB76-416CE60FB4AF")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     public interface IStaffMemberGroups : System.Collections.IEnumerable
     {
         
@@ -62,23 +61,17 @@ namespace JalraLor
     /// <summary>
     /// Raised after a group is created; it receives the new group object.
     /// </summary>
-    [System.Runtime.InteropServices.TypeIdentifierAttribute("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IStaffMemberGroupsEvents_AfterCreateStaffMemberGroupEventHandl" +
-        "er")]
     public delegate void IStaffMemberGroupsEvents_AfterCreateStaffMemberGroupEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JalraLor.StaffMemberGroup Object);
     
     /// <summary>
     /// Raised after a group is deleted. It receives only ObjectId and HostKey, since the object is
     /// gone and cannot be passed.
     /// </summary>
-    [System.Runtime.InteropServices.TypeIdentifierAttribute("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IStaffMemberGroupsEvents_AfterDeleteStaffMemberGroupEventHandl" +
-        "er")]
     public delegate void IStaffMemberGroupsEvents_AfterDeleteStaffMemberGroupEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
     
     /// <summary>
     /// Raised after a group changes. PropertyName identifies which property was modified, so one
     /// handler can react to each property differently.
     /// </summary>
-    [System.Runtime.InteropServices.TypeIdentifierAttribute("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IStaffMemberGroupsEvents_AfterModifyStaffMemberGroupEventHandl" +
-        "er")]
     public delegate void IStaffMemberGroupsEvents_AfterModifyStaffMemberGroupEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JalraLor.StaffMemberGroup Object, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 }

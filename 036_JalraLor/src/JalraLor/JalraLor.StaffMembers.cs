@@ -9,7 +9,6 @@ namespace JalraLor
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5CEEDC96-08C9-48BE-9C08-470ED92FC83D")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     public interface IStaffMembers : System.Collections.IEnumerable
     {
         
@@ -76,18 +75,15 @@ namespace JalraLor
     /// <summary>
     /// Raised after a staff member is created; it receives the new object.
     /// </summary>
-    [System.Runtime.InteropServices.TypeIdentifierAttribute("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IStaffMembersEvents_AfterCreateStaffMemberEventHandler")]
     public delegate void IStaffMembersEvents_AfterCreateStaffMemberEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JalraLor.StaffMember Object);
     
     /// <summary>
     /// Raised after a staff member is deleted. It receives only the ObjectId and HostKey strings.
     /// </summary>
-    [System.Runtime.InteropServices.TypeIdentifierAttribute("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IStaffMembersEvents_AfterDeleteStaffMemberEventHandler")]
     public delegate void IStaffMembersEvents_AfterDeleteStaffMemberEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
     
     /// <summary>
     /// Raised after a staff member changes. PropertyName names the property that was modified.
     /// </summary>
-    [System.Runtime.InteropServices.TypeIdentifierAttribute("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IStaffMembersEvents_AfterModifyStaffMemberEventHandler")]
     public delegate void IStaffMembersEvents_AfterModifyStaffMemberEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JalraLor.StaffMember Object, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 }

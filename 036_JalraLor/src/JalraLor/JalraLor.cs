@@ -9,7 +9,7 @@ namespace JalraLor
     /// must match the server's interface or casts fail at run time.
     /// </summary>
     [Guid("7AB0F4C3-E6AD-4114-B6D2-D81ECB62C6F3"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [ComImport, TypeIdentifier]
+    [ComImport]
     public interface IZoneGroups : IEnumerable
     {
     #region IZoneGroups Members
@@ -63,17 +63,14 @@ namespace JalraLor
     /// The library id and full type name in TypeIdentifier are what type equivalence matches on, so
     /// neither may change.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IZoneGroupsEvents_AfterCreateZoneGroupEventHandler")]
     public delegate void IZoneGroupsEvents_AfterCreateZoneGroupEventHandler([In, MarshalAs(UnmanagedType.Interface)] ZoneGroup Object);
 
     /// <summary>
     /// A deleted group is reported by ObjectId and HostKey strings, not by object, since the object
     /// no longer exists.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IZoneGroupsEvents_AfterDeleteZoneGroupEventHandler")]
     public delegate void IZoneGroupsEvents_AfterDeleteZoneGroupEventHandler([In, MarshalAs(UnmanagedType.BStr)] string ObjectId, [In, MarshalAs(UnmanagedType.BStr)] string HostKey);
 
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IZoneGroupsEvents_AfterModifyZoneGroupEventHandler")]
     public delegate void IZoneGroupsEvents_AfterModifyZoneGroupEventHandler([In, MarshalAs(UnmanagedType.Interface)] ZoneGroup Object, [In, MarshalAs(UnmanagedType.BStr)] string PropertyName);
     
     /// <summary>
@@ -81,7 +78,6 @@ namespace JalraLor
     /// inserting changes what the server receives.
     /// </summary>
     [Guid("53B0B07B-E4F2-4E38-AFF6-C08C3D953338")]
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.cpRefreshMode")]
     public enum cpRefreshMode
     {
         cpRefreshModeTimed,
@@ -89,7 +85,6 @@ namespace JalraLor
         cpRefreshModeNever
     }
 
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.cpWriteBackMode")]
     [Guid("c55d494b-6d9a-4699-be09-25986dedb2f5")]
     public enum cpWriteBackMode
     {
@@ -99,7 +94,6 @@ namespace JalraLor
         cpWriteBackModeNever
     }
 
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.cpAllResourceType")]
     [Guid("b21bbcc9-5399-439b-96ee-4d03d59d43b6")]
     public enum cpAllResourceType
     {
@@ -115,7 +109,6 @@ namespace JalraLor
     /// cpResourceType lacks PooledResource, so from StudentSet onward its values differ from
     /// cpAllResourceType: Post is 4 here and 5 there, and the two must not be cast into each other.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.cpResourceType")]
     [Guid("af73019c-f37f-45e8-be50-4b3981913321")]
     public enum cpResourceType
     {
@@ -130,7 +123,7 @@ namespace JalraLor
     /// The literal 2 is ComInterfaceType.InterfaceIsIDispatch, so IZones is late-bound through
     /// IDispatch like IZoneGroups; calls are routed by DispId, not by member order.
     /// </summary>
-    [ComImport, System.Runtime.InteropServices.Guid("3e0e3601-2be2-4c97-b6a8-5f8252a6e45f"), System.Runtime.InteropServices.InterfaceType((short)2), TypeIdentifier]
+    [ComImport, System.Runtime.InteropServices.Guid("3e0e3601-2be2-4c97-b6a8-5f8252a6e45f"), System.Runtime.InteropServices.InterfaceType((short)2)]
     public interface IZones : IEnumerable
     {
         /// <summary>
@@ -171,16 +164,12 @@ namespace JalraLor
         new IEnumerator GetEnumerator();
     }
 
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IZonesEvents_AfterCreateZoneEventHandler")]
     public delegate void IZonesEvents_AfterCreateZoneEventHandler([In, MarshalAs(UnmanagedType.Interface)] Zone Object);
 
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IZonesEvents_AfterDeleteZoneEventHandler")]
     public delegate void IZonesEvents_AfterDeleteZoneEventHandler([In, MarshalAs(UnmanagedType.BStr)] string ObjectId, [In, MarshalAs(UnmanagedType.BStr)] string HostKey);
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IZonesEvents_AfterModifyZoneEventHandler")]
     public delegate void IZonesEvents_AfterModifyZoneEventHandler([In, MarshalAs(UnmanagedType.Interface)] Zone Object, [In, MarshalAs(UnmanagedType.BStr)] string PropertyName);
     
     [Guid("d536a8c5-afeb-4e5b-a496-bcc892037771")]
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.cpResourceRequirementType")]
     public enum cpResourceRequirementType
     {
         cpResourceRequirementTypeNone,
@@ -192,7 +181,6 @@ namespace JalraLor
     /// Values run 0 to 12 in this order and select which hard constraint to switch off.
     /// </summary>
     [Guid("e50bd27a-e264-48d6-9491-8193dfa52d31")]
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.cpHardConstraintThatCanBeDisabledType")]
     public enum cpHardConstraintThatCanBeDisabledType
     {
         cpHardConstraintThatCanBeDisabledTypeActivityLocationSize,

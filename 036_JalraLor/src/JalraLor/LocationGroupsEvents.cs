@@ -4,7 +4,6 @@ namespace JalraLor
 	/// The LocationGroup that was created.
 	/// </summary>
 	/// <param name="Object">LocationGroup object on Tag Server.</param>
-	[global::System.Runtime.InteropServices.TypeIdentifierAttribute("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.ILocationGroupsEvents_AfterCreateLocationGroupEventHandler")]
 	public delegate void ILocationGroupsEvents_AfterCreateLocationGroupEventHandler([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LocationGroup Object);
 
 	/// <summary>
@@ -12,7 +11,6 @@ namespace JalraLor
 	/// </summary>
 	/// <param name="ObjectId">ObjectId of LocationGroup object on Tag Server.</param>
 	/// <param name="HostKey">HostKey of LocationGroup object on Tag Server.</param>
-	[global::System.Runtime.InteropServices.TypeIdentifierAttribute("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.ILocationGroupsEvents_AfterDeleteLocationGroupEventHandler")]
 	public delegate void ILocationGroupsEvents_AfterDeleteLocationGroupEventHandler([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
 
 	/// <summary>
@@ -20,6 +18,5 @@ namespace JalraLor
 	/// </summary>
 	/// <param name="Object">LocationGroup object on Tag Server.</param>
 	/// <param name="PropertyName">Name of the changed property.</param>
-	[global::System.Runtime.InteropServices.TypeIdentifierAttribute("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.ILocationGroupsEvents_AfterModifyLocationGroupEventHandler")]
 	public delegate void ILocationGroupsEvents_AfterModifyLocationGroupEventHandler([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LocationGroup Object, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 }

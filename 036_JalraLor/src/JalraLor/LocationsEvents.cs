@@ -4,7 +4,6 @@ namespace JalraLor
 	/// The Location that was created.
 	/// </summary>
     /// <param name="Object">Location object on Tag Server.</param>
-	[global::System.Runtime.InteropServices.TypeIdentifierAttribute("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.ILocationsEvents_AfterCreateLocationEventHandler")]
 	public delegate void ILocationsEvents_AfterCreateLocationEventHandler([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Location Object);
 
 	/// <summary>
@@ -12,7 +11,6 @@ namespace JalraLor
     /// </summary>
     /// <param name="ObjectId">ObjectId of Location object on Tag Server.</param>
     /// <param name="HostKey">HostKey of Location object on Tag Server.</param>
-	[global::System.Runtime.InteropServices.TypeIdentifierAttribute("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.ILocationsEvents_AfterDeleteLocationEventHandler")]
 	public delegate void ILocationsEvents_AfterDeleteLocationEventHandler([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
 
 	/// <summary>
@@ -20,6 +18,5 @@ namespace JalraLor
     /// </summary>
     /// <param name="Object">Location object on Tag Server.</param>
     /// <param name="PropertyName">Name of the changed property.</param>
-	[global::System.Runtime.InteropServices.TypeIdentifierAttribute("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.ILocationsEvents_AfterModifyLocationEventHandler")]
 	public delegate void ILocationsEvents_AfterModifyLocationEventHandler([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Location Object, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 }

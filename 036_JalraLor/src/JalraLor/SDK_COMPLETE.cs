@@ -10,7 +10,7 @@ namespace JalraLor
     /// Dispatch-only interface: every call goes through IDispatch by DispId, so the DispId values,
     /// not member order or names, must match the server.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeIdentifier, Guid("881A76F4-4DF1-463B-B2D1-4622A875EBD4")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("881A76F4-4DF1-463B-B2D1-4622A875EBD4")]
     public interface IStudentGroups : IEnumerable
     {
         /// <summary>
@@ -49,7 +49,7 @@ namespace JalraLor
     /// Interface of one student group. Members without a setter, such as ObjectId, SubTypeTitle and
     /// TimeStamp, cannot be changed from .NET.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("Name"), TypeIdentifier, Guid("55A6D1AA-8AD0-420B-A3A4-13F997E1EA16")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("Name"), Guid("55A6D1AA-8AD0-420B-A3A4-13F997E1EA16")]
     public interface IStudentGroup
     {
         [DispId(1698)]
@@ -109,18 +109,15 @@ namespace JalraLor
     /// Event delegates share the TypeIdentifier scope of the events interface; the second argument
     /// must keep the full type name so embedded interop types resolve.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IStudentGroupsEvents_AfterCreateStudentGroupEventHandler")]
     public delegate void IStudentGroupsEvents_AfterCreateStudentGroupEventHandler([In, MarshalAs(UnmanagedType.Interface)] StudentGroup Object);
 
     /// <summary>
     /// After a delete the group object is gone, so only its ObjectId and HostKey arrive as strings.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IStudentGroupsEvents_AfterDeleteStudentGroupEventHandler")]
     public delegate void IStudentGroupsEvents_AfterDeleteStudentGroupEventHandler([In, MarshalAs(UnmanagedType.BStr)] string ObjectId, [MarshalAs(UnmanagedType.BStr), In] string HostKey);
 
     /// <summary>
     /// PropertyName tells the handler which property changed on the group.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IStudentGroupsEvents_AfterModifyStudentGroupEventHandler")]
     public delegate void IStudentGroupsEvents_AfterModifyStudentGroupEventHandler([In, MarshalAs(UnmanagedType.Interface)] StudentGroup Object, [MarshalAs(UnmanagedType.BStr), In] string PropertyName);
 }

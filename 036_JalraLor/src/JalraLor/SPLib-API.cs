@@ -13,7 +13,6 @@ namespace JalraLor
     [ComImport, Guid("525F5D63-97E0-4764-859F-7CFF59106CD0"),
     DefaultMember("Name")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeIdentifier]
     public interface IProgrammeOfStudy
     {
         [DispId(1698)]
@@ -123,7 +122,6 @@ namespace JalraLor
     /// </summary>
     [ComImport, Guid("6D964507-1557-4B65-ADE7-7F1C4D7EB98A")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeIdentifier]
     public interface IProblems : IEnumerable
     {
         /// <summary>
@@ -168,17 +166,14 @@ namespace JalraLor
         new IEnumerator GetEnumerator();
     }
 
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IProblemsEvents_AfterCreateProblemEventHandler")]
     public delegate void IProblemsEvents_AfterCreateProblemEventHandler([In] [MarshalAs(UnmanagedType.Interface)] Problem Object);
 
     /// <summary>
     /// A deleted problem is reported by ObjectId and HostKey strings instead of the object, which
     /// is passed for create and modify.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IProblemsEvents_AfterDeleteProblemEventHandler")]
     public delegate void IProblemsEvents_AfterDeleteProblemEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string ObjectId, [In] [MarshalAs(UnmanagedType.BStr)] string HostKey);
 
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IProblemsEvents_AfterModifyProblemEventHandler")]
     public delegate void IProblemsEvents_AfterModifyProblemEventHandler([In] [MarshalAs(UnmanagedType.Interface)] Problem Object, [In] [MarshalAs(UnmanagedType.BStr)] string PropertyName);
 
 }

@@ -19,7 +19,7 @@ namespace JalraLor
     /// </summary>
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch),
         Guid("830B98E2-6F4F-4242-B325-6A9326CA788B"),
-        DefaultMember("Name"), TypeIdentifier()]
+        DefaultMember("Name")]
     public interface IModuleGroup
     {
         [DispId(398)]
@@ -83,7 +83,7 @@ namespace JalraLor
     }
 
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch),
-        Guid("8FB6D0CF-EFBC-4FB0-9F23-14F72600E0BC"), TypeIdentifier()]
+        Guid("8FB6D0CF-EFBC-4FB0-9F23-14F72600E0BC")]
     public interface IModuleGroups : System.Collections.IEnumerable
     {
         [DispId(4)]
@@ -116,7 +116,7 @@ namespace JalraLor
     }
 
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch),
-        Guid("910B8F7E-DEF6-47C2-8298-D0189A6990ED"), TypeIdentifier()]
+        Guid("910B8F7E-DEF6-47C2-8298-D0189A6990ED")]
     public interface IModules : System.Collections.IEnumerable
     {
         /// <summary>
@@ -159,7 +159,7 @@ namespace JalraLor
 
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch),
         DefaultMember("Name"),
-        Guid("247BDBFE-430A-43AD-8DC5-DD3EF7BA44D3"), TypeIdentifier()]
+        Guid("247BDBFE-430A-43AD-8DC5-DD3EF7BA44D3")]
     public interface IObjectWithName
     {
         /// <summary>
@@ -188,38 +188,32 @@ namespace JalraLor
     /// TypeIdentifier ties this delegate to the server's event interface by scope and full name, so
     /// both strings must stay exactly as given for embedded interop to match them.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IModuleGroupsEvents_AfterCreateModuleGroupEventHandler")]
     public delegate void IModuleGroupsEvents_AfterCreateModuleGroupEventHandler([In, MarshalAs(UnmanagedType.Interface)] JalraLor.ModuleGroup Object);
 
     /// <summary>
     /// After a delete the object can no longer be passed, so the handler gets only its ObjectId and
     /// HostKey.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IModuleGroupsEvents_AfterDeleteModuleGroupEventHandler")]
     public delegate void IModuleGroupsEvents_AfterDeleteModuleGroupEventHandler([In, MarshalAs(UnmanagedType.BStr)] string ObjectId, [In, MarshalAs(UnmanagedType.BStr)] string HostKey);
 
     /// <summary>
     /// PropertyName names the property that changed, which lets a handler react to only the fields
     /// it cares about.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IModuleGroupsEvents_AfterModifyModuleGroupEventHandler")]
     public delegate void IModuleGroupsEvents_AfterModifyModuleGroupEventHandler([In, MarshalAs(UnmanagedType.Interface)] JalraLor.ModuleGroup Object, [In, MarshalAs(UnmanagedType.BStr)] string PropertyName);
 
     #endregion // IModuleGroupsEvents
 
     #region IModulesEvents
 
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IModulesEvents_AfterCreateModuleEventHandler")]
     public delegate void IModulesEvents_AfterCreateModuleEventHandler([In, MarshalAs(UnmanagedType.Interface)] JalraLor.Module Object);
 
     /// <summary>
     /// Same as the module group delete callback: only identifiers are given, because the Module
     /// itself is gone.
     /// </summary>
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IModulesEvents_AfterDeleteModuleEventHandler")]
     public delegate void IModulesEvents_AfterDeleteModuleEventHandler([In, MarshalAs(UnmanagedType.BStr)] string ObjectId, [In, MarshalAs(UnmanagedType.BStr)] string HostKey);
 
-    [TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IModulesEvents_AfterModifyModuleEventHandler")]
     public delegate void IModulesEvents_AfterModifyModuleEventHandler([In, MarshalAs(UnmanagedType.Interface)] JalraLor.Module Object, [In, MarshalAs(UnmanagedType.BStr)] string PropertyName);
 
     #endregion // IModulesEvents

@@ -14,7 +14,6 @@ namespace JalraLor
 	[Guid("DFCC41CF-F1FD-43A7-A4DA-DB7E466FB9F9")]
 	[DefaultMember("Name")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-	[TypeIdentifier]
 	[ComImport]
 	public interface IConstraintProfileGroup
 	{
@@ -248,7 +247,6 @@ namespace JalraLor
 	/// </summary>
 	[Guid("29860E48-D2C6-4FEE-8018-C642B192749A")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-	[TypeIdentifier]
 	[ComImport]
 	public interface IConstraintProfileGroups: IEnumerable
 	{
@@ -292,28 +290,24 @@ namespace JalraLor
 
 	/// <summary>
 	/// Event handler delegates are matched to the server's event interface by the type library id
-	/// and full name in TypeIdentifier, so neither the name nor the parameter list can be changed.
+	/// and full name in so neither the name nor the parameter list can be changed.
 	/// </summary>
-	[TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IConstraintProfileGroupsEvents_AfterCreateConstraintProfileGroupEventHandler")]
 	public delegate void IConstraintProfileGroupsEvents_AfterCreateConstraintProfileGroupEventHandler([In, MarshalAs(UnmanagedType.Interface)] ConstraintProfileGroup Object);
 
 	/// <summary>
 	/// Delete events pass only ObjectId and HostKey as strings, since the group object is gone by
 	/// the time the handler runs.
 	/// </summary>
-	[TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IConstraintProfileGroupsEvents_AfterDeleteConstraintProfileGroupEventHandler")]
 	public delegate void IConstraintProfileGroupsEvents_AfterDeleteConstraintProfileGroupEventHandler([In, MarshalAs(UnmanagedType.BStr)] string ObjectId, [In, MarshalAs(UnmanagedType.BStr)] string HostKey);
 
 	/// <summary>
 	/// PropertyName identifies which property changed, so a handler can react to a single field
 	/// without comparing the whole object.
 	/// </summary>
-	[TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IConstraintProfileGroupsEvents_AfterModifyConstraintProfileGroupEventHandler")]
 	public delegate void IConstraintProfileGroupsEvents_AfterModifyConstraintProfileGroupEventHandler([In, MarshalAs(UnmanagedType.Interface)] ConstraintProfileGroup Object, [In, MarshalAs(UnmanagedType.BStr)] string PropertyName);
 
 	[Guid("6538648F-8783-402C-807E-8E9C207588F8")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-	[TypeIdentifier]
 	[ComImport]
 	public interface IConstraintProfiles : IEnumerable
 	{
@@ -363,15 +357,12 @@ namespace JalraLor
 		new IEnumerator GetEnumerator();
 	}
 
-	[TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IConstraintProfilesEvents_AfterCreateConstraintProfileEventHandler")]
 	public delegate void IConstraintProfilesEvents_AfterCreateConstraintProfileEventHandler([In, MarshalAs(UnmanagedType.Interface)] ConstraintProfile Object);
 
 	/// <summary>
 	/// As with groups, the delete handler receives only the identifying strings.
 	/// </summary>
-	[TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IConstraintProfilesEvents_AfterDeleteConstraintProfileEventHandler")]
 	public delegate void IConstraintProfilesEvents_AfterDeleteConstraintProfileEventHandler([In, MarshalAs(UnmanagedType.BStr)] string ObjectId, [In, MarshalAs(UnmanagedType.BStr)] string HostKey);
 
-	[TypeIdentifier("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IConstraintProfilesEvents_AfterModifyConstraintProfileEventHandler")]
 	public delegate void IConstraintProfilesEvents_AfterModifyConstraintProfileEventHandler([In, MarshalAs(UnmanagedType.Interface)] ConstraintProfile Object, [In, MarshalAs(UnmanagedType.BStr)] string PropertyName);
 }

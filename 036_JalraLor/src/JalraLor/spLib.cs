@@ -8,7 +8,6 @@ namespace JalraLor
     [System.Runtime.InteropServices.GuidAttribute("D21BE260-85E0-4C79-99CA-4D52871F4950")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Reflection.DefaultMemberAttribute("Name")]
-    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     public interface IActivityType
     {
 
@@ -337,7 +336,6 @@ namespace JalraLor
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("2D1C76D2-BCC0-4568-9D52-106583405BEB")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     public interface IActivityTypes : IEnumerable
     {
         /// <summary>
@@ -408,7 +406,6 @@ namespace JalraLor
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("348DAE02-F33F-4068-9DAD-701A23255F4D")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     public interface IApplication
     {
         /// <summary>
@@ -549,15 +546,12 @@ namespace JalraLor
     /// the event sink to bind. The parameter list and its marshalling must match the server's event
     /// signature exactly.
     /// </summary>
-    [System.Runtime.InteropServices.TypeIdentifierAttribute("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IActivityTypesEvents_AfterCreateActivityTypeEventHandler")]
     public delegate void IActivityTypesEvents_AfterCreateActivityTypeEventHandler([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JalraLor.ActivityType Object);
 
-    [System.Runtime.InteropServices.TypeIdentifierAttribute("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IActivityTypesEvents_AfterDeleteActivityTypeEventHandler")]
     public delegate void IActivityTypesEvents_AfterDeleteActivityTypeEventHandler(
         [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ObjectId,
         [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string HostKey);
 
-    [System.Runtime.InteropServices.TypeIdentifierAttribute("5b7fbc1e-917b-464c-bdff-fefac0f9aac7", "JalraLor.IActivityTypesEvents_AfterModifyActivityTypeEventHandler")]
     public delegate void IActivityTypesEvents_AfterModifyActivityTypeEventHandler(
         [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JalraLor.ActivityType Object,
         [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);

@@ -182,7 +182,8 @@ namespace SP.Model
             /// <summary>
             /// None is the default, so a notice whose Type is never set reports no change.
             /// </summary>
-            None = 0, Insert = 1, Update = 2, Delete = 3
+            None = 0, Insert = 1, Update = 2, Delete = 3,
+            Unknown = None, Created = Insert, Modified = Update, Deleted = Delete
         }
 
         public string EntityType { get; set; }

@@ -1,7 +1,5 @@
-using Ninject;
 
 using SP.Model;
-using SYVIVO.Connector.SyllabusPlus.Syllabus;
 using JalraLor;
 using System;
 using System.Collections.Generic;
@@ -19,7 +17,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         /// Built once in the static constructor and shared by every instance, so adding a field
         /// here also needs a matching case in GetValues and SetValues.
         /// </summary>
-        public static SP.Model.MembersDict Fields;
+        public static MembersDict Fields;
         public static SortedDictionary<string, SP.Model.SyllabusRelatedEntity> RelatedEntities;
         public GENActivityType(JalraLor.Application application, List<string> fields) : base(application, fields) { }
 

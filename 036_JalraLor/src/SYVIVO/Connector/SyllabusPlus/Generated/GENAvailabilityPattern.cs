@@ -1,7 +1,5 @@
-using Ninject;
 
 using SP.Model;
-using SYVIVO.Connector.SyllabusPlus.Syllabus;
 using JalraLor;
 using System;
 using System.Collections.Generic;
@@ -15,7 +13,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
     /// </summary>
     public class GENAvailabilityPattern : SyllabusPlusBase
     {
-        public static SP.Model.MembersDict Fields;
+        public static MembersDict Fields;
         public static SortedDictionary<string, SP.Model.SyllabusRelatedEntity> RelatedEntities;
         public GENAvailabilityPattern(JalraLor.Application application, List<string> fields) : base(application, fields) { }
 

@@ -2,9 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using SYVIVO.Connector.SyllabusPlus;
-using SYVIVO.Connector.SyllabusPlus.Base;
 using GenEnumerable = SYVIVO.Connector.SyllabusPlus.GenEnumerable<JalraLor.IObjectWithName>;
-using SET = SYVIVO.Connector.SyllabusPlus.GenSyllabusEntity<JalraLor.IObjectWithName>;
 using JalraLor;
 namespace SYVIVO.Connector.SyllabusPlus.Generated
 {

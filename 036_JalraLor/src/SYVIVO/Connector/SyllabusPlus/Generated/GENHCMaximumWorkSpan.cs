@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using SP.Task;
 using SP.Model;
 using JalraLor;
-using SYVIVO.Connector.SyllabusPlus.Isolated;
 
 namespace SYVIVO.Connector.SyllabusPlus.Generated
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using SP.Model;
 using JalraLor;
-using SYVIVO.Connector.SyllabusPlus.CaltanoClient;
 
 namespace SYVIVO.Connector.SyllabusPlus.Generated
 {

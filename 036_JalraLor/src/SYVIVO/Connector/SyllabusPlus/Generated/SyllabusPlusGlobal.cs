@@ -23,7 +23,7 @@ public class SyllabusPlusGlobal
 		if (!_applications.TryGetValue(progId, out application))
 		{
 			var progIdName = $"{progId}.Application";
-			var type = Type.GetTypeFromProgID(progIdName);
+			var type = ApplicationLocator.GetTypeFromProgID(progIdName);
 			if (type != null)
 			{
 				Object myActive = null;
@@ -31,7 +31,7 @@ public class SyllabusPlusGlobal
 				{
 					// Attaching to an already running instance is tried first; a failure here just
 					// means none is running.
-					myActive = Marshal.GetActiveObject($"{progIdName}") as Application;
+					myActive = ApplicationLocator.GetActiveObject($"{progIdName}") as Application;
 				}
 				catch
 				{

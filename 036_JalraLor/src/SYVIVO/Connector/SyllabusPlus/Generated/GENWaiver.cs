@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+
+namespace SYVIVO.Connector.SyllabusPlus.Generated
+{
+	/// <summary>
+	/// The interop set offers no Waiver collection on the college, so this entity has only the
+	/// placeholder behaviour.
+	/// </summary>
+	public class GENWaiver : SyllabusPlusDummy
+	{
+		public GENWaiver(JalraLor.Application application, List<string> fields) : base(application, fields) {}
+	}
+}
