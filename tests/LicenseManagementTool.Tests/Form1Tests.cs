@@ -49,8 +49,12 @@ namespace LicenseManagementTool.Tests
             return path;
         }
 
+        // Forms still open from earlier tests (a reloaded window may close late): never taken for this test's reload.
+        static HashSet<Form> earlier = new HashSet<Form>();
+
         static Form1 Open()
         {
+            earlier = new HashSet<Form>(OpenForms());
             var form = new Form1("s");
             form.Show();
             Application.DoEvents();
@@ -128,7 +132,7 @@ namespace LicenseManagementTool.Tests
             var end = DateTime.Now.AddSeconds(20);
             while (DateTime.Now < end)
             {
-                var next = OpenForms().OfType<Form1>().FirstOrDefault(f => f != old && f.Visible);
+                var next = OpenForms().OfType<Form1>().FirstOrDefault(f => f != old && !earlier.Contains(f) && f.Visible);
                 if (next != null)
                 {
                     string tab = null;

@@ -33,18 +33,18 @@ namespace cytevio.communication.server
         }
 
         // Each connection gets its own server stream, which the response closes: Mono cannot wait
-        // for a new connection on a stream after Disconnect.
+        // for a new connection on a stream after Disconnect. The next stream is made before the
+        // connected one closes, so the pipe stays open for a client that connects meanwhile.
         public void BeginGetContext(Action<IAsyncResult> cb, object state)
         {
-            if (stream == null) Start();
             stream.BeginWaitForConnection(new AsyncCallback(cb), state);
         }
 
         public IHttpServerTransportContext EndGetContext(IAsyncResult result)
         {
             var connected = stream;
-            stream = null;
             connected.EndWaitForConnection(result);
+            Start();
             return new TransportContext(factory, connected);
         }
 
@@ -61,13 +61,13 @@ namespace cytevio.communication.server
                 var l = stream.Read(buf, 0, buf.Length);
                 var splitIndex = -1;
                 //Scan for the end of the headers (combination of double newlines)
-                for (var i = 1; i < l-1; i += 2) {
+                for (var i = 1; i < l; i += 2) {
                     if(buf[i] == '\n') {
                         if(buf[i-1] == '\n') {
                             splitIndex = i - 1;
                             break;
                         }
-                        if(buf[i+1] == '\n') {
+                        if(i + 1 < l && buf[i+1] == '\n') {
                             splitIndex = i;
                             break;
                         }

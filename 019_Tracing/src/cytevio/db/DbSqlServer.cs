@@ -865,7 +865,7 @@ namespace cytevio.db {
                     // This record has no ID - an object must have a "ID" field!
                     if(type == DbStatementType.Insert && n == "__id") {
                         id = Guid.NewGuid();
-                        cmd.Parameters[ctx.ParamIndexes[n]].Value = id;
+                        cmd.Parameters[ctx.ParamIndexes[n]].Value = ctx.FieldDict[n].Type == typeof(Guid) ? (object)id : id.ToString();
                     }
                     else {
                         object value;

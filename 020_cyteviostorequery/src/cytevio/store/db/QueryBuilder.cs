@@ -15,6 +15,8 @@ namespace cytevio.store.db
         cytevio.store.query.Source currentSource;
         cytevio.store.query.Query query = new cytevio.store.query.Query();
         Dictionary<string, cytevio.store.query.Source> dictSource = new Dictionary<string, cytevio.store.query.Source>();
+        // Set by And/Or: how the next Op joins the condition already in the Where.
+        BoolOperator pendingBoolOp = BoolOperator.None;
 
         private QueryBuilder()
         {
@@ -115,30 +117,45 @@ namespace cytevio.store.db
 
         public IAddLogicalOrDone Op(string tableAlias1, string field1, Operator op, string tableAlias2, string field2)
         {
-            return this;
+            var f1 = new Field(query, dictSource[tableAlias1], field1);
+            var f2 = new Field(query, dictSource[tableAlias2], field2);
+            return AddCondition(new Condition(query, f1, op, f2));
         }
 
         public IAddLogicalOrDone Op(string tableAlias1, string field1, Operator op, string value)
         {
             var f1 = new Field(query, dictSource[tableAlias1], field1);           
             var condition = new Condition(query, f1, op, value);
-            // Only one condition is stored, so a later Op call overwrites this one.
-            query.Where.Condition = condition;
-            return this;
+            return AddCondition(condition);
         }
 
         public IAddLogicalOrDone Op<T>(string tableAlias1, string field1, Operator op, T value)
         {
+            var f1 = new Field(query, dictSource[tableAlias1], field1);
+            return AddCondition(new Condition(query, f1, op, value));
+        }
+
+        // The first condition becomes the Where's condition; a later one is joined to it with the
+        // operator of the And or Or before it.
+        IAddLogicalOrDone AddCondition(ConditionBase condition)
+        {
+            if (query.Where.Condition == null || pendingBoolOp == BoolOperator.None)
+                query.Where.Condition = condition;
+            else
+                query.Where.Condition = new BoolCondition(query, query.Where.Condition, pendingBoolOp, condition);
+            pendingBoolOp = BoolOperator.None;
             return this;
         }
 
         public IAddCondition And()
         {
+            pendingBoolOp = BoolOperator.And;
             return this;
         }
 
         public IAddCondition Or()
         {
+            pendingBoolOp = BoolOperator.Or;
             return this;
         }
 

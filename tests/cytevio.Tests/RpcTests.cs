@@ -1,0 +1,132 @@
+using System;
+using System.Linq;
+using cytevio.communication;
+using cytevio.communication.server;
+using cytevio.data.common;
+using cytevio.interfaces;
+using Xunit;
+
+namespace cytevio.Tests
+{
+    public class RpcTests
+    {
+        readonly IConfigurationFactory factory = new ConfigurationFactory();
+
+        class EchoHandler : RequestHandler
+        {
+            public EchoHandler(IConfigurationFactory factory) : base(factory) { }
+
+            [Handler]
+            public IData Echo(IData request) => factory.Create().Set("echo", request.Str("text"));
+
+            [Handler(Secure = true)]
+            public IData Secret(IData request) => factory.Create().Set("secret", 1);
+
+            public override bool Authorized(IData request, Context ctx) => false;
+        }
+
+        void StoreRoundTrip(string address)
+        {
+            var store = new StoreBase<IConfiguration>();
+            var server = ApiServer.Create(factory, new StoreServer(factory, store, store, store)).Start(address);
+            try
+            {
+                var client = new RemoteStoreClient(address, factory, new JsonFormatter(factory));
+                // A child object with a "meta" key arrives as a reference only (the JSON reader's
+                // rule), so a root without meta is sent.
+                var config = factory.CreateConfig(factory.Create().Set("Name", "Ann"));
+
+                client.Put("Person", "p1", 1, config);
+
+                Assert.Equal("Ann", store.Get("Person", "p1", -1).Value.Root.Str("Name"));
+                Assert.Equal(new[] { "Person" }, client.Types.Value.ToArray());
+                Assert.Equal(1, client.CurrentVersion("Person", "p1").Value);
+                Assert.True(client.Contains("Person", "p1", 1).Value);
+                Assert.True(client.Delete("Person", "p1").Value);
+                Assert.False(client.Contains("Person", "p1", 1).Value);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void StoreIsServedAndCalledOverHttp()
+        {
+            var address = $"http://127.0.0.1:{TestUtil.FreePort()}/store/";
+            Assert.True(System.Threading.Tasks.Task.Run(() => StoreRoundTrip(address)).Wait(TimeSpan.FromSeconds(30)));
+        }
+
+        [Fact]
+        public void StoreIsServedAndCalledOverANamedPipe()
+        {
+            var address = $"pipe://cytevio{Guid.NewGuid():N}/store/";
+            Assert.True(System.Threading.Tasks.Task.Run(() => StoreRoundTrip(address)).Wait(TimeSpan.FromSeconds(30)));
+        }
+
+        [Fact]
+        public void PipeServerReadsRequestsOfEveryLengthOneAfterAnother()
+        {
+            var address = $"pipe://cytevio{Guid.NewGuid():N}/api/";
+            var server = ApiServer.Create(factory, new EchoHandler(factory)).Start(address);
+            try
+            {
+                var client = new APIClient(address, new JsonFormatter(factory));
+                // The action path after "Echo/" changes the header length by one byte each time;
+                // a GET is a header alone. A request the server cannot read would never be answered.
+                var calls = System.Threading.Tasks.Task.Run(() =>
+                {
+                    for (int i = 0; i < 4; i++)
+                    {
+                        Assert.Equal("t" + i, client.Execute("Echo/" + new string('x', i), factory.Create().Set("text", "t" + i)).Str("echo"));
+                        Assert.NotNull(client.Execute("Echo/" + new string('x', i)));
+                    }
+                });
+                Assert.True(calls.Wait(TimeSpan.FromSeconds(20)), "no answer from the pipe server");
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void UnknownActionsAndUnauthorizedCallsAreRefused()
+        {
+            var address = $"http://127.0.0.1:{TestUtil.FreePort()}/api/";
+            var server = ApiServer.Create(factory, new EchoHandler(factory)).Start(address);
+            try
+            {
+                var client = new APIClient(address, new JsonFormatter(factory));
+                Assert.Equal("hi", client.Execute("Echo", factory.Create().Set("text", "hi")).Str("echo"));
+
+                var ctx = new Context("PUT", "Nothing");
+                client.Execute("Nothing", factory.Create(), ctx);
+                Assert.Equal(404, ctx.ResponseCode);
+
+                ctx = new Context("PUT", "Secret");
+                client.Execute("Secret", factory.Create(), ctx);
+                Assert.Equal(401, ctx.ResponseCode);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void DispatcherSkipsHandlersThatDoNotTakeTheRequest()
+        {
+            var dispatcher = new RequestDispatcher()
+                .AddRequestHandler(new EchoHandler(factory) { Prefix = "other" })
+                .AddRequestHandler(new EchoHandler(factory));
+
+            var rv = dispatcher.ProcessRequest(factory.Create().Set("text", "x"), new Context("PUT", "echo"));
+            Assert.Equal("x", rv.Value.AsData.Str("echo"));
+
+            var unknown = dispatcher.ProcessRequest(factory.Create(), new Context("PUT", "nothing"));
+            Assert.StartsWith("Error: unknown action", unknown.Info());
+        }
+    }
+}
