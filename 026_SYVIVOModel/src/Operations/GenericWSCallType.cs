@@ -29,6 +29,7 @@ namespace SYVIVO.Model.Operations
         CloseSession,
         ListenerStart,
         ListenerStop,
-        ExecuteFull
+        ExecuteFull,
+        LoadProperties
     }
 }
