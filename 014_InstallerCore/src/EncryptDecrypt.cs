@@ -1,4 +1,5 @@
 using System;
+using SYVIVO.Common;
 
 namespace InstallerCore
 {
