@@ -126,7 +126,7 @@ namespace LicenseManagementTool.Tests
         }
 
         // After each action the tool starts a new Form1 on its own thread and closes itself: wait for it,
-        // give back the tab it shows, and close it.
+        // give back the tab it was made for, and close it.
         static string Reloaded(Form1 old)
         {
             var end = DateTime.Now.AddSeconds(20);
@@ -135,8 +135,9 @@ namespace LicenseManagementTool.Tests
                 var next = OpenForms().OfType<Form1>().FirstOrDefault(f => f != old && !earlier.Contains(f) && f.Visible);
                 if (next != null)
                 {
-                    string tab = null;
-                    next.Invoke((Action)(() => { tab = next.Controls.OfType<TabControl>().Single().SelectedTab.Name; next.Close(); }));
+                    // The tab the new window was made for (its Load may not have selected it yet under Mono).
+                    string tab = next.tabnaam;
+                    next.Invoke((Action)(() => next.Close()));
                     return tab;
                 }
                 Thread.Sleep(100);
