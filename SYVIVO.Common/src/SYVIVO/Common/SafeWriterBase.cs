@@ -131,7 +131,7 @@ namespace SYVIVO.Common
                     do
                         name = Path.Combine(queueFolder, (nextSeq++).ToString("D12") + cQueueExt);
                     while(File.Exists(name));
-                    currentFile = new FileStream(name, FileMode.CreateNew, FileAccess.Write, FileShare.Read);
+                    currentFile = new FileStream(name, FileMode.CreateNew, FileAccess.Write, FileShare.Read, 1);
                 }
                 currentFile.Write(buffer, offset, count);
                 queueSize += count;
