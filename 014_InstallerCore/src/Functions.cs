@@ -451,6 +451,8 @@ namespace InstallerCore
         {
             try
             {
+                if (!Directory.Exists(BackupFolder))
+                    return false;
                 RemoveFolder(basepath);
                 CopyFolder(BackupFolder, basepath, basepath, null, false);
                 return true;
@@ -855,7 +857,7 @@ namespace InstallerCore
                 var names = (ReadServicesFile() ?? new List<XElement>()).Select(s => Path.GetFileNameWithoutExtension(Local((string)s.Attribute("Exe"))))
                             .Concat(config.Elements("Process").Select(p => p.Value)).Distinct();
                 foreach (var name in names)
-                    foreach (var p in Process.GetProcessesByName(name))
+                    foreach (var p in Process.GetProcessesByName(name).Where(InInstallFolder))
                     {
                         try
                         {
@@ -872,6 +874,21 @@ namespace InstallerCore
             catch (Exception e)
             {
                 T.Trace(TP.INST_EX_KILLALLPROC, e.ToString());
+                return false;
+            }
+        }
+
+        // only programs started from the install folder are the product's
+        bool InInstallFolder(Process p)
+        {
+            try
+            {
+                string cmdline = "/proc/" + p.Id + "/cmdline";
+                string path = File.Exists(cmdline) ? File.ReadAllText(cmdline).Replace('\0', ' ') : p.MainModule.FileName;
+                return basepath != null && path.Contains(basepath);
+            }
+            catch (Exception)
+            {
                 return false;
             }
         }

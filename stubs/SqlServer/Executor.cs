@@ -80,6 +80,13 @@ namespace SqlServer.StandIn {
             bool failed = false;
             if (trace) Console.Error.WriteLine("T-SQL: " + sql);
             try {
+                var drop = System.Text.RegularExpressions.Regex.Match(sql, @"^\s*DROP\s+DATABASE\s+\[?([^\]\s;]+)", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                if (drop.Success) {
+                    // closed sessions leave their PostgreSQL connections in Npgsql's pool, which would keep the database in use;
+                    // a database made again under the same name needs the catalogue again
+                    NpgsqlConnection.ClearAllPools();
+                    lock (installed) installed.Remove(PgName(drop.Groups[1].Value));
+                }
                 var stmts = TSql.Parse(TSql.Tokenize(sql));
                 foreach (var s in stmts)
                     Exec(s, vars, tw, rpc);
