@@ -60,6 +60,13 @@ namespace Timetabling
             return null;
         }
 
+        /// <summary>Raises an event of a college collection (the application's change events).</summary>
+        public void Raise(ComObject collection, string name, params object[] args)
+        {
+            if (collection != null && (name.StartsWith("AfterCreate") || name.StartsWith("AfterDelete") || collection.Items.Contains(args[0])))
+                collection.Raise(name, args);
+        }
+
         /// <summary>Every object of the college, by collection.</summary>
         public IEnumerable<ComObject> AllObjects()
         {
@@ -149,7 +156,10 @@ namespace Timetabling
                     created.Values["TimeStamp"] = DateTime.Now;
                     ComObject home = CollegeCollection(method.ReturnType);
                     if (home != null)
+                    {
                         home.Items.Add(created.Proxy);
+                        Raise(home, "AfterCreate" + created.Kind, created.Proxy);
+                    }
                 }
                 result = created.Proxy;
                 return true;
@@ -167,8 +177,8 @@ namespace Timetabling
         {
             ComObject deleted = ComObject.Of(proxy);
             ComObject home = CollegeCollection(deleted.Type);
-            if (home != null)
-                home.Items.Remove(proxy);
+            if (home != null && home.Items.Remove(proxy))
+                Raise(home, "AfterDelete" + deleted.Kind, deleted.Get("ObjectId"), deleted.Get("HostKey"));
             foreach (ComObject o in AllObjects().ToList())
                 foreach (object value in o.Values.Values.ToList())
                 {

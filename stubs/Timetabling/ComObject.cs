@@ -20,6 +20,8 @@ namespace Timetabling
         public readonly Dictionary<string, object> Values = new Dictionary<string, object>();
         /// <summary>Members of a collection; null for an entity.</summary>
         public readonly List<object> Items;
+        /// <summary>Event handlers connected to a collection, by event name.</summary>
+        private readonly Dictionary<string, Delegate> handlers = new Dictionary<string, Delegate>();
 
         internal ComObject(Type type, ApplicationState state) : base(type)
         {
@@ -139,6 +141,25 @@ namespace Timetabling
             Values[name] = value;
             if (State.TimeStampingActive)
                 Values["TimeStamp"] = DateTime.Now;
+            State.Raise(State.CollegeCollection(type), "AfterModify" + Kind, Proxy, name);
+        }
+
+        /// <summary>Calls the handlers connected to an event of this collection.</summary>
+        internal void Raise(string name, object[] args)
+        {
+            Delegate handler;
+            if (handlers.TryGetValue(name, out handler) && handler != null)
+                foreach (Delegate d in handler.GetInvocationList())
+                {
+                    try
+                    {
+                        d.DynamicInvoke(args);
+                    }
+                    catch (TargetInvocationException)
+                    {
+                        // A failing sink does not stop the application or the other sinks.
+                    }
+                }
         }
 
         private object GetProperty(string name, Type returnType)
@@ -181,6 +202,15 @@ namespace Timetabling
                     ComObject found = State.NewObject(method.ReturnType);
                     found.Items.AddRange(Items.Where(i => Matches(Of(i), args)));
                     return found.Proxy;
+            }
+            if (name.StartsWith("add_") || name.StartsWith("remove_"))
+            {
+                // An event sink connecting to or leaving an event of the collection.
+                string evt = name.Substring(name.IndexOf('_') + 1);
+                Delegate current;
+                handlers.TryGetValue(evt, out current);
+                handlers[evt] = name.StartsWith("add_") ? Delegate.Combine(current, (Delegate)args[0]) : Delegate.Remove(current, (Delegate)args[0]);
+                return null;
             }
             object result;
             if (State.Call(this, method, args, out result))

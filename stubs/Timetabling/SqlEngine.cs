@@ -87,6 +87,8 @@ namespace Timetabling
         }
 
         private static List<Table> schema;
+        /// <summary>Views named after a link to the same class: view name, class.</summary>
+        private static readonly Dictionary<string, string> views = new Dictionary<string, string>();
 
         private static bool IsScalar(Type t)
         {
@@ -101,8 +103,12 @@ namespace Timetabling
 
         private static List<Table> Schema()
         {
-            if (schema != null)
-                return schema;
+            lock (views)
+                return schema ?? (schema = BuildSchema());
+        }
+
+        private static List<Table> BuildSchema()
+        {
             List<Table> tables = new List<Table>();
             HashSet<Type> classes = new HashSet<Type>(typeof(ICollege).GetProperties()
                 .Where(p => ComObject.IsCollectionType(p.PropertyType)).Select(p => ComObject.ItemType(p.PropertyType)));
@@ -124,13 +130,24 @@ namespace Timetabling
                     {
                         Table link = new Table { Name = c.Name + "_" + p.Name, ItemType = c, LinkProperty = p.Name };
                         link.Columns.Add(Tuple.Create(c.Name + "_ObjectId", typeof(string)));
-                        link.Columns.Add(Tuple.Create(p.Name + "_ObjectId", typeof(string)));
+                        // The linked side is named after its class; a link to the same class is named after the
+                        // link, with a view of that name over the class to look its objects up by.
+                        Type target = ComObject.ItemType(p.PropertyType);
+                        link.Columns.Add(Tuple.Create((target == c ? p.Name : target.Name) + "_ObjectId", typeof(string)));
+                        if (target == c && !views.ContainsKey(p.Name))
+                            views.Add(p.Name, c.Name);
                         tables.Add(link);
                     }
                 }
                 tables.Add(table);
             }
-            return schema = tables;
+            // The college itself: one row with its settings and name.
+            Table college = new Table { Name = "College", ItemType = typeof(College) };
+            college.Columns.Add(Tuple.Create("Name", typeof(string)));
+            foreach (PropertyInfo p in Properties(typeof(College)).Where(p => IsScalar(p.PropertyType) && p.Name != "Name"))
+                college.Columns.Add(Tuple.Create(p.Name, p.PropertyType));
+            tables.Add(college);
+            return tables;
         }
 
         private static string SqlType(Type t)
@@ -169,6 +186,12 @@ namespace Timetabling
             {
                 using (SqliteCommand create = new SqliteCommand("CREATE TABLE [" + t.Name + "] (" + string.Join(", ", t.Columns.Select(c => "[" + c.Item1 + "] " + SqlType(c.Item2))) + ")", db))
                     create.ExecuteNonQuery();
+                if (t.ItemType == typeof(College))
+                {
+                    InsertRow(db, "INSERT INTO [College] VALUES (" + string.Join(", ", t.Columns.Select((c, i) => "@p" + i)) + ")",
+                        t.Columns.Select(c => state.College.Get(c.Item1)).ToArray());
+                    continue;
+                }
                 ComObject home = state.CollegeCollection(t.ItemType);
                 if (home == null || home.Items.Count == 0)
                     continue;
@@ -186,6 +209,9 @@ namespace Timetabling
                     tx.Commit();
                 }
             }
+            foreach (var view in views)
+                using (SqliteCommand create = new SqliteCommand("CREATE VIEW [" + view.Key + "] AS SELECT [" + view.Value + "_ObjectId] AS [" + view.Key + "_ObjectId], [HostKey] FROM [" + view.Value + "]", db))
+                    create.ExecuteNonQuery();
             return byId;
         }
 
@@ -215,7 +241,7 @@ namespace Timetabling
         private void Store(SqliteConnection db, Dictionary<string, ComObject> byId)
         {
             Dictionary<string, ComObject> seen = new Dictionary<string, ComObject>();
-            foreach (Table t in Schema().Where(x => x.LinkProperty == null))
+            foreach (Table t in Schema().Where(x => x.LinkProperty == null && x.ItemType != typeof(College)))
             {
                 ComObject home = state.CollegeCollection(t.ItemType);
                 HashSet<object> kept = new HashSet<object>();
@@ -232,6 +258,7 @@ namespace Timetabling
                             o.Values["ObjectId"] = id ?? Guid.NewGuid().ToString("N").ToUpperInvariant();
                             o.Values["TimeStamp"] = DateTime.Now;
                             home.Items.Add(o.Proxy);
+                            state.Raise(home, "AfterCreate" + o.Kind, o.Proxy);
                             byId[(string)o.Values["ObjectId"]] = o;
                         }
                         kept.Add(o.Proxy);

@@ -1,7 +1,7 @@
 // Interop types of the timetabling application that the connector (SPLib) and the SP agent call but the
 // embedded interop set lacked, written from their callers. The coclass-style interfaces (X : IX) stand
 // where the type library's coclasses stood. Their GUIDs and DispIds are not known here, so these are
-// plain dispatch interfaces that bind by name.
+// plain interfaces without a COM identity.
 using System;
 using System.Collections;
 
@@ -765,7 +765,7 @@ namespace JalraLor
     {
     }
 
-    public interface Activities : IActivities
+    public interface Activities : IActivities, IActivitiesEvents_Event
     {
     }
 
@@ -777,7 +777,7 @@ namespace JalraLor
     {
     }
 
-    public interface ActivityGroups : IActivityGroups
+    public interface ActivityGroups : IActivityGroups, IActivityGroupsEvents_Event
     {
     }
 
@@ -789,11 +789,11 @@ namespace JalraLor
     {
     }
 
-    public interface ActivityTemplateGroups : IActivityTemplateGroups
+    public interface ActivityTemplateGroups : IActivityTemplateGroups, IActivityTemplateGroupsEvents_Event
     {
     }
 
-    public interface ActivityTemplates : IActivityTemplates
+    public interface ActivityTemplates : IActivityTemplates, IActivityTemplatesEvents_Event
     {
     }
 
@@ -801,7 +801,7 @@ namespace JalraLor
     {
     }
 
-    public interface ActivityTypes : IActivityTypes
+    public interface ActivityTypes : IActivityTypes, IActivityTypesEvents_Event
     {
     }
 
@@ -813,7 +813,7 @@ namespace JalraLor
     {
     }
 
-    public interface AvailabilityPatterns : IAvailabilityPatterns
+    public interface AvailabilityPatterns : IAvailabilityPatterns, IAvailabilityPatternsEvents_Event
     {
     }
 
@@ -829,11 +829,11 @@ namespace JalraLor
     {
     }
 
-    public interface ConstraintProfileGroups : IConstraintProfileGroups
+    public interface ConstraintProfileGroups : IConstraintProfileGroups, IConstraintProfileGroupsEvents_Event
     {
     }
 
-    public interface ConstraintProfiles : IConstraintProfiles
+    public interface ConstraintProfiles : IConstraintProfiles, IConstraintProfilesEvents_Event
     {
     }
 
@@ -841,7 +841,7 @@ namespace JalraLor
     {
     }
 
-    public interface CostBands : ICostBands
+    public interface CostBands : ICostBands, ICostBandsEvents_Event
     {
     }
 
@@ -853,11 +853,11 @@ namespace JalraLor
     {
     }
 
-    public interface CourseGroups : ICourseGroups
+    public interface CourseGroups : ICourseGroups, ICourseGroupsEvents_Event
     {
     }
 
-    public interface Courses : ICourses
+    public interface Courses : ICourses, ICoursesEvents_Event
     {
     }
 
@@ -869,11 +869,11 @@ namespace JalraLor
     {
     }
 
-    public interface DepartmentGroups : IDepartmentGroups
+    public interface DepartmentGroups : IDepartmentGroups, IDepartmentGroupsEvents_Event
     {
     }
 
-    public interface Departments : IDepartments
+    public interface Departments : IDepartments, IDepartmentsEvents_Event
     {
     }
 
@@ -885,7 +885,7 @@ namespace JalraLor
     {
     }
 
-    public interface ECPPathways : IECPPathways
+    public interface ECPPathways : IECPPathways, IECPPathwaysEvents_Event
     {
     }
 
@@ -897,11 +897,11 @@ namespace JalraLor
     {
     }
 
-    public interface EquipmentItemGroups : IEquipmentItemGroups
+    public interface EquipmentItemGroups : IEquipmentItemGroups, IEquipmentItemGroupsEvents_Event
     {
     }
 
-    public interface EquipmentItems : IEquipmentItems
+    public interface EquipmentItems : IEquipmentItems, IEquipmentItemsEvents_Event
     {
     }
 
@@ -909,7 +909,7 @@ namespace JalraLor
     {
     }
 
-    public interface HCFreeBlocks : IHCFreeBlocks
+    public interface HCFreeBlocks : IHCFreeBlocks, IHCFreeBlocksEvents_Event
     {
     }
 
@@ -917,7 +917,7 @@ namespace JalraLor
     {
     }
 
-    public interface HCMaximumHours : IHCMaximumHours
+    public interface HCMaximumHours : IHCMaximumHours, IHCMaximumHoursEvents_Event
     {
     }
 
@@ -925,7 +925,7 @@ namespace JalraLor
     {
     }
 
-    public interface HCMaximumWorkSpans : IHCMaximumWorkSpans
+    public interface HCMaximumWorkSpans : IHCMaximumWorkSpans, IHCMaximumWorkSpansEvents_Event
     {
     }
 
@@ -933,7 +933,7 @@ namespace JalraLor
     {
     }
 
-    public interface HCResourceBreaks : IHCResourceBreaks
+    public interface HCResourceBreaks : IHCResourceBreaks, IHCResourceBreaksEvents_Event
     {
     }
 
@@ -941,7 +941,7 @@ namespace JalraLor
     {
     }
 
-    public interface HCTravelTables : IHCTravelTables
+    public interface HCTravelTables : IHCTravelTables, IHCTravelTablesEvents_Event
     {
     }
 
@@ -961,11 +961,11 @@ namespace JalraLor
     {
     }
 
-    public interface LocationGroups : ILocationGroups
+    public interface LocationGroups : ILocationGroups, ILocationGroupsEvents_Event
     {
     }
 
-    public interface Locations : ILocations
+    public interface Locations : ILocations, ILocationsEvents_Event
     {
     }
 
@@ -977,11 +977,11 @@ namespace JalraLor
     {
     }
 
-    public interface ModuleGroups : IModuleGroups
+    public interface ModuleGroups : IModuleGroups, IModuleGroupsEvents_Event
     {
     }
 
-    public interface Modules : IModules
+    public interface Modules : IModules, IModulesEvents_Event
     {
     }
 
@@ -997,11 +997,11 @@ namespace JalraLor
     {
     }
 
-    public interface PooledResourceGroups : IPooledResourceGroups
+    public interface PooledResourceGroups : IPooledResourceGroups, IPooledResourceGroupsEvents_Event
     {
     }
 
-    public interface PooledResources : IPooledResources
+    public interface PooledResources : IPooledResources, IPooledResourcesEvents_Event
     {
     }
 
@@ -1013,11 +1013,11 @@ namespace JalraLor
     {
     }
 
-    public interface PostGroups : IPostGroups
+    public interface PostGroups : IPostGroups, IPostGroupsEvents_Event
     {
     }
 
-    public interface Posts : IPosts
+    public interface Posts : IPosts, IPostsEvents_Event
     {
     }
 
@@ -1025,7 +1025,7 @@ namespace JalraLor
     {
     }
 
-    public interface Problems : IProblems
+    public interface Problems : IProblems, IProblemsEvents_Event
     {
     }
 
@@ -1037,11 +1037,11 @@ namespace JalraLor
     {
     }
 
-    public interface ProgrammeOfStudyGroups : IProgrammeOfStudyGroups
+    public interface ProgrammeOfStudyGroups : IProgrammeOfStudyGroups, IProgrammeOfStudyGroupsEvents_Event
     {
     }
 
-    public interface ProgrammesOfStudy : IProgrammesOfStudy
+    public interface ProgrammesOfStudy : IProgrammesOfStudy, IProgrammesOfStudyEvents_Event
     {
     }
 
@@ -1057,11 +1057,11 @@ namespace JalraLor
     {
     }
 
-    public interface SectionGroups : ISectionGroups
+    public interface SectionGroups : ISectionGroups, ISectionGroupsEvents_Event
     {
     }
 
-    public interface Sections : ISections
+    public interface Sections : ISections, ISectionsEvents_Event
     {
     }
 
@@ -1073,11 +1073,11 @@ namespace JalraLor
     {
     }
 
-    public interface StaffMemberGroups : IStaffMemberGroups
+    public interface StaffMemberGroups : IStaffMemberGroups, IStaffMemberGroupsEvents_Event
     {
     }
 
-    public interface StaffMembers : IStaffMembers
+    public interface StaffMembers : IStaffMembers, IStaffMembersEvents_Event
     {
     }
 
@@ -1097,7 +1097,7 @@ namespace JalraLor
     {
     }
 
-    public interface StudentGroups : IStudentGroups
+    public interface StudentGroups : IStudentGroups, IStudentGroupsEvents_Event
     {
     }
 
@@ -1109,19 +1109,19 @@ namespace JalraLor
     {
     }
 
-    public interface StudentSetGroups : IStudentSetGroups
+    public interface StudentSetGroups : IStudentSetGroups, IStudentSetGroupsEvents_Event
     {
     }
 
-    public interface StudentSets : IStudentSets
+    public interface StudentSets : IStudentSets, IStudentSetsEvents_Event
     {
     }
 
-    public interface Students : IStudents
+    public interface Students : IStudents, IStudentsEvents_Event
     {
     }
 
-    public interface Suitabilities : ISuitabilities
+    public interface Suitabilities : ISuitabilities, ISuitabilitiesEvents_Event
     {
     }
 
@@ -1133,7 +1133,7 @@ namespace JalraLor
     {
     }
 
-    public interface SuitabilityGroups : ISuitabilityGroups
+    public interface SuitabilityGroups : ISuitabilityGroups, ISuitabilityGroupsEvents_Event
     {
     }
 
@@ -1145,11 +1145,11 @@ namespace JalraLor
     {
     }
 
-    public interface TagGroups : ITagGroups
+    public interface TagGroups : ITagGroups, ITagGroupsEvents_Event
     {
     }
 
-    public interface Tags : ITags
+    public interface Tags : ITags, ITagsEvents_Event
     {
     }
 
@@ -1161,11 +1161,11 @@ namespace JalraLor
     {
     }
 
-    public interface TimeBlockGroups : ITimeBlockGroups
+    public interface TimeBlockGroups : ITimeBlockGroups, ITimeBlockGroupsEvents_Event
     {
     }
 
-    public interface TimeBlocks : ITimeBlocks
+    public interface TimeBlocks : ITimeBlocks, ITimeBlocksEvents_Event
     {
     }
 
@@ -1173,7 +1173,7 @@ namespace JalraLor
     {
     }
 
-    public interface UsagePreferencePatterns : IUsagePreferencePatterns
+    public interface UsagePreferencePatterns : IUsagePreferencePatterns, IUsagePreferencePatternsEvents_Event
     {
     }
 
@@ -1189,11 +1189,11 @@ namespace JalraLor
     {
     }
 
-    public interface ZoneGroups : IZoneGroups
+    public interface ZoneGroups : IZoneGroups, IZoneGroupsEvents_Event
     {
     }
 
-    public interface Zones : IZones
+    public interface Zones : IZones, IZonesEvents_Event
     {
     }
 

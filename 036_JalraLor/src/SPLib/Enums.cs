@@ -9,7 +9,23 @@ namespace SPLib
         None = 0,
         SetWhole = 1,
         Insert = 2,
-        Remove = 3
+        Remove = 3,
+        // The names the agent uses for the same three: set the whole requirement, add to it, take from it.
+        Net = SetWhole,
+        Apply = Insert,
+        Deallocation = Remove
+    }
+    /// <summary>
+    /// The columns a relation read returns: object id and/or host key of each side.
+    /// </summary>
+    [System.Flags]
+    public enum RelationField
+    {
+        None = 0,
+        FromID = 1,
+        FromHostKey = 2,
+        ToID = 4,
+        ToHostKey = 8
     }
     /// <summary>
     /// Members are numbered 0 to 18 without gaps. A new type should take the next free number

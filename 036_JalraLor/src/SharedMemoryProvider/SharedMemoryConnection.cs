@@ -25,9 +25,13 @@ namespace SharedMemoryProvider
         private string areaName;
         private readonly object sharedMemoryLock = new object();
 
+        /// <summary>
+        /// Attaches to the running application of the ProgID; Open then opens the shared memory area.
+        /// </summary>
         public SharedMemoryConnection(string progId)
         {
             this.progId = progId;
+            CaltanoApplication = ApplicationLocator.GetApplication(progId);
         }
 
         public JalraLor.Application CaltanoApplication { get; private set; }
@@ -82,14 +86,8 @@ namespace SharedMemoryProvider
             SharedMemoryPointer = IntPtr.Zero;
         }
 
-        protected virtual JalraLor.Application AttachApplication()
-        {
-            return ApplicationLocator.GetApplication(progId);
-        }
-
         public override void Open()
         {
-            CaltanoApplication = AttachApplication();
             OpenArea(InitialSize);
             state = ConnectionState.Open;
         }
@@ -131,26 +129,15 @@ namespace SharedMemoryProvider
     public class CaltanoSHM : SharedMemoryConnection
     {
         private readonly bool internStrings;
-        private readonly bool skipCheckProblems;
-        private readonly bool skipCheckTravel;
-        private readonly bool turnOffAllConstraints;
-        private readonly bool turnOffChangeTracking;
 
+        /// <summary>
+        /// Attaches to the application and applies the session switches to it; the caller may use
+        /// CaltanoApplication at once, and Open before running SQL.
+        /// </summary>
         public CaltanoSHM(string progId, bool internStrings, bool skipCheckProblems, bool skipCheckTravel, bool turnOffAllConstraints, bool turnOffChangeTracking)
             : base(progId)
         {
             this.internStrings = internStrings;
-            this.skipCheckProblems = skipCheckProblems;
-            this.skipCheckTravel = skipCheckTravel;
-            this.turnOffAllConstraints = turnOffAllConstraints;
-            this.turnOffChangeTracking = turnOffChangeTracking;
-        }
-
-        public bool InternStrings { get { return internStrings; } }
-
-        public override void Open()
-        {
-            base.Open();
             JalraLor.Application application = CaltanoApplication;
             application.ActiveCollege.AutoCheckForProblems = !skipCheckProblems;
             application.ExhaustiveTravelCheck = !skipCheckTravel;
@@ -163,6 +150,8 @@ namespace SharedMemoryProvider
                 application.ActiveCollege.StopTrackingRelationshipChanges();
             }
         }
+
+        public bool InternStrings { get { return internStrings; } }
     }
 
     public class SharedMemoryCommand : DbCommand

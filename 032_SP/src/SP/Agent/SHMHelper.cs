@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using SPLib;
-using SyllabusSession = SP.Model.SyllabusSession;
 using System.Linq;
 using SYVIVO.Trace;
 

@@ -81,7 +81,7 @@ namespace SP.Agent
 				host.AddServiceEndpoint(typeof(ISyllabusService), new NetNamedPipeBinding(), "rw");
 				host.AddServiceEndpoint(typeof(ISyllabusService), tcpBinding, "rw");
 				host.AddServiceEndpoint(typeof(ISyllabusChangeService), new NetNamedPipeBinding(), "events");
-				host.AddServiceEndpoint(typeof(ISyllabusChangeService), new NetTcpBinding(SecurityMode.None),
+				host.AddServiceEndpoint(typeof(ISyllabusChangeService), tcpBinding,
 										"events");
 
 				ServiceDebugBehavior behavior = host.Description.Behaviors.Find<ServiceDebugBehavior>();

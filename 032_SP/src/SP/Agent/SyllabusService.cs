@@ -7,7 +7,7 @@ using SYVIVO.Connector.SyllabusPlus;
 using SPLib;
 using SYVIVO.Connector.SyllabusPlus.Generated;
 using System.Threading;
-using SYVIVO.Tracing;
+using EventInfo = SP.Model.EventInfo;
 using System.ServiceModel;
 using System.Linq.Expressions;
 using System.IO.Compression;

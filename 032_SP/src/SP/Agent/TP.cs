@@ -6,5 +6,7 @@ namespace SP.Agent
 		/// Parsed is set on creation, so every instance starts marked parsed.
 		/// </summary>
 		public TP() { Parsed = true; }
+		public override int DefaultBlockID { get { return 505; } }
+		public override void GetCategories() { }
 	}
 }

@@ -1,4 +1,3 @@
-using QuantelX;
 using SYVIVO.Connector.SyllabusPlus;
 using SYVIVO.Connector.SyllabusPlus.Generated;
 using SP.Model;
@@ -8,7 +7,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
 using System.Threading;
-using SPAgent;
 using System.Diagnostics;
 
 namespace SP.Agent
@@ -215,6 +213,7 @@ namespace SP.Agent
 
                   case Command.CreateRelations:
                   case Command.SetRelations:
+                  case Command.CreateAndRemoveRelations:
                      {
                         string sessionID;
                         List<string> relationNames, firstKeys, secondKeys, oldSecondKeys, ownerKeys;

@@ -69,6 +69,14 @@ namespace SYVIVO.Connector.SyllabusPlus
             _normalEnumerable = obj as IEnumerable;
         }
 
+        /// <summary>
+        /// The collection enumerated.
+        /// </summary>
+        internal IEnumerable Source
+        {
+            get { return _normalEnumerable; }
+        }
+
         #region IEnumerable<T Members
 
         public IEnumerator<T> GetEnumerator()

@@ -95,6 +95,7 @@ namespace SYVIVO.Connector.SyllabusPlus
 			if (_actions == null)
 			{
 				_actions = new List<Action<EventInfo>>();
+				SubscribeEvents();
 			}
 			_actions.Add(action);
 		}
@@ -115,8 +116,51 @@ namespace SYVIVO.Connector.SyllabusPlus
 					}
 					_eventTrackers.Clear();
 				}
+				UnsubscribeEvents();
 				_actions = null;
 			}
+		}
+
+		private List<KeyValuePair<System.Reflection.EventInfo, Delegate>> _subscriptions = new List<KeyValuePair<System.Reflection.EventInfo, Delegate>>();
+
+		/// <summary>
+		/// Connects the adapter's AfterCreateEvent and AfterModifyEvent handlers, and AfterDeleteEvent, to the
+		/// After{Create,Modify,Delete}&lt;Item&gt; events of the collection the adapter reads.
+		/// </summary>
+		private void SubscribeEvents()
+		{
+			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+			System.Reflection.MethodInfo created = GetType().GetMethod("AfterCreateEvent", flags);
+			if (created == null)
+				return;
+			string item = created.GetParameters()[0].ParameterType.Name;
+			object collection = OpenCollection().Source;
+			var handlers = new Dictionary<string, System.Reflection.MethodInfo>
+			{
+				{ "AfterCreate" + item, created },
+				{ "AfterModify" + item, GetType().GetMethod("AfterModifyEvent", flags) },
+				{ "AfterDelete" + item, typeof(SyllabusPlusBase).GetMethod("AfterDeleteEvent", flags) }
+			};
+			foreach (Type source in typeof(IApplication).Assembly.GetTypes().Where(t => t.IsInterface && t.GetEvent("AfterCreate" + item) != null))
+				foreach (System.Reflection.EventInfo evt in source.GetEvents())
+				{
+					System.Reflection.MethodInfo handler;
+					if (!handlers.TryGetValue(evt.Name, out handler) || handler == null)
+						continue;
+					Delegate d = Delegate.CreateDelegate(evt.EventHandlerType, this, handler);
+					evt.AddEventHandler(collection, d);
+					_subscriptions.Add(new KeyValuePair<System.Reflection.EventInfo, Delegate>(evt, d));
+				}
+			_eventSource = collection;
+		}
+
+		private object _eventSource;
+
+		private void UnsubscribeEvents()
+		{
+			foreach (var subscription in _subscriptions)
+				subscription.Key.RemoveEventHandler(_eventSource, subscription.Value);
+			_subscriptions.Clear();
 		}
 
 		protected void AfterCreate(object Object, string key)
