@@ -1,6 +1,6 @@
-namespace LORBEFEN.GUILibrary
+namespace ICM.GUILibrary
 {
-    using LORBEFEN.Datasource;
+    using ICM.Datasource;
     using System;
     using System.ComponentModel;
     using System.Drawing;
@@ -10,7 +10,7 @@ namespace LORBEFEN.GUILibrary
     /// Settings dialog for a pivoted text log data source; saving, loading and checking are left to
     /// the base dialog.
     /// </summary>
-    public class ConfigDatasourceTextPivot : LORBEFEN.GUILibrary.ConfigDatasource
+    public class ConfigDatasourceTextPivot : ICM.GUILibrary.ConfigDatasource
     {
         private IContainer components;
         private DevExpress.XtraEditors.TextEdit textEdit4;

@@ -1,6 +1,6 @@
 using System;
 
-namespace LORBEFEN.GUILibrary
+namespace ICM.GUILibrary
 {
     public partial class EntitiesRelations : System.Windows.Forms.UserControl
     {

@@ -14,12 +14,12 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraNavBar;
 
-using LORBEFEN.Core;
-using LORBEFEN.EntityClasses;
-using LORBEFEN.Datasource;
-using LORBEFEN.Processing;
+using ICM.Core;
+using ICM.EntityClasses;
+using ICM.Datasource;
+using ICM.Processing;
 
-namespace LORBEFEN.GUILibrary
+namespace ICM.GUILibrary
 {
     /// <summary>
     /// Control for creating and deleting relation links from imported data.
@@ -142,7 +142,7 @@ namespace LORBEFEN.GUILibrary
                 cboCurrentLinkID.Properties.Items.Clear();
             }
 
-            LORBEFEN.Datasource.DatasourceBase ds = DataSourceEntity.LORBEFEN_Data.GetDatasource();
+            ICM.Datasource.DatasourceBase ds = DataSourceEntity.ICM_Data.GetDatasource();
             
             // Select id field
             cboCurrentEnd1IDColumn.EditValue = string.Empty;
@@ -198,13 +198,13 @@ namespace LORBEFEN.GUILibrary
                 // Set datasource for preview
                 gridRelations.DataSource = dt;
 
-                // Hide the LORBEFEN_RowID and set counter for amount of rows
-                GridColumn rowID = viewRelations.Columns.ColumnByFieldName("LORBEFEN_RowID");
+                // Hide the ICM_RowID and set counter for amount of rows
+                GridColumn rowID = viewRelations.Columns.ColumnByFieldName("ICM_RowID");
                 if (rowID != null)
                 {
-                    rowID.VisibleIndex = -1; // hide LORBEFEN_RowID
+                    rowID.VisibleIndex = -1; // hide ICM_RowID
                     viewRelations.GroupSummary.Clear();
-                    viewRelations.GroupSummary.Add(new GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Count, "LORBEFEN_RowID", null, ""));
+                    viewRelations.GroupSummary.Add(new GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Count, "ICM_RowID", null, ""));
                 }
 
                 // Set properties for columns

@@ -3,16 +3,16 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using LORBEFEN.EntityClasses;
-using LORBEFEN.CollectionClasses;
+using ICM.EntityClasses;
+using ICM.CollectionClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using LORBEFEN.GUILibrary.Options.Scheduler.CustomActionProperties;
+using ICM.GUILibrary.Options.Scheduler.CustomActionProperties;
 using System.Reflection;
-using LORBEFEN.Helper;
+using ICM.Helper;
 
-namespace LORBEFEN.GUILibrary
+namespace ICM.GUILibrary
 {
     /// <summary>
     /// Summary description for ScheduleStepDetails.
@@ -462,12 +462,12 @@ namespace LORBEFEN.GUILibrary
             // Looks up the options control by naming convention in this assembly only, e.g. "Foo"
             // gives "...TaskProperties.ScheduleFooTaskProperties", then the CustomActionProperties
             // form. The type needs a public parameterless constructor and must be a UserControl.
-            string controlClassName = "LORBEFEN.GUILibrary.Options.Scheduler.TaskProperties.Schedule" + className + "TaskProperties";
+            string controlClassName = "ICM.GUILibrary.Options.Scheduler.TaskProperties.Schedule" + className + "TaskProperties";
             Type controlType = System.Reflection.Assembly.GetExecutingAssembly().GetType(controlClassName);
 
             if (controlType == null)
             {
-                controlClassName = "LORBEFEN.GUILibrary.Options.Scheduler.CustomActionProperties.Schedule" + className + "CustomActionProperties";
+                controlClassName = "ICM.GUILibrary.Options.Scheduler.CustomActionProperties.Schedule" + className + "CustomActionProperties";
                 controlType = System.Reflection.Assembly.GetExecutingAssembly().GetType(controlClassName);
             }
 

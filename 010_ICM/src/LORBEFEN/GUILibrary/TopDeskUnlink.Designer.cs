@@ -1,4 +1,4 @@
-namespace LORBEFEN.GUILibrary
+namespace ICM.GUILibrary
 {
 	partial class TopDeskUnlink
 	{

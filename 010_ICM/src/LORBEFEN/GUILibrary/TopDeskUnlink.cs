@@ -5,13 +5,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using LORBEFEN;
-using LORBEFEN.Core;
-using LORBEFEN.EntityClasses;
-using LORBEFEN.Processing;
-using LORBEFEN.Processing.Consolidation;
+using ICM;
+using ICM.Core;
+using ICM.EntityClasses;
+using ICM.Processing;
+using ICM.Processing.Consolidation;
 
-namespace LORBEFEN.GUILibrary
+namespace ICM.GUILibrary
 {
 	public partial class TopDeskUnlink : UserControl
 	{
@@ -298,13 +298,13 @@ namespace LORBEFEN.GUILibrary
 
 			string fullTableName = Prefix.Value + "IMPORTED_" + tableName;
 
-			LORBEFEN.Datasource.DatasourceBase dsb = DataSourceEntity.LORBEFEN_Data.GetDatasource();
+			ICM.Datasource.DatasourceBase dsb = DataSourceEntity.ICM_Data.GetDatasource();
 			if (dsb.FindDSSource(fullTableName, null) == null)
 			{
 				MessageBox.Show("Datasource \"" + tableName + "\" Unavailable.");
 				return;
 			}
-			foreach (LORBEFEN.Datasource.DSField dsf in dsb.FindDSSource(fullTableName, null).Fields)
+			foreach (ICM.Datasource.DSField dsf in dsb.FindDSSource(fullTableName, null).Fields)
 			{
 				this.cboField1.Items.Add(dsf.Name);
 				this.cboField2.Items.Add(dsf.Name);
@@ -325,13 +325,13 @@ namespace LORBEFEN.GUILibrary
 			viewRelations.Columns.Clear(); //must force init on ds change
 			gridRelations.DataSource = dt;
 
-			var sumCol = viewRelations.Columns.ColumnByFieldName("LORBEFEN_RowID");
+			var sumCol = viewRelations.Columns.ColumnByFieldName("ICM_RowID");
 			if (sumCol != null)
 			{
 				// The row id stays hidden and is used only for the group count summary.
 				sumCol.VisibleIndex = -1;
 				viewRelations.GroupSummary.Clear();
-				viewRelations.GroupSummary.Add(new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Count, "LORBEFEN_RowID", null, ""));
+				viewRelations.GroupSummary.Add(new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Count, "ICM_RowID", null, ""));
 			}
 
 			var unrelateCol = viewRelations.Columns.ColumnByFieldName("__Unrelate__");

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using LORBEFEN.Datasource;
+using ICM.Datasource;
 using System.Xml.XPath;
-using LORBEFEN.EntityClasses;
+using ICM.EntityClasses;
 using DevExpress.XtraTreeList.Nodes;
 using System.Text;
 
-namespace LORBEFEN.GUILibrary
+namespace ICM.GUILibrary
 {
     public partial class XmlView : UserControl
     {

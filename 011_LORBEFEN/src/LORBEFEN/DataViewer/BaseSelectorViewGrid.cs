@@ -3,9 +3,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Reflection;
-using LORBEFEN;
-using LORBEFEN.EntityClasses;
-using LORBEFEN.Processing;
+using ICM;
+using ICM.EntityClasses;
+using ICM.Processing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -16,11 +16,11 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.Metadata;
 using System.ComponentModel;
 
-namespace LORBEFEN.DataViewer
+namespace ICM.DataViewer
 {
 	/// <summary>
 	/// Grid with a leading checkbox column whose state is kept in a SimpleSelection keyed by each
-	/// row's LORBEFEN_RowID, not in the data table.
+	/// row's ICM_RowID, not in the data table.
 	/// </summary>
 	public class BaseSelectorViewGrid : DataViewGrid
 	{
@@ -75,9 +75,9 @@ namespace LORBEFEN.DataViewer
 			// Images are read from the caller's assembly, so that assembly must embed these three
 			// resources.
 			Assembly assembly = Assembly.GetCallingAssembly();
-			this.chkAction.PictureChecked = new Bitmap(assembly.GetManifestResourceStream("LORBEFEN.Images16.chkAction.PictureChecked.png"));
-			this.chkAction.PictureUnchecked = new Bitmap(assembly.GetManifestResourceStream("LORBEFEN.Images16.chkAction.PictureUnchecked.png"));
-			this.chkAction.PictureGrayed = new Bitmap(assembly.GetManifestResourceStream("LORBEFEN.Images16.paperclip.png"));
+			this.chkAction.PictureChecked = new Bitmap(assembly.GetManifestResourceStream("ICM.Images16.chkAction.PictureChecked.png"));
+			this.chkAction.PictureUnchecked = new Bitmap(assembly.GetManifestResourceStream("ICM.Images16.chkAction.PictureUnchecked.png"));
+			this.chkAction.PictureGrayed = new Bitmap(assembly.GetManifestResourceStream("ICM.Images16.paperclip.png"));
 
 			GridColumn column = new GridColumn();
 			column.Caption = "Action";
@@ -114,16 +114,16 @@ namespace LORBEFEN.DataViewer
 		}
 
 		/// <summary>
-		/// Checkbox reads and writes go to the selection by LORBEFEN_RowID, so checks follow the
+		/// Checkbox reads and writes go to the selection by ICM_RowID, so checks follow the
 		/// record through sorting and refreshes. Every row must be an XPDataTableObject whose
-		/// LORBEFEN_RowID is an int, or the cast throws.
+		/// ICM_RowID is an int, or the cast throws.
 		/// </summary>
 		private void gridView_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
 		{
 			GridView grid = sender as GridView;
 			XPDataTableObject row = grid.GetRow(e.RowHandle) as XPDataTableObject;
 
-			int lorbefenRowID = (int) row.GetMemberValue("LORBEFEN_RowID");
+			int lorbefenRowID = (int) row.GetMemberValue("ICM_RowID");
 
 			if (e.IsGetData)
 				e.Value = this._simpleSelection.IsSelected(lorbefenRowID);
@@ -173,7 +173,7 @@ namespace LORBEFEN.DataViewer
 			{
 				// GetSelectedRows gives view row handles, so each one is mapped to its data source
 				// row before reading the ID.
-				int lorbefenRowID = (int) this.gridView.GetListSourceRowCellValue(this.gridView.GetDataSourceRowIndex(rowNo), "LORBEFEN_RowID");
+				int lorbefenRowID = (int) this.gridView.GetListSourceRowCellValue(this.gridView.GetDataSourceRowIndex(rowNo), "ICM_RowID");
 				Actions.Select(lorbefenRowID);
 			}
 
@@ -190,7 +190,7 @@ namespace LORBEFEN.DataViewer
 			int [] selectedRows = this.gridView.GetSelectedRows();
 			foreach (int rowNo in selectedRows)
 			{
-				int lorbefenRowID = (int) this.gridView.GetListSourceRowCellValue(this.gridView.GetDataSourceRowIndex(rowNo), "LORBEFEN_RowID");
+				int lorbefenRowID = (int) this.gridView.GetListSourceRowCellValue(this.gridView.GetDataSourceRowIndex(rowNo), "ICM_RowID");
 				Actions.Unselect(lorbefenRowID);
 			}
 
@@ -207,7 +207,7 @@ namespace LORBEFEN.DataViewer
 			int[] selectedRows = this.gridView.GetSelectedRows();
 			foreach (int rowNo in selectedRows)
 			{
-				int lorbefenRowID = (int)this.gridView.GetListSourceRowCellValue(this.gridView.GetDataSourceRowIndex(rowNo), "LORBEFEN_RowID");
+				int lorbefenRowID = (int)this.gridView.GetListSourceRowCellValue(this.gridView.GetDataSourceRowIndex(rowNo), "ICM_RowID");
 				// Each row flips on its own, so a mixed selection stays mixed with every state
 				// inverted.
 				Actions.ToggleSelection(lorbefenRowID);

@@ -15,12 +15,12 @@ using System.Text;
 using DevExpress.Xpo;
 using DevExpress.XtraGrid;
 using DevExpress.Xpo.Metadata;
-using LORBEFEN.CodeLibrary;
-using LORBEFEN.EntityClasses;
-using LORBEFEN.Processing;
-using LORBEFEN.Core;
+using ICM.CodeLibrary;
+using ICM.EntityClasses;
+using ICM.Processing;
+using ICM.Core;
 
-namespace LORBEFEN.DataViewer
+namespace ICM.DataViewer
 {
 	public class DataViewGrid : System.Windows.Forms.UserControl
 	{
@@ -73,9 +73,9 @@ namespace LORBEFEN.DataViewer
         }
 
 		/// <summary>
-		/// Builds a view over the table that aliases every column except LORBEFEN_RowID as v0, v1,
+		/// Builds a view over the table that aliases every column except ICM_RowID as v0, v1,
 		/// ... and returns its schema with captions mapped back to the source names. For example, a
-		/// table with columns A and B gives view columns LORBEFEN_RowID, v0 (caption "A") and v1
+		/// table with columns A and B gives view columns ICM_RowID, v0 (caption "A") and v1
 		/// (caption "B"). Returns null, and creates no view, when the column reader reports zero
 		/// records affected.
 		/// </summary>
@@ -88,13 +88,13 @@ namespace LORBEFEN.DataViewer
 			string viewName = tableName.Replace(Prefix.Value, Prefix.Value + "VIEW_");
 
 			// Doubling "]" keeps a name containing it valid inside a bracketed identifier.
-			sql.AppendFormat("[{0}] AS SELECT LORBEFEN_RowID, ", viewName.Replace("]", "]]"));
+			sql.AppendFormat("[{0}] AS SELECT ICM_RowID, ", viewName.Replace("]", "]]"));
 
 			Dictionary<string, string> dic = new Dictionary<string, string>();
 			
 			int count = 0;
-			// LORBEFEN_RowID is left out here because the view selects it explicitly above.
-			string colq = "SELECT c.name, CAST(c.xtype as INT) FROM syscolumns c JOIN sysobjects o on o.id = c.id where o.name = N'" + tableName.Replace("'", "''") + "' and c.Name <> 'LORBEFEN_RowID'";
+			// ICM_RowID is left out here because the view selects it explicitly above.
+			string colq = "SELECT c.name, CAST(c.xtype as INT) FROM syscolumns c JOIN sysobjects o on o.id = c.id where o.name = N'" + tableName.Replace("'", "''") + "' and c.Name <> 'ICM_RowID'";
 			using (IDataReader r = Job.ExecuteReader(DataSourceEntity.ImportConnection(), colq))
 			{
 				if (r.RecordsAffected == 0)
@@ -127,7 +127,7 @@ namespace LORBEFEN.DataViewer
 			}
 
 			// Drops the trailing ", ". With no other columns, this trims the one after
-			// LORBEFEN_RowID.
+			// ICM_RowID.
 			sql.Length -= 2;
 
 			sql.AppendFormat(" FROM [{0}]", tableName.Replace("]", "]]"));
@@ -135,15 +135,15 @@ namespace LORBEFEN.DataViewer
 			SQLBuilder b = new SQLBuilder(null);
 			// Drops any existing view first, because CREATE VIEW fails when the name is already
 			// taken.
-			Job.ExecuteDirectNQ(LORBEFEN.EntityClasses.DataSourceEntity.ImportConnection(), SQLBuilder.DropObject(viewName, "view"));
-			Job.ExecuteDirectNQ(LORBEFEN.EntityClasses.DataSourceEntity.ImportConnection(), sql.ToString());
+			Job.ExecuteDirectNQ(ICM.EntityClasses.DataSourceEntity.ImportConnection(), SQLBuilder.DropObject(viewName, "view"));
+			Job.ExecuteDirectNQ(ICM.EntityClasses.DataSourceEntity.ImportConnection(), sql.ToString());
 
 			string selsql = string.Format("SELECT * FROM [{0}]", viewName.Replace("]", "]]"));
 			
 			DataTable dt = Job.ExecuteSchemaDT(DataSourceEntity.ImportConnection(), selsql);
 			dt.TableName = viewName;
 
-			// LORBEFEN_RowID has no entry and keeps its own name as its caption.
+			// ICM_RowID has no entry and keeps its own name as its caption.
 			foreach (DataColumn dc in dt.Columns)
 			{
 				if (dic.ContainsKey(dc.ColumnName))
@@ -179,7 +179,7 @@ namespace LORBEFEN.DataViewer
 
 			if (table.Columns.Count > 0)
 			{
-				Session session = new Session(new SimpleDataLayer(new DevExpress.Xpo.DB.MSSqlConnectionProvider(new System.Data.SqlClient.SqlConnection(LORBEFEN.EntityClasses.DataSourceEntity.SqlClientImportConnectionString(null)), DevExpress.Xpo.DB.AutoCreateOption.None)));
+				Session session = new Session(new SimpleDataLayer(new DevExpress.Xpo.DB.MSSqlConnectionProvider(new System.Data.SqlClient.SqlConnection(ICM.EntityClasses.DataSourceEntity.SqlClientImportConnectionString(null)), DevExpress.Xpo.DB.AutoCreateOption.None)));
 
 				DynamicDataTableClassInfo di = new DynamicDataTableClassInfo(session.Dictionary, table);
 				XPServerCollectionSource cs = new XPServerCollectionSource(session, di);
@@ -207,7 +207,7 @@ namespace LORBEFEN.DataViewer
 
 		protected virtual void ProcessColumns()
 		{
-			HandleLORBEFEN_RowID();
+			HandleICM_RowID();
 
 			gridView.BeginUpdate();
 
@@ -228,14 +228,14 @@ namespace LORBEFEN.DataViewer
 			col.Caption = col.GetCaption().Replace(" ", String.Empty).Trim();
 		}
 
-		private void HandleLORBEFEN_RowID()
+		private void HandleICM_RowID()
 		{
-			GridColumn col = gridView.Columns.ColumnByFieldName("LORBEFEN_RowID");
+			GridColumn col = gridView.Columns.ColumnByFieldName("ICM_RowID");
 			if (col!=null)
 			{
 				col.VisibleIndex = -1;
 				gridView.GroupSummary.Clear();
-				gridView.GroupSummary.Add(new GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Count, "LORBEFEN_RowID", null, ""));
+				gridView.GroupSummary.Add(new GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Count, "ICM_RowID", null, ""));
 			}
 		}
 		
@@ -252,7 +252,7 @@ namespace LORBEFEN.DataViewer
 			if (col.ColumnType == typeof(string))
 			{
 				// A setting of 0 or less turns truncation off. A non-numeric setting throws.
-				int m = Convert.ToInt32(LORBEFEN.Core.Settings.Setting("General.maximumCharactersPerColumn", "0"));
+				int m = Convert.ToInt32(ICM.Core.Settings.Setting("General.maximumCharactersPerColumn", "0"));
 				
 				if (m> 0)
 				{

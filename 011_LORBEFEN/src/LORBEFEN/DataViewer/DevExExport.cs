@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraExport;
 using DevExpress.XtraGrid.Views.Base;
 
-namespace LORBEFEN.DataViewer
+namespace ICM.DataViewer
 {
     public class DevExExport
     {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 
-namespace LORBEFEN.DataViewer
+namespace ICM.DataViewer
 {
     /// <summary>
     /// Context menu for a grid. The handlers cast SourceControl to GridControl, so it is meant to

@@ -8,13 +8,13 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using LORBEFEN.EntityClasses;
-using LORBEFEN.CollectionClasses;
-using LORBEFEN.FactoryClasses;
-using LORBEFEN.DatabaseSpecific;
-using LORBEFEN.Core;
+using ICM.EntityClasses;
+using ICM.CollectionClasses;
+using ICM.FactoryClasses;
+using ICM.DatabaseSpecific;
+using ICM.Core;
 
-namespace LORBEFEN.DataViewer
+namespace ICM.DataViewer
 {
     /// <summary>
     /// Saves and restores column layouts per task. All grids share one static tag, which defaults

@@ -9,9 +9,9 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors.Repository;
-using LORBEFEN.EntityClasses;
+using ICM.EntityClasses;
 
-namespace LORBEFEN.DataViewer
+namespace ICM.DataViewer
 {
 	public class RecordSelectorViewGrid : BaseSelectorViewGrid
 	{
@@ -28,7 +28,7 @@ namespace LORBEFEN.DataViewer
 				string columnName = column.FieldName;
 
 				// Do not mark these columns as False
-				if (columnName == "LORBEFEN_RowID" || columnName.StartsWith("__$"))
+				if (columnName == "ICM_RowID" || columnName.StartsWith("__$"))
 				{
 					column.VisibleIndex = -1;		// Yes, do not show these columns
 

@@ -1,9 +1,9 @@
 using DevExpress.XtraGrid.Columns;
-using LORBEFEN.EntityClasses;
+using ICM.EntityClasses;
 using System;
-using LORBEFEN.CodeLibrary;
+using ICM.CodeLibrary;
 
-namespace LORBEFEN.DataViewer
+namespace ICM.DataViewer
 {
     public class SimpleConsolidationListViewGrid : BaseSelectorViewGrid
     {
@@ -20,7 +20,7 @@ namespace LORBEFEN.DataViewer
             foreach (GridColumn column in gridView.Columns)
             {
                 string colName = column.FieldName;
-                if (!colName.StartsWith("__$") && colName != "LORBEFEN_RowID")
+                if (!colName.StartsWith("__$") && colName != "ICM_RowID")
                 {
                     // Field names here are one leading character followed by the MappingLink
                     // index. For example, "v12" gives 12. A non-numeric remainder throws.

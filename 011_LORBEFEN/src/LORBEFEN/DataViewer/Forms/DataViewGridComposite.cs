@@ -2,7 +2,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace LORBEFEN.DataViewer.Forms
+namespace ICM.DataViewer.Forms
 {
 	/// <summary>
 	/// Dock layout runs from the last added control back, so the combo box takes the top strip
@@ -15,7 +15,7 @@ namespace LORBEFEN.DataViewer.Forms
 		/// </summary>
 		private System.ComponentModel.Container components = null;
 		private System.Windows.Forms.Splitter splitter1;
-		private LORBEFEN.DataViewer.SimpleNestedGrid leftGrid;
+		private ICM.DataViewer.SimpleNestedGrid leftGrid;
 		private System.Windows.Forms.Panel rightPanel;
 		private DevExpress.XtraEditors.ComboBoxEdit cbDisplayType;
 
@@ -28,7 +28,7 @@ namespace LORBEFEN.DataViewer.Forms
 		private void InitializeComponent()
 		{
             this.cbDisplayType = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.leftGrid = new LORBEFEN.DataViewer.SimpleNestedGrid();
+            this.leftGrid = new ICM.DataViewer.SimpleNestedGrid();
             this.splitter1 = new System.Windows.Forms.Splitter();
             this.rightPanel = new System.Windows.Forms.Panel();
             this.cbDisplayType.Properties.BeginInit();

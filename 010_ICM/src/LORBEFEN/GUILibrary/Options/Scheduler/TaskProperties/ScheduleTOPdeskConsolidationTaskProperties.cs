@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 
-namespace LORBEFEN.GUILibrary.Options.Scheduler.TaskProperties
+namespace ICM.GUILibrary.Options.Scheduler.TaskProperties
 {
   public class ScheduleTOPdeskConsolidationTaskProperties : SchedulePropertiesBase
   {

@@ -4,11 +4,11 @@ using System.Drawing;
 
 using DevExpress.XtraEditors;
 
-using LORBEFEN;
+using ICM;
 using Microsoft.Win32.TaskScheduler;
 using Microsoft.Win32.TaskSchedulerEditor;
 
-namespace LORBEFEN.GUILibrary.Options.Scheduler.TaskProperties
+namespace ICM.GUILibrary.Options.Scheduler.TaskProperties
 {
 	/// <summary>
 	/// Summary description for ScheduleuCMDBConsolidationTaskProperties.

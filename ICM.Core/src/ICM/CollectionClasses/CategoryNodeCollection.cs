@@ -1,0 +1,20 @@
+// Generated from tools/entities.txt by tools/generate.py: the ICM repository data layer (LLBLGen SelfServicing
+// layout) on the LLBLGen replacement runtime. Business logic lives in the hand-written partial classes.
+
+using System;
+using System.Data;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using ICM.EntityClasses;
+using ICM.HelperClasses;
+
+namespace ICM.CollectionClasses
+{
+    /// <summary>A list of CategoryNodeEntity rows.</summary>
+    [Serializable]
+    public partial class CategoryNodeCollection : EntityCollectionBase
+    {
+        protected override EntityBase CreateEntity() { return new CategoryNodeEntity(); }
+        protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
+        public new CategoryNodeEntity this[int index] { get { return (CategoryNodeEntity)base[index]; } set { base[index] = value; } }
+    }
+}

@@ -1,0 +1,20 @@
+// Generated from tools/entities.txt by tools/generate.py: the ICM repository data layer (LLBLGen SelfServicing
+// layout) on the LLBLGen replacement runtime. Business logic lives in the hand-written partial classes.
+
+using System;
+using System.Data;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using ICM.EntityClasses;
+using ICM.HelperClasses;
+
+namespace ICM.CollectionClasses
+{
+    /// <summary>A list of JobGroupItemEntity rows.</summary>
+    [Serializable]
+    public partial class JobGroupItemCollection : EntityCollectionBase
+    {
+        protected override EntityBase CreateEntity() { return new JobGroupItemEntity(); }
+        protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
+        public new JobGroupItemEntity this[int index] { get { return (JobGroupItemEntity)base[index]; } set { base[index] = value; } }
+    }
+}

@@ -1,0 +1,20 @@
+// Generated from tools/entities.txt by tools/generate.py: the ICM repository data layer (LLBLGen SelfServicing
+// layout) on the LLBLGen replacement runtime. Business logic lives in the hand-written partial classes.
+
+using System;
+using System.Data;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using ICM.EntityClasses;
+using ICM.HelperClasses;
+
+namespace ICM.CollectionClasses
+{
+    /// <summary>A list of SourceEntity rows.</summary>
+    [Serializable]
+    public partial class SourceCollection : EntityCollectionBase
+    {
+        protected override EntityBase CreateEntity() { return new SourceEntity(); }
+        protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
+        public new SourceEntity this[int index] { get { return (SourceEntity)base[index]; } set { base[index] = value; } }
+    }
+}

@@ -1,0 +1,381 @@
+// The ICM core (project code missing from the parts): data sources of ICM (the import database and SQL Server sources).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using ICM.EntityClasses;
+
+namespace ICM.Datasource
+{
+    /// <summary>The kinds of data sources (DataSourceEntity.DataSourceType).</summary>
+    public enum EnumDataSourceType
+    {
+        ICM_DATA = 1,
+        SQLSERVER = 2,
+        ORACLE = 3,
+        ORACLE_OPTIMIZED = 4
+    }
+
+    /// <summary>The options of a data source: a connection string of Name=Value pairs.</summary>
+    public class ConnectionStringHelper : DbConnectionStringBuilder
+    {
+        public ConnectionStringHelper() { }
+
+        public ConnectionStringHelper(string connectionString)
+        {
+            ConnectionString = connectionString ?? "";
+        }
+
+        public bool Contains(string key)
+        {
+            return ContainsKey(key);
+        }
+
+        public ConnectionStringHelper Clone()
+        {
+            return new ConnectionStringHelper(ConnectionString);
+        }
+    }
+
+    /// <summary>Names a data source class: its type id (DataSourceEntity.DataSourceType), name and description.</summary>
+    [AttributeUsage(AttributeTargets.Class, Inherited = false)]
+    public class DSCatalogInfoAttribute : Attribute
+    {
+        public DSCatalogInfoAttribute(int datasourceTypeID, string typeName, string fiendlyName)
+        {
+            DatasourceTypeID = datasourceTypeID;
+            TypeName = typeName;
+            FiendlyName = fiendlyName;
+        }
+
+        public int DatasourceTypeID { get; private set; }
+        public string TypeName { get; private set; }
+        public string FiendlyName { get; private set; }
+        public Type DatasourceType { get; internal set; }
+
+        public override string ToString()
+        {
+            return FiendlyName;
+        }
+    }
+
+    public class DSOwner
+    {
+        public DSOwner(string name) { Name = name; }
+        public string Name { get; set; }
+        public override string ToString() { return Name; }
+    }
+
+    public class DSField
+    {
+        public DSField(string name, string dataType, int length)
+        {
+            Name = name;
+            DataType = dataType;
+            Length = length;
+        }
+
+        public string Name { get; set; }
+        public string DataType { get; set; }
+        public int Length { get; set; }
+        public override string ToString() { return Name; }
+    }
+
+    /// <summary>A table or view of a data source with its fields.</summary>
+    public class DSSource
+    {
+        public DSSource(string owner, string name, string group)
+        {
+            Owner = owner;
+            Name = name;
+            Group = group;
+            Fields = new List<DSField>();
+        }
+
+        public string Owner { get; set; }
+        public string Name { get; set; }
+        public string Group { get; set; }
+        public List<DSField> Fields { get; private set; }
+
+        public DSField FindField(string name)
+        {
+            return Fields.FirstOrDefault(f => string.Compare(f.Name, name, true) == 0);
+        }
+
+        public override string ToString() { return string.IsNullOrEmpty(Owner) ? Name : Owner + "." + Name; }
+    }
+
+    /// <summary>A list of sources.</summary>
+    public class Sources : List<DSSource>
+    {
+        /// <summary>The source of this name (and owner, when given), compared without regard to case.</summary>
+        public DSSource FindSource(string name, string owner)
+        {
+            return this.FirstOrDefault(s => string.Compare(s.Name, name, true) == 0 && (owner == null || string.Compare(s.Owner, owner, true) == 0));
+        }
+
+        public new void Sort()
+        {
+            Sort((a, b) => string.Compare(a.ToString(), b.ToString(), StringComparison.OrdinalIgnoreCase));
+        }
+    }
+
+    /// <summary>The catalogue of a data source: its sources by group.</summary>
+    public class DSCatalog
+    {
+        readonly DatasourceBase _ds;
+
+        public DSCatalog(DatasourceBase ds) { _ds = ds; }
+
+        public Sources GetSources(string group)
+        {
+            return _ds.GetSources(group, null);
+        }
+
+        public Sources GetAllSources()
+        {
+            Sources all = new Sources();
+            foreach (string g in _ds.SourceGroups)
+                all.AddRange(_ds.GetSources(g, null));
+            return all;
+        }
+    }
+
+    /// <summary>The event ids of the import log.</summary>
+    public static class EventID
+    {
+        public const int Import = 100;
+        public const int ImportEnd = 101;
+        public const int ImportCustomEnd = 102;
+        public const int ImportError = 110;
+        public const int ImportErrorDetails = 111;
+        public const int ImportErrorStackTrace = 112;
+        public const int ImportInnerError = 113;
+        public const int ImportInnerErrorDetails = 114;
+        public const int ImportInnerErrorStackTrace = 115;
+    }
+
+    /// <summary>A data source of ICM: its options (connection string) and the catalogue it offers.</summary>
+    public abstract class DatasourceBase
+    {
+        ConnectionStringHelper _options = new ConnectionStringHelper();
+
+        /// <summary>The repository row of this data source (null for one made in code).</summary>
+        public DataSourceEntity Entity { get; set; }
+
+        public ConnectionStringHelper Options
+        {
+            get { return _options; }
+        }
+
+        public string OptionsString
+        {
+            get { return _options.ConnectionString; }
+            set { _options.ConnectionString = value ?? ""; }
+        }
+
+        public void SetConnectionOption(string key, string value)
+        {
+            _options[key] = value;
+        }
+
+        public string GetConnectionOption(string key)
+        {
+            object v;
+            return _options.TryGetValue(key, out v) && v != null ? v.ToString() : null;
+        }
+
+        public virtual string GetPassword()
+        {
+            return GetConnectionOption("Password");
+        }
+
+        public DSCatalogInfoAttribute GetInfo
+        {
+            get { return Info(GetType()); }
+        }
+
+        static DSCatalogInfoAttribute Info(Type t)
+        {
+            DSCatalogInfoAttribute a = (DSCatalogInfoAttribute)t.GetCustomAttributes(typeof(DSCatalogInfoAttribute), false).FirstOrDefault();
+            if (a != null) a.DatasourceType = t;
+            return a;
+        }
+
+        /// <summary>The data source classes (those carrying DSCatalogInfo).</summary>
+        public static Type[] GetDatasourceTypes
+        {
+            get { return typeof(DatasourceBase).Assembly.GetTypes().Where(t => !t.IsAbstract && typeof(DatasourceBase).IsAssignableFrom(t) && Info(t) != null).ToArray(); }
+        }
+
+        /// <summary>The data source object of a repository row, chosen by its DataSourceType.</summary>
+        public static DatasourceBase Create(DataSourceEntity entity)
+        {
+            foreach (Type t in GetDatasourceTypes)
+            {
+                if (Info(t).DatasourceTypeID != entity.DataSourceType) continue;
+                DatasourceBase ds = (DatasourceBase)Activator.CreateInstance(t);
+                ds.Entity = entity;
+                ds.OptionsString = entity.ConnectionString;
+                return ds;
+            }
+            throw new ApplicationException("Unknown data source type " + entity.DataSourceType + " of data source '" + entity.Name + "'");
+        }
+
+        public DSCatalog Catalog
+        {
+            get { return new DSCatalog(this); }
+        }
+
+        /// <summary>The groups the sources fall in (e.g. tables and views).</summary>
+        public abstract string[] SourceGroups { get; }
+
+        public abstract DSOwner[] GetOwners();
+
+        /// <summary>The sources of a group; owner null gives those of every owner.</summary>
+        public abstract Sources GetSources(string group, string owner);
+
+        /// <summary>The source of this name with its fields, or null.</summary>
+        public abstract DSSource FindDSSource(string name, string owner);
+
+        public DSSource FindDSSource(string name)
+        {
+            return FindDSSource(name, null);
+        }
+
+        /// <summary>Keeps the owner of a source when it is one of the allowed owners, else the first allowed one.</summary>
+        public static string FixOwner(DSSource source, DatasourceBase ds, IList allowedOwners)
+        {
+            if (allowedOwners == null || allowedOwners.Count == 0 || allowedOwners.Contains(source.Owner))
+                return source.Owner;
+            return allowedOwners[0].ToString();
+        }
+
+        /// <summary>Writes an entry of the import log (trace output of the program).</summary>
+        public static void WriteLog(int eventID, string message, string user, string source)
+        {
+            Trace.WriteLine(string.Format("{0:s} [{1}] {2}: {3}", DateTime.Now, eventID, source, message));
+        }
+    }
+
+    /// <summary>A data source reached through OLE DB: the options form its OLE DB connection string.</summary>
+    public abstract class OLEDBDataSource : DatasourceBase
+    {
+        /// <summary>The option keys that are ICM's own and no part of the provider's connection string.</summary>
+        internal static readonly string[] OwnKeys = { "Direct", "EnableNoLock", "AD Domain", "AD User ID", "AD Password" };
+
+        protected abstract string Provider { get; }
+
+        public string OLEDBConnectionString
+        {
+            get
+            {
+                ConnectionStringHelper cs = Options.Clone();
+                foreach (string k in OwnKeys) cs.Remove(k);
+                cs.Remove("Provider");
+                return "Provider=" + Provider + ";" + cs.ConnectionString;
+            }
+        }
+    }
+
+    /// <summary>A Microsoft SQL Server database.</summary>
+    [DSCatalogInfo((int)EnumDataSourceType.SQLSERVER, "SQLServer", "Microsoft SQL Server")]
+    public class SQLServerDatasource : OLEDBDataSource
+    {
+        protected override string Provider { get { return "SQLOLEDB"; } }
+
+        public string SqlClientConnectionString
+        {
+            get { return DataSourceEntity.SqlClientImportConnectionString(OLEDBConnectionString); }
+        }
+
+        public override string[] SourceGroups
+        {
+            get { return new[] { "Tables", "Views" }; }
+        }
+
+        DataTable Query(string sql, params SqlParameter[] parameters)
+        {
+            using (SqlConnection cn = new SqlConnection(SqlClientConnectionString))
+            using (SqlCommand cmd = new SqlCommand(sql, cn))
+            {
+                cmd.Parameters.AddRange(parameters);
+                DataTable dt = new DataTable();
+                cn.Open();
+                using (SqlDataReader r = cmd.ExecuteReader()) dt.Load(r);
+                return dt;
+            }
+        }
+
+        public override DSOwner[] GetOwners()
+        {
+            return Query("SELECT DISTINCT TABLE_SCHEMA FROM INFORMATION_SCHEMA.TABLES ORDER BY TABLE_SCHEMA").Rows.Cast<DataRow>()
+                .Select(r => new DSOwner(r[0].ToString())).ToArray();
+        }
+
+        public override Sources GetSources(string group, string owner)
+        {
+            string type = group == "Views" ? "VIEW" : "BASE TABLE";
+            Sources sources = new Sources();
+            foreach (DataRow r in Query("SELECT TABLE_SCHEMA, TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE = @type ORDER BY TABLE_NAME",
+                new SqlParameter("@type", type)).Rows)
+                if (owner == null || string.Compare(owner, r[0].ToString(), true) == 0)
+                    sources.Add(new DSSource(r[0].ToString(), r[1].ToString(), group));
+            return sources;
+        }
+
+        public override DSSource FindDSSource(string name, string owner)
+        {
+            DataTable dt = Query("SELECT TABLE_SCHEMA, COLUMN_NAME, DATA_TYPE, CHARACTER_MAXIMUM_LENGTH FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = @name ORDER BY ORDINAL_POSITION",
+                new SqlParameter("@name", name));
+            DSSource source = null;
+            foreach (DataRow r in dt.Rows)
+            {
+                if (owner != null && string.Compare(owner, r[0].ToString(), true) != 0) continue;
+                if (source == null) source = new DSSource(r[0].ToString(), name, "Tables");
+                if (string.Compare(source.Owner, r[0].ToString(), true) != 0) continue;
+                source.Fields.Add(new DSField(r[1].ToString(), r[2].ToString(), r[3] == DBNull.Value ? 0 : Convert.ToInt32(r[3])));
+            }
+            return source;
+        }
+
+        /// <summary>The SQL Servers known to this machine: the servers named by the data sources of the repository.</summary>
+        public static ArrayList GetServers()
+        {
+            ArrayList servers = new ArrayList();
+            foreach (DataSourceEntity ds in DataSourceEntity.DataSources)
+            {
+                ConnectionStringHelper cs = new ConnectionStringHelper(ds.ConnectionString);
+                object server;
+                if (cs.TryGetValue("Data Source", out server) && server != null && !servers.Contains(server.ToString()))
+                    servers.Add(server.ToString());
+            }
+            return servers;
+        }
+
+        /// <summary>The databases of the server the connection string names.</summary>
+        public static ArrayList GetDatabases(string sqlClientConnectionString)
+        {
+            ArrayList list = new ArrayList();
+            using (SqlConnection cn = new SqlConnection(sqlClientConnectionString))
+            using (SqlCommand cmd = new SqlCommand("SELECT name FROM sysdatabases ORDER BY name", cn))
+            {
+                cn.Open();
+                using (SqlDataReader r = cmd.ExecuteReader())
+                    while (r.Read()) list.Add(r.GetString(0));
+            }
+            return list;
+        }
+    }
+
+    /// <summary>The import database of ICM ("ICM_Data"): a SQL Server database holding the imported tables.</summary>
+    [DSCatalogInfo((int)EnumDataSourceType.ICM_DATA, "ICM_DATA", "ICM data (import database)")]
+    public class ICMDataDatasource : SQLServerDatasource
+    {
+    }
+}

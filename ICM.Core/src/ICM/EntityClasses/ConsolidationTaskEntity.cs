@@ -1,0 +1,120 @@
+// Generated from tools/entities.txt by tools/generate.py: the ICM repository data layer (LLBLGen SelfServicing
+// layout) on the LLBLGen replacement runtime. Business logic lives in the hand-written partial classes.
+
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using ICM.CollectionClasses;
+using ICM.FactoryClasses;
+using ICM.HelperClasses;
+using ICM.RelationClasses;
+
+namespace ICM.EntityClasses
+{
+    /// <summary>Row of table ConsolidationTask.</summary>
+    [Serializable]
+    public abstract partial class ConsolidationTaskEntityBase : EntityBase
+    {
+        TaskEntity _task;
+        MappingCollection _mapping;
+
+        protected ConsolidationTaskEntityBase() : base("ConsolidationTaskEntity", EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConsolidationTaskEntity)) { }
+        public static ConsolidationTaskRelations Relations { get { return new ConsolidationTaskRelations(); } }
+        protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
+        /// <summary>Fetches the row with the given primary key; false (and IsNew stays true) when there is none.</summary>
+        public bool FetchUsingPK(int rowID) { return FetchUsingFilter(PredicateFactory.CompareValue(ConsolidationTaskFieldIndex.RowID, ComparisonOperator.Equal, rowID)); }
+
+        public virtual int RowID
+        {
+            get { return FieldValue.Get<int>(GetCurrentFieldValue((int)ConsolidationTaskFieldIndex.RowID)); }
+            set { SetNewFieldValue((int)ConsolidationTaskFieldIndex.RowID, value); }
+        }
+        public virtual int TaskID
+        {
+            get { return FieldValue.Get<int>(GetCurrentFieldValue((int)ConsolidationTaskFieldIndex.TaskID)); }
+            set { SetNewFieldValue((int)ConsolidationTaskFieldIndex.TaskID, value); }
+        }
+        public virtual string DecimalSeparator
+        {
+            get { return FieldValue.Get<string>(GetCurrentFieldValue((int)ConsolidationTaskFieldIndex.DecimalSeparator)); }
+            set { SetNewFieldValue((int)ConsolidationTaskFieldIndex.DecimalSeparator, value); }
+        }
+        public virtual string OutputFilename
+        {
+            get { return FieldValue.Get<string>(GetCurrentFieldValue((int)ConsolidationTaskFieldIndex.OutputFilename)); }
+            set { SetNewFieldValue((int)ConsolidationTaskFieldIndex.OutputFilename, value); }
+        }
+        public virtual string Options
+        {
+            get { return FieldValue.Get<string>(GetCurrentFieldValue((int)ConsolidationTaskFieldIndex.Options)); }
+            set { SetNewFieldValue((int)ConsolidationTaskFieldIndex.Options, value); }
+        }
+        [Browsable(false)]
+        public virtual TaskEntity Task
+        {
+            get
+            {
+                if (_task != null && !_task.IsNew && !Fields[(int)ConsolidationTaskFieldIndex.TaskID].IsNull && _task.RowID != TaskID) _task = null;
+                if (_task == null && !Fields[(int)ConsolidationTaskFieldIndex.TaskID].IsNull)
+                {
+                    TaskEntity related = new TaskEntity();
+                    if (related.FetchUsingPK(TaskID)) _task = related;
+                }
+                return _task;
+            }
+            set
+            {
+                _task = value;
+                if (value == null) {  }
+                else if (!value.IsNew) TaskID = value.RowID;
+            }
+        }
+        [Browsable(false)]
+        public virtual MappingCollection Mapping
+        {
+            get
+            {
+                if (_mapping == null)
+                {
+                    _mapping = new MappingCollection();
+                    if (!IsNew) _mapping.GetMulti(PredicateFactory.CompareValue(MappingFieldIndex.ConsolidationTaskID, ComparisonOperator.Equal, RowID));
+                }
+                return _mapping;
+            }
+        }
+
+        protected override IEnumerable<IEntity> GetDependingRelatedEntities()
+        {
+            if (_task != null) yield return _task;
+            yield break;
+        }
+
+        protected override void SyncForeignKeys()
+        {
+            if (_task != null && !_task.IsNew) TaskID = _task.RowID;
+        }
+
+        protected override IEnumerable<IEntity> GetDependentRelatedEntities()
+        {
+            if (_mapping != null) foreach (MappingEntity related in _mapping) { related.ConsolidationTaskID = RowID; yield return related; }
+            yield break;
+        }
+
+        public override List<IEntityCollection> GetMemberEntityCollections()
+        {
+            List<IEntityCollection> list = new List<IEntityCollection>();
+            list.Add(Mapping);
+            return list;
+        }
+    }
+
+    /// <summary>Row of table ConsolidationTask.</summary>
+    [Serializable]
+    public partial class ConsolidationTaskEntity : ConsolidationTaskEntityBase
+    {
+        public ConsolidationTaskEntity() { }
+        public ConsolidationTaskEntity(int rowID) { FetchUsingPK(rowID); }
+    }
+}

@@ -1,0 +1,218 @@
+// The ICM core (project code missing from the parts): the import of a task's sources into the import database.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Text;
+using ICM.CollectionClasses;
+using ICM.Datasource;
+using ICM.EntityClasses;
+
+namespace ICM.Processing
+{
+    /// <summary>Receives the messages of an import.</summary>
+    public interface ImportLog
+    {
+        void Add(string msg);
+        void AddLine(string msg);
+    }
+
+    /// <summary>Which tasks an import takes along: Parent imports first the tasks whose imported tables the task reads.</summary>
+    [Flags]
+    public enum RecurseFlags
+    {
+        None = 0,
+        Parent = 1
+    }
+
+    /// <summary>
+    /// Imports tasks: the selected fields of the sources of a task's diagram (joined by their relations) are read
+    /// from the task's data source into the import database as table {Prefix}IMPORTED_{task name}, with a key
+    /// column ICM_RowID.
+    /// </summary>
+    public class Imports
+    {
+        public const string RowIDColumn = "ICM_RowID";
+
+        readonly TaskEntity _task;
+        readonly ImportLog _log;
+        readonly Context _context;
+        readonly HashSet<int> _done = new HashSet<int>();
+
+        /// <summary>How many levels of tasks read by the task are imported first (0: the task alone).</summary>
+        public int MaxLevel = int.MaxValue;
+
+        /// <summary>Rows imported by the last import of a task.</summary>
+        public int ImportedRows { get; private set; }
+
+        public Imports(TaskEntity task, Context context) : this(task, null, context) { }
+
+        public Imports(TaskEntity task, ImportLog log, Context context)
+        {
+            _task = task;
+            _log = log;
+            _context = context;
+        }
+
+        void Log(string msg)
+        {
+            if (_log != null) _log.AddLine(msg);
+            if (_context != null) _context.Progress(msg, -1);
+        }
+
+        /// <summary>The table a task is imported into.</summary>
+        public static string ImportTableName(TaskEntity task)
+        {
+            return Prefix.Value + "IMPORTED_" + task.Name;
+        }
+
+        static string Q(string name)
+        {
+            return "[" + name.Replace("]", "]]") + "]";
+        }
+
+        /// <summary>
+        /// Imports the task; with recursive and RecurseFlags.Parent the tasks it reads (sources of the import database
+        /// named {Prefix}IMPORTED_{task}) are imported first, down to MaxLevel. False when the task has no source.
+        /// </summary>
+        public bool RecursiveImport(TaskEntity task, bool recursive, RecurseFlags flags)
+        {
+            _done.Clear();
+            return Import(task, recursive, flags, 0);
+        }
+
+        bool Import(TaskEntity task, bool recursive, RecurseFlags flags, int level)
+        {
+            if (!_done.Add(task.RowID)) return true;
+            if (recursive && (flags & RecurseFlags.Parent) != 0 && level < MaxLevel)
+                foreach (TaskEntity parent in GetConsumedTasks(task))
+                    Import(parent, true, flags, level + 1);
+            return ImportTask(task);
+        }
+
+        /// <summary>The tasks of the same solution whose imported tables are sources of this task.</summary>
+        public static List<TaskEntity> GetConsumedTasks(TaskEntity task)
+        {
+            List<TaskEntity> list = new List<TaskEntity>();
+            if (task.DataSource == null || task.DataSource.DataSourceType != (int)EnumDataSourceType.ICM_DATA || task.Solution == null)
+                return list;
+            foreach (DiagramEntity d in task.Diagram)
+                foreach (SourceEntity s in d.Sources)
+                    foreach (TaskEntity other in task.Solution.Tasks)
+                        if (other.RowID != task.RowID && string.Compare(ImportTableName(other), s.Name, true) == 0 && !list.Any(t => t.RowID == other.RowID))
+                            list.Add(other);
+            return list;
+        }
+
+        /// <summary>The SELECT that reads the task's selected fields; null when the task has no selected field.</summary>
+        public static string BuildSelect(TaskEntity task)
+        {
+            if (task.Diagram.Count == 0) return null;
+            List<SourceEntity> sources = task.Diagram[0].Sources.Cast<SourceEntity>().ToList();
+            List<string> columns = new List<string>();
+            foreach (SourceEntity s in sources)
+                foreach (SourceItemEntity item in s.SourceItems)
+                    if (item.IsSelected)
+                        columns.Add(Q(Alias(s)) + "." + Q(item.FieldName ?? item.Name) + " AS " + Q(string.IsNullOrEmpty(item.Caption) ? item.Name : item.Caption));
+            if (columns.Count == 0) return null;
+            StringBuilder sb = new StringBuilder("SELECT " + string.Join(", ", columns.ToArray()) + " FROM ");
+            HashSet<int> joined = new HashSet<int>();
+            sb.Append(Table(sources[0]));
+            joined.Add(sources[0].RowID);
+            // Each further source joins the sources before it through the relations of their source pair.
+            bool added = true;
+            while (added && joined.Count < sources.Count)
+            {
+                added = false;
+                foreach (SourceEntity s in sources.Where(x => !joined.Contains(x.RowID)))
+                {
+                    foreach (SourceSourceEntity ss in s.SourceSourceAsChild.Cast<SourceSourceEntity>().Concat(s.SourceSourceAsParent.Cast<SourceSourceEntity>()))
+                    {
+                        int other = ss.ChildID == s.RowID ? ss.ParentID : ss.ChildID;
+                        if (!joined.Contains(other) || ss.RelationItems.Count == 0) continue;
+                        List<string> on = new List<string>();
+                        foreach (SourceRelationEntity rel in ss.RelationItems)
+                        {
+                            SourceItemEntity pi = new SourceItemEntity(rel.ParentItemID), ci = new SourceItemEntity(rel.ChildItemID);
+                            on.Add(Q(Alias(pi.Source)) + "." + Q(pi.FieldName ?? pi.Name) + " = " + Q(Alias(ci.Source)) + "." + Q(ci.FieldName ?? ci.Name));
+                        }
+                        sb.Append(ss.PrioJoinInd ? " LEFT JOIN " : " INNER JOIN ").Append(Table(s)).Append(" ON ").Append(string.Join(" AND ", on.ToArray()));
+                        joined.Add(s.RowID);
+                        added = true;
+                        break;
+                    }
+                }
+            }
+            if (joined.Count < sources.Count)
+                throw new ApplicationException("The sources of task '" + task.Name + "' are not all related");
+            return sb.ToString();
+        }
+
+        static string Alias(SourceEntity s)
+        {
+            return string.IsNullOrEmpty(s.Alias) ? s.Name : s.Alias;
+        }
+
+        static string Table(SourceEntity s)
+        {
+            return (string.IsNullOrEmpty(s.Owner) ? "" : Q(s.Owner) + ".") + Q(s.Name) + " " + Q(Alias(s));
+        }
+
+        static string SqlType(DataRow schemaRow)
+        {
+            Type t = (Type)schemaRow["DataType"];
+            int size = schemaRow["ColumnSize"] == DBNull.Value ? -1 : Convert.ToInt32(schemaRow["ColumnSize"]);
+            if (t == typeof(int) || t == typeof(short) || t == typeof(byte)) return "int";
+            if (t == typeof(long)) return "bigint";
+            if (t == typeof(bool)) return "bit";
+            if (t == typeof(DateTime)) return "datetime";
+            if (t == typeof(decimal)) return "decimal(38, 10)";
+            if (t == typeof(double) || t == typeof(float)) return "float";
+            if (t == typeof(Guid)) return "uniqueidentifier";
+            if (t == typeof(byte[])) return "varbinary(max)";
+            return size > 0 && size <= 4000 ? "nvarchar(" + size + ")" : "nvarchar(max)";
+        }
+
+        /// <summary>Imports one task: drops and makes its import table and copies the source rows into it.</summary>
+        public bool ImportTask(TaskEntity task)
+        {
+            string select = BuildSelect(task);
+            if (select == null || task.DataSource == null) return false;
+            SQLServerDatasource ds = task.DataSource.GetDatasource() as SQLServerDatasource;
+            if (ds == null)
+                throw new NotSupportedException("Import from data source type '" + task.DataSource.TypeName + "' is not supported");
+            string table = ImportTableName(task);
+            Log("Import of task '" + task.Name + "' into " + table);
+            using (SqlConnection src = new SqlConnection(ds.SqlClientConnectionString))
+            using (SqlConnection dst = DataSourceEntity.SqlClientImportConnection)
+            {
+                src.Open();
+                dst.Open();
+                using (SqlCommand cmd = new SqlCommand(select, src))
+                using (SqlDataReader r = cmd.ExecuteReader())
+                {
+                    DataTable schema = r.GetSchemaTable();
+                    StringBuilder create = new StringBuilder("CREATE TABLE " + Q(table) + " (" + Q(RowIDColumn) + " int IDENTITY(1,1) NOT NULL PRIMARY KEY");
+                    foreach (DataRow c in schema.Rows)
+                        create.Append(", ").Append(Q((string)c["ColumnName"])).Append(' ').Append(SqlType(c)).Append(" NULL");
+                    create.Append(")");
+                    Job.ExecuteDirectNQ(dst, "IF OBJECT_ID(N'" + table.Replace("'", "''") + "', 'U') IS NOT NULL DROP TABLE " + Q(table));
+                    Job.ExecuteDirectNQ(dst, create.ToString());
+                    using (SqlBulkCopy bulk = new SqlBulkCopy(dst))
+                    {
+                        bulk.DestinationTableName = Q(table);
+                        bulk.BulkCopyTimeout = 0;
+                        foreach (DataRow c in schema.Rows)
+                            bulk.ColumnMappings.Add((string)c["ColumnName"], (string)c["ColumnName"]);
+                        bulk.WriteToServer(r);
+                    }
+                }
+                using (SqlCommand count = new SqlCommand("SELECT COUNT(*) FROM " + Q(table), dst))
+                    ImportedRows = Convert.ToInt32(count.ExecuteScalar());
+            }
+            Log(ImportedRows + " rows imported into " + table);
+            return true;
+        }
+    }
+}
