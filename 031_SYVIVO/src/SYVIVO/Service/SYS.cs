@@ -389,7 +389,7 @@ namespace SYVIVO.Service
                                     sw.Stop();
                                     foreach (var oname in result.V.Values)
                                     {
-                                        kickTodo.Add(new TypeObjectName(request.Type, oname.Bag[1] as string, ViewNotificationType.Start));
+                                        kickTodo.Add(new TypeObjectName(request.Type, oname.Bag[1] as string, ViewNotificationType.Exist));
                                     }
                                 }
                                 reg.LastActivity = DateTime.Now;
@@ -444,7 +444,7 @@ namespace SYVIVO.Service
 
             public void PingReceived(UpdateProcessRequest request)
             {
-                KickObject("MonitorProcess", request.ObjectID.ToString(), ViewNotificationType.Start);
+                KickObject("MonitorProcess", request.ObjectID.ToString(), ViewNotificationType.Exist);
             }
 
             public int WaitLongPollChange(LongPollChangeRequest request, List<NotificationEntry> entries)
@@ -947,7 +947,7 @@ namespace SYVIVO.Service
                 return _assetStore.ReadAllText(asset);
             }
 
-            public View CreateObject(string typeName, string objectName, bool storeNew)
+            public View CreateObject(string typeName, string objectName, bool storeNew = false)
             {
                 var type = _cache["SYSType", typeName];
                 var newView = View.Create(null, CreateInstance(type.V["Fields"]));
@@ -1337,7 +1337,7 @@ namespace SYVIVO.Service
                     _dataStore.Move(tempFileName, newFileName);
                 }
                 RegisterObject(objectType, keyName, obj);
-                Notifications.KickObject(objectType, keyName, isNew ? ViewNotificationType.New : ViewNotificationType.Update);
+                Notifications.KickObject(objectType, keyName, isNew ? ViewNotificationType.Insert : ViewNotificationType.Update);
             }
 
             public void ArchiveObject(string objectType, string keyName)
@@ -1369,7 +1369,7 @@ namespace SYVIVO.Service
                     ObjectLock.ReleaseLock(objectRef);
                 }
                 _cache.RemoveView(objectType, keyName);
-                Notifications.KickObject(objectType, keyName, ViewNotificationType.Stop);
+                Notifications.KickObject(objectType, keyName, ViewNotificationType.Archive);
             }
             void DeleteFile(string objectRef)
             {
