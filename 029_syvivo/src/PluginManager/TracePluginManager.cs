@@ -52,7 +52,9 @@ namespace SYVIVO.PluginManager
             {
                 while (true)
                 {
-                    serverHandle.WaitOne();
+                    // the trace agent that sets the event is not in the repo, and a named event is process-local
+                    // on Mono: new data is also looked for once a second
+                    serverHandle.WaitOne(TimeSpan.FromSeconds(1));
                     string c = "";
                     try
                     {

@@ -30,7 +30,7 @@ namespace syvivo.server
     {
         private static IFormatter formatter;
         private static IRequestDispatcher dispatcher;
-        private ResbriteTroler controller;
+        private ResbriteTrolerController controller;
         public static string SiteRoot;
 
         public RestApi(IFormatter formatter, IRequestDispatcher dispatcher)
@@ -43,7 +43,7 @@ namespace syvivo.server
 
         void IApi.Start(string uri, string siteRoot)
         {
-            controller = new ResbriteTroler();
+            controller = new ResbriteTrolerController();
             controller.Start(uri, siteRoot);
         }
 
@@ -59,11 +59,11 @@ namespace syvivo.server
 
 
         [RoutePrefix("")]
-        public class ResbriteTroler : ApiController, IDisposable
+        public class ResbriteTrolerController : ApiController, IDisposable
         {
             private HttpSelfHostServer server;
 
-            public ResbriteTroler()
+            public ResbriteTrolerController()
             {
             }
 

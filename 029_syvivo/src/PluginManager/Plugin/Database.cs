@@ -9,6 +9,7 @@ using SYVIVO.Common;
 using SYVIVO.Trace;
 using SYVIVO.Trace.API;
 using SYVIVO.Trace.Common;
+using Tracing.db.sqlserver;
 
 
 namespace SYVIVO.PluginManager.Plugin

@@ -444,8 +444,9 @@ namespace SYVIVO.Trace.API
             internal bool ReadRow()
             {
                 // Stop from another thread ends the read at the next row boundary. Stopped is
-                // volatile so the flag is seen.
-                if (readerContext.Stopped) return false;
+                // volatile so the flag is seen. The rows delivered so far count as read, as at
+                // the end of the file, so a reader that starts again goes on after them.
+                if (readerContext.Stopped) { readerContext.CurrentRecNr = recNr + 1; return false; }
 
                 // Resets the per-row caches before reading, so no value from the previous row
                 // leaks through.
