@@ -266,7 +266,7 @@ namespace SYVIVO.GenericWS.Client {
       // 
       // bindingSource1
       // 
-      this.bindingSource1.DataSource = typeof(SYVIVO.Model.GenericWS.Invocation);
+      this.bindingSource1.DataSource = typeof(SYVIVO.GenericWS.Invocation);
       // 
       // ListenerCtrl
       // 

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using SYVIVO.Model.GenericWS;
+using SYVIVO.GenericWS;
 namespace SYVIVO.GenericWS.Client {
   public partial class ListenerCtrl : UserControl {
     Communication _webServices;

@@ -44,8 +44,9 @@ namespace SYVIVO.GenericWS.Client
         private OutputProcessing outputProcessing;
         private ListenerCtrl ctrlListener;
         /// <summary>
-        /// One ListViewItem is reused for every virtual row; RetrieveVirtualItem rebuilds it on
-        /// each request, so no row keeps a reference to it.
+        /// One ListViewItem is rebuilt for every virtual row; RetrieveVirtualItem hands out a copy of
+        /// it (Mono's ListView keeps the items it is given, and one shared item made it relayout
+        /// without end).
         /// </summary>
         private ListViewItem lvCache = new ListViewItem(new string[] { "" });
 
@@ -368,7 +369,7 @@ namespace SYVIVO.GenericWS.Client
                 lvCache.SubItems.Clear();
                 lvCache.Text = item.Name;
                 lvCache.SubItems.Add(item.ValueText);
-                e.Item = lvCache;
+                e.Item = (ListViewItem)lvCache.Clone();
             }
         }
 

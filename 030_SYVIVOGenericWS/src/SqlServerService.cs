@@ -8,7 +8,7 @@ using System.Xml;
 namespace SYVIVO.GenericWS
 {
 
-  public class SqlServerService : IDataService
+  public partial class SqlServerService : IDataService
   {
     string _connectionString;
     public static int Timeout = 1800;

@@ -178,8 +178,9 @@ CREATE TABLE [dbo].[ConsolidationTask] (
 	[RowID] int IDENTITY(1,1) NOT NULL,
 	[TaskID] int NOT NULL,
 	[DecimalSeparator] nvarchar(10) NULL,
-	[OutputFilename] nvarchar(500) NULL,
 	[Options] nvarchar(max) NULL,
+	[CalcStatistics] bit NOT NULL DEFAULT ((0)),
+	[CalcStatisticsRecursive] bit NOT NULL DEFAULT ((0)),
 	CONSTRAINT [PK_ConsolidationTask] PRIMARY KEY CLUSTERED ([RowID])
 )
 GO
@@ -316,7 +317,6 @@ CREATE TABLE [dbo].[UnionSource] (
 	[UnionID] int NOT NULL,
 	[Name] nvarchar(255) NOT NULL DEFAULT (N''),
 	[Alias] nvarchar(255) NULL,
-	[DisplayName] nvarchar(255) NULL,
 	CONSTRAINT [PK_UnionSource] PRIMARY KEY CLUSTERED ([RowID])
 )
 GO
@@ -346,6 +346,14 @@ CREATE TABLE [dbo].[CustomImportField] (
 	[Ordinal] int NOT NULL DEFAULT ((0)),
 	[Origin] nvarchar(255) NULL,
 	CONSTRAINT [PK_CustomImportField] PRIMARY KEY CLUSTERED ([RowID])
+)
+GO
+CREATE TABLE [dbo].[CustomImportSetting] (
+	[RowID] int IDENTITY(1,1) NOT NULL,
+	[CustomImportSourceID] int NOT NULL,
+	[Name] nvarchar(255) NOT NULL DEFAULT (N''),
+	[Value] nvarchar(max) NULL,
+	CONSTRAINT [PK_CustomImportSetting] PRIMARY KEY CLUSTERED ([RowID])
 )
 GO
 CREATE TABLE [dbo].[ExcelSource] (

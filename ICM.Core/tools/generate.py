@@ -17,16 +17,18 @@ def parse(path):
             continue
         p = line.split()
         if p[0] == 'entity':
-            cur = {'name': p[1], 'fields': [], 'm1': [], '1n': []}
+            cur = {'name': p[1], 'fields': [], 'm1': [], '1n': [], '11': []}
             ents.append(cur)
         elif p[0] == 'm:1':
             cur['m1'].append((p[1], p[2], p[3]))
         elif p[0] == '1:n':
             cur['1n'].append((p[1], p[2], p[3]))
+        elif p[0] == '1:1':
+            cur['11'].append((p[1], p[2], p[3]))
         else:
             f = {'name': p[0], 'type': p[1], 'pk': 'pk' in p, 'null': 'null' in p, 'len': next((x for x in p[2:] if x.isdigit()), None),
                  'default': next((x[8:] for x in p[2:] if x.startswith('default=')), None)}
-            ents.append if False else cur['fields'].append(f)
+            cur['fields'].append(f)
     return ents
 
 def cstype(f):
@@ -115,6 +117,8 @@ def main():
             s.append('        %sEntity _%s;' % (tgt, prop[0].lower() + prop[1:]))
         for prop, tgt, fk in e['1n']:
             s.append('        %sCollection _%s;' % (tgt, prop[0].lower() + prop[1:]))
+        for prop, tgt, fk in e['11']:
+            s.append('        %sEntity _%s;' % (tgt, prop[0].lower() + prop[1:]))
         s.append('\n        protected %sEntityBase() : base("%sEntity", EntityFieldsFactory.CreateEntityFieldsObject(EntityType.%sEntity)) { }' % (n, n, n))
         s.append('        public static %sRelations Relations { get { return new %sRelations(); } }' % (n, n))
         s.append('        protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }')
@@ -145,10 +149,15 @@ def main():
             {
                 %(v)s = value;
                 if (value == null) { %(clear)s }
-                else if (!value.IsNew) %(fk)s = value.%(tpk)s;
+                else
+                {
+                    if (!value.IsNew) %(fk)s = value.%(tpk)s;%(sync)s
+                }
             }
         }''' % dict(tgt=tgt, prop=prop, v=v, has=has, val=val, tpk=pk[tgt], fk=fk,
-                    clear=('%s = null;' % fk) if fkf['type'] == 'int?' else ''))
+                    clear=('%s = null;' % fk) if fkf['type'] == 'int?' else '',
+                    sync=''.join('\n                    if (!value.%s.Contains(this)) value.%s.Add(this);' % (p2, p2)
+                                 for p2, t2, fk2 in by[tgt]['1n'] if t2 == n and fk2 == fk)))
         for prop, tgt, fk in e['1n']:
             v = '_' + prop[0].lower() + prop[1:]
             s.append('''        [Browsable(false)]
@@ -164,6 +173,24 @@ def main():
                 return %(v)s;
             }
         }''' % dict(tgt=tgt, prop=prop, v=v, fk=fk, k=k))
+        for prop, tgt, fk in e['11']:
+            v = '_' + prop[0].lower() + prop[1:]
+            s.append('''        /// <summary>The one %(tgt)sEntity that refers to this entity (1:1), or null.</summary>
+        [Browsable(false)]
+        public virtual %(tgt)sEntity %(prop)s
+        {
+            get
+            {
+                if (%(v)s == null && !IsNew)
+                {
+                    %(tgt)sCollection related = new %(tgt)sCollection();
+                    related.GetMulti(PredicateFactory.CompareValue(%(tgt)sFieldIndex.%(fk)s, ComparisonOperator.Equal, %(k)s));
+                    if (related.Count > 0) %(v)s = related[0];
+                }
+                return %(v)s;
+            }
+            set { %(v)s = value; }
+        }''' % dict(tgt=tgt, prop=prop, v=v, fk=fk, k=k))
         # save hooks
         s.append('\n        protected override IEnumerable<IEntity> GetDependingRelatedEntities()\n        {')
         for prop, tgt, fk in e['m1']:
@@ -178,6 +205,9 @@ def main():
         for prop, tgt, fk in e['1n']:
             v = '_' + prop[0].lower() + prop[1:]
             s.append('            if (%s != null) foreach (%sEntity related in %s) { related.%s = %s; yield return related; }' % (v, tgt, v, fk, k))
+        for prop, tgt, fk in e['11']:
+            v = '_' + prop[0].lower() + prop[1:]
+            s.append('            if (%s != null) { %s.%s = %s; yield return %s; }' % (v, v, fk, k, v))
         s.append('            yield break;\n        }\n\n        public override List<IEntityCollection> GetMemberEntityCollections()\n        {\n            List<IEntityCollection> list = new List<IEntityCollection>();')
         for prop, tgt, fk in e['1n']:
             s.append('            list.Add(%s);' % prop)

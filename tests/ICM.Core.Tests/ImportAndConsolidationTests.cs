@@ -32,6 +32,11 @@ namespace ICM.Core.Tests
             return string.Join(";", Table(sql).Rows.Cast<DataRow>().Select(r => string.Join(",", r.ItemArray.Select(v => v.ToString()))));
         }
 
+        static string Sorted(string sql)
+        {
+            return string.Join(";", Rows(sql).Split(';').OrderBy(x => x, StringComparer.Ordinal));
+        }
+
         [Fact]
         public void ImportJoinsRelatedSourcesAndImportsTheTasksItReadsFirst()
         {
@@ -79,6 +84,118 @@ namespace ICM.Core.Tests
             Assert.False(new Imports(empty, null).RecursiveImport(empty, true, RecurseFlags.Parent));
         }
 
+        [Fact]
+        public void TextTaskImportsItsIncludedFieldsWithTheirTypes()
+        {
+            string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "ID|Name|Skip|Born\n1|'Ann | B'|x|1990-05-01\n2|Bob|y|\n");
+            try
+            {
+                DataSourceEntity icm = Model.DataSource(repo, EnumDataSourceType.ICM_DATA);
+                SolutionEntity sol = Model.Solution("Text " + n);
+                Prefix.ID = sol.RowID;
+                TaskEntity task = Model.Task(sol, icm, "Persons", "CustomImport");
+                CustomImportSourceEntity source = new CustomImportSourceEntity();
+                source.TaskID = task.RowID;
+                ICM.CodeLibrary.DelimitedText settings = new ICM.CodeLibrary.DelimitedText(file);
+                settings.DelimiterToken = '|';
+                settings.LiteralToken = '\'';
+                settings.HeaderCount = 1;
+                settings.SaveSettings(source);
+                string[] names = { "ID", "Name", "Skip", "Born" };
+                ICM.Core.ImportDataTypes[] types = { ICM.Core.ImportDataTypes.Int32, ICM.Core.ImportDataTypes.String, ICM.Core.ImportDataTypes.String, ICM.Core.ImportDataTypes.DateTime };
+                for (int i = 0; i < names.Length; i++)
+                {
+                    CustomImportFieldEntity f = new CustomImportFieldEntity();
+                    f.CustomImportSource = source;
+                    f.Name = names[i];
+                    f.Ordinal = i + 1;
+                    f.Include = names[i] != "Skip";
+                    f.DataType = (int)types[i];
+                    f.Options = "50";
+                }
+                source.Save(true);
+
+                TaskEntity fetched = new TaskEntity(task.RowID);
+                Imports imports = new Imports(fetched, null);
+                Assert.True(imports.RecursiveImport(fetched, true, RecurseFlags.Parent));
+                DataTable t = Table("SELECT ID, Name, Born FROM [" + Prefix.Value + "IMPORTED_Persons] ORDER BY ID");
+                Assert.Equal(2, t.Rows.Count);
+                Assert.Equal(1, Convert.ToInt32(t.Rows[0]["ID"]));
+                Assert.Equal("Ann | B", t.Rows[0]["Name"]);
+                Assert.Equal(new DateTime(1990, 5, 1), Convert.ToDateTime(t.Rows[0]["Born"]));
+                Assert.Equal(DBNull.Value, t.Rows[1]["Born"]);
+                Assert.Equal(0, Convert.ToInt32(Model.Scalar("SELECT COUNT(*) FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = '" + Prefix.Value + "IMPORTED_Persons' AND COLUMN_NAME = 'Skip'")));
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void UnionTaskJoinsItsSourcesByTheMappedColumns()
+        {
+            DataSourceEntity icm = Model.DataSource(repo, EnumDataSourceType.ICM_DATA);
+            SolutionEntity sol = Model.Solution("Union " + n);
+            Prefix.ID = sol.RowID;
+            string a = Prefix.Value + "IMPORTED_A", b = Prefix.Value + "IMPORTED_B";
+            Model.Sql("CREATE TABLE [" + a + "] (ICM_RowID int, Name nvarchar(50), Town nvarchar(50))");
+            Model.Sql("INSERT INTO [" + a + "] VALUES (1, N'Ann', N'Oslo'), (2, N'Bob', N'Rome')");
+            Model.Sql("CREATE TABLE [" + b + "] (ICM_RowID int, FullName nvarchar(50))");
+            Model.Sql("INSERT INTO [" + b + "] VALUES (1, N'Cid'), (2, N'Bob')");
+            TaskEntity task = Model.Task(sol, icm, "All", "Union");
+            UnionEntity union = new UnionEntity();
+            union.TaskID = task.RowID;
+            UnionSourceEntity sa = new UnionSourceEntity(), sb = new UnionSourceEntity();
+            sa.Name = a; sa.Union = union;
+            sb.Name = b; sb.Union = union;
+            Assert.Equal("B", sb.DisplayName);
+            UnionItemEntity name = new UnionItemEntity(), city = new UnionItemEntity();
+            name.Name = "Name"; name.Order = 1; name.Union = union;
+            city.Name = "City"; city.Order = 2; city.Union = union;
+            foreach (var m in new[] { new { S = sa, I = name, C = "Name" }, new { S = sa, I = city, C = "Town" }, new { S = sb, I = name, C = "FullName" } })
+            {
+                UnionMappingEntity map = new UnionMappingEntity();
+                map.UnionSource = m.S;
+                map.UnionItem = m.I;
+                map.Name = m.C;
+            }
+            union.Save(true);
+
+            TaskEntity fetched = new TaskEntity(task.RowID);
+            Assert.True(new Imports(fetched, null).RecursiveImport(fetched, true, RecurseFlags.None));
+            Assert.Equal("Ann,Oslo;Bob,;Bob,Rome;Cid,", Sorted("SELECT Name, City FROM [" + Prefix.Value + "IMPORTED_All]"));
+
+            union.DistinctInd = true;
+            union.Save();
+            Model.Sql("UPDATE [" + a + "] SET Town = NULL WHERE Name = N'Bob'");
+            fetched = new TaskEntity(task.RowID);
+            Assert.True(new Imports(fetched, null).RecursiveImport(fetched, true, RecurseFlags.None));
+            Assert.Equal("Ann,Oslo;Bob,;Cid,", Sorted("SELECT Name, City FROM [" + Prefix.Value + "IMPORTED_All]"));
+        }
+
+        [Fact]
+        public void CategoryItemsAreFiledOnceAndMovedBetweenNodes()
+        {
+            SolutionEntity sol = Model.Solution("Cat " + n);
+            Prefix.ID = sol.RowID;
+            Model.Sql("CREATE TABLE [" + Prefix.Value + "IMPORTED_Persons] (ICM_RowID int, City nvarchar(50))");
+            Model.Sql("INSERT INTO [" + Prefix.Value + "IMPORTED_Persons] VALUES (1, N'Oslo'), (2, N'Rome'), (3, N'Oslo'), (4, N'  '), (5, NULL)");
+            ICM.CodeLibrary.SQLBuilder sb = new ICM.CodeLibrary.SQLBuilder(null);
+            for (int i = 0; i < 2; i++)
+            {
+                Model.Sql(ICM.CodeLibrary.SQLBuilder.GetCreateCategoryTable(7));
+                Model.Sql(ICM.CodeLibrary.SQLBuilder.GetImportCategoryItems("Persons", "City", 7, 11, 5));
+            }
+            Assert.Equal("Oslo;Rome", string.Join(";", Table(sb.GetSelectCategoryTable(7, "11")).Rows.Cast<DataRow>().Select(r => r["Value"])));
+            int rome = (int)Table(sb.GetSelectCategoryTable(7, "11")).Rows[1]["RowID"];
+            Model.Sql(sb.GetUpdateNode(12, rome, 7));
+            Assert.Equal(1, Convert.ToInt32(Table(sb.GetSelectCategoryTableCount(7, "12")).Rows[0]["Count"]));
+            Model.Sql(sb.GetDeleteCategoryItems(7, "11,12"));
+            Assert.Equal(0, Convert.ToInt32(Table(sb.GetSelectCategoryTableCount(7, "11,12")).Rows[0]["Count"]));
+        }
+
         ConsolidationEngine Engine(TableConsolidation service, string target, bool logOnly)
         {
             DataSourceEntity sql = Model.DataSource(repo, EnumDataSourceType.SQLSERVER);
@@ -91,7 +208,7 @@ namespace ICM.Core.Tests
             Model.Sql("CREATE TABLE [" + target + "] (ID int, Name nvarchar(50), City nvarchar(50))");
             Model.Sql("INSERT INTO [" + target + "] VALUES (1, N'Old', N'Paris'), (3, N'Cid', N''), (9, N'Gone', N'Bern')");
             TaskEntity task = Model.Task(sol, sql, "Target", "Consolidation");
-            service.Mappings = Model.Mapping(task, "Src", target, "!ID", "Name", "City:2").ConsolidationTask.Mapping;
+            service.Mappings = Model.Mapping(task, "Src", target, "!ID", "Name", "City:2");
             ConsolidationEngine engine = new ConsolidationEngine(service, false, logOnly, false, false);
             engine.ConnectionString = DataSourceEntity.ImportConnectionString();
             engine.RetrieveDifferences(true);
@@ -105,13 +222,13 @@ namespace ICM.Core.Tests
             TableConsolidation service = new TableConsolidation(new Context(null));
             ConsolidationEngine engine = Engine(service, target, false);
             // Null and empty text count as equal (DiffNullAndEmpty off): Cid is unchanged.
-            Assert.Equal(new[] { 2 }, engine.Inserts.Select(c => (int)c.Values["ID"]));
-            Assert.Single(engine.Updates);
-            Assert.Single(engine.Deletes);
+            Assert.Equal(new object[] { "2" }, engine.Inserts.Rows.Cast<DataRow>().Select(r => r["S0"]).ToArray());
+            Assert.Equal("Old", engine.Updates.Rows.Cast<DataRow>().Single()["T1"]);
+            Assert.Equal("9", engine.Deletes.Rows.Cast<DataRow>().Single()["T0"]);
 
             SimpleSelection inserts = new SimpleSelection(UpdateAction.ExecuteNow);
             inserts.SelectAll();
-            inserts.Unselect(engine.Inserts[0].RowID);
+            inserts.Unselect((int)engine.Inserts.Rows[0][Imports.RowIDColumn]);
             engine.PerformStreamedConsolidate(new Dictionary<ModificationType, UpdateActions>
             {
                 { ModificationType.Update, new UpdateActions(UpdateAction.Default) },
@@ -136,7 +253,7 @@ namespace ICM.Core.Tests
             TableConsolidation service = new TableConsolidation(new Context(null));
             service.TruncateTargetTable(true);
             ConsolidationEngine engine = Engine(service, target, false);
-            Assert.Empty(engine.Updates);
+            Assert.Equal(0, engine.Updates.Rows.Count);
             engine.PerformStreamedConsolidate(new Dictionary<ModificationType, UpdateActions>
             {
                 { ModificationType.Insert, new UpdateActions(UpdateAction.ExecuteNow) },

@@ -89,6 +89,22 @@ namespace ICM.Core.Tests
             Assert.Contains("Step 'Consolidate' done", messages);
             Assert.Contains(tgt + ": 2 rows inserted", messages);
             Assert.Equal("Nightly " + n, new ScheduleLogEntity(log.JobLogID).JobName);
+
+            // The job's log as the log form reads it: items joined to their run, filtered by job.
+            ResultsetFields fields = new ResultsetFields(4);
+            fields.DefineField(ScheduleLogItemFieldIndex.LogItemID, 0, "RowID");
+            fields.DefineField(ScheduleLogFieldIndex.JobName, 1, "JobName");
+            fields.DefineField(ScheduleLogItemFieldIndex.StepName, 2, "StepName");
+            fields.DefineField(ScheduleLogItemFieldIndex.Message, 3, "Message");
+            IRelationCollection relations = new RelationCollection();
+            relations.Add(ScheduleLogItemEntityBase.Relations.ScheduleLogEntityUsingLogID);
+            DataTable view = new DataTable();
+            new ICM.DaoClasses.TypedListDAO().GetMultiAsDataTable(fields, view, 0,
+                new SortExpression(SortClauseFactory.Create(ScheduleLogItemFieldIndex.LogItemID, SortOperator.Ascending)),
+                new PredicateExpression(PredicateFactory.CompareValue(ScheduleLogFieldIndex.JobID, ComparisonOperator.Equal, job.RowID)), relations, null);
+            Assert.Equal(messages, view.Rows.Cast<DataRow>().Select(r => (string)r["Message"]).ToArray());
+            Assert.Equal("Nightly " + n, view.Rows[1]["JobName"]);
+            Assert.Equal("Import persons", view.Rows[1]["StepName"]);
         }
 
         [Fact]

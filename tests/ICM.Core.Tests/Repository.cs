@@ -8,13 +8,15 @@ using Xunit;
 namespace ICM.Core.Tests
 {
     /// <summary>
-    /// An ICM repository (catalogue icmcoretest) on the SQL Server stand-in: the one CI started
+    /// An ICM repository (catalogue icmtest_&lt;test assembly&gt;) on the SQL Server stand-in: the one CI started
     /// (SQLSERVER_STANDIN_PORT) or one started here on a free port over SQLSERVER_STANDIN_PG (default: the local role
     /// sqlstandin). The tables are dropped and made again from the schema shipped with ICM.Core.
     /// </summary>
     public class RepositoryFixture : IDisposable
     {
-        public const string Catalog = "icmcoretest";
+        /// <summary>One catalogue per test assembly (this file is linked into others), so test runs in parallel do not meet.</summary>
+        public static readonly string Catalog = "icmtest_" + System.Text.RegularExpressions.Regex.Replace(
+            typeof(RepositoryFixture).Assembly.GetName().Name.ToLowerInvariant(), "[^a-z0-9]", "");
         readonly TdsServer server;
         public readonly int Port;
         public readonly string ConnectionString;

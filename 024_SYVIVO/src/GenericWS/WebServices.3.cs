@@ -1190,7 +1190,7 @@ namespace SYVIVO.GenericWS
             if (Invocation.Custom != null && Invocation.Custom.StartsWith("Blackboard"))
             {
                 var transportSecurity = SecurityBindingElement.CreateUserNameOverTransportBindingElement();
-                transportSecurity.EnableUnsecuredResponse = true;
+                SetEnableUnsecuredResponse(transportSecurity);
 
                 transportSecurity.MessageSecurityVersion = MessageSecurityVersion.WSSecurity10WSTrustFebruary2005WSSecureConversationFebruary2005WSSecurityPolicy11BasicSecurityProfile10;
                 transportSecurity.SecurityHeaderLayout = SecurityHeaderLayout.Lax;
@@ -1253,6 +1253,13 @@ namespace SYVIVO.GenericWS
                 initmethod.Invoke(_instance, new object[] { false });
             }
             return _instance;
+        }
+
+        // Kept out of CreateInstance: Mono's WCF lacks this property, and a missing member fails the
+        // whole method when it is compiled, also for calls that never reach the Blackboard branch.
+        private static void SetEnableUnsecuredResponse(SecurityBindingElement element)
+        {
+            element.EnableUnsecuredResponse = true;
         }
 
         internal void LogFromClient(string kind, string msg, bool incomm, bool isFault)

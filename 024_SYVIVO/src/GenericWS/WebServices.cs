@@ -43,7 +43,7 @@ namespace SYVIVO.GenericWS
         {
             var info = new InvokeInfo(Invocation, _connectionStringToUse, T, Invocation.TraceCommunication);
 
-            var url = @"Internal\SYVIVO.Rest.exe";
+            var url = Path.Combine("Internal", "SYVIVO.Rest.exe");
             var curlVer = Invocation.CurlVersion;
             if (!string.IsNullOrEmpty(curlVer) && curlVer != "Default")
             {
@@ -56,15 +56,20 @@ namespace SYVIVO.GenericWS
                 }
             }
 
-            using (ServiceHost service = new ServiceHost(info, new Uri("net.pipe://localhost/")))
+            // WCF named pipes do not work on Mono: the child connects over TCP on this machine instead.
+            var freePort = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            freePort.Start();
+            var port = ((System.Net.IPEndPoint)freePort.LocalEndpoint).Port;
+            freePort.Stop();
+            using (ServiceHost service = new ServiceHost(info, new Uri("net.tcp://127.0.0.1:" + port + "/")))
             {
                 string pipeName = "InvokeInfo-" + Guid.NewGuid().ToString();
 
-                service.AddServiceEndpoint(typeof(IInvokeInfo), new NetNamedPipeBinding(), pipeName);
+                service.AddServiceEndpoint(typeof(IInvokeInfo), new NetTcpBinding(SecurityMode.None) { MaxReceivedMessageSize = int.MaxValue }, pipeName);
                 service.Open();
                 if (pipeName != "InvokeInfo-test")
                 {
-                    ProcessStartInfo startInfo = new ProcessStartInfo(url, pipeName);
+                    ProcessStartInfo startInfo = new ProcessStartInfo(Path.GetFullPath(url), new Uri(service.BaseAddresses[0], pipeName).AbsoluteUri);
                     startInfo.CreateNoWindow = true;
                     startInfo.UseShellExecute = false;
 

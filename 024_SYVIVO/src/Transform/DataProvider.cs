@@ -141,7 +141,7 @@ namespace SYVIVO.Transform
             List<object[]> rows;
 
             internal DataProviderGroup(IDataReader parent, List<object[]> rows)
-                : base(parent)
+                : base(parent, null)
             {
                 this.rows = rows;
             }

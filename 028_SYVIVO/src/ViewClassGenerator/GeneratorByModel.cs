@@ -13,6 +13,11 @@ namespace ViewClassGenerator
     {
         public DataStore store = new DataStore();
 
+        /// <summary>
+        /// File the generated code is written to (appSetting "GeneratorOutput", else the original place).
+        /// </summary>
+        public string OutputPath { get; set; } = System.Configuration.ConfigurationManager.AppSettings["GeneratorOutput"] ?? @"C:\Data\Gen\Output.cs";
+
         int IndentVal;
         private string Indent
         {
@@ -33,7 +38,7 @@ namespace ViewClassGenerator
             builder.AppendLine();
             GenerateService(model, builder);
 
-            string path = @"C:\Data\Gen\Output.cs";
+            string path = OutputPath;
             if (File.Exists(path)) File.Delete(path);
             File.WriteAllText(path, builder.ToString());
 

@@ -11,6 +11,11 @@ namespace ViewClassGenerator
     {
         public DataStore store = new DataStore();
 
+        /// <summary>
+        /// File the interfaces are written to (appSetting "ViewGeneratorOutput", else the original place).
+        /// </summary>
+        public string OutputPath { get; set; } = System.Configuration.ConfigurationManager.AppSettings["ViewGeneratorOutput"] ?? @"C:\Projects\GIT\syvivo\localworking\ViewGenOutput\Output.cs";
+
         int IndentVal;
         /// <summary>
         /// Each indent level is two spaces, unlike the model generator.
@@ -43,7 +48,7 @@ namespace ViewClassGenerator
             IndentVal--;
             builder.Append("}\r\n");
 
-            var path = @"C:\Projects\GIT\syvivo\localworking\ViewGenOutput\Output.cs";
+            var path = OutputPath;
             if (File.Exists (path)) File.Delete (path);
             File.WriteAllText (path, builder.ToString ());
         }

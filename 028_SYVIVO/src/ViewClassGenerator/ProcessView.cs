@@ -16,9 +16,14 @@ namespace ViewClassGenerator
             _viewType = viewType;
         }
 
+        /// <summary>
+        /// Folder of the templates (appSetting "GeneratorTemplates", else the original place).
+        /// </summary>
+        public string TemplateFolder { get; set; } = System.Configuration.ConfigurationManager.AppSettings["GeneratorTemplates"] ?? @"C:\Projects\GIT\syvivo\OIP\src\ViewClassGenerator\Templates";
+
         public void Generate(string templateName)
         {
-            var templateFileName = Path.Combine(@"C:\Projects\GIT\syvivo\OIP\src\ViewClassGenerator\Templates", templateName);
+            var templateFileName = Path.Combine(TemplateFolder, templateName);
             templateFileName = Path.ChangeExtension(templateFileName, ".cs");
 
             string[] lines = File.ReadAllLines(templateFileName);

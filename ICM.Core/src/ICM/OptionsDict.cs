@@ -23,6 +23,15 @@ namespace ICM
             }
         }
 
+        /// <summary>Sets value to the option's value when it is set; otherwise value keeps what it holds.</summary>
+        public bool TryGetValue(string name, ref string value)
+        {
+            string v;
+            if (!base.TryGetValue(name, out v)) return false;
+            value = v;
+            return true;
+        }
+
         /// <summary>The value of an option, or the default when it is not set.</summary>
         public string Get(string name, string defaultValue)
         {

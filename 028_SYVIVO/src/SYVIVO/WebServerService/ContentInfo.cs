@@ -3,7 +3,7 @@ namespace SYVIVO.WebServerService
 	using System.Collections.Generic;
 	using System.Linq;
 	using Base.Service;
-	using T = System.KeyValuePair<Base.Service.MimeTypes, string>;
+	using T = System.Collections.Generic.KeyValuePair<SYVIVO.WebServerService.MimeTypes, string>;
 	/// <summary>
 	/// Maps each known MIME type to its content type string.
 	/// </summary>

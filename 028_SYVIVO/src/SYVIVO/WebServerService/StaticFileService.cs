@@ -192,9 +192,8 @@ namespace SYVIVO.WebServerService
 
 			foreach (var file in info.GetFiles("*.js"))
 			{
-				// FileInfo formats as its name as given by the directory listing, quoted with
-				// single quotes.
-				pathBuilder.AppendFormat(@"'{0}',", file);
+				// The file's name, quoted with single quotes.
+				pathBuilder.AppendFormat(@"'{0}',", file.Name);
 			}
 
 			foreach (var folderInfo in info.GetDirectories())

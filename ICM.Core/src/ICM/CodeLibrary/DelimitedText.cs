@@ -216,13 +216,136 @@ namespace ICM.CodeLibrary
     }
 
     /// <summary>SQL text of the import database.</summary>
-    public static class SQLBuilder
+    public class SQLBuilder
     {
+        readonly object _owner;
+
+        /// <summary>A builder for the statements of a task or view (the owner may be null).</summary>
+        public SQLBuilder(object owner)
+        {
+            _owner = owner;
+        }
+
+        /// <summary>Set when a union mapping had to be resolved another way than by its mapped column (never, here).</summary>
+        public static bool DEBUG_UNION_ALL_ALT_FOUND;
+
+        static string Q(string name) { return "[" + name.Replace("]", "]]") + "]"; }
+
+        /// <summary>
+        /// The SELECT of a union task: for each source (an imported table) its mapped column of every item (NULL where the
+        /// source has none), in item order, joined with UNION ALL (UNION with DistinctInd). Null when nothing is mapped.
+        /// </summary>
+        public static string RawImportUnion(ICM.EntityClasses.UnionEntity union)
+        {
+            System.Collections.Generic.List<ICM.EntityClasses.UnionItemEntity> items = new System.Collections.Generic.List<ICM.EntityClasses.UnionItemEntity>();
+            foreach (ICM.EntityClasses.UnionItemEntity i in union.UnionItem) items.Add(i);
+            items.Sort((a, b) => a.Order.CompareTo(b.Order));
+            if (items.Count == 0 || union.UnionSource.Count == 0) return null;
+            System.Collections.Generic.List<string> parts = new System.Collections.Generic.List<string>();
+            foreach (ICM.EntityClasses.UnionSourceEntity s in union.UnionSource)
+            {
+                System.Collections.Generic.List<string> cols = new System.Collections.Generic.List<string>();
+                foreach (ICM.EntityClasses.UnionItemEntity i in items)
+                {
+                    string column = null;
+                    foreach (ICM.EntityClasses.UnionMappingEntity m in s.UnionMapping)
+                        if (m.UnionItemID == i.RowID) column = m.Name;
+                    cols.Add((column == null ? "NULL" : Q(column)) + " AS " + Q(i.Name));
+                }
+                parts.Add("SELECT " + string.Join(", ", cols.ToArray()) + " FROM " + Q(s.Name));
+            }
+            return string.Join(union.DistinctInd ? " UNION " : " UNION ALL ", parts.ToArray());
+        }
+
+        // The items of a category live in the import database in table CAT{prefix}_{table number}: RowID, ParentID (the
+        // CategoryNode they are filed under), Value (the imported value) and IconIndex.
+        static string CategoryTable(int tableNr) { return Q("CAT" + Prefix.Value + "_" + tableNr); }
+
+        /// <summary>Makes the category's item table when it is not there.</summary>
+        public static string GetCreateCategoryTable(int tableNr)
+        {
+            string name = "CAT" + Prefix.Value + "_" + tableNr;
+            return "IF OBJECT_ID(N'" + name.Replace("'", "''") + "', 'U') IS NULL CREATE TABLE " + CategoryTable(tableNr)
+                + " ([RowID] int IDENTITY(1,1) NOT NULL PRIMARY KEY, [ParentID] int NOT NULL, [Value] nvarchar(4000) NOT NULL, [IconIndex] int NOT NULL)";
+        }
+
+        /// <summary>
+        /// Files every non-blank value of a column of a task's imported table that the category does not hold yet under
+        /// the node parentID (with the given icon).
+        /// </summary>
+        public static string GetImportCategoryItems(string sourceTask, string sourceColumn, int tableNr, int parentID, int iconIndex)
+        {
+            string col = Q(sourceColumn);
+            return "INSERT INTO " + CategoryTable(tableNr) + " ([ParentID], [Value], [IconIndex]) SELECT DISTINCT " + parentID + ", ISNULL(" + col + ", ''), " + iconIndex
+                + " FROM " + Q(Prefix.Value + "IMPORTED_" + sourceTask) + " WHERE RTRIM(ISNULL(" + col + ", '')) <> ''"
+                + " AND ISNULL(" + col + ", '') NOT IN (SELECT [Value] FROM " + CategoryTable(tableNr) + ")";
+        }
+
+        static string Ids(string ids)
+        {
+            // The node ids come as "4,9,12" from the category's own nodes; anything but numbers is refused.
+            foreach (string id in ids.Split(','))
+            {
+                int n;
+                if (!int.TryParse(id.Trim(), out n)) throw new ArgumentException("Not a list of node ids: " + ids);
+            }
+            return ids;
+        }
+
+        /// <summary>The items (RowID, Value) filed under the nodes of the id list ("4,9,12").</summary>
+        public string GetSelectCategoryTable(int tableNr, string parentIDs)
+        {
+            return "SELECT [RowID], [Value] FROM " + CategoryTable(tableNr) + " WHERE [ParentID] IN (" + Ids(parentIDs) + ") ORDER BY [Value]";
+        }
+
+        /// <summary>The number of items ([Count]) filed under the nodes of the id list.</summary>
+        public string GetSelectCategoryTableCount(int tableNr, string parentIDs)
+        {
+            return "SELECT COUNT(*) AS [Count] FROM " + CategoryTable(tableNr) + " WHERE [ParentID] IN (" + Ids(parentIDs) + ")";
+        }
+
+        /// <summary>Removes the items filed under the nodes of the id list.</summary>
+        public string GetDeleteCategoryItems(int tableNr, string parentIDs)
+        {
+            return "DELETE FROM " + CategoryTable(tableNr) + " WHERE [ParentID] IN (" + Ids(parentIDs) + ")";
+        }
+
+        /// <summary>Files the item itemID under the node nodeID.</summary>
+        public string GetUpdateNode(int nodeID, int itemID, int tableNr)
+        {
+            return "UPDATE " + CategoryTable(tableNr) + " SET [ParentID] = " + nodeID + " WHERE [RowID] = " + itemID;
+        }
+
         /// <summary>Drops a table or view ("table", "view") when it exists.</summary>
         public static string DropObject(string name, string type)
         {
             string kind = string.Compare(type, "view", true) == 0 ? "VIEW" : "TABLE";
             return "IF OBJECT_ID(N'" + name.Replace("'", "''") + "', '" + (kind == "VIEW" ? "V" : "U") + "') IS NOT NULL DROP " + kind + " [" + name.Replace("]", "]]") + "]";
+        }
+    }
+}
+
+namespace ICM.CodeLibrary
+{
+    /// <summary>Formats values for display, cutting text to a maximum number of characters ("..." added).</summary>
+    public class CustomStringFormatProvider : IFormatProvider, ICustomFormatter
+    {
+        readonly int _max;
+
+        public CustomStringFormatProvider(int maximumCharacters)
+        {
+            _max = maximumCharacters;
+        }
+
+        public object GetFormat(Type formatType)
+        {
+            return formatType == typeof(ICustomFormatter) ? this : null;
+        }
+
+        public string Format(string format, object arg, IFormatProvider formatProvider)
+        {
+            string s = arg is IFormattable ? ((IFormattable)arg).ToString(format, System.Globalization.CultureInfo.CurrentCulture) : Convert.ToString(arg);
+            return s != null && s.Length > _max ? s.Substring(0, _max) + "..." : s;
         }
     }
 }

@@ -5,9 +5,11 @@ using ICM.EntityClasses;
 
 namespace ICM.Core
 {
-    /// <summary>Marks a plug-in made by a creator.</summary>
+    /// <summary>A plug-in made by a creator.</summary>
     public interface IPlugin
     {
+        /// <summary>The class of the plug-in's designer.</summary>
+        Type PluginClassType();
     }
 
     /// <summary>A designer placed in the designer's client area, with its toolbox, toolbar and menu links.</summary>

@@ -86,6 +86,83 @@ namespace ICM.Datasource
         public override string ToString() { return Name; }
     }
 
+    /// <summary>The fields of a source.</summary>
+    public class DSFields : List<DSField>
+    {
+        /// <summary>The field of this name (compared without regard to case), or null.</summary>
+        public DSField FindField(string name)
+        {
+            return this.FirstOrDefault(f => string.Compare(f.Name, name, true) == 0);
+        }
+
+        /// <summary>The hierarchical field with this full path, searched through the child fields too, or null.</summary>
+        public DSField FindFullPathField(string fullPath)
+        {
+            return Find(this, fullPath);
+        }
+
+        static DSField Find(IEnumerable<DSField> fields, string fullPath)
+        {
+            foreach (DSField f in fields)
+            {
+                HierarchicalField h = f as HierarchicalField;
+                if (h == null) continue;
+                if (string.Compare(h.FullPath, fullPath, true) == 0) return h;
+                DSField found = Find(h.ChildFields, fullPath);
+                if (found != null) return found;
+            }
+            return null;
+        }
+    }
+
+    /// <summary>A field of a hierarchical source (XML, Service Manager ...): its path and child fields.</summary>
+    public class HierarchicalField : DSField
+    {
+        public HierarchicalField(string name, string fullPath, string dataType) : base(name, dataType, 0)
+        {
+            FullPath = fullPath;
+            ChildFields = new List<DSField>();
+        }
+
+        public string FullPath { get; set; }
+        public string FieldType { get; set; }
+        public List<DSField> ChildFields { get; private set; }
+    }
+
+    public class XmlField : HierarchicalField
+    {
+        public XmlField(string name, string fullPath, string dataType) : base(name, fullPath, dataType) { }
+    }
+
+    /// <summary>The kinds of Service Manager fields.</summary>
+    public enum RcfmType
+    {
+        String,
+        StringArray,
+        Number,
+        Date,
+        Boolean,
+        Chapter,
+        Object
+    }
+
+    /// <summary>A field of a Service Manager source.</summary>
+    public class SmField : HierarchicalField
+    {
+        public SmField(string name, string fullPath, RcfmType type) : base(name, fullPath, type.ToString())
+        {
+            Type = type;
+            PhysicalField = this;
+        }
+
+        public RcfmType Type { get; set; }
+        public string TypeName { get { return Type.ToString(); } }
+        public bool IsStringArray { get { return Type == RcfmType.StringArray; } }
+        /// <summary>The field that holds the value (this field, unless it stands for another).</summary>
+        public SmField PhysicalField { get; set; }
+        public bool RcFormat { get; set; }
+    }
+
     /// <summary>A table or view of a data source with its fields.</summary>
     public class DSSource
     {
@@ -94,17 +171,19 @@ namespace ICM.Datasource
             Owner = owner;
             Name = name;
             Group = group;
-            Fields = new List<DSField>();
+            Fields = new DSFields();
         }
 
         public string Owner { get; set; }
         public string Name { get; set; }
         public string Group { get; set; }
-        public List<DSField> Fields { get; private set; }
+        public DSFields Fields { get; private set; }
+        /// <summary>The catalogue the source comes from.</summary>
+        public DSCatalog Catalog { get; set; }
 
         public DSField FindField(string name)
         {
-            return Fields.FirstOrDefault(f => string.Compare(f.Name, name, true) == 0);
+            return Fields.FindField(name);
         }
 
         public override string ToString() { return string.IsNullOrEmpty(Owner) ? Name : Owner + "." + Name; }
@@ -125,12 +204,31 @@ namespace ICM.Datasource
         }
     }
 
+    /// <summary>A hierarchical source: its fields hang below the root field.</summary>
+    public class HierarchicalSource : DSSource
+    {
+        public HierarchicalSource(string owner, string name, HierarchicalField root) : base(owner, name, "Hierarchical")
+        {
+            RootField = root;
+            Fields.Add(root);
+        }
+
+        public HierarchicalField RootField { get; private set; }
+    }
+
+    public class SmSource : HierarchicalSource
+    {
+        public SmSource(string owner, string name, SmField root) : base(owner, name, root) { }
+    }
+
     /// <summary>The catalogue of a data source: its sources by group.</summary>
     public class DSCatalog
     {
         readonly DatasourceBase _ds;
 
         public DSCatalog(DatasourceBase ds) { _ds = ds; }
+
+        public DatasourceBase Datasource { get { return _ds; } }
 
         public Sources GetSources(string group)
         {
@@ -213,7 +311,15 @@ namespace ICM.Datasource
             get { return typeof(DatasourceBase).Assembly.GetTypes().Where(t => !t.IsAbstract && typeof(DatasourceBase).IsAssignableFrom(t) && Info(t) != null).ToArray(); }
         }
 
-        /// <summary>The data source object of a repository row, chosen by its DataSourceType.</summary>
+        /// <summary>The catalogue info of a data source type id, or null when this build has no class for it.</summary>
+        public static DSCatalogInfoAttribute InfoOf(int datasourceTypeID)
+        {
+            foreach (Type t in GetDatasourceTypes)
+                if (Info(t).DatasourceTypeID == datasourceTypeID) return Info(t);
+            return null;
+        }
+
+        /// <summary>The data source object of a repository row, chosen by its DataSourceType (null for a type this build lacks).</summary>
         public static DatasourceBase Create(DataSourceEntity entity)
         {
             foreach (Type t in GetDatasourceTypes)
@@ -224,7 +330,7 @@ namespace ICM.Datasource
                 ds.OptionsString = entity.ConnectionString;
                 return ds;
             }
-            throw new ApplicationException("Unknown data source type " + entity.DataSourceType + " of data source '" + entity.Name + "'");
+            return null;
         }
 
         public DSCatalog Catalog
@@ -325,7 +431,7 @@ namespace ICM.Datasource
             foreach (DataRow r in Query("SELECT TABLE_SCHEMA, TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE = @type ORDER BY TABLE_NAME",
                 new SqlParameter("@type", type)).Rows)
                 if (owner == null || string.Compare(owner, r[0].ToString(), true) == 0)
-                    sources.Add(new DSSource(r[0].ToString(), r[1].ToString(), group));
+                    sources.Add(new DSSource(r[0].ToString(), r[1].ToString(), group) { Catalog = Catalog });
             return sources;
         }
 
@@ -337,7 +443,7 @@ namespace ICM.Datasource
             foreach (DataRow r in dt.Rows)
             {
                 if (owner != null && string.Compare(owner, r[0].ToString(), true) != 0) continue;
-                if (source == null) source = new DSSource(r[0].ToString(), name, "Tables");
+                if (source == null) source = new DSSource(r[0].ToString(), name, "Tables") { Catalog = Catalog };
                 if (string.Compare(source.Owner, r[0].ToString(), true) != 0) continue;
                 source.Fields.Add(new DSField(r[1].ToString(), r[2].ToString(), r[3] == DBNull.Value ? 0 : Convert.ToInt32(r[3])));
             }
@@ -377,5 +483,20 @@ namespace ICM.Datasource
     [DSCatalogInfo((int)EnumDataSourceType.ICM_DATA, "ICM_DATA", "ICM data (import database)")]
     public class ICMDataDatasource : SQLServerDatasource
     {
+    }
+}
+
+namespace ICM.Datasource
+{
+    /// <summary>Syllabus Plus (the timetabling application) as a data source.</summary>
+    public static class SyllabusPlus
+    {
+        /// <summary>
+        /// Starts the application's registered ActiveX objects ahead of the first request. This build has no Syllabus Plus
+        /// data source kind (no connector in the parts), so there is nothing to start.
+        /// </summary>
+        public static void PreStartRegisteredActiveXObjects()
+        {
+        }
     }
 }

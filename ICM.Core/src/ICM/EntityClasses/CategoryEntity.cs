@@ -68,7 +68,11 @@ namespace ICM.EntityClasses
             {
                 _task = value;
                 if (value == null) {  }
-                else if (!value.IsNew) TaskID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) TaskID = value.RowID;
+                    if (!value.Category.Contains(this)) value.Category.Add(this);
+                }
             }
         }
         [Browsable(false)]

@@ -75,7 +75,11 @@ namespace ICM.EntityClasses
             {
                 _category = value;
                 if (value == null) {  }
-                else if (!value.IsNew) CategoryID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) CategoryID = value.RowID;
+                    if (!value.CategoryNodes.Contains(this)) value.CategoryNodes.Add(this);
+                }
             }
         }
         [Browsable(false)]
@@ -95,7 +99,11 @@ namespace ICM.EntityClasses
             {
                 _parent = value;
                 if (value == null) { ParentID = null; }
-                else if (!value.IsNew) ParentID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) ParentID = value.RowID;
+                    if (!value.Childs.Contains(this)) value.Childs.Add(this);
+                }
             }
         }
         [Browsable(false)]
@@ -115,7 +123,10 @@ namespace ICM.EntityClasses
             {
                 _categoryType = value;
                 if (value == null) { CategoryTypeID = null; }
-                else if (!value.IsNew) CategoryTypeID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) CategoryTypeID = value.RowID;
+                }
             }
         }
         [Browsable(false)]

@@ -18,7 +18,7 @@ namespace ICM.EntityClasses
     public abstract partial class ConsolidationTaskEntityBase : EntityBase
     {
         TaskEntity _task;
-        MappingCollection _mapping;
+        MappingEntity _mapping;
 
         protected ConsolidationTaskEntityBase() : base("ConsolidationTaskEntity", EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConsolidationTaskEntity)) { }
         public static ConsolidationTaskRelations Relations { get { return new ConsolidationTaskRelations(); } }
@@ -41,15 +41,20 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<string>(GetCurrentFieldValue((int)ConsolidationTaskFieldIndex.DecimalSeparator)); }
             set { SetNewFieldValue((int)ConsolidationTaskFieldIndex.DecimalSeparator, value); }
         }
-        public virtual string OutputFilename
-        {
-            get { return FieldValue.Get<string>(GetCurrentFieldValue((int)ConsolidationTaskFieldIndex.OutputFilename)); }
-            set { SetNewFieldValue((int)ConsolidationTaskFieldIndex.OutputFilename, value); }
-        }
         public virtual string Options
         {
             get { return FieldValue.Get<string>(GetCurrentFieldValue((int)ConsolidationTaskFieldIndex.Options)); }
             set { SetNewFieldValue((int)ConsolidationTaskFieldIndex.Options, value); }
+        }
+        public virtual bool CalcStatistics
+        {
+            get { return FieldValue.Get<bool>(GetCurrentFieldValue((int)ConsolidationTaskFieldIndex.CalcStatistics)); }
+            set { SetNewFieldValue((int)ConsolidationTaskFieldIndex.CalcStatistics, value); }
+        }
+        public virtual bool CalcStatisticsRecursive
+        {
+            get { return FieldValue.Get<bool>(GetCurrentFieldValue((int)ConsolidationTaskFieldIndex.CalcStatisticsRecursive)); }
+            set { SetNewFieldValue((int)ConsolidationTaskFieldIndex.CalcStatisticsRecursive, value); }
         }
         [Browsable(false)]
         public virtual TaskEntity Task
@@ -68,21 +73,28 @@ namespace ICM.EntityClasses
             {
                 _task = value;
                 if (value == null) {  }
-                else if (!value.IsNew) TaskID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) TaskID = value.RowID;
+                    if (!value.ConsolidationTask.Contains(this)) value.ConsolidationTask.Add(this);
+                }
             }
         }
+        /// <summary>The one MappingEntity that refers to this entity (1:1), or null.</summary>
         [Browsable(false)]
-        public virtual MappingCollection Mapping
+        public virtual MappingEntity Mapping
         {
             get
             {
-                if (_mapping == null)
+                if (_mapping == null && !IsNew)
                 {
-                    _mapping = new MappingCollection();
-                    if (!IsNew) _mapping.GetMulti(PredicateFactory.CompareValue(MappingFieldIndex.ConsolidationTaskID, ComparisonOperator.Equal, RowID));
+                    MappingCollection related = new MappingCollection();
+                    related.GetMulti(PredicateFactory.CompareValue(MappingFieldIndex.ConsolidationTaskID, ComparisonOperator.Equal, RowID));
+                    if (related.Count > 0) _mapping = related[0];
                 }
                 return _mapping;
             }
+            set { _mapping = value; }
         }
 
         protected override IEnumerable<IEntity> GetDependingRelatedEntities()
@@ -98,14 +110,13 @@ namespace ICM.EntityClasses
 
         protected override IEnumerable<IEntity> GetDependentRelatedEntities()
         {
-            if (_mapping != null) foreach (MappingEntity related in _mapping) { related.ConsolidationTaskID = RowID; yield return related; }
+            if (_mapping != null) { _mapping.ConsolidationTaskID = RowID; yield return _mapping; }
             yield break;
         }
 
         public override List<IEntityCollection> GetMemberEntityCollections()
         {
             List<IEntityCollection> list = new List<IEntityCollection>();
-            list.Add(Mapping);
             return list;
         }
     }

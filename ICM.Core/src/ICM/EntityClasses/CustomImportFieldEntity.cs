@@ -82,7 +82,11 @@ namespace ICM.EntityClasses
             {
                 _customImportSource = value;
                 if (value == null) {  }
-                else if (!value.IsNew) CustomImportSourceID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) CustomImportSourceID = value.RowID;
+                    if (!value.CustomImportField.Contains(this)) value.CustomImportField.Add(this);
+                }
             }
         }
 

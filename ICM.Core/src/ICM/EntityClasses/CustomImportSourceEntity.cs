@@ -19,6 +19,7 @@ namespace ICM.EntityClasses
     {
         TaskEntity _task;
         CustomImportFieldCollection _customImportField;
+        CustomImportSettingCollection _customImportSetting;
 
         protected CustomImportSourceEntityBase() : base("CustomImportSourceEntity", EntityFieldsFactory.CreateEntityFieldsObject(EntityType.CustomImportSourceEntity)) { }
         public static CustomImportSourceRelations Relations { get { return new CustomImportSourceRelations(); } }
@@ -63,7 +64,11 @@ namespace ICM.EntityClasses
             {
                 _task = value;
                 if (value == null) {  }
-                else if (!value.IsNew) TaskID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) TaskID = value.RowID;
+                    if (!value.CustomImportSource.Contains(this)) value.CustomImportSource.Add(this);
+                }
             }
         }
         [Browsable(false)]
@@ -77,6 +82,19 @@ namespace ICM.EntityClasses
                     if (!IsNew) _customImportField.GetMulti(PredicateFactory.CompareValue(CustomImportFieldFieldIndex.CustomImportSourceID, ComparisonOperator.Equal, RowID));
                 }
                 return _customImportField;
+            }
+        }
+        [Browsable(false)]
+        public virtual CustomImportSettingCollection CustomImportSetting
+        {
+            get
+            {
+                if (_customImportSetting == null)
+                {
+                    _customImportSetting = new CustomImportSettingCollection();
+                    if (!IsNew) _customImportSetting.GetMulti(PredicateFactory.CompareValue(CustomImportSettingFieldIndex.CustomImportSourceID, ComparisonOperator.Equal, RowID));
+                }
+                return _customImportSetting;
             }
         }
 
@@ -94,6 +112,7 @@ namespace ICM.EntityClasses
         protected override IEnumerable<IEntity> GetDependentRelatedEntities()
         {
             if (_customImportField != null) foreach (CustomImportFieldEntity related in _customImportField) { related.CustomImportSourceID = RowID; yield return related; }
+            if (_customImportSetting != null) foreach (CustomImportSettingEntity related in _customImportSetting) { related.CustomImportSourceID = RowID; yield return related; }
             yield break;
         }
 
@@ -101,6 +120,7 @@ namespace ICM.EntityClasses
         {
             List<IEntityCollection> list = new List<IEntityCollection>();
             list.Add(CustomImportField);
+            list.Add(CustomImportSetting);
             return list;
         }
     }

@@ -62,7 +62,11 @@ namespace ICM.EntityClasses
             {
                 _dataSource = value;
                 if (value == null) { DataSourceID = null; }
-                else if (!value.IsNew) DataSourceID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) DataSourceID = value.RowID;
+                    if (!value.CustomSource.Contains(this)) value.CustomSource.Add(this);
+                }
             }
         }
 

@@ -51,12 +51,19 @@ namespace ICM.EntityClasses
 
         public string TypeName
         {
-            get { return GetDatasource().GetInfo.TypeName; }
+            get { DSCatalogInfoAttribute i = DatasourceBase.InfoOf(DataSourceType); return i == null ? "" : i.TypeName; }
         }
 
         public string TypeDescription
         {
-            get { return GetDatasource().GetInfo.FiendlyName; }
+            get { DSCatalogInfoAttribute i = DatasourceBase.InfoOf(DataSourceType); return i == null ? "Unknown type " + DataSourceType : i.FiendlyName; }
+        }
+
+        /// <summary>Tells the designer host that this data source changed (Procedures.CheckCurrentPluginEvent).</summary>
+        public void Changed()
+        {
+            if (Procedures.CheckCurrentPluginEvent != null)
+                Procedures.CheckCurrentPluginEvent(this);
         }
 
         /// <summary>The OLE DB connection string of the import database.</summary>

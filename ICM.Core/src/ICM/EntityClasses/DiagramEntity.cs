@@ -59,7 +59,11 @@ namespace ICM.EntityClasses
             {
                 _task = value;
                 if (value == null) {  }
-                else if (!value.IsNew) TaskID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) TaskID = value.RowID;
+                    if (!value.Diagram.Contains(this)) value.Diagram.Add(this);
+                }
             }
         }
         [Browsable(false)]

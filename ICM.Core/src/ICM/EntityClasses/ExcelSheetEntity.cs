@@ -62,7 +62,11 @@ namespace ICM.EntityClasses
             {
                 _excelSource = value;
                 if (value == null) {  }
-                else if (!value.IsNew) ExcelSourceID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) ExcelSourceID = value.RowID;
+                    if (!value.ExcelSheet.Contains(this)) value.ExcelSheet.Add(this);
+                }
             }
         }
 

@@ -58,7 +58,11 @@ namespace ICM.EntityClasses
             {
                 _task = value;
                 if (value == null) {  }
-                else if (!value.IsNew) TaskID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) TaskID = value.RowID;
+                    if (!value.ExcelSource.Contains(this)) value.ExcelSource.Add(this);
+                }
             }
         }
         [Browsable(false)]

@@ -96,7 +96,11 @@ namespace ICM.EntityClasses
             {
                 _diagram = value;
                 if (value == null) {  }
-                else if (!value.IsNew) DiagramID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) DiagramID = value.RowID;
+                    if (!value.Functoids.Contains(this)) value.Functoids.Add(this);
+                }
             }
         }
         [Browsable(false)]

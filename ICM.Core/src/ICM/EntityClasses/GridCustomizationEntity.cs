@@ -87,7 +87,11 @@ namespace ICM.EntityClasses
             {
                 _task = value;
                 if (value == null) { TaskID = null; }
-                else if (!value.IsNew) TaskID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) TaskID = value.RowID;
+                    if (!value.GridCustomization.Contains(this)) value.GridCustomization.Add(this);
+                }
             }
         }
 

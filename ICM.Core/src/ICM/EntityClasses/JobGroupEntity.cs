@@ -69,7 +69,11 @@ namespace ICM.EntityClasses
             {
                 _parentJobGroup = value;
                 if (value == null) { ParentGroupID = null; }
-                else if (!value.IsNew) ParentGroupID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) ParentGroupID = value.RowID;
+                    if (!value.ChildJobGroups.Contains(this)) value.ChildJobGroups.Add(this);
+                }
             }
         }
         [Browsable(false)]

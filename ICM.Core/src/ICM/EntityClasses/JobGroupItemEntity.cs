@@ -68,7 +68,11 @@ namespace ICM.EntityClasses
             {
                 _jobGroup = value;
                 if (value == null) {  }
-                else if (!value.IsNew) GroupID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) GroupID = value.RowID;
+                    if (!value.JobGroupItems.Contains(this)) value.JobGroupItems.Add(this);
+                }
             }
         }
         [Browsable(false)]
@@ -88,7 +92,10 @@ namespace ICM.EntityClasses
             {
                 _scheduleJob = value;
                 if (value == null) {  }
-                else if (!value.IsNew) JobID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) JobID = value.RowID;
+                }
             }
         }
 

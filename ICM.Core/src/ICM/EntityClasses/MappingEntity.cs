@@ -88,7 +88,10 @@ namespace ICM.EntityClasses
             {
                 _consolidationTask = value;
                 if (value == null) {  }
-                else if (!value.IsNew) ConsolidationTaskID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) ConsolidationTaskID = value.RowID;
+                }
             }
         }
         [Browsable(false)]

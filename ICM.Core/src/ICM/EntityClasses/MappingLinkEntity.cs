@@ -102,7 +102,11 @@ namespace ICM.EntityClasses
             {
                 _mapping = value;
                 if (value == null) {  }
-                else if (!value.IsNew) MappingID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) MappingID = value.RowID;
+                    if (!value.MappingLink.Contains(this)) value.MappingLink.Add(this);
+                }
             }
         }
 

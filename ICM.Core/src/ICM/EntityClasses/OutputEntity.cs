@@ -57,7 +57,11 @@ namespace ICM.EntityClasses
             {
                 _task = value;
                 if (value == null) {  }
-                else if (!value.IsNew) TaskID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) TaskID = value.RowID;
+                    if (!value.Outputs.Contains(this)) value.Outputs.Add(this);
+                }
             }
         }
 

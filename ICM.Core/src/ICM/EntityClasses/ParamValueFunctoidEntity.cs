@@ -68,7 +68,11 @@ namespace ICM.EntityClasses
             {
                 _functoid = value;
                 if (value == null) {  }
-                else if (!value.IsNew) FunctoidID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) FunctoidID = value.RowID;
+                    if (!value.ParamValueFunctoids.Contains(this)) value.ParamValueFunctoids.Add(this);
+                }
             }
         }
         [Browsable(false)]
@@ -88,7 +92,11 @@ namespace ICM.EntityClasses
             {
                 _valueFunctoid = value;
                 if (value == null) {  }
-                else if (!value.IsNew) ValueFunctoidID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) ValueFunctoidID = value.RowID;
+                    if (!value.NestedParamValueFunctoids.Contains(this)) value.NestedParamValueFunctoids.Add(this);
+                }
             }
         }
 

@@ -62,7 +62,11 @@ namespace ICM.EntityClasses
             {
                 _functoid = value;
                 if (value == null) {  }
-                else if (!value.IsNew) FunctoidID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) FunctoidID = value.RowID;
+                    if (!value.ParamValueLiteral.Contains(this)) value.ParamValueLiteral.Add(this);
+                }
             }
         }
 

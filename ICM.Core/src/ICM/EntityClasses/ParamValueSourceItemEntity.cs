@@ -63,7 +63,11 @@ namespace ICM.EntityClasses
             {
                 _functoid = value;
                 if (value == null) {  }
-                else if (!value.IsNew) FunctoidID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) FunctoidID = value.RowID;
+                    if (!value.ParamValueSourceItem.Contains(this)) value.ParamValueSourceItem.Add(this);
+                }
             }
         }
         [Browsable(false)]
@@ -83,7 +87,11 @@ namespace ICM.EntityClasses
             {
                 _sourceItem = value;
                 if (value == null) {  }
-                else if (!value.IsNew) SourceItemID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) SourceItemID = value.RowID;
+                    if (!value.ParamValueSourceItems.Contains(this)) value.ParamValueSourceItems.Add(this);
+                }
             }
         }
 

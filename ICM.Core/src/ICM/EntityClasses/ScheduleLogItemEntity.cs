@@ -77,7 +77,11 @@ namespace ICM.EntityClasses
             {
                 _scheduleLog = value;
                 if (value == null) {  }
-                else if (!value.IsNew) LogID = value.JobLogID;
+                else
+                {
+                    if (!value.IsNew) LogID = value.JobLogID;
+                    if (!value.ScheduleLogItem.Contains(this)) value.ScheduleLogItem.Add(this);
+                }
             }
         }
 

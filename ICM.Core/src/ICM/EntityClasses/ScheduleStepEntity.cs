@@ -99,7 +99,11 @@ namespace ICM.EntityClasses
             {
                 _scheduleJob = value;
                 if (value == null) {  }
-                else if (!value.IsNew) JobID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) JobID = value.RowID;
+                    if (!value.ScheduleStep.Contains(this)) value.ScheduleStep.Add(this);
+                }
             }
         }
         [Browsable(false)]
@@ -119,7 +123,11 @@ namespace ICM.EntityClasses
             {
                 _task = value;
                 if (value == null) { TaskID = null; }
-                else if (!value.IsNew) TaskID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) TaskID = value.RowID;
+                    if (!value.ScheduleStep.Contains(this)) value.ScheduleStep.Add(this);
+                }
             }
         }
         [Browsable(false)]
@@ -139,7 +147,11 @@ namespace ICM.EntityClasses
             {
                 _customAction = value;
                 if (value == null) { CustomActionID = null; }
-                else if (!value.IsNew) CustomActionID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) CustomActionID = value.RowID;
+                    if (!value.ScheduleStep.Contains(this)) value.ScheduleStep.Add(this);
+                }
             }
         }
 

@@ -72,7 +72,11 @@ namespace ICM.EntityClasses
             {
                 _settingGroup = value;
                 if (value == null) { SettingGroupID = null; }
-                else if (!value.IsNew) SettingGroupID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) SettingGroupID = value.RowID;
+                    if (!value.Setting.Contains(this)) value.Setting.Add(this);
+                }
             }
         }
 

@@ -83,7 +83,10 @@ namespace ICM.EntityClasses
             {
                 _startupTask = value;
                 if (value == null) { StartupTaskID = null; }
-                else if (!value.IsNew) StartupTaskID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) StartupTaskID = value.RowID;
+                }
             }
         }
         [Browsable(false)]

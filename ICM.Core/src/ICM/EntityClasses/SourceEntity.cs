@@ -80,7 +80,11 @@ namespace ICM.EntityClasses
             {
                 _diagram = value;
                 if (value == null) {  }
-                else if (!value.IsNew) DiagramID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) DiagramID = value.RowID;
+                    if (!value.Sources.Contains(this)) value.Sources.Add(this);
+                }
             }
         }
         [Browsable(false)]

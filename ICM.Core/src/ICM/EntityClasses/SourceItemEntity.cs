@@ -75,7 +75,11 @@ namespace ICM.EntityClasses
             {
                 _source = value;
                 if (value == null) {  }
-                else if (!value.IsNew) SourceID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) SourceID = value.RowID;
+                    if (!value.SourceItems.Contains(this)) value.SourceItems.Add(this);
+                }
             }
         }
         [Browsable(false)]

@@ -67,7 +67,11 @@ namespace ICM.EntityClasses
             {
                 _sourceSource = value;
                 if (value == null) {  }
-                else if (!value.IsNew) SourceSourceID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) SourceSourceID = value.RowID;
+                    if (!value.RelationItems.Contains(this)) value.RelationItems.Add(this);
+                }
             }
         }
 

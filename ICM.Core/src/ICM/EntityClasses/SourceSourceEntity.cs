@@ -64,7 +64,11 @@ namespace ICM.EntityClasses
             {
                 _parent = value;
                 if (value == null) {  }
-                else if (!value.IsNew) ParentID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) ParentID = value.RowID;
+                    if (!value.SourceSourceAsParent.Contains(this)) value.SourceSourceAsParent.Add(this);
+                }
             }
         }
         [Browsable(false)]
@@ -84,7 +88,11 @@ namespace ICM.EntityClasses
             {
                 _child = value;
                 if (value == null) {  }
-                else if (!value.IsNew) ChildID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) ChildID = value.RowID;
+                    if (!value.SourceSourceAsChild.Contains(this)) value.SourceSourceAsChild.Add(this);
+                }
             }
         }
         [Browsable(false)]

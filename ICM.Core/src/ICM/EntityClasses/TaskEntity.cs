@@ -108,7 +108,11 @@ namespace ICM.EntityClasses
             {
                 _solution = value;
                 if (value == null) {  }
-                else if (!value.IsNew) SolutionID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) SolutionID = value.RowID;
+                    if (!value.Tasks.Contains(this)) value.Tasks.Add(this);
+                }
             }
         }
         [Browsable(false)]
@@ -128,7 +132,11 @@ namespace ICM.EntityClasses
             {
                 _dataSource = value;
                 if (value == null) { DataSourceID = null; }
-                else if (!value.IsNew) DataSourceID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) DataSourceID = value.RowID;
+                    if (!value.Task.Contains(this)) value.Task.Add(this);
+                }
             }
         }
         [Browsable(false)]

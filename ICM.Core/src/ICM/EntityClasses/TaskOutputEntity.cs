@@ -58,7 +58,11 @@ namespace ICM.EntityClasses
             {
                 _task = value;
                 if (value == null) {  }
-                else if (!value.IsNew) TaskID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) TaskID = value.RowID;
+                    if (!value.TaskOutputs.Contains(this)) value.TaskOutputs.Add(this);
+                }
             }
         }
         [Browsable(false)]
@@ -78,7 +82,10 @@ namespace ICM.EntityClasses
             {
                 _output = value;
                 if (value == null) {  }
-                else if (!value.IsNew) OutputID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) OutputID = value.RowID;
+                }
             }
         }
 

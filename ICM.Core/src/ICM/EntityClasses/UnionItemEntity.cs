@@ -63,7 +63,11 @@ namespace ICM.EntityClasses
             {
                 _union = value;
                 if (value == null) {  }
-                else if (!value.IsNew) UnionID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) UnionID = value.RowID;
+                    if (!value.UnionItem.Contains(this)) value.UnionItem.Add(this);
+                }
             }
         }
         [Browsable(false)]

@@ -63,7 +63,11 @@ namespace ICM.EntityClasses
             {
                 _unionItem = value;
                 if (value == null) {  }
-                else if (!value.IsNew) UnionItemID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) UnionItemID = value.RowID;
+                    if (!value.UnionMapping.Contains(this)) value.UnionMapping.Add(this);
+                }
             }
         }
         [Browsable(false)]
@@ -83,7 +87,11 @@ namespace ICM.EntityClasses
             {
                 _unionSource = value;
                 if (value == null) {  }
-                else if (!value.IsNew) UnionSourceID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) UnionSourceID = value.RowID;
+                    if (!value.UnionMapping.Contains(this)) value.UnionMapping.Add(this);
+                }
             }
         }
 

@@ -46,11 +46,6 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<string>(GetCurrentFieldValue((int)UnionSourceFieldIndex.Alias)); }
             set { SetNewFieldValue((int)UnionSourceFieldIndex.Alias, value); }
         }
-        public virtual string DisplayName
-        {
-            get { return FieldValue.Get<string>(GetCurrentFieldValue((int)UnionSourceFieldIndex.DisplayName)); }
-            set { SetNewFieldValue((int)UnionSourceFieldIndex.DisplayName, value); }
-        }
         [Browsable(false)]
         public virtual UnionEntity Union
         {
@@ -68,7 +63,11 @@ namespace ICM.EntityClasses
             {
                 _union = value;
                 if (value == null) {  }
-                else if (!value.IsNew) UnionID = value.RowID;
+                else
+                {
+                    if (!value.IsNew) UnionID = value.RowID;
+                    if (!value.UnionSource.Contains(this)) value.UnionSource.Add(this);
+                }
             }
         }
         [Browsable(false)]

@@ -257,8 +257,9 @@ namespace ICM.FactoryClasses
                 case ConsolidationTaskFieldIndex.RowID: return new EntityField("RowID", "ConsolidationTask", "RowID", typeof(int), true, true, 0);
                 case ConsolidationTaskFieldIndex.TaskID: return new EntityField("TaskID", "ConsolidationTask", "TaskID", typeof(int), false, false, 1);
                 case ConsolidationTaskFieldIndex.DecimalSeparator: return new EntityField("DecimalSeparator", "ConsolidationTask", "DecimalSeparator", typeof(string), false, false, 2);
-                case ConsolidationTaskFieldIndex.OutputFilename: return new EntityField("OutputFilename", "ConsolidationTask", "OutputFilename", typeof(string), false, false, 3);
-                case ConsolidationTaskFieldIndex.Options: return new EntityField("Options", "ConsolidationTask", "Options", typeof(string), false, false, 4);
+                case ConsolidationTaskFieldIndex.Options: return new EntityField("Options", "ConsolidationTask", "Options", typeof(string), false, false, 3);
+                case ConsolidationTaskFieldIndex.CalcStatistics: return new EntityField("CalcStatistics", "ConsolidationTask", "CalcStatistics", typeof(bool), false, false, 4);
+                case ConsolidationTaskFieldIndex.CalcStatisticsRecursive: return new EntityField("CalcStatisticsRecursive", "ConsolidationTask", "CalcStatisticsRecursive", typeof(bool), false, false, 5);
             }
             throw new ArgumentOutOfRangeException("fieldIndex");
         }
@@ -451,7 +452,6 @@ namespace ICM.FactoryClasses
                 case UnionSourceFieldIndex.UnionID: return new EntityField("UnionID", "UnionSource", "UnionID", typeof(int), false, false, 1);
                 case UnionSourceFieldIndex.Name: return new EntityField("Name", "UnionSource", "Name", typeof(string), false, false, 2);
                 case UnionSourceFieldIndex.Alias: return new EntityField("Alias", "UnionSource", "Alias", typeof(string), false, false, 3);
-                case UnionSourceFieldIndex.DisplayName: return new EntityField("DisplayName", "UnionSource", "DisplayName", typeof(string), false, false, 4);
             }
             throw new ArgumentOutOfRangeException("fieldIndex");
         }
@@ -492,6 +492,18 @@ namespace ICM.FactoryClasses
                 case CustomImportFieldFieldIndex.Options: return new EntityField("Options", "CustomImportField", "Options", typeof(string), false, false, 5);
                 case CustomImportFieldFieldIndex.Ordinal: return new EntityField("Ordinal", "CustomImportField", "Ordinal", typeof(int), false, false, 6);
                 case CustomImportFieldFieldIndex.Origin: return new EntityField("Origin", "CustomImportField", "Origin", typeof(string), false, false, 7);
+            }
+            throw new ArgumentOutOfRangeException("fieldIndex");
+        }
+
+        public static IEntityField Create(CustomImportSettingFieldIndex fieldIndex)
+        {
+            switch (fieldIndex)
+            {
+                case CustomImportSettingFieldIndex.RowID: return new EntityField("RowID", "CustomImportSetting", "RowID", typeof(int), true, true, 0);
+                case CustomImportSettingFieldIndex.CustomImportSourceID: return new EntityField("CustomImportSourceID", "CustomImportSetting", "CustomImportSourceID", typeof(int), false, false, 1);
+                case CustomImportSettingFieldIndex.Name: return new EntityField("Name", "CustomImportSetting", "Name", typeof(string), false, false, 2);
+                case CustomImportSettingFieldIndex.Value: return new EntityField("Value", "CustomImportSetting", "Value", typeof(string), false, false, 3);
             }
             throw new ArgumentOutOfRangeException("fieldIndex");
         }
@@ -585,6 +597,7 @@ namespace ICM.FactoryClasses
                 case EntityType.UnionMappingEntity: return Fields<UnionMappingFieldIndex>((int)UnionMappingFieldIndex.AmountOfFields, i => EntityFieldFactory.Create((UnionMappingFieldIndex)i));
                 case EntityType.CustomImportSourceEntity: return Fields<CustomImportSourceFieldIndex>((int)CustomImportSourceFieldIndex.AmountOfFields, i => EntityFieldFactory.Create((CustomImportSourceFieldIndex)i));
                 case EntityType.CustomImportFieldEntity: return Fields<CustomImportFieldFieldIndex>((int)CustomImportFieldFieldIndex.AmountOfFields, i => EntityFieldFactory.Create((CustomImportFieldFieldIndex)i));
+                case EntityType.CustomImportSettingEntity: return Fields<CustomImportSettingFieldIndex>((int)CustomImportSettingFieldIndex.AmountOfFields, i => EntityFieldFactory.Create((CustomImportSettingFieldIndex)i));
                 case EntityType.ExcelSourceEntity: return Fields<ExcelSourceFieldIndex>((int)ExcelSourceFieldIndex.AmountOfFields, i => EntityFieldFactory.Create((ExcelSourceFieldIndex)i));
                 case EntityType.ExcelSheetEntity: return Fields<ExcelSheetFieldIndex>((int)ExcelSheetFieldIndex.AmountOfFields, i => EntityFieldFactory.Create((ExcelSheetFieldIndex)i));
                 case EntityType.OutputEntity: return Fields<OutputFieldIndex>((int)OutputFieldIndex.AmountOfFields, i => EntityFieldFactory.Create((OutputFieldIndex)i));
@@ -709,6 +722,9 @@ namespace ICM.FactoryClasses
         public static FieldCompareValuePredicate CompareValue(CustomImportFieldFieldIndex indexOfField, ComparisonOperator operatorToUse, object value) { return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), operatorToUse, value); }
         public static FieldBetweenPredicate Between(CustomImportFieldFieldIndex indexOfField, object valueBegin, object valueEnd) { return new FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), valueBegin, valueEnd); }
         public static FieldCompareNullPredicate CompareNull(CustomImportFieldFieldIndex indexOfField) { return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField)); }
+        public static FieldCompareValuePredicate CompareValue(CustomImportSettingFieldIndex indexOfField, ComparisonOperator operatorToUse, object value) { return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), operatorToUse, value); }
+        public static FieldBetweenPredicate Between(CustomImportSettingFieldIndex indexOfField, object valueBegin, object valueEnd) { return new FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), valueBegin, valueEnd); }
+        public static FieldCompareNullPredicate CompareNull(CustomImportSettingFieldIndex indexOfField) { return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField)); }
         public static FieldCompareValuePredicate CompareValue(ExcelSourceFieldIndex indexOfField, ComparisonOperator operatorToUse, object value) { return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), operatorToUse, value); }
         public static FieldBetweenPredicate Between(ExcelSourceFieldIndex indexOfField, object valueBegin, object valueEnd) { return new FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), valueBegin, valueEnd); }
         public static FieldCompareNullPredicate CompareNull(ExcelSourceFieldIndex indexOfField) { return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField)); }
@@ -761,6 +777,7 @@ namespace ICM.FactoryClasses
         public static ISortClause Create(UnionMappingFieldIndex fieldToSort, SortOperator operatorToUse) { return new SortClause(EntityFieldFactory.Create(fieldToSort), operatorToUse); }
         public static ISortClause Create(CustomImportSourceFieldIndex fieldToSort, SortOperator operatorToUse) { return new SortClause(EntityFieldFactory.Create(fieldToSort), operatorToUse); }
         public static ISortClause Create(CustomImportFieldFieldIndex fieldToSort, SortOperator operatorToUse) { return new SortClause(EntityFieldFactory.Create(fieldToSort), operatorToUse); }
+        public static ISortClause Create(CustomImportSettingFieldIndex fieldToSort, SortOperator operatorToUse) { return new SortClause(EntityFieldFactory.Create(fieldToSort), operatorToUse); }
         public static ISortClause Create(ExcelSourceFieldIndex fieldToSort, SortOperator operatorToUse) { return new SortClause(EntityFieldFactory.Create(fieldToSort), operatorToUse); }
         public static ISortClause Create(ExcelSheetFieldIndex fieldToSort, SortOperator operatorToUse) { return new SortClause(EntityFieldFactory.Create(fieldToSort), operatorToUse); }
         public static ISortClause Create(OutputFieldIndex fieldToSort, SortOperator operatorToUse) { return new SortClause(EntityFieldFactory.Create(fieldToSort), operatorToUse); }

@@ -41,6 +41,7 @@ namespace ICM
         UnionMappingEntity,
         CustomImportSourceEntity,
         CustomImportFieldEntity,
+        CustomImportSettingEntity,
         ExcelSourceEntity,
         ExcelSheetEntity,
         OutputEntity,
@@ -242,8 +243,9 @@ namespace ICM
         RowID,
         TaskID,
         DecimalSeparator,
-        OutputFilename,
         Options,
+        CalcStatistics,
+        CalcStatisticsRecursive,
         AmountOfFields
     }
 
@@ -394,7 +396,6 @@ namespace ICM
         UnionID,
         Name,
         Alias,
-        DisplayName,
         AmountOfFields
     }
 
@@ -426,6 +427,15 @@ namespace ICM
         Options,
         Ordinal,
         Origin,
+        AmountOfFields
+    }
+
+    public enum CustomImportSettingFieldIndex
+    {
+        RowID,
+        CustomImportSourceID,
+        Name,
+        Value,
         AmountOfFields
     }
 

@@ -52,10 +52,16 @@ namespace ICM.HelperClasses
         /// <summary>Creates the repository tables in the catalogue of the connection string.</summary>
         public static void CreateRepository()
         {
+            RunScript(RepositorySchema());
+        }
+
+        /// <summary>Runs a T-SQL script (batches separated by GO lines) on the repository.</summary>
+        public static void RunScript(string script)
+        {
             using (SqlConnection cn = CreateConnection())
             {
                 cn.Open();
-                foreach (string batch in Regex.Split(RepositorySchema(), @"^\s*GO\s*$", RegexOptions.Multiline))
+                foreach (string batch in Regex.Split(script, @"^\s*GO\s*$", RegexOptions.Multiline))
                 {
                     if (batch.Trim().Length == 0) continue;
                     using (SqlCommand cmd = new SqlCommand(batch, cn))

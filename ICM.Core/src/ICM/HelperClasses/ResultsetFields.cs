@@ -80,6 +80,8 @@ namespace ICM.HelperClasses
         public void DefineField(CustomImportSourceFieldIndex fieldToDefine, int indexInResultset) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset); }
         public void DefineField(CustomImportFieldFieldIndex fieldToDefine, int indexInResultset, string alias) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset, alias); }
         public void DefineField(CustomImportFieldFieldIndex fieldToDefine, int indexInResultset) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset); }
+        public void DefineField(CustomImportSettingFieldIndex fieldToDefine, int indexInResultset, string alias) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset, alias); }
+        public void DefineField(CustomImportSettingFieldIndex fieldToDefine, int indexInResultset) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset); }
         public void DefineField(ExcelSourceFieldIndex fieldToDefine, int indexInResultset, string alias) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset, alias); }
         public void DefineField(ExcelSourceFieldIndex fieldToDefine, int indexInResultset) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset); }
         public void DefineField(ExcelSheetFieldIndex fieldToDefine, int indexInResultset, string alias) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset, alias); }

@@ -1,5 +1,6 @@
 // The ICM core (project code missing from the parts): the consolidation engine and the table consolidation.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
@@ -29,12 +30,17 @@ namespace ICM.Processing
 
     public enum StatisticsKey { BatchIdentification, CalledBy }
 
+    /// <summary>The state of an update row or of one of its attributes (the views colour them by "Attributes." + state).</summary>
+    public enum AttributeState { Unchanged, Changed, Key }
+
     /// <summary>How the differences of one modification type are carried out.</summary>
     public class UpdateActions
     {
         readonly Dictionary<int, UpdateAction> _actions = new Dictionary<int, UpdateAction>();
 
         public UpdateActions(UpdateAction defaultAction) { DefaultAction = defaultAction; }
+
+        public UpdateActions(IDbConnection connection, IConsolidationService service) : this(connection, service, UpdateAction.Default) { }
 
         public UpdateActions(IDbConnection connection, IConsolidationService service, UpdateAction defaultAction) : this(defaultAction)
         {
@@ -70,24 +76,27 @@ namespace ICM.Processing
         readonly HashSet<int> _selected = new HashSet<int>();
         bool _all;
 
+        public SimpleSelection() : this(UpdateAction.Default) { }
+
         public SimpleSelection(UpdateAction defaultAction) : base(defaultAction) { }
 
         /// <summary>While set, the selection raises no Refresh.</summary>
         public bool BatchMode { get; set; }
 
-        public event EventHandler Refreshed;
+        /// <summary>Raised when the selection changed.</summary>
+        public event EventHandler Refresh;
 
         public bool IsSelected(int rowID) { return _all != _selected.Contains(rowID); }
-        public void Select(int rowID) { if (_all) _selected.Remove(rowID); else _selected.Add(rowID); Refresh(); }
-        public void Unselect(int rowID) { if (_all) _selected.Add(rowID); else _selected.Remove(rowID); Refresh(); }
+        public void Select(int rowID) { if (_all) _selected.Remove(rowID); else _selected.Add(rowID); OnRefresh(); }
+        public void Unselect(int rowID) { if (_all) _selected.Add(rowID); else _selected.Remove(rowID); OnRefresh(); }
         public void ToggleSelection(int rowID) { if (IsSelected(rowID)) Unselect(rowID); else Select(rowID); }
-        public void SelectAll() { _all = true; _selected.Clear(); Refresh(); }
-        public void UnselectAll() { _all = false; _selected.Clear(); Refresh(); }
-        public void Invert() { _all = !_all; Refresh(); }
+        public void SelectAll() { _all = true; _selected.Clear(); OnRefresh(); }
+        public void UnselectAll() { _all = false; _selected.Clear(); OnRefresh(); }
+        public void Invert() { _all = !_all; OnRefresh(); }
 
-        public void Refresh()
+        void OnRefresh()
         {
-            if (!BatchMode && Refreshed != null) Refreshed(this, EventArgs.Empty);
+            if (!BatchMode && Refresh != null) Refresh(this, EventArgs.Empty);
         }
 
         public override bool Includes(int rowID) { return IsSelected(rowID); }
@@ -96,7 +105,7 @@ namespace ICM.Processing
     /// <summary>A consolidation of one kind of target system.</summary>
     public interface IConsolidationService
     {
-        MappingCollection Mappings { get; set; }
+        MappingEntity Mappings { get; set; }
         Context TheContext { get; }
         TaskEntity TargetTask { get; }
         bool SupportsEmptyHandling { get; }
@@ -105,20 +114,52 @@ namespace ICM.Processing
         List<string> GetMessages();
     }
 
-    public abstract class ConsolidationServiceBase : IConsolidationService
+    /// <summary>What the mapping designer needs to know of a consolidation: its sources, targets and their columns.</summary>
+    public interface IMappingMetaService
+    {
+        MappingEntity Mappings { get; }
+        TaskEntity MainTask { get; }
+        /// <summary>The names of the tasks whose imported tables can be the mapping's source.</summary>
+        ArrayList Sources { get; }
+        List<string> Targets { get; }
+        bool SortTargets { get; }
+        List<string> SourceColumns { get; }
+        List<string> TargetColumns { get; }
+        /// <summary>The prefix of the import tables (with the task name and a suffix they name the consolidation's tables).</summary>
+        string ConsolidationPrefix { get; }
+        bool SupportTargetFilter { get; }
+    }
+
+    /// <summary>A consolidation whose targets come in types (and, for some types, in filter groups).</summary>
+    public interface IExtendedMappingService
+    {
+        void InitializeExtendedMapping();
+        string[] TypeNames { get; }
+        string TypeCaption { get; }
+        string TargetType { get; set; }
+        string CurrentFilterGroup { get; set; }
+        string GetTargetCaption(string type);
+        string GetFilterGroupCaption(string type);
+        string GetFilterGroupFromTarget(string target);
+        object[] GetFilterGroupValues(string type);
+        string[] GetTargets(string type, string filterGroup);
+    }
+
+    public abstract class ConsolidationServiceBase : IConsolidationService, IMappingMetaService
     {
         readonly List<string> _messages = new List<string>();
 
         protected ConsolidationServiceBase(Context context) { TheContext = context; }
 
-        public MappingCollection Mappings { get; set; }
+        /// <summary>The mapping of the consolidation task (source, target and their links).</summary>
+        public MappingEntity Mappings { get; set; }
         public Context TheContext { get; private set; }
         public virtual bool SupportsEmptyHandling { get { return true; } }
 
         /// <summary>The consolidation task: the one owning the mappings.</summary>
         public TaskEntity TargetTask
         {
-            get { return Mappings == null || Mappings.Count == 0 ? null : Mappings[0].ConsolidationTask.Task; }
+            get { return Mappings == null ? null : Mappings.ConsolidationTask.Task; }
         }
 
         public void AddMessage(string msg)
@@ -132,7 +173,14 @@ namespace ICM.Processing
             lock (_messages) return new List<string>(_messages);
         }
 
-        public virtual void CheckStatisticsInstance() { }
+        /// <summary>Gives the context real statistics when the consolidation task keeps them (CalcStatistics), else none.</summary>
+        public virtual void CheckStatisticsInstance()
+        {
+            if (TheContext == null) return;
+            bool keep = Mappings != null && Mappings.ConsolidationTask != null && Mappings.ConsolidationTask.CalcStatistics;
+            if (keep && TheContext.Statistics is NullStatistics) TheContext.Statistics = new Statistics();
+            else if (!keep) TheContext.Statistics = new NullStatistics();
+        }
 
         /// <summary>The target is emptied as a whole and filled again with every source row.</summary>
         public virtual bool TruncatesTarget { get { return false; } }
@@ -141,16 +189,55 @@ namespace ICM.Processing
         public virtual void Import(bool dependentOnly, int maxLevel)
         {
             TaskEntity target = TargetTask;
-            foreach (MappingEntity m in Mappings)
-                foreach (TaskEntity t in target.Solution.Tasks)
-                    if (string.Compare(t.Name, m.Source, true) == 0)
-                    {
-                        Imports imp = new Imports(target, TheContext);
-                        imp.MaxLevel = maxLevel;
-                        imp.RecursiveImport(t, true, RecurseFlags.Parent);
-                        AddMessage(imp.ImportedRows + " rows imported for task '" + t.Name + "'");
-                    }
+            MappingEntity m = Mappings;
+            foreach (TaskEntity t in target.Solution.Tasks)
+                if (string.Compare(t.Name, m.Source, true) == 0)
+                {
+                    Imports imp = new Imports(target, TheContext);
+                    imp.MaxLevel = maxLevel;
+                    imp.RecursiveImport(t, true, RecurseFlags.Parent);
+                    AddMessage(imp.ImportedRows + " rows imported for task '" + t.Name + "'");
+                }
         }
+
+        public TaskEntity MainTask { get { return TargetTask; } }
+        public virtual bool SortTargets { get { return true; } }
+        public virtual bool SupportTargetFilter { get { return false; } }
+        public string ConsolidationPrefix { get { return Prefix.Value; } }
+
+        public ArrayList Sources
+        {
+            get
+            {
+                ArrayList list = new ArrayList();
+                foreach (TaskEntity t in TargetTask.Solution.Tasks)
+                    if (t.RowID != TargetTask.RowID && !t.ClassName.EndsWith("Consolidation"))
+                        list.Add(t.Name);
+                list.Sort();
+                return list;
+            }
+        }
+
+        /// <summary>The columns of the imported table of the mapping's source (the key column ICM_RowID left out).</summary>
+        public List<string> SourceColumns
+        {
+            get
+            {
+                List<string> list = new List<string>();
+                DSSource s = Mappings == null || string.IsNullOrEmpty(Mappings.Source) ? null
+                    : DataSourceEntity.ICM_Data.GetDatasource().FindDSSource(Prefix.Value + "IMPORTED_" + Mappings.Source);
+                if (s != null)
+                    foreach (DSField f in s.Fields)
+                        if (f.Name != Imports.RowIDColumn) list.Add(f.Name);
+                return list;
+            }
+        }
+
+        /// <summary>The tables the consolidation can write to.</summary>
+        public abstract List<string> Targets { get; }
+
+        /// <summary>The columns of the mapping's target.</summary>
+        public abstract List<string> TargetColumns { get; }
 
         /// <summary>The target rows of a mapping with the given columns.</summary>
         public abstract DataTable ReadTarget(MappingEntity mapping, IList<string> columns);
@@ -170,6 +257,8 @@ namespace ICM.Processing
         public Dictionary<string, object> Values = new Dictionary<string, object>();
         /// <summary>Target column → old value (updates).</summary>
         public Dictionary<string, object> OldValues = new Dictionary<string, object>();
+        /// <summary>All mapped values of the source row and the target row (updates).</summary>
+        public Dictionary<string, object> Source = new Dictionary<string, object>(), Target = new Dictionary<string, object>();
         /// <summary>Kinds of the changed attributes (updates).</summary>
         public Dictionary<string, ConsolidateType> Kinds = new Dictionary<string, ConsolidateType>();
 
@@ -202,7 +291,6 @@ namespace ICM.Processing
             LogOnly = logOnly;
             _continueOnFailedBatch = continueOnFailedBatch;
             _continueBatchPerItem = continueBatchPerItem;
-            Exceptions = new List<Exception>();
         }
 
         public IConsolidationService Service { get { return _service; } }
@@ -211,20 +299,69 @@ namespace ICM.Processing
         /// <summary>The import database (an OLE DB connection string, as DataSourceEntity.ImportConnectionString gives).</summary>
         public string ConnectionString { get; set; }
 
-        public List<Exception> Exceptions { get; private set; }
+        /// <summary>
+        /// The differences found by RetrieveDifferences, for the views: a row per change with ICM_RowID and, for mapping
+        /// link k (in the order of Mapping.MappingLink), its source value "S{k}" (inserts, updates) and target value
+        /// "T{k}" (updates, deletes); updates also carry their state "__$ICM_Changed$". Failed changes go to Exceptions.
+        /// </summary>
+        public DataTable Inserts { get; set; }
+        public DataTable Updates { get; set; }
+        public DataTable Deletes { get; set; }
+        public DataTable Exceptions { get; set; }
 
-        public List<Change> Inserts { get { return All(ModificationType.Insert); } }
-        public List<Change> Updates { get { return All(ModificationType.Update); } }
-        public List<Change> Deletes { get { return All(ModificationType.Delete); } }
-
-        List<Change> All(ModificationType t)
+        /// <summary>The changes found, by kind (what PerformStreamedConsolidate carries out).</summary>
+        public List<Change> Changes(ModificationType t)
         {
             return _differences.Values.SelectMany(l => l).Where(c => c.Type == t).ToList();
         }
 
-        public static ModificationType[] GetActionTypes()
+        /// <summary>The ways a difference can be carried out (the choices of the views' action column).</summary>
+        public UpdateAction[] GetActionTypes()
         {
-            return new[] { ModificationType.Delete, ModificationType.Update, ModificationType.Insert };
+            return (UpdateAction[])Enum.GetValues(typeof(UpdateAction));
+        }
+
+        static readonly ModificationType[] Order = { ModificationType.Delete, ModificationType.Update, ModificationType.Insert };
+
+        void FillTables(MappingEntity m, List<MappingLinkEntity> links, List<Change> changes)
+        {
+            Inserts = new DataTable("Inserts");
+            Updates = new DataTable("Updates");
+            Deletes = new DataTable("Deletes");
+            Exceptions = new DataTable("Exceptions");
+            foreach (DataTable t in new[] { Inserts, Updates, Deletes, Exceptions }) t.Columns.Add(Imports.RowIDColumn, typeof(int));
+            for (int k = 0; k < links.Count; k++)
+            {
+                Inserts.Columns.Add("S" + k);
+                Updates.Columns.Add("S" + k);
+                Updates.Columns.Add("T" + k);
+                Deletes.Columns.Add("T" + k);
+            }
+            Updates.Columns.Add("__$ICM_Changed$", typeof(AttributeState));
+            Exceptions.Columns.Add("Action");
+            Exceptions.Columns.Add("Message");
+            foreach (Change c in changes)
+            {
+                DataTable t = c.Type == ModificationType.Insert ? Inserts : c.Type == ModificationType.Update ? Updates : Deletes;
+                DataRow r = t.NewRow();
+                r[0] = c.RowID;
+                for (int k = 0; k < links.Count; k++)
+                {
+                    string col = links[k].TargetColumn;
+                    object v;
+                    if (c.Type != ModificationType.Delete)
+                        r["S" + k] = c.Values.TryGetValue(col, out v) || c.Key.TryGetValue(col, out v) || c.Source.TryGetValue(col, out v) ? v : DBNull.Value;
+                    if (c.Type != ModificationType.Insert)
+                        r["T" + k] = c.OldValues.TryGetValue(col, out v) || c.Key.TryGetValue(col, out v) || c.Target.TryGetValue(col, out v) ? v : DBNull.Value;
+                }
+                if (c.Type == ModificationType.Update) r["__$ICM_Changed$"] = AttributeState.Changed;
+                t.Rows.Add(r);
+            }
+        }
+
+        void AddException(Change c, Exception ex)
+        {
+            if (Exceptions != null) Exceptions.Rows.Add(c == null ? (object)DBNull.Value : c.RowID, c == null ? "" : c.Type.ToString(), ex.Message);
         }
 
         static string Text(object v, bool diffNullAndEmpty)
@@ -239,65 +376,69 @@ namespace ICM.Processing
         public void RetrieveDifferences(bool all)
         {
             _differences.Clear();
-            foreach (MappingEntity m in _service.Mappings)
+            MappingEntity m = _service.Mappings;
+            List<MappingLinkEntity> links = m.MappingLink.Cast<MappingLinkEntity>().ToList();
+            List<MappingLinkEntity> keys = links.Where(l => l.IsKey).ToList();
+            if (keys.Count == 0)
+                throw new ApplicationException("Mapping '" + m.Source + "' -> '" + m.Target + "' has no key");
+            string table = Prefix.Value + "IMPORTED_" + m.Source;
+            DataTable src;
+            using (SqlConnection cn = new SqlConnection(DataSourceEntity.SqlClientImportConnectionString(ConnectionString)))
+                src = Job.ExecuteDirectDT(cn, "SELECT [" + Imports.RowIDColumn + "], " + string.Join(", ", links.Select(l => "[" + l.SourceColumn.Replace("]", "]]") + "]").ToArray())
+                    + " FROM [" + table.Replace("]", "]]") + "]");
+            DataTable dst = _service.ReadTarget(m, links.Select(l => l.TargetColumn).ToList());
+            Func<DataRow, int, string> key = (r, offset) => string.Join("\u0001", keys.Select(k => Text(r[links.IndexOf(k) + offset], m.DiffNullAndEmpty)).ToArray());
+            Dictionary<string, DataRow> target = new Dictionary<string, DataRow>();
+            foreach (DataRow r in dst.Rows) target[key(r, 0)] = r;
+            HashSet<string> seen = new HashSet<string>();
+            List<Change> changes = new List<Change>();
+            if (_service.TruncatesTarget)
             {
-                List<MappingLinkEntity> links = m.MappingLink.Cast<MappingLinkEntity>().OrderBy(l => l.OrderNr).ToList();
-                List<MappingLinkEntity> keys = links.Where(l => l.IsKey).ToList();
-                if (keys.Count == 0)
-                    throw new ApplicationException("Mapping '" + m.Source + "' -> '" + m.Target + "' has no key");
-                string table = Prefix.Value + "IMPORTED_" + m.Source;
-                DataTable src;
-                using (SqlConnection cn = new SqlConnection(DataSourceEntity.SqlClientImportConnectionString(ConnectionString)))
-                    src = Job.ExecuteDirectDT(cn, "SELECT [" + Imports.RowIDColumn + "], " + string.Join(", ", links.Select(l => "[" + l.SourceColumn.Replace("]", "]]") + "]").ToArray())
-                        + " FROM [" + table.Replace("]", "]]") + "]");
-                DataTable dst = _service.ReadTarget(m, links.Select(l => l.TargetColumn).ToList());
-                Func<DataRow, int, string> key = (r, offset) => string.Join("\u0001", keys.Select(k => Text(r[links.IndexOf(k) + offset], m.DiffNullAndEmpty)).ToArray());
-                Dictionary<string, DataRow> target = new Dictionary<string, DataRow>();
-                foreach (DataRow r in dst.Rows) target[key(r, 0)] = r;
-                HashSet<string> seen = new HashSet<string>();
-                List<Change> changes = new List<Change>();
-                if (_service.TruncatesTarget)
-                {
-                    // One delete empties the table; every source row is then inserted.
-                    target.Clear();
-                    if (dst.Rows.Count > 0) changes.Add(new Change { Type = ModificationType.Delete, RowID = -1 });
-                }
-                foreach (DataRow r in src.Rows)
-                {
-                    string k = key(r, 1);
-                    if (!seen.Add(k)) continue;
-                    DataRow t;
-                    int rowID = Convert.ToInt32(r[0]);
-                    if (!target.TryGetValue(k, out t))
-                    {
-                        Change c = new Change { Type = ModificationType.Insert, RowID = rowID };
-                        for (int i = 0; i < links.Count; i++) c.Values[links[i].TargetColumn] = r[i + 1];
-                        changes.Add(c);
-                        continue;
-                    }
-                    Change u = new Change { Type = ModificationType.Update, RowID = rowID };
-                    for (int i = 0; i < links.Count; i++)
-                    {
-                        if (links[i].IsKey) { u.Key[links[i].TargetColumn] = t[i]; continue; }
-                        if (Text(r[i + 1], m.DiffNullAndEmpty) == Text(t[i], m.DiffNullAndEmpty)) continue;
-                        u.Values[links[i].TargetColumn] = r[i + 1];
-                        u.OldValues[links[i].TargetColumn] = t[i];
-                        u.Kinds[links[i].TargetColumn] = (ConsolidateType)links[i].Automatic;
-                    }
-                    if (u.Values.Count > 0) changes.Add(u);
-                }
-                int n = _service.TruncatesTarget ? -1 : 0;
-                foreach (KeyValuePair<string, DataRow> t in target)
-                    if (!seen.Contains(t.Key))
-                    {
-                        Change d = new Change { Type = ModificationType.Delete, RowID = --n };
-                        foreach (MappingLinkEntity k in keys) d.Key[k.TargetColumn] = t.Value[links.IndexOf(k)];
-                        changes.Add(d);
-                    }
-                _differences[m] = changes;
-                _service.AddMessage(string.Format("{0} -> {1}: {2} inserts, {3} updates, {4} deletes", m.Source, m.Target,
-                    changes.Count(c => c.Type == ModificationType.Insert), changes.Count(c => c.Type == ModificationType.Update), changes.Count(c => c.Type == ModificationType.Delete)));
+                // One delete empties the table; every source row is then inserted.
+                target.Clear();
+                if (dst.Rows.Count > 0) changes.Add(new Change { Type = ModificationType.Delete, RowID = -1 });
             }
+            foreach (DataRow r in src.Rows)
+            {
+                string k = key(r, 1);
+                if (!seen.Add(k)) continue;
+                DataRow t;
+                int rowID = Convert.ToInt32(r[0]);
+                if (!target.TryGetValue(k, out t))
+                {
+                    Change c = new Change { Type = ModificationType.Insert, RowID = rowID };
+                    for (int i = 0; i < links.Count; i++) c.Values[links[i].TargetColumn] = r[i + 1];
+                    changes.Add(c);
+                    continue;
+                }
+                Change u = new Change { Type = ModificationType.Update, RowID = rowID };
+                for (int i = 0; i < links.Count; i++)
+                {
+                    if (links[i].IsKey) { u.Key[links[i].TargetColumn] = t[i]; continue; }
+                    if (Text(r[i + 1], m.DiffNullAndEmpty) == Text(t[i], m.DiffNullAndEmpty)) continue;
+                    u.Values[links[i].TargetColumn] = r[i + 1];
+                    u.OldValues[links[i].TargetColumn] = t[i];
+                    u.Kinds[links[i].TargetColumn] = (ConsolidateType)links[i].Automatic;
+                }
+                for (int i = 0; i < links.Count; i++)
+                {
+                    u.Source[links[i].TargetColumn] = r[i + 1];
+                    u.Target[links[i].TargetColumn] = t[i];
+                }
+                if (u.Values.Count > 0) changes.Add(u);
+            }
+            int n = _service.TruncatesTarget ? -1 : 0;
+            foreach (KeyValuePair<string, DataRow> t in target)
+                if (!seen.Contains(t.Key))
+                {
+                    Change d = new Change { Type = ModificationType.Delete, RowID = --n };
+                    foreach (MappingLinkEntity k in keys) d.Key[k.TargetColumn] = t.Value[links.IndexOf(k)];
+                    changes.Add(d);
+                }
+            _differences[m] = changes;
+            FillTables(m, links, changes);
+            _service.AddMessage(string.Format("{0} -> {1}: {2} inserts, {3} updates, {4} deletes", m.Source, m.Target,
+                changes.Count(c => c.Type == ModificationType.Insert), changes.Count(c => c.Type == ModificationType.Update), changes.Count(c => c.Type == ModificationType.Delete)));
         }
 
         /// <summary>
@@ -307,7 +448,7 @@ namespace ICM.Processing
         public void PerformStreamedConsolidate(Dictionary<ModificationType, UpdateActions> configuration, ConsolidateType updateTypes)
         {
             foreach (KeyValuePair<MappingEntity, List<Change>> m in _differences)
-                foreach (ModificationType type in GetActionTypes())
+                foreach (ModificationType type in Order)
                 {
                     UpdateActions actions;
                     if (!configuration.TryGetValue(type, out actions)) continue;
@@ -342,11 +483,12 @@ namespace ICM.Processing
             try
             {
                 _service.ApplyChanges(mapping, batch);
+                if (_service.TheContext != null) _service.TheContext.Statistics.Add(type.ToString(), batch.Count);
                 _service.AddMessage(string.Format("{0}: {1} rows {2}", mapping.Target, batch.Count, Past(type)));
             }
             catch (Exception ex)
             {
-                Exceptions.Add(ex);
+                AddException(null, ex);
                 _service.AddMessage(string.Format("{0}: the batch of {1} {2}s failed: {3}", mapping.Target, batch.Count, type.ToString().ToLower(), ex.Message));
                 if (!_continueOnFailedBatch) throw;
                 if (!_continueBatchPerItem) return;
@@ -354,7 +496,7 @@ namespace ICM.Processing
                 foreach (Change c in batch)
                 {
                     try { _service.ApplyChanges(mapping, new[] { c }); done++; }
-                    catch (Exception item) { Exceptions.Add(item); _service.AddMessage("Failed: " + c + ": " + item.Message); }
+                    catch (Exception item) { AddException(c, item); _service.AddMessage("Failed: " + c + ": " + item.Message); }
                 }
                 _service.AddMessage(string.Format("{0}: {1} rows {2} one by one", mapping.Target, done, Past(type)));
             }
@@ -383,13 +525,32 @@ namespace ICM.Processing
 
         protected virtual string TargetConnectionString()
         {
-            SQLServerDatasource ds = TargetTask.DataSource == null ? null : TargetTask.DataSource.GetDatasource() as SQLServerDatasource;
-            if (ds == null)
-                throw new ApplicationException("The consolidation task '" + TargetTask.Name + "' has no SQL Server data source");
-            return ds.SqlClientConnectionString;
+            return Target().SqlClientConnectionString;
         }
 
         static string Q(string name) { return "[" + name.Replace("]", "]]") + "]"; }
+
+        SQLServerDatasource Target()
+        {
+            SQLServerDatasource ds = TargetTask.DataSource == null ? null : TargetTask.DataSource.GetDatasource() as SQLServerDatasource;
+            if (ds == null)
+                throw new ApplicationException("The consolidation task '" + TargetTask.Name + "' has no SQL Server data source");
+            return ds;
+        }
+
+        public override List<string> Targets
+        {
+            get { return Target().GetSources("Tables", null).Select(s => s.Name).ToList(); }
+        }
+
+        public override List<string> TargetColumns
+        {
+            get
+            {
+                DSSource s = Mappings == null || string.IsNullOrEmpty(Mappings.Target) ? null : Target().FindDSSource(Mappings.Target);
+                return s == null ? new List<string>() : s.Fields.Select(f => f.Name).ToList();
+            }
+        }
 
         public override DataTable ReadTarget(MappingEntity mapping, IList<string> columns)
         {

@@ -1,5 +1,6 @@
 // The ICM core (project code missing from the parts): the processing context shared by the engines of a program.
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 
 namespace ICM.Processing
@@ -32,6 +33,17 @@ namespace ICM.Processing
     public class Context
     {
         readonly ProgressHandler _progress;
+        readonly Dictionary<StatisticsKey, object> _keys = new Dictionary<StatisticsKey, object>();
+
+        /// <summary>The statistics of the running consolidation (NullStatistics when its task keeps none).</summary>
+        public IStatistics Statistics = new NullStatistics();
+
+        /// <summary>Values that identify the run in the statistics (who called, which batch).</summary>
+        public object this[StatisticsKey key]
+        {
+            get { object v; lock (_keys) return _keys.TryGetValue(key, out v) ? v : null; }
+            set { lock (_keys) _keys[key] = value; }
+        }
 
         /// <summary>The activity monitor of the program, when it has one.</summary>
         public static ActivityMonitor MonitorInstance;

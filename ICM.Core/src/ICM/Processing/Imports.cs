@@ -5,7 +5,9 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
+using ICM.CodeLibrary;
 using ICM.CollectionClasses;
+using ICM.Core;
 using ICM.Datasource;
 using ICM.EntityClasses;
 
@@ -159,6 +161,72 @@ namespace ICM.Processing
             return (string.IsNullOrEmpty(s.Owner) ? "" : Q(s.Owner) + ".") + Q(s.Name) + " " + Q(Alias(s));
         }
 
+        static readonly Dictionary<ImportDataTypes, string> TextTypes = new Dictionary<ImportDataTypes, string>
+        {
+            { ImportDataTypes.Int16, "int" }, { ImportDataTypes.Int32, "int" }, { ImportDataTypes.Int64, "bigint" },
+            { ImportDataTypes.Double, "float" }, { ImportDataTypes.Decimal, "decimal(38, 10)" }, { ImportDataTypes.DateTime, "datetime" },
+            { ImportDataTypes.Boolean, "bit" }, { ImportDataTypes.Byte, "int" }, { ImportDataTypes.Guid, "uniqueidentifier" }
+        };
+
+        /// <summary>
+        /// Imports a delimited text file (the custom import source: its file, settings and fields). Included fields become
+        /// columns of their data type; values are read with the invariant culture, empty text is NULL for non-text types.
+        /// </summary>
+        bool ImportText(TaskEntity task, CustomImportSourceEntity source)
+        {
+            List<CustomImportFieldEntity> fields = source.CustomImportField.Cast<CustomImportFieldEntity>().OrderBy(f => f.Ordinal).ToList();
+            if (fields.Count == 0 || string.IsNullOrEmpty(source.ImportReference)) return false;
+            DelimitedText text = new DelimitedText(source.ImportReference);
+            text.LoadSettings(source);
+            text.ColumnCount = fields.Max(f => f.Ordinal);
+            string table = ImportTableName(task);
+            Log("Import of task '" + task.Name + "' from " + source.ImportReference + " into " + table);
+            DataTable rows = new DataTable();
+            StringBuilder create = new StringBuilder("CREATE TABLE " + Q(table) + " (" + Q(RowIDColumn) + " int IDENTITY(1,1) NOT NULL PRIMARY KEY");
+            List<CustomImportFieldEntity> included = fields.Where(f => f.Include).ToList();
+            foreach (CustomImportFieldEntity f in included)
+            {
+                ImportDataTypes type = (ImportDataTypes)f.DataType;
+                int length;
+                string sql;
+                if (!TextTypes.TryGetValue(type, out sql))
+                    sql = int.TryParse(f.Options, out length) && length > 0 && length <= 4000 ? "nvarchar(" + length + ")" : "nvarchar(max)";
+                create.Append(", ").Append(Q(f.Name)).Append(' ').Append(sql).Append(" NULL");
+                rows.Columns.Add(f.Name, Type.GetType("System." + type));
+            }
+            create.Append(")");
+            foreach (object[] values in text.Import())
+            {
+                DataRow r = rows.NewRow();
+                for (int i = 0; i < included.Count; i++)
+                {
+                    string v = (string)values[included[i].Ordinal - 1];
+                    Type t = rows.Columns[i].DataType;
+                    r[i] = t == typeof(string) ? (object)v ?? DBNull.Value
+                        : string.IsNullOrWhiteSpace(v) ? DBNull.Value
+                        : t == typeof(Guid) ? (object)new Guid(v.Trim())
+                        : Convert.ChangeType(v.Trim(), t, System.Globalization.CultureInfo.InvariantCulture);
+                }
+                rows.Rows.Add(r);
+            }
+            using (SqlConnection dst = DataSourceEntity.SqlClientImportConnection)
+            {
+                dst.Open();
+                Job.ExecuteDirectNQ(dst, "IF OBJECT_ID(N'" + table.Replace("'", "''") + "', 'U') IS NOT NULL DROP TABLE " + Q(table));
+                Job.ExecuteDirectNQ(dst, create.ToString());
+                using (SqlBulkCopy bulk = new SqlBulkCopy(dst))
+                {
+                    bulk.DestinationTableName = Q(table);
+                    bulk.BulkCopyTimeout = 0;
+                    foreach (DataColumn c in rows.Columns) bulk.ColumnMappings.Add(c.ColumnName, c.ColumnName);
+                    bulk.WriteToServer(rows);
+                }
+            }
+            ImportedRows = rows.Rows.Count;
+            Log(ImportedRows + " rows imported into " + table);
+            return true;
+        }
+
         static string SqlType(DataRow schemaRow)
         {
             Type t = (Type)schemaRow["DataType"];
@@ -177,14 +245,30 @@ namespace ICM.Processing
         /// <summary>Imports one task: drops and makes its import table and copies the source rows into it.</summary>
         public bool ImportTask(TaskEntity task)
         {
+            if (task.CustomImportSource.Count > 0)
+                return ImportText(task, task.CustomImportSource[0]);
+            if (task.Union.Count > 0)
+            {
+                // A union reads the imported tables of its sources in the import database.
+                string union = SQLBuilder.RawImportUnion(task.Union[0]);
+                if (union == null) return false;
+                Log("Union of task '" + task.Name + "' into " + ImportTableName(task));
+                return Copy(task, union, DataSourceEntity.SqlClientImportConnectionString(null));
+            }
             string select = BuildSelect(task);
             if (select == null || task.DataSource == null) return false;
             SQLServerDatasource ds = task.DataSource.GetDatasource() as SQLServerDatasource;
             if (ds == null)
                 throw new NotSupportedException("Import from data source type '" + task.DataSource.TypeName + "' is not supported");
+            Log("Import of task '" + task.Name + "' into " + ImportTableName(task));
+            return Copy(task, select, ds.SqlClientConnectionString);
+        }
+
+        /// <summary>Makes the task's import table from the rows of the SELECT on the source connection.</summary>
+        bool Copy(TaskEntity task, string select, string sourceConnectionString)
+        {
             string table = ImportTableName(task);
-            Log("Import of task '" + task.Name + "' into " + table);
-            using (SqlConnection src = new SqlConnection(ds.SqlClientConnectionString))
+            using (SqlConnection src = new SqlConnection(sourceConnectionString))
             using (SqlConnection dst = DataSourceEntity.SqlClientImportConnection)
             {
                 src.Open();

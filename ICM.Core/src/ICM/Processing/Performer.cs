@@ -8,8 +8,15 @@ using ICM.EntityClasses;
 
 namespace ICM.Processing
 {
-    /// <summary>A log line of a running job for the user (messageType: 0 information, 1 error).</summary>
-    public delegate void LogFunc(string message, int messageType);
+    /// <summary>The kind of a log line.</summary>
+    public enum LogType
+    {
+        Info = 0,
+        Error = 1
+    }
+
+    /// <summary>A log line of a running job for the user (e.g. SchedulerStatus.Status).</summary>
+    public delegate void LogFunc(string message, LogType type);
 
     public enum ExecuteMode
     {
@@ -48,7 +55,7 @@ namespace ICM.Processing
 
         void Log(ScheduleStepEntity step, string message, int messageType, bool detail)
         {
-            if (VisualLog != null) VisualLog(message, messageType);
+            if (VisualLog != null) VisualLog(message, (LogType)messageType);
             if (LogEntity == null || (!detail && messageType != MessageError)) return;
             ScheduleLogItemEntity item = new ScheduleLogItemEntity();
             item.LogID = LogEntity.JobLogID;
@@ -174,8 +181,8 @@ namespace ICM.Processing
 
         void RunConsolidation(ScheduleStepEntity step, TaskEntity task, OptionsDict options)
         {
-            if (task.ConsolidationTask.Count == 0)
-                throw new ApplicationException("Task '" + task.Name + "' has no consolidation");
+            if (task.ConsolidationTask.Count == 0 || task.ConsolidationTask[0].Mapping == null)
+                throw new ApplicationException("Task '" + task.Name + "' has no consolidation mapping");
             ConsolidationTaskEntity ctask = task.ConsolidationTask[0];
             ConsolidationServiceBase service;
             switch (task.ClassName.ToLower())

@@ -133,7 +133,6 @@ namespace ICM.RelationClasses
     public partial class ConsolidationTaskRelations
     {
         public virtual IEntityRelation TaskEntityUsingTaskID { get { return new EntityRelation(EntityFieldFactory.Create(TaskFieldIndex.RowID), EntityFieldFactory.Create(ConsolidationTaskFieldIndex.TaskID), RelationType.ManyToOne); } }
-        public virtual IEntityRelation MappingEntityUsingConsolidationTaskID { get { return new EntityRelation(EntityFieldFactory.Create(ConsolidationTaskFieldIndex.RowID), EntityFieldFactory.Create(MappingFieldIndex.ConsolidationTaskID), RelationType.OneToMany); } }
     }
 
     /// <summary>The relations of MappingEntity, for joins in fetches.</summary>
@@ -253,12 +252,19 @@ namespace ICM.RelationClasses
     {
         public virtual IEntityRelation TaskEntityUsingTaskID { get { return new EntityRelation(EntityFieldFactory.Create(TaskFieldIndex.RowID), EntityFieldFactory.Create(CustomImportSourceFieldIndex.TaskID), RelationType.ManyToOne); } }
         public virtual IEntityRelation CustomImportFieldEntityUsingCustomImportSourceID { get { return new EntityRelation(EntityFieldFactory.Create(CustomImportSourceFieldIndex.RowID), EntityFieldFactory.Create(CustomImportFieldFieldIndex.CustomImportSourceID), RelationType.OneToMany); } }
+        public virtual IEntityRelation CustomImportSettingEntityUsingCustomImportSourceID { get { return new EntityRelation(EntityFieldFactory.Create(CustomImportSourceFieldIndex.RowID), EntityFieldFactory.Create(CustomImportSettingFieldIndex.CustomImportSourceID), RelationType.OneToMany); } }
     }
 
     /// <summary>The relations of CustomImportFieldEntity, for joins in fetches.</summary>
     public partial class CustomImportFieldRelations
     {
         public virtual IEntityRelation CustomImportSourceEntityUsingCustomImportSourceID { get { return new EntityRelation(EntityFieldFactory.Create(CustomImportSourceFieldIndex.RowID), EntityFieldFactory.Create(CustomImportFieldFieldIndex.CustomImportSourceID), RelationType.ManyToOne); } }
+    }
+
+    /// <summary>The relations of CustomImportSettingEntity, for joins in fetches.</summary>
+    public partial class CustomImportSettingRelations
+    {
+        public virtual IEntityRelation CustomImportSourceEntityUsingCustomImportSourceID { get { return new EntityRelation(EntityFieldFactory.Create(CustomImportSourceFieldIndex.RowID), EntityFieldFactory.Create(CustomImportSettingFieldIndex.CustomImportSourceID), RelationType.ManyToOne); } }
     }
 
     /// <summary>The relations of ExcelSourceEntity, for joins in fetches.</summary>

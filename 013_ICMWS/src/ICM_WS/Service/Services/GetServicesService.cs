@@ -1,6 +1,6 @@
 namespace ICM_WS.Service.Services
 {
-    using Base.Service;
+    using global::Base.Service;
     using global::ServiceModel.Common;
     using global::ServiceModel.Model;
     using global::ServiceModel.Model.Types;

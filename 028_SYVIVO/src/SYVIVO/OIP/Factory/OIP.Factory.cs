@@ -223,11 +223,11 @@ namespace SYVIVO.OIP.Factory
 				object val=pi.GetValue(objectToSave,null);
 				if(val!=null)
 				{
-					if(pi.PropertyType.FullName.Contains("SYVIVO.Gen."))
+					if(pi.PropertyType.FullName.Contains("SYVIVO.Gen.")||pi.PropertyType.Name=="OIPType")
 					{
-						if(pi.PropertyType.FullName=="SYVIVO.Gen.Model.OIPType"){
+						if(pi.PropertyType.Name=="OIPType"){
 							val=val.GetType().GetProperty("FullName").GetValue(val,null);
-							val=Type.GetType(val.ToString());
+							val=AppDomain.CurrentDomain.GetAssemblies().Select(a=>a.GetType(val.ToString())).FirstOrDefault(t=>t!=null);
 						}else
 						{
 							var valArr=val as System.Collections.IList;

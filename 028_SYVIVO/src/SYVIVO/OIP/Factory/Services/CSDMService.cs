@@ -136,7 +136,9 @@ namespace SYVIVO.OIP.Factory.Services
                         np.CurrentPath());
                     var req = WebRequest.Create(url);
                     var ser = new JsonSerializer();
-                    var list = ser.Deserialize<List<DMNode>>(new JsonTextReader(new StreamReader(req.GetResponse().GetResponseStream())));
+                    List<DMNode> list;
+                    using (var response = req.GetResponse())
+                        list = ser.Deserialize<List<DMNode>>(new JsonTextReader(new StreamReader(response.GetResponseStream())));
                     ((List<DMNode>)result).AddRange(list);
                     break;
                 }
@@ -311,13 +313,15 @@ namespace SYVIVO.OIP.Factory.Services
                     if (string.IsNullOrEmpty(port))
                         port = agentView["Port"];
 
-                    viewData = HttpUtility.UrlEncode(viewData);
+                    viewData = WebUtility.UrlEncode(viewData);
                     var url = String.Format("{0}://{1}:{2}/dm/PrepareViewData?nameOrData={3}&type={4}", agentView["ProtocolType"], agentView["Hostname"], port,
                         viewData, target);
 
                     var req = WebRequest.Create(url);
                     var ser = new JsonSerializer();
-                    var list = ser.Deserialize<List<string>>(new JsonTextReader(new StreamReader(req.GetResponse().GetResponseStream())));
+                    List<string> list;
+                    using (var response = req.GetResponse())
+                        list = ser.Deserialize<List<string>>(new JsonTextReader(new StreamReader(response.GetResponseStream())));
                     return list;
                 }
             }
@@ -391,7 +395,9 @@ namespace SYVIVO.OIP.Factory.Services
                         ser.Serialize(sw, result);
                     }
 
-                    var value = ser.Deserialize<string>(new JsonTextReader(new StreamReader(req.GetResponse().GetResponseStream())));
+                    string value;
+                    using (var response = req.GetResponse())
+                        value = ser.Deserialize<string>(new JsonTextReader(new StreamReader(response.GetResponseStream())));
                     return value;
                 }
             }
@@ -493,6 +499,7 @@ namespace SYVIVO.OIP.Factory.Services
                     {
                         File.WriteAllText(path, sr.ReadToEnd());
                     }
+                    sr.Close();
 
                     return "/dm/download?file=" + fileName;
                 }
@@ -604,7 +611,9 @@ namespace SYVIVO.OIP.Factory.Services
                     //Get resultset from hosting agent (icm,history,hostdata whatever is hosting the request)
                     var req = WebRequest.Create(url);
                     var ser = new JsonSerializer();
-                    var resultSet = ser.Deserialize<BaseDataResult>(new JsonTextReader(new StreamReader(req.GetResponse().GetResponseStream())));
+                    BaseDataResult resultSet;
+                    using (var response = req.GetResponse())
+                        resultSet = ser.Deserialize<BaseDataResult>(new JsonTextReader(new StreamReader(response.GetResponseStream())));
                     return resultSet;
                 }
             }

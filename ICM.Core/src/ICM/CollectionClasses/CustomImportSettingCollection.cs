@@ -1,0 +1,20 @@
+// Generated from tools/entities.txt by tools/generate.py: the ICM repository data layer (LLBLGen SelfServicing
+// layout) on the LLBLGen replacement runtime. Business logic lives in the hand-written partial classes.
+
+using System;
+using System.Data;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using ICM.EntityClasses;
+using ICM.HelperClasses;
+
+namespace ICM.CollectionClasses
+{
+    /// <summary>A list of CustomImportSettingEntity rows.</summary>
+    [Serializable]
+    public partial class CustomImportSettingCollection : EntityCollectionBase
+    {
+        protected override EntityBase CreateEntity() { return new CustomImportSettingEntity(); }
+        protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
+        public new CustomImportSettingEntity this[int index] { get { return (CustomImportSettingEntity)base[index]; } set { base[index] = value; } }
+    }
+}
