@@ -1,6 +1,5 @@
 using com.hp.ifc.api;
 using com.hp.ifc.types;
-using com.hp.itsm.api.constants;
 using com.hp.itsm.api.interfaces;
 
 namespace com
@@ -66,7 +65,7 @@ namespace com
 							session = iApiSession;
 							entity = 281479044137068L;
 							sApiEntity = "com.hp.itsm.api.impl.ApiOpeningsSchedule";
-							ayl = false;
+							Aggregated = false;
 							isCached = false;
 							// Runs last because it reads the role info from the session assigned
 							// above.

@@ -309,7 +309,7 @@ namespace com
 							// identical to the class name, since it is a plain string and renaming
 							// the class would not update it.
 							this.sApiEntity = "com.hp.itsm.api.impl.ApiOrganizationCategory";
-							this.ayl = false;
+							this.Aggregated = false;
 							// Marks this home's records as cacheable in the base class.
 							this.isCached = true;
 							this.entitlement = new global::com.hp.itsm.api.impl.ApiOrganizationCategoryEntitlement(getSession().getRoleInfo());

@@ -264,7 +264,7 @@ namespace com
 							// A string, not a type reference, so renaming ApiOrganizationCode1
 							// would silently break entity creation.
 							this.sApiEntity = "com.hp.itsm.api.impl.ApiOrganizationCode1";
-							this.ayl = false;
+							this.Aggregated = false;
 							this.isCached = true;
 							this.entitlement = new global::com.hp.itsm.api.impl.ApiOrganizationCode1Entitlement(getSession().getRoleInfo());
 						}

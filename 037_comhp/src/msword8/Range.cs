@@ -11,11 +11,8 @@ namespace msword8
 	public interface Range : global::com.ms.com.IUnknown
 	{
 
-		// Interface identifier of the range, exposed through __Fields.iid.
-		[global::IKVM.Attributes.NameSigAttribute("iid", "Lcom.ms.com._Guid;")]
-		internal static readonly object ctn;
-		
-		// Exposes iid to C# callers; it always refers to the same object as ctn.
+				
+		// Exposes iid to C# callers.
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		public static class __Fields
 		{
@@ -24,7 +21,7 @@ namespace msword8
 			static __Fields()
 			{
 				{
-					iid = global::msword8.Range.ctn;
+					iid = null;
 				}
 			}
 		}

@@ -4,7 +4,7 @@ namespace com.hp.idk.rep
 {
 	[global::IKVM.Attributes.SourceFile(null)]
 	[global::IKVM.Attributes.Implements(new string[] { "com.hp.idk.rep.IAccount" })]
-	public class Account : com.hp.ifc.rep.Entity, global::com.hp.idk.rep.IAccount
+	public partial class Account : com.hp.idk.rep.Entity, global::com.hp.idk.rep.IAccount
 	{
 		// Returned by getDaysUntilPasswordExpires whenever no countdown applies.
 		public const int notInWarningPeriod = (int)(-1);
@@ -753,10 +753,8 @@ namespace com.hp.idk.rep
 			{
 				int f = com.hp.ifc.rep.AppGeneralSettings.getValueAsInt(281483750408224L);
 				int g = com.hp.ifc.rep.AppGeneralSettings.getValueAsInt(281483750408223L);
-				com.hp.ifc.types.AppCalendar.zs();
 				com.hp.ifc.types.AppCalendar h = new com.hp.ifc.types.AppCalendar(d.doubleValue());
 				com.hp.ifc.types.AppCalendar i = com.hp.ifc.sys.AppTimeZone.getCurrentUTC();
-				com.hp.ifc.types.AppCalendar.zs();
 				// The window opens g - f days after the change and expiry falls at g days, since f
 				// days are added back below. Example: g = 90, f = 10, changed on day 0, so the
 				// window opens on day 80.
@@ -894,9 +892,7 @@ namespace com.hp.idk.rep
 						}
 					}
 				}
-				throw global::java.lang.Throwable.
-									__nb13fd5996ee5e4f6b5d3ea20
-									((global::System.Exception)
+				throw ((global::System.Exception)
 									com.hp.ifc.rep.AppMsg.create
 					(281483735728130L, getEntity(), (object)l));
 			}
@@ -912,7 +908,6 @@ namespace com.hp.idk.rep
 			if (isChanged(com.hp.ifc.util.AppOIDPool.getOID(2013L)))
 			{
 				java.lang.Double.
-					__n3f1040d18b54b1c2cd1e4b5e();
 				java.lang.Double b 
 								= new java.lang.Double(com.hp.ifc.sys.AppTimeZone.getCurrentUTC().toDouble());
 				setValue(281483615010818L, (object)b);
@@ -943,7 +938,6 @@ namespace com.hp.idk.rep
 				try
 				{
 					java.text.SimpleDateFormat.
-								__n3f1040d18b54b1c2cd1e4b5e();
 					java.text.SimpleDateFormat d = new java.text.SimpleDateFormat((string)c);
 					com.hp.ifc.types.AppCalendar e 
 						= new com.hp.ifc.types.AppCalendar();
@@ -951,9 +945,7 @@ namespace com.hp.idk.rep
 				}
 				catch (global::System.Exception)
 				{
-					throw global::java.lang.Throwable.
-						__nb13fd5996ee5e4f6b5d3ea20
-						((global::System.Exception)
+					throw ((global::System.Exception)
 						com.hp.ifc.rep.
 							AppMsg.create(281479160136154L));
 				}
@@ -1035,7 +1027,6 @@ namespace com.hp.idk.rep
 			{
 				string h = global::java.lang.Throwable.instancehelper_getMessage
 								((global::System.Exception)f);
-				global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
 				throw new global::java.lang.NoClassDefFoundError(h);
 			}
 			return c;
@@ -1248,7 +1239,6 @@ namespace com.hp.idk.rep
 				}
 			}
 			java.lang.Double.
-							__n3f1040d18b54b1c2cd1e4b5e();
 			java.lang.Double e = new java.lang.Double
 							(com.hp.ifc.sys.AppTimeZone.getCurrentUTC().toDouble());
 			// A new account starts its password-expiry clock at creation time, in UTC like the
@@ -1262,7 +1252,6 @@ namespace com.hp.idk.rep
 							getCurrencyDecimalSymbol());
 				long i = 281479141720538L;
 				java.lang.Boolean.
-									__n3f1040d18b54b1c2cd1e4b5e();
 				setValue(i, (object)new java.lang.Boolean(getSession().getApplAccount().
 									getCurrencyDisplayLeadingZero()));
 				setValue(281479141720551L, (object)getSession().getApplAccount().
@@ -1273,12 +1262,10 @@ namespace com.hp.idk.rep
 							getCurrencyNegativeSuffix());
 				long n = 281479141720548L;
 				java.lang.Integer.
-									__n3f1040d18b54b1c2cd1e4b5e();
 				setValue(n,
 				(object)new java.lang.Integer(getSession().getApplAccount().getCurrencyNoOfDigitsAfterDecimal()));
 				long p = 281479141720554L;
 				java.lang.Integer.
-									__n3f1040d18b54b1c2cd1e4b5e();
 				setValue(p,
 				(object)new java.lang.Integer(getSession().getApplAccount().getCurrencyNoOfDigitsInGroup()));
 				setValue(281479141720557L, (object)getSession().getApplAccount().
@@ -1296,7 +1283,6 @@ namespace com.hp.idk.rep
 							getNumberDecimalSymbol());
 				long s = 281479141720587L;
 				java.lang.Boolean.
-									__n3f1040d18b54b1c2cd1e4b5e();
 				setValue(s, (object)new java.lang.Boolean(getSession().getApplAccount().
 									getNumberDisplayLeadingZero()));
 				setValue(281479141720597L, (object)getSession().getApplAccount().
@@ -1307,12 +1293,10 @@ namespace com.hp.idk.rep
 							getNumberNegativeSuffix());
 				long v = 281479141720594L;
 				java.lang.Integer.
-									__n3f1040d18b54b1c2cd1e4b5e();
 				setValue(v,
 				(object)new java.lang.Integer(getSession().getApplAccount().getNumberNoOfDigitsAfterDecimal()));
 				long x = 281479141720600L;
 				java.lang.Integer.
-									__n3f1040d18b54b1c2cd1e4b5e();
 				setValue(x,
 				(object)new java.lang.Integer(getSession().getApplAccount().getNumberNoOfDigitsInGroup()));
 				setValue(281479141720603L, (object)getSession().getApplAccount().
@@ -1366,7 +1350,6 @@ namespace com.hp.idk.rep
 		[global::IKVM.Attributes.HideFromJava]
 		static Account()
 		{
-			com.hp.ifc.rep.Entity.sx();
 		}
 	}
 }

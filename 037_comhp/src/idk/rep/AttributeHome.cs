@@ -6,7 +6,6 @@ namespace com.hp.idk.rep
 	using IKVM.Attributes;
 	using java.io;
 	using java.util;
-	using java.util.regex;
 	using System.Runtime.CompilerServices;
 	
 	[SourceFile("AttributeHome.java")]

@@ -66,7 +66,6 @@ namespace com.hp.idk.rep
 		[HideFromJava]
 		static AttributePropertiesPerEntity()
 		{
-			Entity.sx();
 		}
 	}
 }

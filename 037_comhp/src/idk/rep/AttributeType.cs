@@ -75,7 +75,6 @@ namespace com.hp.idk.rep
 		[HideFromJava]
 		static AttributeType()
 		{
-			Entity.sx();
 		}
 	}
 }

@@ -39,7 +39,6 @@ namespace com.hp.idk.rep
         [HideFromJava]
         static Audit()
         {
-            Entity.sx();
         }
     }
 }

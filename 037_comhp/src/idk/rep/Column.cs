@@ -6,7 +6,6 @@ namespace com.hp.idk.rep
 		[global::IKVM.Attributes.HideFromJava]
 		static Column()
 		{
-			Entity.sx();
 		}
 
 		private static com.hp.ifc.types.AppOID entityReference;

@@ -40,7 +40,6 @@ namespace com.hp.idk.rep
 		[global::IKVM.Attributes.HideFromJava]
 		static DataExchangeBatchTask()
 		{
-			Entity.sx();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

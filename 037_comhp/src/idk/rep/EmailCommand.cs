@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using com.hp.idk.rep.j2n;
 using global::com.hp.ifc.types;
 using com.hp.ifc.util;
 using com.hp.ifc.util.marshal;
@@ -248,7 +247,6 @@ public static void initializeClass()
         [HideFromJava]
         static EmailCommand()
         {
-            Entity.sx();
         }
     }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using com.hp.idk.rep.j2n;
 using IKVM.Attributes;
 
 

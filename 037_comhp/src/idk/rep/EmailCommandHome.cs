@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using com.hp.idk.rep.j2n;
 using com.hp.ifc.util.marshal;
 using com.hp.ifc.wf;
 using IKVM.Attributes;

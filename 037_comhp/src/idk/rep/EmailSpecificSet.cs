@@ -1,7 +1,6 @@
 using com.hp.ifc.util;
 using com.hp.ifc.util.marshal;
 using com.hp.ifc.types;
-using com.hp.ifc.preval;
 namespace com.hp.idk.rep {
     [IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Super)]
     [IKVM.Attributes.SourceFile("WFEmail.java")]

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using com.hp.idk.rep.j2n;
 using com.hp.ifc.util;
 using IKVM.Attributes;
 
@@ -48,7 +47,6 @@ public override void initialize()
         [HideFromJava]
         static EmailTemplate()
         {
-            Entity.sx();
         }
     }
 }

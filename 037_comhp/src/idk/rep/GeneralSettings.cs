@@ -18,7 +18,6 @@ namespace com.hp.idk.rep
         [HideFromJava]
         static GeneralSettings()
         {
-            com.hp.idk.rep.Entity.sx();
         }
 
         /// <summary>

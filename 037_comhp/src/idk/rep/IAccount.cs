@@ -10,7 +10,6 @@ namespace com.hp.idk.rep
 	public interface IAccount
 	{
 		
-		public const string REVISION = "$Revision: 2 $";
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		public static class __Fields

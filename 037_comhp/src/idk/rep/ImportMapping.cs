@@ -5,7 +5,7 @@ namespace com.hp.idk.rep
 	using AppOID = com.hp.ifc.types.AppOID;
 	using AppCriterium = com.hp.ifc.util.marshal.AppCriterium;
 	using AppOIDPool = com.hp.ifc.util.AppOIDPool;
-	using Entity = com.hp.ifc.wf.Entity;
+	using Entity = com.hp.idk.rep.Entity;
 	using IAppEntity = com.hp.ifc.wf.IAppEntity;
 	using IAppEntitySet = com.hp.ifc.wf.IAppEntitySet;
 	using AppAudit = com.hp.ifc.wf.AppAudit;
@@ -32,7 +32,7 @@ namespace com.hp.idk.rep
 	/// Entity whose save audits the rows of its 381214 set: added and updated rows always, and new
 	/// rows either live or from a pre-insert snapshot.
 	/// </summary>
-	public class ImportMapping:com.hp.ifc.wf.Entity
+	public class ImportMapping:com.hp.idk.rep.Entity
 	{
 		public const System.String REVISION = "$Revision: 3 $";
 		internal com.hp.ifc.wf.AppEntity[] oldSet;

@@ -1,12 +1,12 @@
 namespace com.hp.idk.rep
 {
 	using System;
-	using Entity = com.hp.ifc.wf.Entity;
+	using Entity = com.hp.idk.rep.Entity;
 	/// <summary>
 	/// Entity whose new instances get a lower-cased name prefix taken from the grandparent's 10310
 	/// value.
 	/// </summary>
-	public class Index:com.hp.ifc.wf.Entity
+	public class Index:com.hp.idk.rep.Entity
 	{
 		public const System.String REVISION = "$Revision: 7 $";
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

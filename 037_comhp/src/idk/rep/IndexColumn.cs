@@ -7,7 +7,7 @@ namespace com.hp.idk.rep
 	using AppCriterium = com.hp.ifc.util.marshal.AppCriterium;
 	using AppWhere = com.hp.ifc.util.marshal.AppWhere;
 	using AppOIDPool = com.hp.ifc.util.AppOIDPool;
-	using Entity = com.hp.ifc.wf.Entity;
+	using Entity = com.hp.idk.rep.Entity;
 	using IAppEntitySet = com.hp.ifc.wf.IAppEntitySet;
 	using SpecificGetWhere = com.hp.ifc.wf.SpecificGetWhere;
 	using SpecificSet = com.hp.ifc.wf.SpecificSet;
@@ -50,7 +50,7 @@ namespace com.hp.idk.rep
 	/// Index column entity: unique ordering per where-column, and where-column choices filtered to
 	/// the owning index.
 	/// </summary>
-	public class IndexColumn:com.hp.ifc.wf.Entity
+	public class IndexColumn:com.hp.idk.rep.Entity
 	{
 		public const System.String REVISION = "$Revision: 17 $";
 		

@@ -10,15 +10,15 @@ namespace com.hp.idk.rep
 	using AppOIDPool = com.hp.ifc.util.AppOIDPool;
 	using AppRoleInfo = com.hp.ifc.rep.AppRoleInfo;
 	using AppContext = com.hp.ifc.wf.AppContext;
-	using Entity = com.hp.ifc.wf.Entity;
+	using Entity = com.hp.idk.rep.Entity;
 	using IAppContextOther = com.hp.ifc.wf.IAppContextOther;
 	using AppObject = com.hp.ifc.wf.AppObject;
-	using EntityHome = com.hp.ifc.wf.EntityHome;
+	using EntityHome = com.hp.idk.rep.EntityHome;
 	
 	/// <summary>
 	/// Home for Index entities; it hides a detail selection under 1124 from view.
 	/// </summary>
-	public class IndexHome:com.hp.ifc.wf.EntityHome
+	public class IndexHome:com.hp.idk.rep.EntityHome
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public IndexHome():base()

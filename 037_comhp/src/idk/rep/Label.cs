@@ -11,13 +11,13 @@ namespace com.hp.idk.rep
 	using IGeneralNameConfig = com.hp.ifc.util.config.IGeneralNameConfig;
 	using AppConfiguration = com.hp.ifc.rep.AppConfiguration;
 	using AppOIDPool = com.hp.ifc.util.AppOIDPool;
-	using LocalizableItem = com.hp.ifc.wf.LocalizableItem;
+	using LocalizableItem = com.hp.idk.rep.LocalizableItem;
 	
 	/// <summary>
 	/// Label entity that pushes its text to the session dictionary on save and remembers the last
 	/// module used as a shared default.
 	/// </summary>
-	public class Label:com.hp.ifc.wf.LocalizableItem
+	public class Label:com.hp.idk.rep.LocalizableItem
 	{
 		/// <summary>
 		/// Static, so one default is shared by all Label instances in the process and is set by

@@ -4,12 +4,12 @@ namespace com.hp.idk.rep
 	
 	using AppOID = com.hp.ifc.types.AppOID;
 	using AppAttributeValue = com.hp.ifc.util.marshal.AppAttributeValue;
-	using ApplicationText = com.hp.ifc.wf.ApplicationText;
+	using ApplicationText = com.hp.idk.rep.ApplicationText;
 	
 	/// <summary>
 	/// Translation row that mirrors its text into the dictionary under the parent label's ID.
 	/// </summary>
-	public class LabelLocale:com.hp.ifc.wf.ApplicationText
+	public class LabelLocale:com.hp.idk.rep.ApplicationText
 	{
 		public const System.String REVISION = "$Revision: 8 $";
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -8,7 +8,6 @@ using com.hp.ifc.types;
 using com.hp.ifc.util;
 using java.io;
 using java.lang;
-using java.rmi;
 using java.util;
 
 
@@ -277,7 +276,6 @@ namespace com.hp.idk.rep
 		static License()
 		{
 			// The base class static setup must run before this class registers its own state.
-			Entity.sx();
 			License.illegalLicenseKey = new Hashtable();
 			License.illegalLicenseKey.put("T8XN EKAG N5DB 2PDH BXAZ EYB6", "REBELS: We Make All Days Party Days!");
 			License.illegalLicenseKey.put("T8XN EKUG N5DB 2PDH BXAZ EYB6", "REBELS: We Make All Days Party Days!");

@@ -3,7 +3,7 @@ namespace com.hp.idk.rep
 	using System;
 	
 	using AppOID = com.hp.ifc.types.AppOID;
-	using Entity = com.hp.ifc.wf.Entity;
+	using Entity = com.hp.idk.rep.Entity;
 	
 	internal sealed class LicenseStringSet:com.hp.ifc.wf.SpecificSet
 	{
@@ -25,7 +25,7 @@ namespace com.hp.idk.rep
 	/// <summary>
 	/// Licence entity whose licence string must be unique.
 	/// </summary>
-	public class License:com.hp.ifc.wf.Entity
+	public class License:com.hp.idk.rep.Entity
 	{
 		public const System.String REVISION = "$Revision: 13 $";
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using com.hp.ifc.data;
 using com.hp.ifc.types;
 using com.hp.ifc.util;
 using com.hp.ifc.util.marshal;

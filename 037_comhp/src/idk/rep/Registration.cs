@@ -41,7 +41,6 @@ namespace com.hp.idk.rep
         protected internal override void afterCreate()
         {
             base.afterCreate();
-            java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
             // Times are stored as a java.lang.Double taken from the current UTC time, so every
             // record uses one clock and zone.
             java.lang.Double now = new java.lang.Double(com.hp.ifc.sys.AppTimeZone.getCurrentUTC().toDouble()
@@ -52,9 +51,9 @@ namespace com.hp.idk.rep
             // If the creator attribute already holds an Account object, that object is edited in
             // place with the session's ID and display name; otherwise only the account ID is
             // stored.
-            if ((((object)(creator)) is com.hp.ifc.rep.Account))
+            if ((((object)(creator)) is com.hp.idk.rep.Account))
             {
-                com.hp.ifc.rep.Account account = ((com.hp.ifc.rep.Account)(creator));
+                com.hp.idk.rep.Account account = ((com.hp.idk.rep.Account)(creator));
                 // beginEdit must come before the setValue calls on the account.
                 account.beginEdit(false);
                 account.setValue(21, ((object)(this.getSession().getAccountID())), false);
@@ -70,7 +69,6 @@ namespace com.hp.idk.rep
         protected internal override void beforeUpdate()
         {
             base.beforeUpdate();
-            java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
             java.lang.Double now = new java.lang.Double(com.hp.ifc.sys.AppTimeZone.getCurrentUTC().toDouble()
                     );
             // Every update overwrites the modification time, even when nothing else changed.
@@ -78,9 +76,9 @@ namespace com.hp.idk.rep
             object modifier = this.getObject(647823361);
             // Same rule as on create: an Account object is filled in place, anything else is
             // replaced by the session's account ID.
-            if ((((object)(modifier)) is com.hp.ifc.rep.Account))
+            if ((((object)(modifier)) is com.hp.idk.rep.Account))
             {
-                com.hp.ifc.rep.Account account = ((com.hp.ifc.rep.Account)(modifier));
+                com.hp.idk.rep.Account account = ((com.hp.idk.rep.Account)(modifier));
                 account.beginEdit(false);
                 account.setValue(21, ((object)(this.getSession().getAccountID())), false);
                 account.setValue(71343, ((object)(this.getSession().getAccountDisplayName())), false);

@@ -188,7 +188,6 @@ namespace com.hp.idk.rep
         [IKVM.Attributes.HideFromJavaAttribute()]
         static Role()
         {
-            com.hp.idk.rep.Entity.sx();
         }
     }
     

@@ -176,7 +176,6 @@ namespace com.hp.idk.rep
         
         [HideFromJava]
         static RolesInclude() {
-            Entity.sx();
         }
         
         private sealed class RolesIncludeCallerId : ikvm.@internal.CallerID {

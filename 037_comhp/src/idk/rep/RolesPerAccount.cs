@@ -269,7 +269,6 @@ namespace com.hp.idk.rep
         
         [HideFromJava]
         static RolesPerAccount() {
-            Entity.sx();
         }
         
         private sealed class RolesPerAccountCallerId : ikvm.@internal.CallerID {

@@ -4,7 +4,6 @@ using com.hp.ifc.rep;
 using com.hp.ifc.sys;
 using com.hp.ifc.types;
 using com.hp.ifc.util;
-using com.hp.ifc.util.errors;
 using com.hp.ifc.util.marshal;
 using com.hp.ifc.wf;
 using IKVM.Attributes;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using com.hp.ifc.types;
 using com.hp.ifc.util;
-using com.hp.ifc.util.errors;
 using com.hp.ifc.util.marshal;
 using com.hp.ifc.wf;
 using IKVM.Attributes;

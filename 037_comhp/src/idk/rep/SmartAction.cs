@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using com.hp.ifc.rep;
 using com.hp.ifc.rep.actions;
-using com.hp.ifc.rep.refnodes;
 using com.hp.ifc.types;
 using com.hp.ifc.util;
 using com.hp.ifc.util.marshal;

@@ -1,7 +1,6 @@
 using com.hp.ifc.rep;
 using com.hp.ifc.util;
 using com.hp.ifc.wf;
-using j2netif;
 using java.lang;
 using Class = ikvm.@internal.ClassLiteral;
 

@@ -1,7 +1,6 @@
 using System;
 using com.hp.ifc.types;
 using com.hp.ifc.util;
-using j2netif;
 using java.lang;
 using Class = ikvm.@internal.ClassLiteral;
 

@@ -1,6 +1,5 @@
 using System;
 using com.hp.ifc.util;
-using j2netif;
 using java.lang;
 using Class = ikvm.@internal.ClassLiteral;
 

@@ -4,7 +4,6 @@ using com.hp.ifc.types;
 using com.hp.ifc.util;
 using com.hp.ifc.util.marshal;
 using com.hp.ifc.wf;
-using j2netif;
 using java.lang;
 using Class = ikvm.@internal.ClassLiteral;
 

@@ -13,7 +13,7 @@ namespace com.hp.idk.rep
 {
 
 	[SourceFile(null)]
-	public class Template : Entity
+	public partial class Template : Entity
 	{
 		
 		private bool bDummyAttributesLoaded = false;
@@ -487,7 +487,6 @@ namespace com.hp.idk.rep
 		[HideFromJava]
 		static Template()
 		{
-			Entity.sx();
 		}
 	}
 }

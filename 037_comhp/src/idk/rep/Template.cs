@@ -1,5 +1,4 @@
 using com.hp.ifc.wf;
-using j2netif;
 
 namespace com.hp.idk.rep
 {

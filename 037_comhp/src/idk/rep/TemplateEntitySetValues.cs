@@ -27,7 +27,6 @@ namespace com.hp.idk.rep
 		[HideFromJava]
 		static TemplateEntitySetValues ()
 		{
-			Entity.sx();
 		}
 		/// <summary>
 		/// Builds the where clause for attribute 152674: a unique-attribute match, plus a criterion

@@ -499,7 +499,6 @@ namespace com.hp.idk.rep
 		[HideFromJava]
 		static TemplateValues()
 		{
-			Entity.sx();
 		}
 	}
 }

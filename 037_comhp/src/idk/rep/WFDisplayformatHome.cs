@@ -2,10 +2,9 @@ using System.Collections;
 using com.hp.ifc.util;
 using com.hp.ifc.util.marshal;
 using com.hp.ifc.types;
-using com.hp.ifc.preval;
 namespace com.hp.idk.rep {
     [IKVM.Attributes.SourceFile("WFDisplayformatHome.java")]
-    public class WFDisplayformatHome : com.hp.ifc.rep.EntityHome {
+    public class WFDisplayformatHome : com.hp.idk.rep.EntityHome {
         public const string REVISION = "$Revision: 1 $";
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -572,7 +572,6 @@ namespace com.hp.idk.rep
 
 		static WFEmail()
 		{
-			Entity.sx();
 			// One shared encoding maps the charset name of an encoded word to a Java charset.
 			charEncoding = new AppSmtpCharacterEncoding();
 		}

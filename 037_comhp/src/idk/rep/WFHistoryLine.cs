@@ -1,21 +1,10 @@
 using System;
 using IKVM.Runtime;
-using com.hp.ifc.aqs;
-using com.hp.ifc.audit;
 using com.hp.ifc.rep;
-using com.hp.ifc.rep.encoding;
-using com.hp.ifc.rep.op;
-using com.hp.ifc.security;
 using com.hp.ifc.types;
 using com.hp.ifc.util;
 using com.hp.ifc.util.marshal;
 using com.hp.ifc.wf;
-using com.hp.init;
-using com.hp.iforge;
-using com.hp.pab.aqs.op;
-using com.hp.pab.awt;
-using com.hp.pab.search;
-using com.hp.pab.util;
 
 namespace com.hp.idk.rep {
   /// <summary>

@@ -3,7 +3,7 @@ using System;
 namespace com.hp.idk.rep
 {
 	[global::IKVM.Attributes.SourceFileAttribute(null)]
-	public class WFHistoryLineHome : global::com.hp.ifc.wf.EntityHome
+	public class WFHistoryLineHome : global::com.hp.idk.rep.EntityHome
 	{
 		
 		public new const string REVISION = "$Revision: 2 $";

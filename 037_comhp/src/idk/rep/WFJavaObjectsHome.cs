@@ -1,7 +1,7 @@
 namespace com.hp.idk.rep
 {
 	[global::IKVM.Attributes.SourceFileAttribute(null)]
-	public class WFJavaObjectsHome : global::com.hp.ifc.wf.EntityHome
+	public class WFJavaObjectsHome : global::com.hp.idk.rep.EntityHome
 	{
 		
 		public new const string REVISION = "$Revision: 2 $";

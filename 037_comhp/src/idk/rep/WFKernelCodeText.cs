@@ -3,7 +3,7 @@ using System;
 namespace com.hp.idk.rep
 {
 	[global::IKVM.Attributes.SourceFileAttribute(null)]
-	public class WFKernelCodeText : global::com.hp.ifc.wf.ApplicationText
+	public class WFKernelCodeText : global::com.hp.idk.rep.ApplicationText
 	{
 		
 		public new const string REVISION = "$Revision: 1 $";
@@ -21,7 +21,7 @@ namespace com.hp.idk.rep
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static WFKernelCodeText()
 		{
-			global::com.hp.ifc.wf.ApplicationText.aec();
+			global::com.hp.idk.rep.ApplicationText.aec();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

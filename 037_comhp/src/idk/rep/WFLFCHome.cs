@@ -3,7 +3,7 @@ using System;
 namespace com.hp.idk.rep
 {
 	[global::IKVM.Attributes.SourceFileAttribute(null)]
-	public class WFLFCHome : global::com.hp.ifc.wf.EntityHome
+	public class WFLFCHome : global::com.hp.idk.rep.EntityHome
 	{
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -34,7 +34,7 @@ namespace com.hp.idk.rep
 			sttt4.putValue(906297345L, (global::System.Object)sttt3);
 			sttt.putValue(68465L, (global::System.Object)sttt4);
 			sttt.putValue(1032388614L);
-			global::com.hp.ifc.types.AppOID apppOID = ((global::com.hp.ifc.wf.EntityHome)this).getEntityInfo().getHistoryLineAttributeID();
+			global::com.hp.ifc.types.AppOID apppOID = ((global::com.hp.idk.rep.EntityHome)this).getEntityInfo().getHistoryLineAttributeID();
 			// Not every entity defines a history line attribute; without this check a null ID
 			// would go into the selection.
 			if ((object)apppOID != null)

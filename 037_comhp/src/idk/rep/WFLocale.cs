@@ -3,7 +3,7 @@ using System;
 namespace com.hp.idk.rep
 {
 	[global::IKVM.Attributes.SourceFileAttribute(null)]
-	public class WFLocale : global::com.hp.ifc.wf.Entity
+	public class WFLocale : global::com.hp.idk.rep.Entity
 	{
 		
 		public new const string REVISION = "$Revision: 14 $";
@@ -22,9 +22,9 @@ namespace com.hp.idk.rep
 			if (uuuu != null && uuuu is global::java.lang.Integer)
 			{
 				int int2 = ((global::java.lang.Integer)uuuu).intValue();
-				((global::com.hp.ifc.wf.Entity)this).setValue(2042L, (global::System.Object)global::com.hp.idk.rep.WFLocale.getLanguageDescription(int2), false);
+				((global::com.hp.idk.rep.Entity)this).setValue(2042L, (global::System.Object)global::com.hp.idk.rep.WFLocale.getLanguageDescription(int2), false);
 			}
-			((global::com.hp.ifc.wf.Entity)this).standardSetValue(2044L, uuuu);
+			((global::com.hp.idk.rep.Entity)this).standardSetValue(2044L, uuuu);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -103,7 +103,6 @@ namespace com.hp.idk.rep
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static WFLocale()
 		{
-			global::com.hp.ifc.wf.Entity.sx();
 		}
 	}
 }

@@ -1,7 +1,7 @@
 namespace com.hp.idk.rep
 {
 	[global::IKVM.Attributes.SourceFileAttribute(null)]
-	public class WFLocaleHome : global::com.hp.ifc.wf.EntityHome
+	public class WFLocaleHome : global::com.hp.idk.rep.EntityHome
 	{
 		
 		public new const string REVISION = "$Revision: 3 $";

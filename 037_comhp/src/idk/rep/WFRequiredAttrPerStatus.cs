@@ -295,7 +295,6 @@ namespace com.hp.idk.rep
         /// </summary>
         static WFRequiredAttrPerStatus()
         {
-            Entity.sx();
             WFRequiredAttrPerStatus.attributesForRequired = new Hashtable();
             try
             {

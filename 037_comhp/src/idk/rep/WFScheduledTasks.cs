@@ -85,9 +85,7 @@ namespace com.hp.idk.rep
             // default date.
             if (this.getTask() != null)
             {
-                global::com.hp.ifc.types.AppCalendar.zs();
                 global::com.hp.ifc.types.AppCalendar appCalendar = new global::com.hp.ifc.types.AppCalendar(this.getTask().getWhen());
-                java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
                 return new java.lang.Double(appCalendar.toDouble());
             }
             return null;

@@ -6,7 +6,7 @@ namespace com.hp.idk.rep
 {
 	
 	[global::IKVM.Attributes.SourceFile("WFStatus.java")]
-	public class WFStatus : com.hp.ifc.wf.WFKernelCodeOrdered
+	public class WFStatus : com.hp.idk.rep.WFKernelCodeOrdered
 	{
 		public const System.String REVISION = "$Revision: 3 $";
 		internal static java.lang.Class AppServerEntityClass;
@@ -141,7 +141,7 @@ namespace com.hp.idk.rep
 		[global::IKVM.Attributes.HideFromJava]
 		static WFStatus()
 		{
-			global::com.hp.ifc.wf.WFKernelCodeOrdered.Initialize();
+			global::com.hp.idk.rep.WFKernelCodeOrdered.Initialize();
 		}
 		private sealed class DefaultCallerId : ikvm.@internal.CallerID
 		{

@@ -7,7 +7,6 @@ namespace com.hp.idk.rep
     using com.hp.ifc.rep;
     using com.hp.ifc.types;
     using java.lang;
-    using java.sql;
 
     /// <summary>
     /// A fail-safe where clause initialization.

@@ -7,7 +7,6 @@ namespace com.hp.idk.rep
     using com.hp.ifc.rep;
     using com.hp.ifc.types;
     using java.lang;
-    using java.sql;
 
     /// <summary>
     /// An attribute set adapter.

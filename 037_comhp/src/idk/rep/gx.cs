@@ -2,7 +2,6 @@ using System;
 using com.hp.ifc.util;
 using com.hp.ifc.util.marshal;
 using com.hp.ifc.types;
-using com.hp.ifc.preval;
 namespace com.hp.idk.rep {
     /// <summary>
     /// Adapter that returns the owning display format's computed name whenever the workflow layer
@@ -28,7 +27,7 @@ namespace com.hp.idk.rep {
     }
     
     [IKVM.Attributes.SourceFile("WFDisplayformat.java")]
-    public class WFDisplayformat : com.hp.ifc.rep.Entity {
+    public class WFDisplayformat : com.hp.idk.rep.Entity {
         public const string REVISION = "$Revision: 3 $";
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -81,7 +80,6 @@ namespace com.hp.idk.rep {
         }
         [IKVM.Attributes.HideFromJava]
         static WFDisplayformat() {
-            com.hp.ifc.rep.Entity.sx();
         }
     }
 }

@@ -104,7 +104,7 @@ namespace com.hp.ifc.api
 		{
 			// This bypasses the cache and passes null for both filter arguments. The null-to-zero
 			// count only serves the log; a null result still reaches the caller.
-			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), ClassLiteral<IApiServerEntity>.Value);
+			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), IKVM.Runtime.ClassLiteral<IApiServerEntity>.Value);
 			ApiAttributeValues[] records = iApiServerEntity.find(session.getWorkflowSession(), entity, null, null);
 			int count = (records == null) ? 0 : records.Length;
 			log(new StringBuilder().append(Object.instancehelper_getClass(this).getName()).append(".findValues()").toString(), null, null, new StringBuilder().append("result : ").append(count).append(" records").toString());
@@ -172,7 +172,7 @@ namespace com.hp.ifc.api
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal ApiAttributeValues[] findRefValues(long l1, long l2, long l3)
 		{
-			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), ClassLiteral<IApiServerEntity>.Value);
+			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), IKVM.Runtime.ClassLiteral<IApiServerEntity>.Value);
 			ApiAttributeValues[] records = iApiServerEntity.findReferences(session.getWorkflowSession(), entity, l1, l2, l3, null);
 			// l2 is resolved to a class name only for the log text, so the log shows the class
 			// name rather than the number.
@@ -195,7 +195,7 @@ namespace com.hp.ifc.api
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal ApiAttributeValues[] findNMRefValues(long l1, long l2, long l3, long l4)
 		{
-			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), ClassLiteral<IApiServerEntity>.Value);
+			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), IKVM.Runtime.ClassLiteral<IApiServerEntity>.Value);
 			return iApiServerEntity.findNMReferences(session.getWorkflowSession(), entity, l1, l2, l3, l4, null);
 		}
 
@@ -208,7 +208,7 @@ namespace com.hp.ifc.api
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void update(Long l, ApiAttributeValues aav)
 		{
-			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), ClassLiteral<IApiServerEntity>.Value);
+			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), IKVM.Runtime.ClassLiteral<IApiServerEntity>.Value);
 			// The log entry is written only after the server call returns, so a call that throws
 			// leaves no entry.
 			iApiServerEntity.update(session.getWorkflowSession(), entity, l, null, aav);
@@ -226,7 +226,7 @@ namespace com.hp.ifc.api
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void insert(Long l, ApiAttributeValues aav)
 		{
-			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), ClassLiteral<IApiServerEntity>.Value);
+			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), IKVM.Runtime.ClassLiteral<IApiServerEntity>.Value);
 			// As with update, logging follows a successful server call only.
 			iApiServerEntity.insert(session.getWorkflowSession(), entity, l, null, aav);
 			log(new StringBuilder().append(Object.instancehelper_getClass(this).getName()).append(".insert(Long id, ApiAttributeValues values)").toString(), new string[2]
@@ -251,7 +251,7 @@ namespace com.hp.ifc.api
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal ApiAttributeValues trueEntityOpen(Long l)
 		{
-			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), ClassLiteral<IApiServerEntity>.Value);
+			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), IKVM.Runtime.ClassLiteral<IApiServerEntity>.Value);
 			ApiAttributeValues result = iApiServerEntity.loadKnownOID(session.getWorkflowSession(), entity, l, null);
 			return result;
 		}
@@ -299,7 +299,7 @@ namespace com.hp.ifc.api
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal Hashtable getViews()
 		{
-			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), ClassLiteral<IApiServerEntity>.Value);
+			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), IKVM.Runtime.ClassLiteral<IApiServerEntity>.Value);
 			Hashtable hashtable = iApiServerEntity.getViews(session.getWorkflowSession(), entity);
 			// Key 0 carries the default view and is removed, so callers see only the real views.
 			// The server's table is changed in place.
@@ -323,7 +323,7 @@ namespace com.hp.ifc.api
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public IApiEntity openNew(Long l)
 		{
-			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), ClassLiteral<IApiServerEntity>.Value);
+			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), IKVM.Runtime.ClassLiteral<IApiServerEntity>.Value);
 			ApiAttributeValues values = iApiServerEntity.openNew(session.getWorkflowSession(), entity, null, l);
 			ApiEntity apiEntity;
 			try
@@ -364,7 +364,7 @@ namespace com.hp.ifc.api
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal Hashtable getLabels()
 		{
-			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), ClassLiteral<IApiServerEntity>.Value);
+			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), IKVM.Runtime.ClassLiteral<IApiServerEntity>.Value);
 			Hashtable result = iApiServerEntity.getLabels(session.getWorkflowSession(), entity);
 			return result;
 		}
@@ -406,7 +406,7 @@ namespace com.hp.ifc.api
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public IApiEntity entityOpen(long l)
 		{
-			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), ClassLiteral<IApiServerEntity>.Value);
+			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), IKVM.Runtime.ClassLiteral<IApiServerEntity>.Value);
 			// This long overload uses loadKnownID and never consults the cache.
 			ApiAttributeValues aav = iApiServerEntity.loadKnownID(session.getWorkflowSession(), entity, l, null);
 			return (IApiEntity)entityOpen(aav);
@@ -415,7 +415,7 @@ namespace com.hp.ifc.api
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ApiAttributeValues[] getSpecialList(string str, IApiWhere iaw)
 		{
-			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), ClassLiteral<IApiServerEntity>.Value);
+			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), IKVM.Runtime.ClassLiteral<IApiServerEntity>.Value);
 			// A null where sends a null filter to getList.
 			if (iaw == null)
 			{
@@ -427,7 +427,7 @@ namespace com.hp.ifc.api
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ApiAttributeValues[] findValues(Long l)
 		{
-			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), ClassLiteral<IApiServerEntity>.Value);
+			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), IKVM.Runtime.ClassLiteral<IApiServerEntity>.Value);
 			// l must not be null; longValue() is called on it.
 			ApiAttributeValues[] records = iApiServerEntity.findByView(session.getWorkflowSession(), entity, null, l.longValue());
 			int count = (records == null) ? 0 : records.Length;
@@ -460,7 +460,7 @@ namespace com.hp.ifc.api
 				// Delegating keeps the cache path for an unfiltered search.
 				return findValues();
 			}
-			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), ClassLiteral<IApiServerEntity>.Value);
+			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), IKVM.Runtime.ClassLiteral<IApiServerEntity>.Value);
 			ApiAttributeValues[] records = iApiServerEntity.find(session.getWorkflowSession(), entity, null, iaw.getPureWhere());
 			int count = (records == null) ? 0 : records.Length;
 			log(new StringBuilder().append(Object.instancehelper_getClass(this).getName()).append(".findValues(IApiWhere where)").toString(), new string[1]
@@ -476,7 +476,7 @@ namespace com.hp.ifc.api
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ApiAttributeValues[] findValues(long l, object obj)
 		{
-			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), ClassLiteral<IApiServerEntity>.Value);
+			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), IKVM.Runtime.ClassLiteral<IApiServerEntity>.Value);
 			ApiWhere where = new ApiWhere(l, obj);
 			ApiAttributeValues[] records = iApiServerEntity.find(session.getWorkflowSession(), entity, null, where);
 			int count = (records == null) ? 0 : records.Length;
@@ -495,7 +495,7 @@ namespace com.hp.ifc.api
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ApiAttributeValues[] findValues(long l1, long l2, object obj)
 		{
-			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), ClassLiteral<IApiServerEntity>.Value);
+			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), IKVM.Runtime.ClassLiteral<IApiServerEntity>.Value);
 			ApiWhere where = new ApiWhere(l1, l2, obj);
 			ApiAttributeValues[] records = iApiServerEntity.find(session.getWorkflowSession(), entity, null, where);
 			int count = (records == null) ? 0 : records.Length;
@@ -514,7 +514,7 @@ namespace com.hp.ifc.api
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void delete(Long l)
 		{
-			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), ClassLiteral<IApiServerEntity>.Value);
+			IApiServerEntity iApiServerEntity = (IApiServerEntity)ApiORB.proxyOf(session.getWorkflowSession(), IKVM.Runtime.ClassLiteral<IApiServerEntity>.Value);
 			iApiServerEntity.delete(session.getWorkflowSession(), entity, l);
 			log(new StringBuilder().append(Object.instancehelper_getClass(this).getName()).append(".delete(Long id)").toString(), new string[2]
 			{

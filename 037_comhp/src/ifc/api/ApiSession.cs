@@ -54,7 +54,7 @@ namespace com.hp.ifc.api
 				Class homeClass = Class.forName(str);
 				java.lang.reflect.Constructor constructor = homeClass.getConstructor(new Class[]
 				{
-					ClassLiteral<IApiSession>.Value
+					IKVM.Runtime.ClassLiteral<IApiSession>.Value
 				});
 				apiHome = (IApiHome)constructor.newInstance(new object[]
 				{
@@ -79,7 +79,7 @@ namespace com.hp.ifc.api
 		{
 			// Logs out on the server before the id is dropped from ApiORB, so the id is still
 			// registered while logout is sent.
-			IApiServerSession iApiServerSession = (IApiServerSession)ApiORB.proxyOf(this.workflowSession, ClassLiteral<IApiServerSession>.Value);
+			IApiServerSession iApiServerSession = (IApiServerSession)ApiORB.proxyOf(this.workflowSession, IKVM.Runtime.ClassLiteral<IApiServerSession>.Value);
 			iApiServerSession.logout(this.workflowSession);
 			ApiORB.invalidate(this.workflowSession);
 		}
@@ -123,7 +123,7 @@ namespace com.hp.ifc.api
 			catch (UnknownHostException)
 			{
 			}
-			this.serverSession = (IApiServerSession)AppORB.proxyOf(ClassLiteral<IApiServerSession>.Value, appURL);
+			this.serverSession = (IApiServerSession)AppORB.proxyOf(IKVM.Runtime.ClassLiteral<IApiServerSession>.Value, appURL);
 		}
 
 		public virtual int getWorkflowSession()
@@ -134,7 +134,7 @@ namespace com.hp.ifc.api
 		protected internal virtual void setApplicationSettings(IApiEntity iae)
 		{
 			// A null entity is sent as -1.
-			IApiServerSession iApiServerSession = (IApiServerSession)ApiORB.proxyOf(this.workflowSession, ClassLiteral<IApiServerSession>.Value);
+			IApiServerSession iApiServerSession = (IApiServerSession)ApiORB.proxyOf(this.workflowSession, IKVM.Runtime.ClassLiteral<IApiServerSession>.Value);
 			iApiServerSession.setApplication(this.workflowSession, (iae != null) ? iae.getOID().longValue() : -1L);
 		}
 
@@ -145,7 +145,7 @@ namespace com.hp.ifc.api
 
 		public virtual bool setCurrentAccountPassword(string str)
 		{
-			IApiServerSession iApiServerSession = (IApiServerSession)ApiORB.proxyOf(this.workflowSession, ClassLiteral<IApiServerSession>.Value);
+			IApiServerSession iApiServerSession = (IApiServerSession)ApiORB.proxyOf(this.workflowSession, IKVM.Runtime.ClassLiteral<IApiServerSession>.Value);
 			java.lang.Boolean v = iApiServerSession.setAccountPassword(this.workflowSession, str);
 			return v.booleanValue();
 		}
@@ -178,7 +178,7 @@ namespace com.hp.ifc.api
 				string message = Throwable.instancehelper_toString(ex);
 				throw new RuntimeException(message);
 			}
-			IApiServerSession iApiServerSession = (IApiServerSession)AppORB.proxyOf(ClassLiteral<IApiServerSession>.Value);
+			IApiServerSession iApiServerSession = (IApiServerSession)AppORB.proxyOf(IKVM.Runtime.ClassLiteral<IApiServerSession>.Value);
 			ApiLoginResult loginResult = iApiServerSession.login(str2, str3);
 			return loginResult;
 		}
@@ -200,7 +200,7 @@ namespace com.hp.ifc.api
 				}
 				Throwable.instancehelper_printStackTrace(mapped);
 			}
-			IApiServerSession iApiServerSession = (IApiServerSession)AppORB.proxyOf(ClassLiteral<IApiServerSession>.Value);
+			IApiServerSession iApiServerSession = (IApiServerSession)AppORB.proxyOf(IKVM.Runtime.ClassLiteral<IApiServerSession>.Value);
 			return iApiServerSession.searchPerson(str2, str3, str4, str5);
 		}
 
@@ -219,7 +219,7 @@ namespace com.hp.ifc.api
 				}
 				Throwable.instancehelper_printStackTrace(mapped);
 			}
-			IApiServerSession iApiServerSession = (IApiServerSession)AppORB.proxyOf(ClassLiteral<IApiServerSession>.Value);
+			IApiServerSession iApiServerSession = (IApiServerSession)AppORB.proxyOf(IKVM.Runtime.ClassLiteral<IApiServerSession>.Value);
 			return iApiServerSession.verifySPAccount(l);
 		}
 
@@ -238,14 +238,14 @@ namespace com.hp.ifc.api
 				}
 				Throwable.instancehelper_printStackTrace(mapped);
 			}
-			IApiServerSession iApiServerSession = (IApiServerSession)AppORB.proxyOf(ClassLiteral<IApiServerSession>.Value);
+			IApiServerSession iApiServerSession = (IApiServerSession)AppORB.proxyOf(IKVM.Runtime.ClassLiteral<IApiServerSession>.Value);
 			iApiServerSession.createSPAccount(l);
 		}
 
 		public virtual void setRoleCacheUnfresh()
 		{
 			// The cache is marked unfresh before its version is bumped, both for the same key 202.
-			IAppSrvDispatch iAppSrvDispatch = (IAppSrvDispatch)ApiORB.proxyOf(this.workflowSession, ClassLiteral<IAppSrvDispatch>.Value);
+			IAppSrvDispatch iAppSrvDispatch = (IAppSrvDispatch)ApiORB.proxyOf(this.workflowSession, IKVM.Runtime.ClassLiteral<IAppSrvDispatch>.Value);
 			iAppSrvDispatch.invokeStatic("com.hp.ifc.rep.AppCacheManager", "setAsUnFresh", new object[]
 			{
 				new Long(202L)
@@ -259,13 +259,13 @@ namespace com.hp.ifc.api
 
 		public virtual void setLocale(int i)
 		{
-			IApiServerSession iApiServerSession = (IApiServerSession)ApiORB.proxyOf(this.workflowSession, ClassLiteral<IApiServerSession>.Value);
+			IApiServerSession iApiServerSession = (IApiServerSession)ApiORB.proxyOf(this.workflowSession, IKVM.Runtime.ClassLiteral<IApiServerSession>.Value);
 			iApiServerSession.setLocale(this.workflowSession, i);
 		}
 
 		public virtual string[] lcid2LangAndCountry(int i)
 		{
-			IApiServerSession iApiServerSession = (IApiServerSession)ApiORB.proxyOf(this.workflowSession, ClassLiteral<IApiServerSession>.Value);
+			IApiServerSession iApiServerSession = (IApiServerSession)ApiORB.proxyOf(this.workflowSession, IKVM.Runtime.ClassLiteral<IApiServerSession>.Value);
 			return iApiServerSession.lcid2LangAndCountry(i);
 		}
 

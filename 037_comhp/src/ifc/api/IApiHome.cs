@@ -10,7 +10,6 @@ namespace com.hp.ifc.api
 	public interface IApiHome
 	{
 		
-		public const string REVISION = "$Revision: 6 $";
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		public static class __Fields

@@ -10,7 +10,6 @@ namespace com.hp.ifc.api
 	public interface IUnique
 	{
 		
-		public const string REVISION = "$Revision: 1 $";
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		public static class __Fields

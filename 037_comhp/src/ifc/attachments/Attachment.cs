@@ -4,8 +4,6 @@ using IKVM.Runtime;
 using com.hp.ifc.attachments;
 using com.hp.ifc.types;
 using com.hp.ifc.util;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 using java.lang;
 using java.text;

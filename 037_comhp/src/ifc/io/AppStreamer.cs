@@ -424,7 +424,7 @@ namespace com.hp.ifc.io
                     }
                     writeValue(iads, exception2);
                 }
-                else if (java.io.Serializable.IsInstance(obj))
+                else if ((obj is global::java.io.Serializable))
                 {
                     try
                     {

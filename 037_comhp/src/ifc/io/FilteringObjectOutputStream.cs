@@ -36,7 +36,7 @@ namespace com.hp.ifc.io
 		{
 			"java.io.IOException"
 		})]
-		protected internal override object replaceObject(object obj)
+		protected override object replaceObject(object obj)
 		{
 			// JVM name for a StackTraceElement array, the type that holds a Throwable's stack
 			// trace.

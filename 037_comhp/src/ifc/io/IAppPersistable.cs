@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.io;
-using ikvm.io;
 using java.io;
 using java.lang;
 

@@ -127,7 +127,7 @@ namespace com.hp.ifc.rep
 					{
 						// Each non-null parameter must be Serializable or IAppPersistable, since
 						// parse() streams them; nulls are allowed.
-						global::com.hp.ifc.util.AppDebug.assertTrue(((!(java.io.Serializable.IsInstance(objarr[i])) && !(objarr[i] is global::com.hp.ifc.io.IAppPersistable))?0:1) != 0);
+						global::com.hp.ifc.util.AppDebug.assertTrue(((!((objarr[i] is global::java.io.Serializable)) && !(objarr[i] is global::com.hp.ifc.io.IAppPersistable))?0:1) != 0);
 					}
 				}
 				this.parameters = objarr;

@@ -7,7 +7,6 @@ using com.hp.ifc.types;
 using com.hp.ifc.util.marshal.recordset;
 using com.hp.ifc.util.marshal;
 using com.hp.ifc.io;
-using system;
 
 namespace com.hp.ifc.rep {
 	/// <include file='AppMsg.jdoc' path='doc/class[@name="AppMsg"]/*' />

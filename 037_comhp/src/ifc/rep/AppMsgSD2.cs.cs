@@ -49,12 +49,12 @@ namespace com.hp.ifc.rep
             {
                 // Parameters must be serializable or persistable because they are meant to travel
                 // with the message.
-                com.hp.ifc.util.AppDebug.assertTrue(global::java.io.Serializable.IsInstance(obj1) || obj1 is global::com.hp.ifc.io.IAppPersistable);
+                com.hp.ifc.util.AppDebug.assertTrue((obj1 is global::java.io.Serializable) || obj1 is global::com.hp.ifc.io.IAppPersistable);
                 msg.param1 = obj1;
             }
             if (obj2 != null)
             {
-                com.hp.ifc.util.AppDebug.assertTrue(global::java.io.Serializable.IsInstance(obj2) || obj2 is global::com.hp.ifc.io.IAppPersistable);
+                com.hp.ifc.util.AppDebug.assertTrue((obj2 is global::java.io.Serializable) || obj2 is global::com.hp.ifc.io.IAppPersistable);
                 msg.param2 = obj2;
             }
             return msg.toRuntimeException();
@@ -296,7 +296,7 @@ namespace com.hp.ifc.rep
             msg.entityContext = aoid;
             if (obj != null)
             {
-                com.hp.ifc.util.AppDebug.assertTrue(global::java.io.Serializable.IsInstance(obj) || obj is global::com.hp.ifc.io.IAppPersistable);
+                com.hp.ifc.util.AppDebug.assertTrue((obj is global::java.io.Serializable) || obj is global::com.hp.ifc.io.IAppPersistable);
                 msg.param1 = obj;
             }
             return msg.toRuntimeException();
@@ -310,12 +310,12 @@ namespace com.hp.ifc.rep
             msg.entityContext = aoid;
             if (obj1 != null)
             {
-                com.hp.ifc.util.AppDebug.assertTrue(global::java.io.Serializable.IsInstance(obj1) || obj1 is global::com.hp.ifc.io.IAppPersistable);
+                com.hp.ifc.util.AppDebug.assertTrue((obj1 is global::java.io.Serializable) || obj1 is global::com.hp.ifc.io.IAppPersistable);
                 msg.param1 = obj1;
             }
             if (obj2 != null)
             {
-                com.hp.ifc.util.AppDebug.assertTrue(global::java.io.Serializable.IsInstance(obj2) || obj2 is global::com.hp.ifc.io.IAppPersistable);
+                com.hp.ifc.util.AppDebug.assertTrue((obj2 is global::java.io.Serializable) || obj2 is global::com.hp.ifc.io.IAppPersistable);
                 msg.param2 = obj2;
             }
             return msg.toRuntimeException();
@@ -346,7 +346,7 @@ namespace com.hp.ifc.rep
             msg.attributeContext = aoidarr;
             if (obj != null)
             {
-                com.hp.ifc.util.AppDebug.assertTrue(global::java.io.Serializable.IsInstance(obj) || obj is global::com.hp.ifc.io.IAppPersistable);
+                com.hp.ifc.util.AppDebug.assertTrue((obj is global::java.io.Serializable) || obj is global::com.hp.ifc.io.IAppPersistable);
                 msg.param1 = obj;
             }
             return msg.toRuntimeException();
@@ -362,12 +362,12 @@ namespace com.hp.ifc.rep
             msg.attributeContext = aoidarr;
             if (obj1 != null)
             {
-                com.hp.ifc.util.AppDebug.assertTrue(global::java.io.Serializable.IsInstance(obj1) || obj1 is global::com.hp.ifc.io.IAppPersistable);
+                com.hp.ifc.util.AppDebug.assertTrue((obj1 is global::java.io.Serializable) || obj1 is global::com.hp.ifc.io.IAppPersistable);
                 msg.param1 = obj1;
             }
             if (obj2 != null)
             {
-                com.hp.ifc.util.AppDebug.assertTrue(global::java.io.Serializable.IsInstance(obj2) || obj2 is global::com.hp.ifc.io.IAppPersistable);
+                com.hp.ifc.util.AppDebug.assertTrue((obj2 is global::java.io.Serializable) || obj2 is global::com.hp.ifc.io.IAppPersistable);
                 msg.param2 = obj2;
             }
             return msg.toRuntimeException();
@@ -384,7 +384,7 @@ namespace com.hp.ifc.rep
             msg.attributeContext = aoidarr;
             if (obj != null)
             {
-                com.hp.ifc.util.AppDebug.assertTrue(global::java.io.Serializable.IsInstance(obj) || obj is global::com.hp.ifc.io.IAppPersistable);
+                com.hp.ifc.util.AppDebug.assertTrue((obj is global::java.io.Serializable) || obj is global::com.hp.ifc.io.IAppPersistable);
                 msg.param1 = obj;
             }
             return msg.toString();
@@ -399,12 +399,12 @@ namespace com.hp.ifc.rep
             msg.attributeContext = aoidarr;
             if (obj1 != null)
             {
-                com.hp.ifc.util.AppDebug.assertTrue(global::java.io.Serializable.IsInstance(obj1) || obj1 is global::com.hp.ifc.io.IAppPersistable);
+                com.hp.ifc.util.AppDebug.assertTrue((obj1 is global::java.io.Serializable) || obj1 is global::com.hp.ifc.io.IAppPersistable);
                 msg.param1 = obj1;
             }
             if (obj2 != null)
             {
-                com.hp.ifc.util.AppDebug.assertTrue(global::java.io.Serializable.IsInstance(obj2) || obj2 is global::com.hp.ifc.io.IAppPersistable);
+                com.hp.ifc.util.AppDebug.assertTrue((obj2 is global::java.io.Serializable) || obj2 is global::com.hp.ifc.io.IAppPersistable);
                 msg.param2 = obj2;
             }
             return msg.toString();

@@ -11,7 +11,6 @@ using com.hp.ifc.util;
 using com.hp.ifc.util.marshal;
 using com.hp.ifc.util.marshal.recordset;
 using com.hp.ifc.wf;
-using com.hp.ifc.wf.entityset;
 
 namespace com.hp.ifc.rep
 {

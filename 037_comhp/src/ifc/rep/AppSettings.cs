@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using com.hp.ifc.error;
 using com.hp.ifc.io;
 using com.hp.ifc.ui;
 using com.hp.ifc.util;

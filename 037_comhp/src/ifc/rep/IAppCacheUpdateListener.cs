@@ -4,7 +4,6 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.rep;
 using com.hp.ifc.types;
-using ikvm.lang;
 
 namespace com.hp.ifc.rep
 {

@@ -2,8 +2,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.rep;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 using java.lang;
 
@@ -18,22 +16,18 @@ namespace com.hp.ifc.rep
         /// <summary>
         /// Data view info files.
         /// </summary>
-        public const string DATA_VIEW_INFO = ".dvi";
         
         /// <summary>
         /// Advanced find query files.
         /// </summary>
-        public const string ADVANCED_FIND_QUERY_INFO = ".afq";
         
         /// <summary>
         /// Menu and toolbar files, the ones loadAdminConsoleAtb loads.
         /// </summary>
-        public const string MENU_TOOLBAR_INFO = ".atb";
         
         /// <summary>
         /// Must match the copy in __Fields.
         /// </summary>
-        public const string REVISION = "$Revision: 5 $";
         
         [HideFromJava]
         public static class __Fields

@@ -6,8 +6,6 @@ using com.hp.ifc.io;
 using com.hp.ifc.rep;
 using com.hp.ifc.types;
 using com.hp.ifc.util;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 using java.lang;
 
@@ -22,7 +20,6 @@ namespace com.hp.ifc.rep
         /// <summary>
         /// Must match the copy in __Fields.
         /// </summary>
-        public const string REVISION = "$Revision: 5 $";
         
         /// <summary>
         /// getID and setID use AppOID.

@@ -4,7 +4,6 @@ using IKVM.Runtime;
 using com.hp.ifc.rep;
 using com.hp.ifc.types;
 using com.hp.ifc.wf;
-using ikvm.lang;
 using java.lang;
 
 namespace com.hp.ifc.rep

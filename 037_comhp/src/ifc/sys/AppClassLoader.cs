@@ -111,7 +111,7 @@ namespace com.hp.ifc.sys
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.Throws(new string[]{"java.lang.ClassNotFoundException"})]
-		protected internal override java.lang.Class loadClass(string name, bool resolve)
+		protected override java.lang.Class loadClass(string name, bool resolve)
 		{
 			java.lang.Class c = null;
 			try

@@ -3,8 +3,6 @@ using System.IO;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.sys;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 
 namespace com.hp.ifc.sys
@@ -18,11 +16,8 @@ namespace com.hp.ifc.sys
         /// <summary>
         /// State codes 1 to 3; 0 is not used.
         /// </summary>
-        public const int STARTED = 1;
         
-        public const int STOPPED = 2;
         
-        public const int PAUSED = 3;
         
         /// <summary>
         /// Startup and resume may throw IOException.

@@ -2,8 +2,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.sys;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 using java.lang;
 using java.util;
@@ -19,7 +17,6 @@ namespace com.hp.ifc.sys
         /// <summary>
         /// Must match the copy in __Fields.
         /// </summary>
-        public const string REVISION = "$Revision: 1 $";
         
         void systemEvent(com.hp.ifc.sys.AppSystemEvent appSystemEvent);
         

@@ -124,13 +124,6 @@ namespace com.hp.ifc.types
 			return values.keys();
 		}
 		
-		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(global::com.hp.ifc.types.ApiMap b)
-		{
-			global::java.io.Serializable __dummy;
-			__dummy.__IKVM_this = (global::java.lang.Object)b;
-			return __dummy;
-		}
 		
 		[global::System.Security.SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using ikvm.lang;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.rep;

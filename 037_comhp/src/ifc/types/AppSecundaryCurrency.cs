@@ -1,5 +1,4 @@
 using System;
-using ikvm.lang;
 using java.lang;
 using com.hp.ifc.wf;
 using com.hp.ifc.rep;

@@ -2,8 +2,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.types;
-using ikvm.io;
-using ikvm.lang;
 using java.lang;
 
 namespace com.hp.ifc.types
@@ -17,7 +15,6 @@ namespace com.hp.ifc.types
         /// <summary>
         /// Must match the copy in __Fields.
         /// </summary>
-        public const string REVISION = "$Revision: 2 $";
         
         /// <summary>
         /// Returns the plain where clause.

@@ -13,7 +13,6 @@ namespace com.hp.ifc.types {
 public interface IAppDataType {
 
     /** Version control */
-    public const String REVISION = "$Revision: 6 $";
 
     /// <summary>
     /// Every member here takes its behaviour from the implementing type, so callers should treat
@@ -41,6 +40,11 @@ public interface IAppDataType {
     /// </summary>
     void                validate(AppSession s, AppAttributeInfo aai, object obj);
     java.lang.Class     getJavaType();
-};
+    [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: 6 $";
+        }
+    };
 
 }

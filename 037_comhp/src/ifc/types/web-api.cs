@@ -30,13 +30,6 @@ namespace com.hp.ifc.types
 			this.GetObjectData(info, context);
 		}
 		
-		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(ApiWhere value)
-		{
-			global::java.io.Serializable __dummy;
-			__dummy.__n419d09ce27d40ccf8a2fb2a7 = value;
-			return __dummy;
-		}
 
 		private bool matchCase;
 		private ApiMap criteria;
@@ -237,13 +230,6 @@ namespace com.hp.ifc.types
 				return value;
 			}
 
-			[HideFromJava]
-			public static implicit operator global::java.io.Serializable(Contain value)
-			{
-				global::java.io.Serializable __dummy;
-				__dummy.__n419d09ce27d40ccf8a2fb2a7 = value;
-				return __dummy;
-			}
 
 			[HideFromJava]
 			[SecurityCritical]
@@ -298,13 +284,6 @@ namespace com.hp.ifc.types
 				return toValue;
 			}
 
-			[HideFromJava]
-			public static implicit operator global::java.io.Serializable(Range value)
-			{
-				global::java.io.Serializable __dummy;
-				__dummy.__n419d09ce27d40ccf8a2fb2a7 = value;
-				return __dummy;
-			}
 
 			[HideFromJava]
 			[SecurityCritical]
@@ -623,13 +602,6 @@ namespace com.hp.ifc.types
 			this.daysUntilPasswordExpiration = passwordExpiration;
 		}
 		
-		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(ApiLoginResult value)
-		{
-			global::java.io.Serializable __dummy;
-			__dummy.__n419d09ce27d40ccf8a2fb2a7 = value;
-			return __dummy;
-		}
 		
 		[HideFromJava]
 		[SecurityCritical]

@@ -7,7 +7,6 @@ namespace com.hp.ifc.ui
 public interface IOVComponent {
 
     /** Version control */
-    public const String REVISION = "$Revision: 1 $";
 
 	/// <summary>
 	/// Gives each screen component a wrapper over a Swing component, which getJComponent hands back
@@ -40,6 +39,11 @@ public interface IOVComponent {
 	/// </summary>
 	void setParent(IOVComponent iovc);
 	IOVComponent getParent();
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: 1 $";
+        }
     };
 
 }

@@ -14,7 +14,6 @@ public interface IOVComponentContainer : IOVComponent
     {
 
     /** Version control */
-    public const String REVISION = "$Revision: 1 $";
 
 	/// <summary>
 	/// Setting enabled on a container is declared here again beside the base component's version.
@@ -36,6 +35,11 @@ public interface IOVComponentContainer : IOVComponent
 		iovccl);
 	void removeListener(IOVComponentContainerListener iovccl);
 	void setBorder(OVBorder ovb);
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: 1 $";
+        }
     };
 
 }

@@ -7,7 +7,6 @@ namespace com.hp.ifc.ui
 {
 public interface IOVComponentListener {
     /** Version control */
-    public const String REVISION = "$Revision: $";
 
 	/// <summary>
 	/// Kept separate from mouse clicks so a listener can tell edits made by the user apart from
@@ -15,6 +14,11 @@ public interface IOVComponentListener {
 	/// </summary>
 	void userChange(OVChangeEvent ovce);
 	void mouseClicked(OVMouseEvent ovme);
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: $";
+        }
     };
 
 }

@@ -10,7 +10,6 @@ namespace com.hp.ifc.ui {
 public interface IOVDataField {
 
     /** Version control */
-    public const String REVISION = "$Revision: 1 $";
 
 	/// <summary>
 	/// The label width is kept apart from the field so containers can line labels up across fields.
@@ -50,6 +49,11 @@ public interface IOVDataField {
 	OVButtonGroup getButtons();
 	void addListener(IOVDataFieldListener   iovdfl);
 	void removeListener(IOVDataFieldListener iovdfl);
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: 1 $";
+        }
     };
 
 }

@@ -9,7 +9,6 @@ namespace com.hp.ifc.ui {
 public interface IOVDataFieldContainer : IOVComponent {
 
     /** Version control */
-    public const String REVISION = "$Revision: 1 $";
 
 	/// <summary>
 	/// The forced add and remove calls take a plain component, unlike the data-field overloads
@@ -30,6 +29,11 @@ public interface IOVDataFieldContainer : IOVComponent {
 	void propagateVerticalWeight(IOVDataFieldContainer iovdfc);
 	bool validate();
 	void addVerticalGlue();
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: 1 $";
+        }
     };
 
 }

@@ -7,12 +7,16 @@ namespace com.hp.ifc.ui
 public interface IOVDataFieldListener {
 
     /** Version control */
-    public const String REVISION = "$Revision: 1 $";
 
     /// <summary>
     /// Gets the field along with the new value, so one listener can serve several fields.
     /// </summary>
     void valueChanged(IOVDataField iovdf, object obj);
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: 1 $";
+        }
     };
 
 }

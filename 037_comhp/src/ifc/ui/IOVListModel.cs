@@ -7,7 +7,6 @@ namespace com.hp.ifc.ui
 public interface IOVListModel {
 
     /** Version control */
-    public const String REVISION = "$Revision: 1 $";
 
     void removeAll();
     void addItem(OVListItem ovli);
@@ -26,6 +25,11 @@ public interface IOVListModel {
     OVListItem[] getSelectedItems();
     void setSelected(int i);
     int getSelected();
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: 1 $";
+        }
     };
 
 }

@@ -7,12 +7,16 @@ namespace com.hp.ifc.ui {
 public interface IOVPropertyGroupListener {
 
     /** Version control */
-    public const String REVISION = "$Revision: $";
 
     /// <summary>
     /// The flag gives the new selection state, so one callback covers both select and deselect.
     /// </summary>
     void selectionChanged(OVPropertyGroup ovpg, bool selected);
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: $";
+        }
     };
 
 }

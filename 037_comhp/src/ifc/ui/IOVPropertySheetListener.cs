@@ -7,13 +7,17 @@ namespace com.hp.ifc.ui {
 public interface IOVPropertySheetListener {
 
     /** Version control */
-    public const String REVISION = "$Revision: 1 $";
 
 
     /// <summary>
     /// Gets the edited object together with the property set to apply to it.
     /// </summary>
     void applyChanges(object o, OVPropertySet ovps);
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: 1 $";
+        }
     };
 
 }

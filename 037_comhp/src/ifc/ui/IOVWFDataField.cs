@@ -10,7 +10,6 @@ namespace com.hp.ifc.ui
 public interface IOVWFDataField {
 
     /** Version control */
-    public const string REVISION = "$Revision: 1 $";
 
     /// <summary>
     /// Adds this field's attribute to a selection so the value gets fetched along with the rest.
@@ -31,6 +30,11 @@ public interface IOVWFDataField {
     AppAttributeInfo     getAttributeInfo();
     void              setAttributeInfo(AppAttributeInfo aai);
 
-};
+    [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const string REVISION = "$Revision: 1 $";
+        }
+    };
 
 }

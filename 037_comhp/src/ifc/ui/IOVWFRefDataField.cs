@@ -11,7 +11,6 @@ namespace com.hp.ifc.ui {
 public interface IOVWFRefDataField {
 
     /** Version control */
-    public const String REVISION = "$Revision: 1 $";
 
 	/// <summary>
 	/// Reference fields hold an object id, so the value can be read directly as an id.
@@ -23,6 +22,11 @@ public interface IOVWFRefDataField {
 	void setWhere(AppWhere aw);
 	AppWhere getWhere();
 	void activateList();
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: 1 $";
+        }
     };
 
 }

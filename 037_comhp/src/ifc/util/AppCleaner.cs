@@ -12,7 +12,7 @@ internal sealed class AppCleaner : java.lang.Thread
   internal java.util.Vector helpers;
 
   [HideFromJava]
-  static AppCleaner() => java.lang.Thread.__n3f1040d18b54b1c2cd1e4b5e();
+  static AppCleaner() { }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal AppCleaner()

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using ikvm.@internal;
-using ikvm.extensions;
 using IKVM.Runtime;
 using java.awt;
 using java.awt.@event;

@@ -66,7 +66,6 @@ namespace com.hp.ifc.util
             {
                 java.lang.ClassNotFoundException mapped = ByteCodeHelper.MapException<java.lang.ClassNotFoundException>(ex, ByteCodeHelper.MapFlags.NoRemapping);
                 string message = java.lang.Throwable.instancehelper_getMessage(mapped);
-                java.lang.Throwable.__n350b49d78442d68bfb57f494();
                 throw new java.lang.NoClassDefFoundError(message);
             }
 
@@ -134,7 +133,6 @@ namespace com.hp.ifc.util
                     }
                     else
                     {
-                        java.lang.Long.__n3f1040d18b54b1c2cd1e4b5e();
                         sessionId = new java.lang.Long((long)com.hp.ifc.wf.AppWorkflowManager.getCurrentSession().getID());
                     }
 
@@ -194,7 +192,6 @@ namespace com.hp.ifc.util
                     }
                     else
                     {
-                        java.lang.Boolean.__n3f1040d18b54b1c2cd1e4b5e();
                         changed = new java.lang.Boolean(iae.isChanged());
                     }
 
@@ -215,7 +212,6 @@ namespace com.hp.ifc.util
                         }
                         else
                         {
-                            java.lang.Boolean.__n3f1040d18b54b1c2cd1e4b5e();
                             targetChanged = new java.lang.Boolean(iae.isChanged());
                         }
 
@@ -312,7 +308,6 @@ namespace com.hp.ifc.util
                         com.hp.ifc.util.ps.IAppEntityUsageManager manager = (com.hp.ifc.util.ps.IAppEntityUsageManager)com.hp.ifc.sys.AppORB.proxyOf(managerClass);
                         java.lang.Long entityId = iae.getID().toLong();
                         java.lang.Long entityInfoId = iae.getEntityInfo().getID().toLong();
-                        java.lang.Long.__n3f1040d18b54b1c2cd1e4b5e();
                         manager.unregisterUsage(entityId, entityInfoId, new java.lang.Long((long)com.hp.ifc.wf.AppWorkflowManager.getCurrentSession().getID()));
                     }
                 }
@@ -485,7 +480,6 @@ namespace com.hp.ifc.util
                 {
                     java.lang.ClassNotFoundException mapped = ByteCodeHelper.MapException<java.lang.ClassNotFoundException>(ex, ByteCodeHelper.MapFlags.NoRemapping);
                     string message = java.lang.Throwable.instancehelper_getMessage(mapped);
-                    java.lang.Throwable.__n350b49d78442d68bfb57f494();
                     throw new java.lang.NoClassDefFoundError(message);
                 }
 
@@ -552,13 +546,6 @@ namespace com.hp.ifc.util
                 return structCallerId;
             }
 
-            [HideFromJava]
-            public static implicit operator java.io.Serializable(EntityUsageInfoStruct value)
-            {
-                java.io.Serializable wrapper;
-                wrapper.__n419d09ce27d40ccf8a2fb2a7 = value;
-                return wrapper;
-            }
 
             [System.Security.SecurityCritical]
             [HideFromJava]
@@ -651,13 +638,6 @@ namespace com.hp.ifc.util
                     return refresh;
                 }
 
-                [HideFromJava]
-                public static implicit operator java.io.Serializable(EntityUsageInfoStructTupple value)
-                {
-                    java.io.Serializable wrapper;
-                    wrapper.__n419d09ce27d40ccf8a2fb2a7 = value;
-                    return wrapper;
-                }
 
                 [HideFromJava]
                 [System.Security.SecurityCritical]

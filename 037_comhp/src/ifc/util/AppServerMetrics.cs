@@ -244,11 +244,6 @@ namespace com.hp.ifc.util
 				averageLoad = ois.readDouble();
 			}
 
-			[global::IKVM.Attributes.HideFromJava]
-			public static implicit operator global::java.io.Serializable(global::com.hp.ifc.util.AppServerMetrics.Transaction value)
-			{
-				return global::java.io.Serializable.Cast(value);
-			}
 
 			[global::System.Security.SecurityCritical]
 			[global::IKVM.Attributes.HideFromJava]
@@ -389,11 +384,6 @@ namespace com.hp.ifc.util
 				return result;
 			}
 
-			[global::IKVM.Attributes.HideFromJava]
-			public static implicit operator global::java.io.Serializable(global::com.hp.ifc.util.AppServerMetrics.Metrics value)
-			{
-				return global::java.io.Serializable.Cast(value);
-			}
 
 			[global::System.Security.SecurityCritical]
 			[global::IKVM.Attributes.HideFromJava]

@@ -6,10 +6,6 @@ public interface IAppCancelable {
     /// <summary>
     /// Cancel state codes go from none, through rejected and requested, to fully cancelled.
     /// </summary>
-    public const int NOT_CANCELLED = 0;
-    public const int REJECTED = 1;
-    public const int REQUESTED = 2;
-    public const int CANCELLED = 3;
 
 	bool shouldPause();
 	int getCancelState();
@@ -19,6 +15,14 @@ public interface IAppCancelable {
 	int cancel(object obj);
 	void doPause();
 	void doResume();
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const int NOT_CANCELLED = 0;
+            public const int REJECTED = 1;
+            public const int REQUESTED = 2;
+            public const int CANCELLED = 3;
+        }
     };
 
 }

@@ -8,12 +8,16 @@ namespace com.hp.ifc.util {
 public interface IAppComparable {
 
     /** Version control */
-    public const String REVISION = "$Revision: 1 $";
    
     /// <summary>
     /// Follows the usual sign rule: negative, zero or positive for less, equal or greater.
     /// </summary>
     int compareTo(object obj);
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: 1 $";
+        }
     };
 
 }

@@ -2269,6 +2269,14 @@ namespace com.hp.ifc.wf
 			return iae;
 		}
 		
+		// The form with one template entity per id that IAppEntitySet names and the overload above calls; its body
+		// is not among the converted sources (AppMultiEntitySet overrides the one-template form with its own).
+		[global::IKVM.Attributes.Throws(new string[] { "java.lang.Exception" })]
+		public virtual global::com.hp.ifc.wf.IAppEntitySet multiUpdate(global::com.hp.ifc.types.AppOID[] aappoid, global::com.hp.ifc.wf.IAppEntity[] aiae)
+		{
+			throw new global::java.lang.UnsupportedOperationException("multiUpdate of " + global::java.lang.Object.instancehelper_getClass(this).getName() + " is not in the sources.");
+		}
+
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.Throws(new string[] { "java.lang.Exception" })]
 		public virtual global::com.hp.ifc.wf.IAppEntitySet multiUpdate(global::com.hp.ifc.types.AppOID[] aappoid, global::com.hp.ifc.wf.IAppEntity iae)
 		{

@@ -239,7 +239,7 @@ namespace com.hp.ifc.wf
 		/// Checks the attribute path of the field. Returns false for a null field.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static global::System.Boolean isOrderedCodeText(global::com.hp.ifc.rep.views.AppFieldInfo afi)
+		public static global::System.Boolean isOrderedCodeText(global::com.hp.ifc.rep.AppFieldInfo afi)
 		{
 			return afi != null && com.hp.ifc.wf.AppCodes.isOrderedCodeText(afi.getAttribute());
 		}

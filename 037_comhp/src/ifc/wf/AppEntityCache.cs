@@ -196,7 +196,7 @@ namespace com.hp.ifc.wf {
                     // Filtering errors are logged and the method returns null.
                     try {
                         appRecordset = filter(appSCPair, appQuery.getAttributeSelection(), appQuery.getWhere());
-                    } catch (System.Exception e) {
+                    } catch (global::System.Exception e) {
                         com.hp.ifc.util.AppDebug.printStackTrace(e);
                     }
                 } else if (com.hp.ifc.util.AppCompilerDirectives.CACHEDEBUG) {
@@ -295,7 +295,7 @@ namespace com.hp.ifc.wf {
                     if (com.hp.ifc.util.AppCompilerDirectives.CACHEDEBUG) {
                         com.hp.ifc.util.AppDebug.println(new java.lang.StringBuffer().append("                ").append(appEntityHome.getEntityInfo().getText()).append(": loaded from file").toString());
                     }
-                } catch (System.Exception) {
+                } catch (global::System.Exception) {
                     // We were unsuccessful in reading the cache locally, but here that is not an issue
                     cachedRecordset = appEntityHome.find(cachedSelection, null, false, true, false);
                     appWfQuery = new AppWfQuery(cachedRecordset, cachedSelection);
@@ -356,7 +356,7 @@ namespace com.hp.ifc.wf {
                     appRecordsetFilter = getFilter(appWhere, appSCPair, fieldMap);
                 } catch (FilterTooDifficultException) {
                     return null;
-                } catch (System.Exception e) {
+                } catch (global::System.Exception e) {
                     com.hp.ifc.util.AppLog.log(e);
                 }
                 
@@ -380,7 +380,7 @@ namespace com.hp.ifc.wf {
                     appSCPair.rset.setFilter(null);
                     return appRecordsetClone;
                 }
-            } catch (System.Exception e2) {
+            } catch (global::System.Exception e2) {
                 com.hp.ifc.util.AppDebug.printStackTrace(e2);
                 throw new java.lang.Exception();
             }
@@ -530,7 +530,7 @@ namespace com.hp.ifc.wf {
             return cachedSelection;
         }
         
-        protected override void finalize() {
+        public override void finalize() {
             base.finalize();
             if (com.hp.ifc.util.AppCompilerDirectives.CACHEDEBUG) {
                 com.hp.ifc.util.AppDebug.println(new java.lang.StringBuffer().append("                ").append(entityInfo.getText()).append(": is finalized.").toString());
@@ -551,12 +551,12 @@ namespace com.hp.ifc.wf {
         /// Signals that a where clause cannot be evaluated on the cached columns. filter catches it
         /// and returns null. The protected constructor supports .NET serialization.
         /// </summary>
-        [System.Serializable]
+        [global::System.Serializable]
         internal sealed class FilterTooDifficultException : RuntimeException {
             public FilterTooDifficultException() : base("Filter too difficult. Can not use cache.") {
             }
             
-            protected FilterTooDifficultException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+            protected FilterTooDifficultException(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
             }
         }
         

@@ -18,7 +18,7 @@ namespace com.hp.ifc.wf {
         /// detached records and records created without a result set. v3 always gets this set
         /// appended so the caller can run afterCommit on it.
         /// </summary>
-        protected internal override void saveChanges(AppTransactionEx ate, java.util.Vector v1, java.util.Vector v2, java.util.Vector v3) {
+        internal override void saveChanges(AppTransactionEx ate, java.util.Vector v1, java.util.Vector v2, java.util.Vector v3) {
             AppIdSet appIdSet = new AppIdSet();
             java.util.Enumeration enumeration = deletedRecords.elements();
             while (enumeration.hasMoreElements()) {

@@ -311,7 +311,6 @@ namespace com.hp.ifc.wf
 							if (resultFields[fieldIndex].getType() == 6)
 							{
 								AppField dateField = resultFields[fieldIndex];
-								AppCalendar.zs();
 								dateField.setDate(new AppCalendar((java.lang.Double)value).getTime());
 							}
 							else

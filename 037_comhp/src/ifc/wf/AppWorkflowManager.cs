@@ -33,7 +33,7 @@ namespace com.hp.ifc.wf
 		{
 			// The whole login is serialized on the class lock. openReceiver and failedLogoutsInUse
 			// take the same lock, and re-entering it from this thread is allowed.
-			lock (ClassLiteral<AppWorkflowManager>.Value)
+			lock (IKVM.Runtime.ClassLiteral<AppWorkflowManager>.Value)
 			{
 				AppSystem.batchProgress(5, 100);
 				AppARM appARM = new AppARM("WFConnect");
@@ -192,7 +192,7 @@ namespace com.hp.ifc.wf
 			bool result;
 			// Test and set happen under the class lock, so only one caller at a time runs the
 			// retry loop.
-			lock (ClassLiteral<AppWorkflowManager>.Value)
+			lock (IKVM.Runtime.ClassLiteral<AppWorkflowManager>.Value)
 			{
 				if (AppWorkflowManager.chkLogoutsRunning)
 				{
@@ -231,7 +231,7 @@ namespace com.hp.ifc.wf
 
 		private static int openReceiver(int port)
 		{
-			lock (ClassLiteral<AppWorkflowManager>.Value)
+			lock (IKVM.Runtime.ClassLiteral<AppWorkflowManager>.Value)
 			{
 				if (AppWorkflowManager.receiverOpened)
 				{

@@ -10,7 +10,6 @@ namespace com.hp.ifc.wf {
 public interface IAppDataConsumer {
 
     /** Version control */
-    public const String REVISION = "$Revision: 1 $";
 
 	/// <summary>
 	/// The consumer keeps a link to its provider, which in turn is handed the consumer on each
@@ -20,6 +19,11 @@ public interface IAppDataConsumer {
 	IAppDataProvider getDataProvider();
 	AppEntityInfo getEntityInfo();
 	void setEntityInfo(AppEntityInfo aei);
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: 1 $";
+        }
     };
 
 }

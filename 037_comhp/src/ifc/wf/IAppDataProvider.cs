@@ -11,7 +11,6 @@ namespace com.hp.ifc.wf {
 public interface IAppDataProvider {
 
     /** Version control */
-    public const String REVISION = "$Revision: 1 $";
 
     /// <summary>
     /// Passes the consumer in, so results can depend on who is asking.
@@ -23,6 +22,11 @@ public interface IAppDataProvider {
     AppWhere getListWhere(IAppDataConsumer iadc, AppWhere aw);
     int count(IAppDataConsumer iadc, AppWhere aw);
     AppEntityInfo getEntityInfo();
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: 1 $";
+        }
     };
 
 }

@@ -8,11 +8,15 @@ namespace com.hp.ifc.wf {
 public interface IAppEntityHomeListener : java.util.EventListener {
 
     /** Version control */
-    public const String REVISION = "$Revision: 1 $";
 	/// <summary>
 	/// The int code and the object payload are read as the home defines them.
 	/// </summary>
 	void homeEvent(AppEntityHome aeh, int i, object obj);
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: 1 $";
+        }
     };
 
 }

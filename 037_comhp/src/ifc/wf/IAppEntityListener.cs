@@ -8,11 +8,15 @@ namespace com.hp.ifc.wf {
 public interface IAppEntityListener : java.util.EventListener {
 
     /** Version control */
-    public const string REVISION = "$Revision: 3 $";
 	/// <summary>
 	/// Gets the record that raised the event together with the event itself.
 	/// </summary>
 	void entityEvent(IAppEntity iae, AppEntityEvent aee);
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const string REVISION = "$Revision: 3 $";
+        }
     };
 
 }

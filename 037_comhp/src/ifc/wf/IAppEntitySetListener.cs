@@ -7,11 +7,15 @@ namespace com.hp.ifc.wf {
 public interface IAppEntitySetListener : java.util.EventListener {
 
     /** Version control */
-    public const String REVISION = "$Revision: 3 $";
 	/// <summary>
 	/// The int code and the object payload are read as the set defines them.
 	/// </summary>
 	void entitySetEvent(IAppEntitySet iaes, int i, object obj);
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: 3 $";
+        }
     };
 
 }

@@ -5,12 +5,16 @@ namespace com.hp.ifc.wf {
 public interface IAppSessionListener {
 
     /** Version control */
-    public const String REVISION = "$Revision: 9 $";
 
     /// <summary>
     /// Called with the record once it has been saved.
     /// </summary>
     void entitySaved(IAppEntity iae);
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: 9 $";
+        }
     };
 
 }

@@ -1,7 +1,6 @@
 using IKVM.Runtime;
 using com.hp.ifc.types;
 using com.hp.ifc.util;
-using com.hp.init;
 
 namespace com.hp.ifc.wf {
   /// <summary>

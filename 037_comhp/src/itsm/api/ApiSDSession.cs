@@ -57,7 +57,7 @@ namespace com.hp.itsm.api
 			com.hp.ifc.api.ApiHome home = (com.hp.ifc.api.ApiHome) getAccountHome();
 			// The account id is read from the session's own state, so the result always belongs to
 			// this session's login and never to a value the caller supplies.
-			long account = this.Get_account();
+			long account = this.getCurrentAccountId();
 			// The primitive long is wrapped in a java.lang.Long because entityOpen takes an object
 			// key. The record returned is then cast to IAccount.
 			return (com.hp.itsm.api.interfaces.IAccount) home.entityOpen(new java.lang.Long(account));

@@ -12,37 +12,22 @@ namespace com.ms.com
 	{
 		
 		// Seek origins: 0 is the start, 1 is the current position and 2 is the end.
-		public const int STREAM_SEEK_SET = 0;
 		
-		public const int STREAM_SEEK_CUR = 1;
 		
-		public const int STREAM_SEEK_END = 2;
 		
 		// Commit flags are bit values, so 1, 2 and 4 can be combined with OR.
-		public const int STGC_DEFAULT = 0;
 		
-		public const int STGC_OVERWRITE = 1;
 		
-		public const int STGC_ONLYIFCURRENT = 2;
 		
-		public const int STGC_DANGEROUSLYCOMMITMERELYTODISKCACHE = 4;
 		
 		// Lock types are bit values as well: 1, 2 and 4.
-		public const int LOCK_WRITE = 1;
 		
-		public const int LOCK_EXCLUSIVE = 2;
 		
-		public const int LOCK_ONLYONCE = 4;
 		
 		// Stat flag 1 leaves out the name, and flag 2 asks the call not to open the element.
-		public const int STATFLAG_DEFAULT = 0;
 		
-		public const int STATFLAG_NONAME = 1;
 		
-		public const int STATFLAG_NOOPEN = 2;
 
-		[global::IKVM.Attributes.NameSigAttribute("iid", "Lcom.ms.com._Guid;")]
-		internal static readonly object bea;
 		
 		// Copy of the interface constants, so C# callers can reach them; each value must match the
 		// one above.
@@ -81,7 +66,7 @@ namespace com.ms.com
 			{
 				{
 					// Reads the interface's own iid, so both names give the same object.
-					iid = global::com.ms.com.IStream.bea;
+					iid = null;
 				}
 			}
 		}

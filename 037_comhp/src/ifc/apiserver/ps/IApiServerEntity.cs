@@ -6,8 +6,6 @@ using com.hp.ifc.types;
 using com.hp.ifc.util;
 using com.hp.ifc.util.marshal;
 using com.hp.ifc.util.marshal.recordset;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 using java.lang;
 using java.text;
@@ -27,7 +25,6 @@ namespace com.hp.ifc.apiserver.ps
         /// Source-control keyword text; the nested __Fields copy repeats it, so change both
         /// together.
         /// </summary>
-        public const string REVISION = "$Revision: 12 $";
         
         /// <summary>
         /// Takes the object id as a primitive long, so it cannot be null; loadKnownOID takes it

@@ -7,8 +7,6 @@ using com.hp.ifc.types;
 using com.hp.ifc.util;
 using com.hp.ifc.util.marshal;
 using com.hp.ifc.util.marshal.recordset;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 using java.lang;
 using java.text;

@@ -41,7 +41,7 @@ namespace com.hp.ifc.apiserver.ps
 				if (x == null) throw;
 				// Checked Java exceptions from the call are wrapped by __runtimeException, so
 				// callers only ever see unchecked failures from this proxy.
-				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(x));
+				throw (__runtimeException(x));
 			}
 		}
 
@@ -60,7 +60,7 @@ namespace com.hp.ifc.apiserver.ps
 			{
 				global::java.lang.Exception x = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(cause, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (x == null) throw;
-				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(x));
+				throw (__runtimeException(x));
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace com.hp.ifc.apiserver.ps
 			{
 				global::java.lang.Exception x = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(cause, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (x == null) throw;
-				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(x));
+				throw (__runtimeException(x));
 			}
 		}
 
@@ -92,7 +92,7 @@ namespace com.hp.ifc.apiserver.ps
 			{
 				global::java.lang.Exception x = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(cause, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (x == null) throw;
-				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(x));
+				throw (__runtimeException(x));
 			}
 		}
 
@@ -109,7 +109,7 @@ namespace com.hp.ifc.apiserver.ps
 			{
 				global::java.lang.Exception x = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(cause, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (x == null) throw;
-				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(x));
+				throw (__runtimeException(x));
 			}
 		}
 
@@ -125,7 +125,7 @@ namespace com.hp.ifc.apiserver.ps
 			{
 				global::java.lang.Exception x = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(cause, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (x == null) throw;
-				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(x));
+				throw (__runtimeException(x));
 			}
 		}
 
@@ -143,7 +143,7 @@ namespace com.hp.ifc.apiserver.ps
 			{
 				global::java.lang.Exception x = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(cause, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (x == null) throw;
-				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(x));
+				throw (__runtimeException(x));
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace com.hp.ifc.apiserver.ps
 			{
 				global::java.lang.Exception x = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(cause, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (x == null) throw;
-				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(x));
+				throw (__runtimeException(x));
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace com.hp.ifc.apiserver.ps
 			{
 				global::java.lang.Exception x = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(cause, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (x == null) throw;
-				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(x));
+				throw (__runtimeException(x));
 			}
 		}
 
@@ -193,7 +193,7 @@ namespace com.hp.ifc.apiserver.ps
 			{
 				global::java.lang.Exception x = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(cause, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (x == null) throw;
-				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(x));
+				throw (__runtimeException(x));
 			}
 		}
 
@@ -210,7 +210,7 @@ namespace com.hp.ifc.apiserver.ps
 			{
 				global::java.lang.Exception x = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(cause, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (x == null) throw;
-				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(x));
+				throw (__runtimeException(x));
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace com.hp.ifc.apiserver.ps
 			{
 				global::java.lang.Exception x = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(cause, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (x == null) throw;
-				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(x));
+				throw (__runtimeException(x));
 			}
 		}
 
@@ -242,7 +242,7 @@ namespace com.hp.ifc.apiserver.ps
 			{
 				global::java.lang.Exception x = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(cause, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (x == null) throw;
-				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(x));
+				throw (__runtimeException(x));
 			}
 		}
 
@@ -257,7 +257,7 @@ namespace com.hp.ifc.apiserver.ps
 			{
 				global::java.lang.Exception x = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(cause, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (x == null) throw;
-				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(x));
+				throw (__runtimeException(x));
 			}
 		}
 
@@ -274,7 +274,7 @@ namespace com.hp.ifc.apiserver.ps
 			{
 				global::java.lang.Exception x = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(cause, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (x == null) throw;
-				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(x));
+				throw (__runtimeException(x));
 			}
 		}
 

@@ -32,56 +32,56 @@ namespace com.hp.ifc.apiserver.ps
 				// slot stays null.
 				Method[] array = new Method[15];
 				// Parameter types must match the declaration exactly. Long.TYPE is primitive long
-				// and ClassLiteral<Long> is boxed java.lang.Long. Any mismatch throws
+				// and IKVM.Runtime.ClassLiteral<Long> is boxed java.lang.Long. Any mismatch throws
 				// NoSuchMethodException, which is caught below.
 				array[0] = @class.getDeclaredMethod("find", new Class[]
 				{
 					Integer.TYPE,
 					Long.TYPE,
-					ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value,
-					ClassLiteral<com.hp.ifc.types.ApiWhere>.Value
+					IKVM.Runtime.ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value,
+					IKVM.Runtime.ClassLiteral<com.hp.ifc.types.ApiWhere>.Value
 				}, GetCallerId());
 				array[1] = @class.getDeclaredMethod("delete", new Class[]
 				{
 					Integer.TYPE,
 					Long.TYPE,
-					ClassLiteral<Long>.Value
+					IKVM.Runtime.ClassLiteral<Long>.Value
 				}, GetCallerId());
 				array[2] = @class.getDeclaredMethod("insert", new Class[]
 				{
 					Integer.TYPE,
 					Long.TYPE,
-					ClassLiteral<Long>.Value,
-					ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value,
-					ClassLiteral<com.hp.ifc.types.ApiAttributeValues>.Value
+					IKVM.Runtime.ClassLiteral<Long>.Value,
+					IKVM.Runtime.ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value,
+					IKVM.Runtime.ClassLiteral<com.hp.ifc.types.ApiAttributeValues>.Value
 				}, GetCallerId());
 				array[3] = @class.getDeclaredMethod("update", new Class[]
 				{
 					Integer.TYPE,
 					Long.TYPE,
-					ClassLiteral<Long>.Value,
-					ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value,
-					ClassLiteral<com.hp.ifc.types.ApiAttributeValues>.Value
+					IKVM.Runtime.ClassLiteral<Long>.Value,
+					IKVM.Runtime.ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value,
+					IKVM.Runtime.ClassLiteral<com.hp.ifc.types.ApiAttributeValues>.Value
 				}, GetCallerId());
 				array[4] = @class.getDeclaredMethod("loadKnownID", new Class[]
 				{
 					Integer.TYPE,
 					Long.TYPE,
 					Long.TYPE,
-					ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value
+					IKVM.Runtime.ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value
 				}, GetCallerId());
 				array[5] = @class.getDeclaredMethod("loadKnownOID", new Class[]
 				{
 					Integer.TYPE,
 					Long.TYPE,
-					ClassLiteral<Long>.Value,
-					ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value
+					IKVM.Runtime.ClassLiteral<Long>.Value,
+					IKVM.Runtime.ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value
 				}, GetCallerId());
 				array[6] = @class.getDeclaredMethod("findByView", new Class[]
 				{
 					Integer.TYPE,
 					Long.TYPE,
-					ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value,
+					IKVM.Runtime.ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value,
 					Long.TYPE
 				}, GetCallerId());
 				array[7] = @class.getDeclaredMethod("findReferences", new Class[]
@@ -91,7 +91,7 @@ namespace com.hp.ifc.apiserver.ps
 					Long.TYPE,
 					Long.TYPE,
 					Long.TYPE,
-					ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value
+					IKVM.Runtime.ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value
 				}, GetCallerId());
 				array[8] = @class.getDeclaredMethod("findNMReferences", new Class[]
 				{
@@ -101,14 +101,14 @@ namespace com.hp.ifc.apiserver.ps
 					Long.TYPE,
 					Long.TYPE,
 					Long.TYPE,
-					ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value
+					IKVM.Runtime.ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value
 				}, GetCallerId());
 				array[9] = @class.getDeclaredMethod("openNew", new Class[]
 				{
 					Integer.TYPE,
 					Long.TYPE,
-					ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value,
-					ClassLiteral<Long>.Value
+					IKVM.Runtime.ClassLiteral<com.hp.ifc.types.ApiAttributeSelection>.Value,
+					IKVM.Runtime.ClassLiteral<Long>.Value
 				}, GetCallerId());
 				array[10] = @class.getDeclaredMethod("getViews", new Class[]
 				{
@@ -134,8 +134,8 @@ namespace com.hp.ifc.apiserver.ps
 				{
 					Integer.TYPE,
 					Long.TYPE,
-					ClassLiteral<string>.Value,
-					ClassLiteral<com.hp.ifc.types.ApiWhere>.Value
+					IKVM.Runtime.ClassLiteral<string>.Value,
+					IKVM.Runtime.ClassLiteral<com.hp.ifc.types.ApiWhere>.Value
 				}, GetCallerId());
 				setMethods(array);
 			}

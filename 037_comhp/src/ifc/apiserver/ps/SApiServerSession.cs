@@ -30,12 +30,12 @@ namespace com.hp.ifc.apiserver.ps
 				Method[] array = new Method[11];
 				// An empty parameter array matches only a ping declared with no arguments.
 				array[0] = @class.getDeclaredMethod("ping", new Class[0], GetCallerId());
-				// ClassLiteral<string> stands for java.lang.String, Integer.TYPE is primitive int,
+				// IKVM.Runtime.ClassLiteral<string> stands for java.lang.String, Integer.TYPE is primitive int,
 				// and Long.TYPE is primitive long.
 				array[1] = @class.getDeclaredMethod("login", new Class[]
 				{
-					ClassLiteral<string>.Value,
-					ClassLiteral<string>.Value
+					IKVM.Runtime.ClassLiteral<string>.Value,
+					IKVM.Runtime.ClassLiteral<string>.Value
 				}, GetCallerId());
 				array[2] = @class.getDeclaredMethod("logout", new Class[]
 				{
@@ -43,20 +43,20 @@ namespace com.hp.ifc.apiserver.ps
 				}, GetCallerId());
 				array[3] = @class.getDeclaredMethod("searchPerson", new Class[]
 				{
-					ClassLiteral<string>.Value,
-					ClassLiteral<string>.Value,
-					ClassLiteral<string>.Value,
-					ClassLiteral<string>.Value
+					IKVM.Runtime.ClassLiteral<string>.Value,
+					IKVM.Runtime.ClassLiteral<string>.Value,
+					IKVM.Runtime.ClassLiteral<string>.Value,
+					IKVM.Runtime.ClassLiteral<string>.Value
 				}, GetCallerId());
 				// This takes boxed java.lang.Long, not primitive long, so the lookup fails if the
 				// declaration uses the primitive.
 				array[4] = @class.getDeclaredMethod("createSPAccount", new Class[]
 				{
-					ClassLiteral<Long>.Value
+					IKVM.Runtime.ClassLiteral<Long>.Value
 				}, GetCallerId());
 				array[5] = @class.getDeclaredMethod("verifySPAccount", new Class[]
 				{
-					ClassLiteral<Long>.Value
+					IKVM.Runtime.ClassLiteral<Long>.Value
 				}, GetCallerId());
 				array[6] = @class.getDeclaredMethod("setLocale", new Class[]
 				{
@@ -74,7 +74,7 @@ namespace com.hp.ifc.apiserver.ps
 				array[9] = @class.getDeclaredMethod("setAccountPassword", new Class[]
 				{
 					Integer.TYPE,
-					ClassLiteral<string>.Value
+					IKVM.Runtime.ClassLiteral<string>.Value
 				}, GetCallerId());
 				array[10] = @class.getDeclaredMethod("setApplication", new Class[]
 				{

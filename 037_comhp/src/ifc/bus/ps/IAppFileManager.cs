@@ -4,8 +4,6 @@ using System.IO;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.bus.ps;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 using java.lang;
 

@@ -3,8 +3,6 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.bus.ps;
 using com.hp.ifc.types;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 using java.lang;
 using java.util;
@@ -20,7 +18,6 @@ namespace com.hp.ifc.bus.ps
         /// <summary>
         /// Must match the copy in __Fields.
         /// </summary>
-        public const string REVISION = "$Revision: 1 $";
         
         /// <summary>
         /// rootId, entityId, relationId and the two attribute ids are all AppOID, so take care with

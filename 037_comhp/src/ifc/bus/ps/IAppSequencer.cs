@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.bus.ps;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 
 namespace com.hp.ifc.bus.ps

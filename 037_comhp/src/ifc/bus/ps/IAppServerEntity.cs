@@ -6,8 +6,6 @@ using com.hp.ifc.bus.ps;
 using com.hp.ifc.types;
 using com.hp.ifc.util.marshal;
 using com.hp.ifc.util.marshal.recordset;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 using java.lang;
 

@@ -5,8 +5,6 @@ using IKVM.Runtime;
 using com.hp.ifc.bus.ps;
 using com.hp.ifc.types;
 using com.hp.ifc.bus.common;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 using java.lang;
 

@@ -47,7 +47,7 @@ namespace com.hp.ifc.da.ps
 				}
 				// Mapped failures are wrapped as runtime errors, so callers never have to declare
 				// checked exceptions.
-				throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(this.__runtimeException(mapped));
+				throw (this.__runtimeException(mapped));
 			}
 		}
 	}

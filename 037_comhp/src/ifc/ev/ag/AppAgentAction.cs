@@ -45,14 +45,6 @@ namespace com.hp.ifc.ev.ag
 			this.infoString = s;
 		}
 		
-		[HideFromJava]
-		public static implicit operator java.io.Serializable(AppAgentAction action)
-		{
-			java.io.Serializable serializable;
-			// Wraps the action so it can be passed where a java.io.Serializable is expected.
-			serializable.__n419d09ce27d40ccf8a2fb2a7 = action;
-			return serializable;
-		}
 		[SecurityCritical]
 		[HideFromJava]
 		protected virtual void  GetObjectData(SerializationInfo info, StreamingContext context)

@@ -72,13 +72,6 @@ namespace com.hp.ifc.ev.ag
 			}
 		}
 		
-		[HideFromJava]
-		public static implicit operator java.io.Serializable(AppAgentActionResult actionResult)
-		{
-			java.io.Serializable serializable;
-			serializable.__n419d09ce27d40ccf8a2fb2a7 = actionResult;
-			return serializable;
-		}
 		[SecurityCritical]
 		[HideFromJava]
 		protected virtual void  GetObjectData(SerializationInfo info, StreamingContext context)

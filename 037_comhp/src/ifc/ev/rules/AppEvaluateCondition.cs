@@ -801,7 +801,6 @@ namespace com.hp.ifc.ev.rules {
 		private static bool compareBetweenMonthsPrevious(double b, int c) {
 			// The upper bound is now shifted by c months. The lower bound is time 0, so the range
 			// is everything up to that point.
-			global::com.hp.ifc.types.AppCalendar.zs();
 			global::com.hp.ifc.types.AppCalendar d = new global::com.hp.ifc.types.AppCalendar(new java.util.Date());
 			string e = global::com.hp.ifc.sys.AppTimeZone.getCurrentID();
 			d.addMonths(c);
@@ -814,7 +813,6 @@ namespace com.hp.ifc.ev.rules {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private static long getDate(int b) {
 			global::com.hp.ifc.types.AppCalendar c = new global::com.hp.ifc.types.AppCalendar();
-			global::com.hp.ifc.types.AppCalendar.zs();
 			// Rebuilding the calendar from year, month and day drops the time, so every offset is
 			// counted from today's midnight.
 			c = new global::com.hp.ifc.types.AppCalendar(c.getYear(), c.getMonth(), c.getDay(), 0, 0, 0);

@@ -19,7 +19,7 @@ namespace com.hp.ifc.ev.rules
 		public static void execute(bool bulkPrint, global::com.hp.ifc.rep.rules.actions.AppRulePrintActionInfo arpai)
 		{
 			global::com.hp.ifc.wf.IAppEntity paramEntity = arpai.getParamEntity();
-			global::com.hp.ifc.rep.AppSession session = paramEntity.getSession();
+			global::com.hp.ifc.wf.AppSession session = paramEntity.getSession();
 		}
 
 		/// <summary>

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.ev.rules;
-using ikvm.lang;
 using java.lang;
 
 namespace com.hp.ifc.ev.rules

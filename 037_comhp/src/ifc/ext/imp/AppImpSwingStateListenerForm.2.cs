@@ -8,7 +8,7 @@ namespace com.hp.ifc.ext.imp
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {
         "com.hp.ifc.ext.imp.IAppImpStateListener"})]
     [global::IKVM.Attributes.SourceFileAttribute(null)]
-    public class AppImpSwingStateListenerForm : global::javax.swing.JFrame, global::java.util.EventListener, global::com.hp.ifc.ext.imp.IAppImpStateListener
+    public partial class AppImpSwingStateListenerForm : global::javax.swing.JFrame, global::java.util.EventListener, global::com.hp.ifc.ext.imp.IAppImpStateListener
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void InitStatics()

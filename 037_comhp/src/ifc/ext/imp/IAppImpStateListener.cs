@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.ext.imp;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 using java.lang;
 using java.util;
@@ -20,7 +18,6 @@ namespace com.hp.ifc.ext.imp
         /// <summary>
         /// Must match the copy in __Fields.
         /// </summary>
-        public const string REVISION = "$Revision: 4 $";
         
         void setState(com.hp.ifc.ext.imp.AppImpState state);
         

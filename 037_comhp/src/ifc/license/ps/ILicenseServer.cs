@@ -4,7 +4,6 @@ using IKVM.Runtime;
 using com.hp.ifc.license.ps;
 using com.hp.ifc.types;
 using com.hp.ifc.util;
-using ikvm.lang;
 using java.lang;
 
 namespace com.hp.ifc.license.ps

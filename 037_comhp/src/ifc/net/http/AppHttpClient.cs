@@ -240,7 +240,7 @@ namespace com.hp.ifc.net.http
 			return stringBuffer.toString();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining), ThrowsAttribute(new string[] { "java.lang.Throwable" })]
-		protected internal override void finalize()
+		public override void finalize()
 		{
 			base.finalize();
 			this.closeConnection();

@@ -3,7 +3,6 @@ using System.IO;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.net.http;
-using ikvm.io;
 using java.io;
 
 namespace com.hp.ifc.net.http

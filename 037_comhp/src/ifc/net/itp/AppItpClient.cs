@@ -13,7 +13,7 @@ namespace com.hp.ifc.net.itp {
         private static int minConnections;
         private static int maxConnections;
         internal static global::com.hp.ifc.sys.IAppNetworkMonitor networkMonitor;
-        private global::com.hp.ifc.net.itp.AppURL url;
+        private global::com.hp.ifc.net.AppURL url;
         private global::com.hp.ifc.net.itp.AppItpRequest request;
         private global::com.hp.ifc.net.tcp.AppTcpConnection connection;
         private global::com.hp.ifc.io.AppDataStream inputStream;
@@ -26,7 +26,7 @@ namespace com.hp.ifc.net.itp {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] {
             "java.io.IOException"})]
-        private static global::com.hp.ifc.net.itp.AppItpClient getClientFor(global::com.hp.ifc.net.itp.AppURL target) {
+        private static global::com.hp.ifc.net.itp.AppItpClient getClientFor(global::com.hp.ifc.net.AppURL target) {
             lock (global::com.hp.ifc.net.itp.AppItpClient.channels) {
                 global::java.util.Vector pool = (global::java.util.Vector)
                     global::com.hp.ifc.net.itp.AppItpClient.channels.@get(target);
@@ -75,6 +75,22 @@ namespace com.hp.ifc.net.itp {
 
                     throw this.failConnection("Failed communicating with the server.", retry.getDetail());
                 }
+            }
+        }
+
+        // Every proxy call comes here from AppItpProxy.__objectInvoke: a pooled client for the proxy's URL sends
+        // the request (proxy class name, method index, arguments) and reads the one reply object.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [Throws(new string[] {
+            "java.lang.reflect.InvocationTargetException",
+            "java.io.IOException"})]
+        internal static object remoteInvoke(global::com.hp.ifc.net.itp.AppItpProxy proxy, int methodIndex, object[] args) {
+            global::com.hp.ifc.net.itp.AppItpClient client = global::com.hp.ifc.net.itp.AppItpClient.getClientFor(proxy.url);
+            try {
+                client.request.setValues(true, proxy.getClass().getName(), methodIndex, args);
+                return client.execute();
+            } finally {
+                global::com.hp.ifc.net.itp.AppItpClient.recycle(client);
             }
         }
 
@@ -255,7 +271,7 @@ namespace com.hp.ifc.net.itp {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] {
             "java.io.IOException"})]
-        private AppItpClient(global::com.hp.ifc.net.itp.AppURL target) {
+        private AppItpClient(global::com.hp.ifc.net.AppURL target) {
             this.toBeClosed = false;
             this.url = target;
             this.request = new global::com.hp.ifc.net.itp.AppItpRequest();
@@ -281,7 +297,7 @@ namespace com.hp.ifc.net.itp {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void setURL(global::com.hp.ifc.net.itp.AppItpProxy proxy,
-                                  global::com.hp.ifc.net.itp.AppURL target) {
+                                  global::com.hp.ifc.net.AppURL target) {
             proxy.__setURL(target);
         }
 

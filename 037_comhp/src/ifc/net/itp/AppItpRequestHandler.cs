@@ -72,7 +72,7 @@ namespace com.hp.ifc.net.itp
 			if (!this.accept(atc)) {
 				request.read(appIn);
 				global::com.hp.ifc.util.AppLog.log(this.getProtocol(), new global::java.lang.StringBuffer().append("Access denied: ").append(atc.getRemoteURL()).toString());
-				this.sendResult(appOut, (object)new global::com.hp.ifc.net.itp.AppAccessException("Access denied"));
+				this.sendResult(appOut, (object)new global::com.hp.ifc.net.AppAccessException("Access denied"));
 				return ;
 			}
 			request.read(appIn);

@@ -54,7 +54,7 @@ namespace com.hp.ifc.net.mq
         // the call goes through AppORB.oneway. A null URL is ignored, and no failure reaches the
         // caller.
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void send(global::com.hp.ifc.net.mq.AppURL aurl, bool b, com.hp.ifc.net.mq.IAppMessage iam)
+        public static void send(global::com.hp.ifc.net.AppURL aurl, bool b, com.hp.ifc.net.mq.IAppMessage iam)
         {
             int log = b ? 1 : 0;
             com.hp.ifc.net.mq.ps.IAppMessageQueue aappmessagequeue1;
@@ -166,7 +166,7 @@ namespace com.hp.ifc.net.mq
         public static void send(global::System.String str, global::System.Int32 i, bool b, com.hp.ifc.net.mq.IAppMessage iam)
         {
             int log = b ? 1 : 0;
-            com.hp.ifc.net.mq.AppURL aappurl = new com.hp.ifc.net.mq.AppURL("ITP", str, i);
+            com.hp.ifc.net.AppURL aappurl = new com.hp.ifc.net.AppURL("ITP", str, i);
 
             global::com.hp.ifc.net.mq.AppMessageQueue.send(aappurl, 0 != log, iam);
         }

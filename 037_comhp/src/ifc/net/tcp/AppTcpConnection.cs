@@ -2,7 +2,7 @@ namespace com.hp.ifc.net.tcp {
     [IKVM.Attributes.ImplementsAttribute(new string[] { "com.hp.ifc.util.IAppCanTurnWeak" })]
     [IKVM.Attributes.SourceFileAttribute(null)]
     public sealed partial class AppTcpConnection : java.lang.Object, com.hp.ifc.util.IAppCanTurnWeak {
-        private com.hp.ifc.net.AppEndPoint endPoint;
+        private com.hp.ifc.net.tcp.AppEndPoint endPoint;
         private java.net.Socket socket;
         private java.io.InputStream inputStream;
         private java.io.OutputStream outputStream;
@@ -12,12 +12,12 @@ namespace com.hp.ifc.net.tcp {
         private string remoteURL;
         private int address;
         private bool inProcess = false;
-        private com.hp.ifc.net.AppConnectionSet connectionPool;
+        private com.hp.ifc.net.tcp.AppConnectionSet connectionPool;
         private int noCycles = 0;
         private static long requestProcessed = 0L;
         private com.hp.ifc.wf.AppSession session;
         private java.lang.Long remoteProcess;
-        private com.hp.ifc.net.AppConnectionsPerProcess connectionsPerProcess;
+        private com.hp.ifc.net.tcp.AppConnectionsPerProcess connectionsPerProcess;
         private bool isClosed = false;
         private bool toBeClosed = false;
         private java.lang.Thread notifier;
@@ -86,7 +86,7 @@ namespace com.hp.ifc.net.tcp {
                 catch (java.io.IOException e)
                 {
                     var ex = IKVM.Runtime.ByteCodeHelper.MapException<java.io.IOException>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                    throw new com.hp.ifc.io.AppConnectIOException("Error creating connection to: " + ia.getHostName() + " on port:" + i, ex);
+                    throw new com.hp.ifc.net.AppConnectIOException("Error creating connection to: " + ia.getHostName() + " on port:" + i, ex);
                 }
                 socket.setTcpNoDelay(true);
                 // hashCode() returns this value, so two connections to the same remote host hash
@@ -181,7 +181,7 @@ namespace com.hp.ifc.net.tcp {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-        public AppTcpConnection(com.hp.ifc.net.AppConnectionSet acs, com.hp.ifc.net.AppEndPoint aep, java.net.Socket s) {
+        public AppTcpConnection(com.hp.ifc.net.tcp.AppConnectionSet acs, com.hp.ifc.net.tcp.AppEndPoint aep, java.net.Socket s) {
             {
                 this.endPoint = aep;
                 this.socket = s;
@@ -310,7 +310,7 @@ namespace com.hp.ifc.net.tcp {
                 // registered, so they have nothing to unregister.
                 if (endPoint != null)
                 {
-                    com.hp.ifc.net.AppConnectionSet.removeConnection(this);
+                    com.hp.ifc.net.tcp.AppConnectionSet.removeConnection(this);
                     connectionsPerProcess.removeConnection();
                 }
                 this.isClosed = true;
@@ -367,7 +367,7 @@ namespace com.hp.ifc.net.tcp {
             }
         }
 
-        public com.hp.ifc.net.AppEndPoint getEndPoint() {
+        public com.hp.ifc.net.tcp.AppEndPoint getEndPoint() {
             return endPoint;
         }
 

@@ -2,7 +2,7 @@ using System;
 namespace com.hp.ifc.rep.actions
 {
 	[global::IKVM.Attributes.SourceFile(null)]
-	public sealed class AppActions : com.hp.ifc.rep.actions.AppAbstractDBInfoManager
+	public sealed class AppActions : com.hp.ifc.rep.AppAbstractDBInfoManager
 	{
 		private static com.hp.ifc.rep.actions.AppActions self;
 		private static string filename;
@@ -29,7 +29,7 @@ namespace com.hp.ifc.rep.actions
 		{
 			return (com.hp.ifc.rep.actions.IAppActionInfo)com.hp.ifc.rep.actions.AppActions.self.getInfos().get(aoid);
 		}
-		public static com.hp.ifc.rep.actions.AppAbstractDBInfoManager getSingleton()
+		public static com.hp.ifc.rep.AppAbstractDBInfoManager getSingleton()
 		{
 			return com.hp.ifc.rep.actions.AppActions.self;
 		}

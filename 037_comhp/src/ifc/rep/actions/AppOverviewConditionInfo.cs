@@ -8,7 +8,7 @@ namespace com.hp.ifc.rep.actions
     /// One source-to-target attribute mapping with a comparison operator; each side is a path of
     /// one to three attribute IDs.
     /// </summary>
-    public class AppOverviewConditionInfo : global::com.hp.ifc.rep.actions.AppAbstractInfo
+    public class AppOverviewConditionInfo : global::com.hp.ifc.rep.AppAbstractInfo
     {
         public AppOverviewConditionInfo(global::System.Int64 l, global::com.hp.ifc.types.AppOID[] aoidarr1, global::com.hp.ifc.types.AppOID[] aoidarr2, global::System.Int32 i)
         {

@@ -8,7 +8,6 @@ using com.hp.ifc.rep.actions;
 using com.hp.ifc.types;
 using com.hp.ifc.util;
 using com.hp.ifc.wf;
-using ikvm.io;
 using java.io;
 using java.lang;
 
@@ -23,7 +22,6 @@ namespace com.hp.ifc.rep.actions
         /// <summary>
         /// Must match the copy in __Fields.
         /// </summary>
-        public const string REVISION = "$Revision: 10 $";
         
         com.hp.ifc.rep.AppEntityInfo getEntityInfo();
         

@@ -16,7 +16,6 @@ namespace com.hp.ifc.rep.actions
         /// <summary>
         /// Must match the copy in __Fields.
         /// </summary>
-        public const string REVISION = "$Revision: 1 $";
         
         /// <summary>
         /// Set with an int; read back as a boxed int.

@@ -15,7 +15,6 @@ namespace com.hp.ifc.rep.actions
         /// <summary>
         /// Must match the copy in __Fields.
         /// </summary>
-        public const string REVISION = "$Revision: 3 $";
         
         string getID();
         

@@ -125,21 +125,21 @@ namespace com.hp.ifc.rep.exportConfig {
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void visitAttributePre(com.hp.ifc.rep.exportConfig.AppAttributeInfo aai) {
+		public virtual void visitAttributePre(com.hp.ifc.rep.AppAttributeInfo aai) {
 			if (handlePauseAndCancelRequest())
 				return;
 			consumer.startAttribute(aai);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void visitAttribute(com.hp.ifc.rep.exportConfig.AppAttributeInfo aai, object obj) {
+		public virtual void visitAttribute(com.hp.ifc.rep.AppAttributeInfo aai, object obj) {
 			if (handlePauseAndCancelRequest())
 				return;
 			consumer.attributeValue(aai, obj);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void visitAttributePost(com.hp.ifc.rep.exportConfig.AppAttributeInfo aai) {
+		public virtual void visitAttributePost(com.hp.ifc.rep.AppAttributeInfo aai) {
 			if (handlePauseAndCancelRequest())
 				return;
 			consumer.endAttribute(aai);

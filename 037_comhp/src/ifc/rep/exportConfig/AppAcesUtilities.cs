@@ -16,7 +16,7 @@ namespace com.hp.ifc.rep.exportConfig
 		/// "unknown".
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static string getName(global::com.hp.ifc.rep.exportConfig.AppEntityInfo aei)
+		internal static string getName(global::com.hp.ifc.rep.AppEntityInfo aei)
 		{
 			string text = "unknown";
 			if (aei != null)
@@ -37,7 +37,7 @@ namespace com.hp.ifc.rep.exportConfig
 		/// "unknown".
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static string getName(global::com.hp.ifc.rep.exportConfig.AppAttributeInfo aai)
+		internal static string getName(global::com.hp.ifc.rep.AppAttributeInfo aai)
 		{
 			string result = null;
 			if (aai != null)
@@ -58,7 +58,7 @@ namespace com.hp.ifc.rep.exportConfig
 		/// attribute, and may still return null; a null entity throws.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static global::com.hp.ifc.types.AppOID getDefaultAcesShowAttribute(global::com.hp.ifc.rep.exportConfig.AppEntityInfo aei)
+		internal static global::com.hp.ifc.types.AppOID getDefaultAcesShowAttribute(global::com.hp.ifc.rep.AppEntityInfo aei)
 		{
 			global::com.hp.ifc.types.AppOID appOID = aei.getFunctionalIDAttributeID();
 			if (appOID == null)

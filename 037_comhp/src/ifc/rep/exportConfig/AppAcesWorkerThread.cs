@@ -68,7 +68,7 @@ namespace com.hp.ifc.rep.exportConfig
 				string text = "";
 				// Unwinds the worker's run; it is raised while the monitor is held, and the
 				// listeners have already been told.
-				throw new global::com.hp.ifc.rep.exportConfig.AppException(281479347831286L, text);
+				throw new global::com.hp.ifc.rep.AppException(281479347831286L, text);
 			}
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

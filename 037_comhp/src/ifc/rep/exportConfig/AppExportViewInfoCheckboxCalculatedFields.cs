@@ -32,7 +32,7 @@ namespace com.hp.ifc.rep.exportConfig {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override com.hp.ifc.rep.exportConfig.AppAbstractExtractionVisitor getExtractionVisitor() {
-            throw new com.hp.ifc.rep.exportConfig.AppException("Not supported");
+            throw new com.hp.ifc.rep.AppException("Not supported");
         }
     }
 }

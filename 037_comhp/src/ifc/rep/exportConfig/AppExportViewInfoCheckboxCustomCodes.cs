@@ -158,7 +158,7 @@ namespace com.hp.ifc.rep.exportConfig {
                     }
                 }
                 catch (System.Exception) {
-                    throw new com.hp.ifc.rep.exportConfig.AppException("Visit Custom Codes error !");
+                    throw new com.hp.ifc.rep.AppException("Visit Custom Codes error !");
                 }
             }
             
@@ -179,7 +179,7 @@ namespace com.hp.ifc.rep.exportConfig {
                         info = "Encountering illegal Custom Code data!";
                         this.log.writeln(info);
                         string txt = info;
-                        throw new com.hp.ifc.rep.exportConfig.AppException(txt);
+                        throw new com.hp.ifc.rep.AppException(txt);
                     }
                 }
                 this.consumer.startEntity(iae, info, 1);
@@ -190,7 +190,7 @@ namespace com.hp.ifc.rep.exportConfig {
                 if (this.handlePauseAndCancelRequest()) {
                     return new com.hp.ifc.util.marshal.AppAttributeSelection().begin();
                 }
-                com.hp.ifc.rep.exportConfig.AppEntityInfo entity_info = iae.getEntityInfo();
+                com.hp.ifc.rep.AppEntityInfo entity_info = iae.getEntityInfo();
                 // Walks every attribute of the entity's type, unlike the fixed selection in the
                 // base visitor.
                 return new com.hp.ifc.rep.exportConfig.AppAttributeIterator(iae, entity_info.getAllAttributesSelection());
@@ -201,7 +201,7 @@ namespace com.hp.ifc.rep.exportConfig {
                 if (this.handlePauseAndCancelRequest()) {
                     return new com.hp.ifc.util.marshal.AppAttributeSelection().begin();
                 }
-                com.hp.ifc.rep.exportConfig.AppEntityInfo entity_info = iaes.getEntityInfo();
+                com.hp.ifc.rep.AppEntityInfo entity_info = iaes.getEntityInfo();
                 return new com.hp.ifc.rep.exportConfig.AppEntityIterator(iaes, entity_info.getAllAttributesSelection());
             }
             

@@ -6,7 +6,7 @@ namespace com.hp.ifc.rep.exportConfig {
     public class AppExportViewInfoCheckboxCustomFields : com.hp.ifc.rep.exportConfig.AppExportViewInfoCheckboxMasterEntities {
         
         [IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Protected | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final)]
-        protected internal static com.hp.ifc.rep.exportConfig.AppEntityInfo localizableItemEntInfo;
+        protected internal static com.hp.ifc.rep.AppEntityInfo localizableItemEntInfo;
         
         static AppExportViewInfoCheckboxCustomFields() {
             com.hp.ifc.rep.exportConfig.AppExportViewInfoCheckboxMasterEntities.initMasterEntitiesStatics();

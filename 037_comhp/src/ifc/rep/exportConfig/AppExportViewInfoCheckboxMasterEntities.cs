@@ -25,7 +25,7 @@ namespace com.hp.ifc.rep.exportConfig {
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal override com.hp.ifc.util.AppList getCheckboxItems() {
             com.hp.ifc.util.AppList items = new com.hp.ifc.util.AppList();
-            foreach (com.hp.ifc.rep.exportConfig.AppEntityInfo ent_info in AppObjectModel.getAllEntities()) {
+            foreach (com.hp.ifc.rep.AppEntityInfo ent_info in AppObjectModel.getAllEntities()) {
                 if (com.hp.ifc.wf.AppWorkflowManager.getSystemSession().getRoleInfo().viewAllowed(ent_info) && ent_info.isMaster()) {
                     items.addItem(new com.hp.ifc.rep.exportConfig.AppExportViewCheckboxItem(ent_info.getID(), ent_info.getText(), ent_info.getIconName()));
                 }

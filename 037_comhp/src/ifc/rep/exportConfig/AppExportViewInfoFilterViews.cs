@@ -25,7 +25,7 @@ namespace com.hp.ifc.rep.exportConfig
 		private global::com.hp.ifc.types.AppOID[] selectedIDs()
 		{
 			global::com.hp.ifc.wf.AppSession session = global::com.hp.ifc.wf.AppWorkflowManager.getCurrentSession();
-			global::com.hp.ifc.rep.exportConfig.AppEntityInfo ei = this.filter.getEntityInfo();
+			global::com.hp.ifc.rep.AppEntityInfo ei = this.filter.getEntityInfo();
 			global::com.hp.ifc.wf.AppEntityHome eh = session.getEntityHome(ei.getID());
 			global::com.hp.ifc.util.marshal.AppWhere where = this.filter.getWhere(session);
 			global::System.String wheretext = where.toStringEx();
@@ -52,7 +52,6 @@ namespace com.hp.ifc.rep.exportConfig
 				global::com.hp.ifc.rep.exportConfig.AppExportViewInfoFilter evif = new global::com.hp.ifc.rep.exportConfig.AppExportViewInfoFilter(this.id, this.disabled, new global::com.hp.ifc.types.AppOID[]{oid, this.itemID[1]});
 				global::com.hp.ifc.rep.exportConfig.AppExportViewInfoFilterSelectionData sd = (global::com.hp.ifc.rep.exportConfig.AppExportViewInfoFilterSelectionData)evif.getSelectionData();
 				global::com.hp.ifc.rep.views.AppFilterInfo fi = sd.getFilterInfo();
-				global::com.hp.ifc.rep.views.AppConditionInfo.bbs();
 				// If the search matched nothing, an empty ID list is passed to the condition.
 				global::com.hp.ifc.rep.views.AppConditionInfo ci = new global::com.hp.ifc.rep.views.AppConditionInfo(new global::com.hp.ifc.types.AppOID[]{global::com.hp.ifc.rep.exportConfig.AppExportViewInfoFilterViews.OBJECT_ID_OID}, 0, this.selectedIDs());
 				fi.add(ci);

@@ -14,11 +14,11 @@ namespace com.hp.ifc.rep.exportConfig {
         private string getLogInfo(com.hp.ifc.wf.IAppEntity iae) {
             string txt = "Copy fields";
             if ((iae != null)) {
-                com.hp.ifc.rep.exportConfig.AppCopyAttributes def = com.hp.ifc.rep.exportConfig.AppCopyAttributesManager.getCopyAttributes(iae.getID());
+                com.hp.ifc.rep.AppCopyAttributes def = com.hp.ifc.rep.AppCopyAttributesManager.getCopyAttributes(iae.getID());
                 if ((def != null)) {
                     com.hp.ifc.types.AppOID ent_id = def.getEntityID();
                     if ((ent_id != null)) {
-                        com.hp.ifc.rep.exportConfig.AppEntityInfo ent_info = com.hp.ifc.rep.exportConfig.AppObjectModel.getEntityInfo(ent_id);
+                        com.hp.ifc.rep.AppEntityInfo ent_info = com.hp.ifc.rep.exportConfig.AppObjectModel.getEntityInfo(ent_id);
                         if ((ent_info != null)) {
                             txt = (new java.lang.StringBuffer(txt).append(" for ").append(com.hp.ifc.rep.exportConfig.AppAcesUtilities.getName(ent_info)).toString());
                         }

@@ -32,7 +32,7 @@ namespace com.hp.ifc.rep.exportConfig
 		/// holds what its own code puts in.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private global::com.hp.ifc.util.marshal.AppAttributeSelection getCachedAllAttributes(global::com.hp.ifc.rep.exportConfig.AppEntityInfo ei, global::com.hp.ifc.rep.exportConfig.AppEntityInfo parentei, global::com.hp.ifc.rep.exportConfig.AppAttributeInfo parentai, int fetchdepth)
+		private global::com.hp.ifc.util.marshal.AppAttributeSelection getCachedAllAttributes(global::com.hp.ifc.rep.AppEntityInfo ei, global::com.hp.ifc.rep.AppEntityInfo parentei, global::com.hp.ifc.rep.AppAttributeInfo parentai, int fetchdepth)
 		{
 			global::com.hp.ifc.util.marshal.AppAttributeSelection sel0 = this.cache.get(ei, fetchdepth);
 			if (sel0 == null)
@@ -49,7 +49,7 @@ namespace com.hp.ifc.rep.exportConfig
 		/// allows one level.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private global::com.hp.ifc.util.marshal.AppAttributeSelection selectAllAttributes(global::com.hp.ifc.rep.exportConfig.AppEntityInfo ei, global::com.hp.ifc.rep.exportConfig.AppEntityInfo parentei, global::com.hp.ifc.rep.exportConfig.AppAttributeInfo parentai, int fetchdepth)
+		private global::com.hp.ifc.util.marshal.AppAttributeSelection selectAllAttributes(global::com.hp.ifc.rep.AppEntityInfo ei, global::com.hp.ifc.rep.AppEntityInfo parentei, global::com.hp.ifc.rep.AppAttributeInfo parentai, int fetchdepth)
 		{
 			global::com.hp.ifc.util.marshal.AppAttributeSelection sel0 = new global::com.hp.ifc.util.marshal.AppAttributeSelection();
 			// Reached through a non-dependent attribute, the entity is only referenced, so just
@@ -65,7 +65,7 @@ namespace com.hp.ifc.rep.exportConfig
 			global::java.util.Vector attributes = ei.getAttributes();
 			foreach (object o in attributes)
 			{
-				global::com.hp.ifc.rep.exportConfig.AppAttributeInfo ai = (global::com.hp.ifc.rep.exportConfig.AppAttributeInfo)o;
+				global::com.hp.ifc.rep.AppAttributeInfo ai = (global::com.hp.ifc.rep.AppAttributeInfo)o;
 				if (this.isValidAttributeForIterator(ai, ei, parentei))
 				{
 					if (ai.getSystemType() == 372965378L)
@@ -114,7 +114,7 @@ namespace com.hp.ifc.rep.exportConfig
 		/// attribute goes through the view's general validity rule.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private bool isValidAttributeForIterator(global::com.hp.ifc.rep.exportConfig.AppAttributeInfo ai, global::com.hp.ifc.rep.exportConfig.AppEntityInfo ei, global::com.hp.ifc.rep.exportConfig.AppEntityInfo parentei)
+		private bool isValidAttributeForIterator(global::com.hp.ifc.rep.AppAttributeInfo ai, global::com.hp.ifc.rep.AppEntityInfo ei, global::com.hp.ifc.rep.AppEntityInfo parentei)
 		{
 			if (this.acesView.isAttributeToAssociatedEntity(ai, ei))
 			{
@@ -220,8 +220,8 @@ namespace com.hp.ifc.rep.exportConfig
 				return new global::com.hp.ifc.util.marshal.AppAttributeSelection().begin();
 			}
 
-			global::com.hp.ifc.rep.exportConfig.AppEntityInfo parentei = null;
-			global::com.hp.ifc.rep.exportConfig.AppAttributeInfo parentai = null;
+			global::com.hp.ifc.rep.AppEntityInfo parentei = null;
+			global::com.hp.ifc.rep.AppAttributeInfo parentai = null;
 
 
 			// An entity held in a set takes its parent context from the set's owner and the
@@ -253,8 +253,8 @@ namespace com.hp.ifc.rep.exportConfig
 				return new global::com.hp.ifc.util.marshal.AppAttributeSelection().begin();
 			}
 
-			global::com.hp.ifc.rep.exportConfig.AppEntityInfo parentei = null;
-			global::com.hp.ifc.rep.exportConfig.AppAttributeInfo parentai = null;
+			global::com.hp.ifc.rep.AppEntityInfo parentei = null;
+			global::com.hp.ifc.rep.AppAttributeInfo parentai = null;
 			global::com.hp.ifc.wf.IAppEntity p0 = iaes.getParent();
 			if (p0 is global::com.hp.ifc.wf.IAppEntity)
 			{
@@ -271,7 +271,7 @@ namespace com.hp.ifc.rep.exportConfig
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void start(global::com.hp.ifc.wf.AppSession session)
 		{
-			global::com.hp.ifc.rep.exportConfig.AppEntityInfo ei = this.filter.getEntityInfo();
+			global::com.hp.ifc.rep.AppEntityInfo ei = this.filter.getEntityInfo();
 			global::com.hp.ifc.wf.AppEntityHome eh = session.getEntityHome(ei.getID());
 			global::com.hp.ifc.util.marshal.AppWhere where = this.filter.getWhere(session);
 			global::System.String wheretext = where.toStringEx();

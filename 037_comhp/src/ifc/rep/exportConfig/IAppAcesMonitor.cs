@@ -15,15 +15,10 @@ namespace com.hp.ifc.rep.exportConfig
         /// <summary>
         /// Status codes 0 to 4, from success through warnings, errors, user cancel and failure.
         /// </summary>
-        public const int COMPLETED_SUCCESFULLY = 0;
         
-        public const int COMPLETED_WITH_WARNINGS = 1;
         
-        public const int COMPLETED_WITH_ERRORS = 2;
         
-        public const int CANCELLED_BY_USER = 3;
         
-        public const int FAILED = 4;
         
         /// <summary>
         /// Message-id forms take one argument or an array of arguments; the string form sets raw

@@ -5,7 +5,6 @@ using IKVM.Runtime;
 using com.hp.ifc.rep.exportConfig;
 using com.hp.ifc.types;
 using com.hp.ifc.wf;
-using ikvm.lang;
 using java.lang;
 
 namespace com.hp.ifc.rep.exportConfig
@@ -19,16 +18,12 @@ namespace com.hp.ifc.rep.exportConfig
         /// <summary>
         /// Mode values for startEntity.
         /// </summary>
-        public const int NEW_ENTITY = 1;
         
-        public const int UPDATE_ENTITY = 2;
         
-        public const int DELETE_ENTITY = 3;
         
         /// <summary>
         /// FORCE_ENTITY has the same value as NEW_ENTITY, so a mode of 1 cannot tell them apart.
         /// </summary>
-        public const int FORCE_ENTITY = 1;
         
         void endEntity(com.hp.ifc.wf.IAppEntity entity);
         
@@ -36,11 +31,11 @@ namespace com.hp.ifc.rep.exportConfig
         
         void endEntitySet(com.hp.ifc.wf.IAppEntitySet entitySet);
         
-        void startAttribute(com.hp.ifc.rep.exportConfig.AppAttributeInfo attribute);
+        void startAttribute(com.hp.ifc.rep.AppAttributeInfo attribute);
         
-        void attributeValue(com.hp.ifc.rep.exportConfig.AppAttributeInfo attribute, System.Object value);
+        void attributeValue(com.hp.ifc.rep.AppAttributeInfo attribute, System.Object value);
         
-        void endAttribute(com.hp.ifc.rep.exportConfig.AppAttributeInfo attribute);
+        void endAttribute(com.hp.ifc.rep.AppAttributeInfo attribute);
         
         /// <summary>
         /// The named overload adds a name alongside the mode.
@@ -56,7 +51,7 @@ namespace com.hp.ifc.rep.exportConfig
         
         void footer();
         
-        void startAttribute(com.hp.ifc.rep.exportConfig.AppAttributeInfo attribute, int mode);
+        void startAttribute(com.hp.ifc.rep.AppAttributeInfo attribute, int mode);
         
         [HideFromJava]
         public static class __Fields

@@ -3,7 +3,6 @@ using System.IO;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.rep.exportConfig;
-using ikvm.io;
 using java.lang;
 
 namespace com.hp.ifc.rep.exportConfig

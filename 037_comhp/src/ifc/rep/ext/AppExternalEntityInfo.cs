@@ -1,7 +1,7 @@
 namespace com.hp.ifc.rep.ext
 {
 	[global::IKVM.Attributes.SourceFile("AppExternalEntityInfo.java")]
-	public class AppExternalEntityInfo : com.hp.ifc.rep.ext.AppAbstractInfo
+	public class AppExternalEntityInfo : com.hp.ifc.rep.AppAbstractInfo
 	{
 		public const string REVISION = "$Revision: 10 $";
 		

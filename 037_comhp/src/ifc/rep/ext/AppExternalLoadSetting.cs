@@ -14,13 +14,13 @@ namespace com.hp.ifc.rep.ext
 	{
 		private string sName;
 		private AppExternalEntityInfo[] aExtEnts;
-		[System.NonSerialized]
+		[global::System.NonSerialized]
 		internal AppOID[] aEntOIDs;
-		[System.NonSerialized]
+		[global::System.NonSerialized]
 		internal string[] aEntNames;
-		[System.NonSerialized]
+		[global::System.NonSerialized]
 		private AppHashTable mEntityIndex;
-		[System.NonSerialized]
+		[global::System.NonSerialized]
 		private AppHashTable mEntityNameIndex;
 		public const string REVISION = "$Revision: 19 $";
 		

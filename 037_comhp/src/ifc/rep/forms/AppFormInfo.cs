@@ -2,7 +2,7 @@ namespace com.hp.ifc.rep.forms {
     using System;
     
     
-    public sealed class AppFormInfo : com.hp.ifc.rep.forms.AppAbstractInfo {
+    public sealed class AppFormInfo : com.hp.ifc.rep.AppAbstractInfo {
         
         private string text;
         
@@ -18,7 +18,7 @@ namespace com.hp.ifc.rep.forms {
         private com.hp.ifc.types.AppOID[] attributeKeys;
         
         [NonSerialized()]
-        private com.hp.ifc.rep.forms.AppEntityInfo entityInfo;
+        private com.hp.ifc.rep.AppEntityInfo entityInfo;
         
         public const string REVISION = "$Revision: 45 $";
         
@@ -43,7 +43,7 @@ namespace com.hp.ifc.rep.forms {
             return null;
         }
         
-        public com.hp.ifc.rep.forms.AppEntityInfo getEntityInfo() {
+        public com.hp.ifc.rep.AppEntityInfo getEntityInfo() {
             return this.entityInfo;
         }
         

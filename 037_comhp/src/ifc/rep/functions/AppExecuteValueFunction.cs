@@ -787,7 +787,6 @@ namespace com.hp.ifc.rep.functions
             {
                 if (i == 1)
                 {
-                    com.hp.ifc.types.AppCalendar.zs();
                     com.hp.ifc.types.AppCalendar appCalendar = new com.hp.ifc.types.AppCalendar((java.lang.Double)obj);
                     // The pattern puts the day first and uses a 24-hour clock; SimpleDateFormat
                     // applies the JVM default time zone.

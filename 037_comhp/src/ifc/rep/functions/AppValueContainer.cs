@@ -26,7 +26,7 @@ namespace com.hp.ifc.rep.functions
 		private int iObjectValueType;
 
 		[Modifiers(Modifiers.Private | Modifiers.Final)]
-		private global::com.hp.ifc.rep.functions.AppDictionary dictionary;
+		private global::com.hp.ifc.rep.AppDictionary dictionary;
 
 		public virtual bool getUseRelatedItemValues()
 		{
@@ -54,7 +54,7 @@ namespace com.hp.ifc.rep.functions
 			{
 				// Attribute info is taken from the last step of the path. It is fetched before the
 				// related-item check even though that branch does not use it.
-				global::com.hp.ifc.rep.functions.AppAttributeInfo attributeInfo = com.hp.ifc.rep.functions.AppObjectModel.getAttributeInfo(attribute[attribute.Length - 1]);
+				global::com.hp.ifc.rep.AppAttributeInfo attributeInfo = com.hp.ifc.rep.functions.AppObjectModel.getAttributeInfo(attribute[attribute.Length - 1]);
 				if (getUseRelatedItemValues())
 				{
 					// With related-item values on, a path of two or more steps drops its first
@@ -162,7 +162,7 @@ namespace com.hp.ifc.rep.functions
 			if (objectValue is global::com.hp.ifc.types.AppOID && appSession != null)
 			{
 				global::com.hp.ifc.types.AppOID appOID = (global::com.hp.ifc.types.AppOID)objectValue;
-				global::com.hp.ifc.rep.functions.AppAttributeInfo attributeInfo = com.hp.ifc.rep.functions.AppObjectModel.getAttributeInfo(attributeID);
+				global::com.hp.ifc.rep.AppAttributeInfo attributeInfo = com.hp.ifc.rep.functions.AppObjectModel.getAttributeInfo(attributeID);
 				string text = attributeInfo.valueToString(appSession, appOID);
 				result = text;
 			}
@@ -192,7 +192,7 @@ namespace com.hp.ifc.rep.functions
 			useRelatedItemValues = false;
 			// -1 marks the value type as unset until a constructor or load assigns it.
 			iObjectValueType = -1;
-			dictionary = com.hp.ifc.rep.functions.AppDictionary.getInstance();
+			dictionary = com.hp.ifc.rep.AppDictionary.getInstance();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -204,7 +204,7 @@ namespace com.hp.ifc.rep.functions
 			attributeID = null;
 			useRelatedItemValues = false;
 			iObjectValueType = -1;
-			dictionary = com.hp.ifc.rep.functions.AppDictionary.getInstance();
+			dictionary = com.hp.ifc.rep.AppDictionary.getInstance();
 
 			load(iAppDataStream);
 		}
@@ -237,7 +237,7 @@ namespace com.hp.ifc.rep.functions
 			attributeID = null;
 			useRelatedItemValues = false;
 			iObjectValueType = -1;
-			dictionary = com.hp.ifc.rep.functions.AppDictionary.getInstance();
+			dictionary = com.hp.ifc.rep.AppDictionary.getInstance();
 
 			objectValue = obj;
 			iObjectValueType = i;
@@ -253,13 +253,13 @@ namespace com.hp.ifc.rep.functions
 			attributeID = null;
 			useRelatedItemValues = false;
 			iObjectValueType = -1;
-			dictionary = com.hp.ifc.rep.functions.AppDictionary.getInstance();
+			dictionary = com.hp.ifc.rep.AppDictionary.getInstance();
 
 			objectValue = obj;
 			attributeID = aoid;
 			// The value type is derived from the target attribute's primitive type; aoid must name
 			// a known attribute.
-			global::com.hp.ifc.rep.functions.AppAttributeInfo attributeInfo = com.hp.ifc.rep.functions.AppObjectModel.getAttributeInfo(aoid);
+			global::com.hp.ifc.rep.AppAttributeInfo attributeInfo = com.hp.ifc.rep.functions.AppObjectModel.getAttributeInfo(aoid);
 			iObjectValueType = attributeInfo.getPrimitiveType();
 		}
 
@@ -272,11 +272,11 @@ namespace com.hp.ifc.rep.functions
 			attributeID = null;
 			useRelatedItemValues = false;
 			iObjectValueType = -1;
-			dictionary = com.hp.ifc.rep.functions.AppDictionary.getInstance();
+			dictionary = com.hp.ifc.rep.AppDictionary.getInstance();
 
 			attribute = aoidarr;
 			attributeID = aoid;
-			global::com.hp.ifc.rep.functions.AppAttributeInfo attributeInfo = com.hp.ifc.rep.functions.AppObjectModel.getAttributeInfo(aoid);
+			global::com.hp.ifc.rep.AppAttributeInfo attributeInfo = com.hp.ifc.rep.functions.AppObjectModel.getAttributeInfo(aoid);
 			iObjectValueType = attributeInfo.getPrimitiveType();
 		}
 
@@ -289,7 +289,7 @@ namespace com.hp.ifc.rep.functions
 			attributeID = null;
 			useRelatedItemValues = false;
 			iObjectValueType = -1;
-			dictionary = com.hp.ifc.rep.functions.AppDictionary.getInstance();
+			dictionary = com.hp.ifc.rep.AppDictionary.getInstance();
 
 			functionInfo = avfi;
 			attributeID = aoid;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using com.hp.ifc.io;
-using com.hp.ifc.wf.desc;
 using IKVM.Attributes;
 using ikvm.@internal;
 using ClassLiteral = IKVM.Runtime.ClassLiteral<object>;

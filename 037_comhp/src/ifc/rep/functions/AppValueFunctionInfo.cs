@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using com.hp.ifc.io;
 using com.hp.ifc.util;
 using com.hp.ifc.wf;
-using com.hp.ifc.wf.desc;
 using IKVM.Attributes;
 using ikvm.@internal;
 using java.lang;

@@ -13,14 +13,14 @@ namespace com.hp.ifc.rep.rul
 	/// Marked Obsolete, so every use produces a compiler warning.
 	/// </summary>
 	[global::System.Obsolete]
-	public sealed class AppRules : com.hp.ifc.util.AppAbstractInfoManager
+	public sealed class AppRules : com.hp.ifc.rep.AppAbstractInfoManager
 	{
 		private static com.hp.ifc.rep.rul.AppRules self;
 		public const global::System.String REVISION = "$Revision: 5 $";
 		internal static global::java.lang.Class ruleInfoClass;
 		private static global::ikvm.@internal.CallerID callerId;
 
-		public static com.hp.ifc.util.AppAbstractInfoManager getSingleton()
+		public static com.hp.ifc.rep.AppAbstractInfoManager getSingleton()
 		{
 			return com.hp.ifc.rep.rul.AppRules.self;
 		}
@@ -115,7 +115,7 @@ namespace com.hp.ifc.rep.rul
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void removeRule(com.hp.ifc.wf.AppSession @as, com.hp.ifc.rep.rul.AppRuleInfo ari)
 		{
-			com.hp.ifc.rep.rul.AppRules.self.removeInfo(@as, (com.hp.ifc.util.IAppInfo)ari);
+			com.hp.ifc.rep.rul.AppRules.self.removeInfo(@as, (com.hp.ifc.rep.IAppInfo)ari);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -2,9 +2,9 @@ using System;
 using ikvm.@internal;
 using java.lang;
 
-using AppCacheManager = com.hp.ifc.util.AppCacheManager;
+using AppCacheManager = com.hp.ifc.rep.AppCacheManager;
 using AppHashTable = com.hp.ifc.util.AppHashTable;
-using AppRepository = com.hp.ifc.util.AppRepository;
+using AppRepository = com.hp.ifc.rep.AppRepository;
 
 namespace com.hp.ifc.rep.rules
 {
@@ -12,7 +12,7 @@ namespace com.hp.ifc.rep.rules
 	/// Singleton registry of rule categories, cached in the repository file RuleCategories.rep and
 	/// reloaded from the server when the cache entry for its entity ID is stale.
 	/// </summary>
-	public sealed class AppRuleCategories : com.hp.ifc.util.AppAbstractDBInfoManager
+	public sealed class AppRuleCategories : com.hp.ifc.rep.AppAbstractDBInfoManager
 	{
 		private static com.hp.ifc.rep.rules.AppRuleCategories self;
 		private static global::System.String filename;
@@ -20,7 +20,7 @@ namespace com.hp.ifc.rep.rules
 		internal static global::java.lang.Class categoryInfoClass;
 		private static global::ikvm.@internal.CallerID callerId;
 
-		public static com.hp.ifc.util.AppAbstractDBInfoManager getSingleton()
+		public static com.hp.ifc.rep.AppAbstractDBInfoManager getSingleton()
 		{
 			return com.hp.ifc.rep.rules.AppRuleCategories.self;
 		}

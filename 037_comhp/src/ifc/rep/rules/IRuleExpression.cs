@@ -4,8 +4,6 @@ using IKVM.Runtime;
 using com.hp.ifc.io;
 using com.hp.ifc.rep.rules;
 using com.hp.ifc.wf;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 
 namespace com.hp.ifc.rep.rules

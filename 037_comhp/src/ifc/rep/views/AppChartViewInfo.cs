@@ -1131,7 +1131,7 @@ namespace com.hp.ifc.rep.views
                 }
                 com.hp.ifc.util.AppList appList = fields;
                 if (AppFieldInfoClass == null)
-                    AppFieldInfoClass = LoadClass("com.hp.ifc.rep.views.AppFieldInfo");
+                    AppFieldInfoClass = LoadClass("com.hp.ifc.rep.AppFieldInfo");
                 // The AppFieldInfo class object is loaded once and kept in a static field shared
                 // by all instances.
                 this.sAvailableFields = (AppFieldInfo[])appList.getAllItems(AppFieldInfoClass);
@@ -1165,7 +1165,7 @@ namespace com.hp.ifc.rep.views
             }
             com.hp.ifc.util.AppList appList = fields;
             if (AppFieldInfoClass == null)
-                AppFieldInfoClass = LoadClass("com.hp.ifc.rep.views.AppFieldInfo");
+                AppFieldInfoClass = LoadClass("com.hp.ifc.rep.AppFieldInfo");
             return (AppFieldInfo[])appList.getAllItems(AppFieldInfoClass);
         }
 

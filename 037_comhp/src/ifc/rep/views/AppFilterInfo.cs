@@ -3,7 +3,7 @@
 namespace com.hp.ifc.rep.views
 {
 	[global::IKVM.Attributes.SourceFile(null)]
-	public class AppFilterInfo : global::com.hp.ifc.rep.views.AppAbstractInfo
+	public class AppFilterInfo : global::com.hp.ifc.rep.AppAbstractInfo
 	{
 		internal global::com.hp.ifc.types.AppOID entityID;
 
@@ -23,7 +23,7 @@ namespace com.hp.ifc.rep.views
 		private static global::ikvm.@internal.CallerID callerId;
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual global::com.hp.ifc.rep.views.AppEntityInfo getEntityInfo()
+		public virtual global::com.hp.ifc.rep.AppEntityInfo getEntityInfo()
 		{
 			return global::com.hp.ifc.rep.views.AppObjectModel.getEntityInfo(entityID);
 		}
@@ -190,7 +190,6 @@ namespace com.hp.ifc.rep.views
 			{
 				global::java.lang.ClassNotFoundException mappedException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.ClassNotFoundException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				string message = global::java.lang.Throwable.instancehelper_getMessage(mappedException);
-				global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
 				throw new global::java.lang.NoClassDefFoundError(message);
 			}
 		}

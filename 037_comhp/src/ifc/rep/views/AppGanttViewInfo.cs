@@ -16,7 +16,7 @@ namespace com.hp.ifc.rep.views
 	{
 		[NonSerialized()]
 		private AppFieldInfo[] fisAvailable = null;
-		public const System.String REVISION = "$Revision: 12 $";
+		public const global::System.String REVISION = "$Revision: 12 $";
 		
 		public virtual AppFieldInfo getEndDate()
 		{

@@ -18,7 +18,7 @@ namespace com.hp.ifc.rep.views
 	{
 		[NonSerialized()]
 		private AppFieldInfo[] fisAvailable = null;
-		public const System.String REVISION = "$Revision: 12 $";
+		public const global::System.String REVISION = "$Revision: 12 $";
 		
 		private bool workMonday = true;
 		
@@ -399,7 +399,7 @@ namespace com.hp.ifc.rep.views
 				this.successor = l3;
 			}
 			
-			public virtual System.String getExtension()
+			public virtual global::System.String getExtension()
 			{
 				return "";
 			}

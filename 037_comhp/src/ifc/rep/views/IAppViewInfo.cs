@@ -6,8 +6,6 @@ using com.hp.ifc.io;
 using com.hp.ifc.rep;
 using com.hp.ifc.rep.views;
 using com.hp.ifc.util.marshal;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 using java.lang;
 using java.util;
@@ -23,7 +21,6 @@ namespace com.hp.ifc.rep.views
         /// <summary>
         /// Must match the copy in __Fields.
         /// </summary>
-        public const string REVISION = "$Revision: 25 $";
         
         com.hp.ifc.rep.AppEntityInfo getEntityInfo();
         
@@ -63,9 +60,9 @@ namespace com.hp.ifc.rep.views
         
         com.hp.ifc.rep.AppOrderInfo[] getGroups();
         
-        void setFilterInfo(com.hp.ifc.rep.AppFilterInfo filterInfo);
+        void setFilterInfo(com.hp.ifc.rep.views.AppFilterInfo filterInfo);
         
-        com.hp.ifc.rep.AppFilterInfo getFilterInfo();
+        com.hp.ifc.rep.views.AppFilterInfo getFilterInfo();
         
         void setFmtConditions(com.hp.ifc.rep.AppFormatInfo[] conditions);
         

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.rep.views;
-using ikvm.lang;
 using java.lang;
 
 namespace com.hp.ifc.rep.views
@@ -16,7 +15,6 @@ namespace com.hp.ifc.rep.views
         /// <summary>
         /// Must match the copy in __Fields.
         /// </summary>
-        public const string REVISION = "$Revision: 1 $";
         
         bool getBase();
         

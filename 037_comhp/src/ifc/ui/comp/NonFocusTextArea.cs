@@ -32,7 +32,6 @@ namespace com.hp.ifc.ui.comp
 		[HideFromJava]
 		static NonFocusTextArea()
 		{
-			global::javax.swing.JTextArea.__n3f1040d18b54b1c2cd1e4b5e();
 		}
 
 		[HideFromJava]

@@ -80,7 +80,6 @@ namespace com.hp.ifc.ui.comp
 			[HideFromJava]
 			static JLabelArea()
 			{
-				global::javax.swing.JTextArea.__n3f1040d18b54b1c2cd1e4b5e();
 			}
 
 			[HideFromJava]

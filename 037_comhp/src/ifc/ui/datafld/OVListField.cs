@@ -108,7 +108,7 @@ namespace com.hp.ifc.ui.datafld
             setButtons(ovbuttongroup);
         }
 
-        public virtual com.hp.ifc.ui.comp.IOVListModel getListModel()
+        public virtual com.hp.ifc.ui.IOVListModel getListModel()
         {
             return list.getListModel();
         }

@@ -1,11 +1,9 @@
 using System;
 using com.hp.ifc.ui.comp;
 using com.hp.ifc.ui.comp.container;
-using com.hp.ifc.ui.comp.data;
 using com.hp.ifc.ui.comp.wrapper;
 using com.hp.ifc.ui.datafld;
 using com.hp.ifc.ui.datafld.container;
-using com.hp.ifc.ui.lib;
 using com.hp.ifc.ui.@event;
 
     namespace com.hp.ifc.ui.datafld {

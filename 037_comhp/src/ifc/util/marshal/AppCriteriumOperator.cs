@@ -53,6 +53,13 @@ namespace com.hp.ifc.util.marshal
 			this.onlyForTree = bLocalOnlyForTree;
 		}
 		
+		// The shorter forms the operator tables use; the flags they leave out are off.
+		public AppCriteriumOperator(int i1, int i2, long l, bool b1) : this(i1, i2, l, b1, false, false)
+		{
+		}
+		public AppCriteriumOperator(int i1, int i2, long l, bool b1, bool b2) : this(i1, i2, l, b1, b2, false)
+		{
+		}
 		public bool equals(com.hp.ifc.util.marshal.AppCriteriumOperator aco)
 		{
 			bool local = false;

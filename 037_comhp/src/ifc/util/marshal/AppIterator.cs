@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using java.lang;
 using java.util;
 using IKVM.Attributes;
-using ikvm.lang;
 using ikvm.runtime;
 namespace com.hp.ifc.util.marshal
 {

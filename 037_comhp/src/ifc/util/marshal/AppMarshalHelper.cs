@@ -6,7 +6,6 @@ using java.io;
 using java.lang;
 using java.util.zip;
 using IKVM.Attributes;
-using ikvm.lang;
 using ikvm.runtime;
 namespace com.hp.ifc.util.marshal
 {

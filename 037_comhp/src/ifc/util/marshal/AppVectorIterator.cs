@@ -4,7 +4,6 @@ using com.hp.ifc.util.marshal;
 using java.lang;
 using java.util;
 using IKVM.Attributes;
-using ikvm.lang;
 using ikvm.runtime;
 namespace com.hp.ifc.util.marshal
 {

@@ -12,7 +12,6 @@ namespace com.hp.ifc.util.marshal {
     {
 
     /** Version control */
-    public const String REVISION = "$Revision: 6 $";
 
 	/**
 	 * marshals this class into the given data stream.
@@ -23,6 +22,11 @@ namespace com.hp.ifc.util.marshal {
 	 * unmarshals this class from the given data stream.
 	 */	
 	void unmarshal(IAppDataStream iads);
+        [IKVM.Attributes.HideFromJava]
+        public static class __Fields
+        {
+            public const String REVISION = "$Revision: 6 $";
+        }
     }
 
 }

@@ -39,12 +39,12 @@ namespace com.hp.ifc.util.ps
 				}
 				// Mapped failures, including checked ones, are rethrown wrapped as runtime
 				// exceptions, so callers need not declare them.
-				throw java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(mappedException));
+				throw (__runtimeException(mappedException));
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public long[][] updateUsage(com.hp.ifc.util.ps.AppEntityUsageManager.EntityUsageInfoStruct aeumeuis)
+		public long[][] updateUsage(com.hp.ifc.util.AppEntityUsageManager.EntityUsageInfoStruct aeumeuis)
 		{
 			try
 			{
@@ -58,7 +58,7 @@ namespace com.hp.ifc.util.ps
 				{
 					throw;
 				}
-				throw java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(mappedException));
+				throw (__runtimeException(mappedException));
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace com.hp.ifc.util.ps
 				{
 					throw;
 				}
-				throw java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(mappedException));
+				throw (__runtimeException(mappedException));
 			}
 		}
 	}

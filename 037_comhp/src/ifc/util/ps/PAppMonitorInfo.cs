@@ -35,7 +35,7 @@ namespace com.hp.ifc.util.ps
 				{
 					throw;
 				}
-				throw java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(mappedException));
+				throw (__runtimeException(mappedException));
 			}
 		}
 
@@ -54,7 +54,7 @@ namespace com.hp.ifc.util.ps
 				{
 					throw;
 				}
-				throw java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(__runtimeException(mappedException));
+				throw (__runtimeException(mappedException));
 			}
 		}
 	}

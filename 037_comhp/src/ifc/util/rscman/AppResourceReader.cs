@@ -26,7 +26,7 @@ namespace com.hp.ifc.util.rscman
 		private static java.lang.Class doubleClass;
 		private static java.lang.Class appDataStreamClass;
 		private static ikvm.@internal.CallerID callerId;
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private static java.lang.Class findClass(string className)
 		{
 			try
@@ -38,12 +38,12 @@ namespace com.hp.ifc.util.rscman
 				throw new java.lang.NoClassDefFoundError(exception.getMessage());
 			}
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static java.lang.Class classForName(java.lang.Class c, string str)
 		{
 			// Only these three com.ms names are mapped to local types so saved sets that name them
 			// still load; any other com.ms name is looked up unchanged.
-			if (str.StartsWith("com.ms", System.StringComparison.Ordinal))
+			if (str.StartsWith("com.ms", global::System.StringComparison.Ordinal))
 			{
 				if (str.Equals("com.ms.wfc.ui.Point"))
 				{
@@ -76,7 +76,7 @@ namespace com.hp.ifc.util.rscman
 			}
 			return result;
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void readHeader(IAppDataStream stream)
 		{
 			// Header layout: int version, which must be 4, one int that is skipped, an int class
@@ -97,7 +97,7 @@ namespace com.hp.ifc.util.rscman
 				{
 					this.classes[index] = classForName(java.lang.Object.instancehelper_getClass(stream), className);
 				}
-				catch (System.Exception exception)
+				catch (global::System.Exception exception)
 				{
 					if (ByteCodeHelper.MapException<java.lang.Exception>(exception, ByteCodeHelper.MapFlags.Unused) == null)
 					{
@@ -106,7 +106,7 @@ namespace com.hp.ifc.util.rscman
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool readProperty(IAppDataStream stream)
 		{
 			string name = null;
@@ -118,7 +118,7 @@ namespace com.hp.ifc.util.rscman
 				{
 					name = stream.readString();
 				}
-				catch (System.Exception exception)
+				catch (global::System.Exception exception)
 				{
 					if (ByteCodeHelper.MapException<java.lang.Exception>(exception, ByteCodeHelper.MapFlags.Unused) == null)
 					{
@@ -146,7 +146,7 @@ namespace com.hp.ifc.util.rscman
 			}
 			return false;
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private object readValue(java.lang.Class type, IAppDataStream stream)
 		{
 			Constructor constructor = null;
@@ -229,7 +229,7 @@ namespace com.hp.ifc.util.rscman
 					return new java.lang.Double(stream.readDouble());
 				}
 			}
-			catch (System.Exception exception)
+			catch (global::System.Exception exception)
 			{
 				// A Java exception here falls through to the custom-object path. None of these
 				// built-in types has a public load(IAppDataStream), so the result is null.
@@ -252,7 +252,7 @@ namespace com.hp.ifc.util.rscman
 					}
 					loadMethod = type.getMethod("load", new java.lang.Class[] { appDataStreamClass }, GetCallerId());
 				}
-				catch (System.Exception exception)
+				catch (global::System.Exception exception)
 				{
 					if (ByteCodeHelper.MapException<java.lang.Exception>(exception, ByteCodeHelper.MapFlags.Unused) == null)
 					{
@@ -272,7 +272,7 @@ namespace com.hp.ifc.util.rscman
 					result = constructor.newInstance(new object[0], GetCallerId());
 					loadMethod.invoke(result, new object[] { data }, GetCallerId());
 				}
-				catch (System.Exception exception)
+				catch (global::System.Exception exception)
 				{
 					if (ByteCodeHelper.MapException<java.lang.Exception>(exception, ByteCodeHelper.MapFlags.Unused) == null)
 					{
@@ -282,7 +282,7 @@ namespace com.hp.ifc.util.rscman
 			}
 			return result;
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public AppResourceReader()
 		{
 			this.classes = null;
@@ -291,7 +291,7 @@ namespace com.hp.ifc.util.rscman
 		/// <summary>
 		/// Synchronized because classes and properties hold per-call state in instance fields.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining | System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public com.hp.ifc.util.rscman.IAppResourceSet depersistProperties(IAppDataStream iads)
 		{
 			this.classes = null;

@@ -15,7 +15,7 @@ namespace com.hp.ifc.util.taskman
 		private static com.hp.ifc.util.taskman.AppScheduledTasksInfoManager self;
 		internal static java.lang.Class taskClass;
 		private static ikvm.@internal.CallerID callerId;
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static java.lang.Class LoadClassByName(string className)
 		{
 			try
@@ -27,11 +27,11 @@ namespace com.hp.ifc.util.taskman
 				throw new java.lang.NoClassDefFoundError(exception.getMessage());
 			}
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public AppScheduledTasksInfoManager()
 		{
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override java.lang.Class getInfoClass()
 		{
 			java.lang.Class result;
@@ -54,7 +54,7 @@ namespace com.hp.ifc.util.taskman
 		{
 			return self;
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override com.hp.ifc.types.AppOID getEntityID()
 		{
 			// A fixed id, so every call asks the pool for the same OID.
@@ -70,30 +70,30 @@ namespace com.hp.ifc.util.taskman
 			// IAppScheduledTask[]. A plain IAppInfo[] would make that cast throw.
 			return (com.hp.ifc.rep.IAppInfo[])(object)new com.hp.ifc.util.taskman.IAppScheduledTask[i];
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static com.hp.ifc.util.taskman.IAppScheduledTask[] getScheduledTasks()
 		{
 			// This cast throws InvalidCastException unless the array's element type is
 			// IAppScheduledTask or a subtype.
 			return (com.hp.ifc.util.taskman.IAppScheduledTask[])(object)self.getAllInfo();
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static com.hp.ifc.util.taskman.IAppScheduledTask[] getLocalScheduledTasks()
 		{
 			return (com.hp.ifc.util.taskman.IAppScheduledTask[])(object)self.getLocalScheduledTasksInfo();
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static com.hp.ifc.util.taskman.IAppScheduledTask getScheduledTask(AppOID aoid)
 		{
 			return (com.hp.ifc.util.taskman.IAppScheduledTask)(object)self.getInfo(aoid);
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void addScheduledTask(AppSession @as, com.hp.ifc.util.taskman.IAppScheduledTask iast)
 		{
 			// Throws if iast does not implement IAppInfo.
 			self.addInfo(@as, (com.hp.ifc.rep.IAppInfo)iast);
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void removeScheduledTask(AppSession @as, com.hp.ifc.util.taskman.IAppScheduledTask iast)
 		{
 			self.removeInfo(@as, (com.hp.ifc.rep.IAppInfo)iast);

@@ -25,7 +25,7 @@ namespace com.hp.ifc.util.taskman
         private global::java.lang.ThreadGroup threadGroup;
 
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Final)]
-        internal global::com.hp.ifc.util.taskman.AppThreadPool threadPool;
+        internal global::com.hp.ifc.util.AppThreadPool threadPool;
 		
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		private global::com.hp.ifc.util.taskman.AppTimer timer;
@@ -82,7 +82,7 @@ namespace com.hp.ifc.util.taskman
 			if (properties != null)
 			{
 				global::com.hp.ifc.util.AppSDServerStatus.getInstance().registerStatusObject(this);
-				threadPool = new global::com.hp.ifc.util.taskman.AppThreadPool(properties);
+				threadPool = new global::com.hp.ifc.util.AppThreadPool(properties);
 			}
 			else
 			{
@@ -115,7 +115,7 @@ namespace com.hp.ifc.util.taskman
 		{
 			if (threadPool != null)
 			{
-				global::com.hp.ifc.util.taskman.AppThreadPoolStats aappthreadpoolstats = threadPool.getStats();
+				global::com.hp.ifc.util.AppThreadPoolStats aappthreadpoolstats = threadPool.getStats();
 				return aappthreadpoolstats.ToString();
 			}
 			else
@@ -208,7 +208,7 @@ namespace com.hp.ifc.util.taskman
 		}
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected override void  finalize()
+		public override void  finalize()
 		{
 			global::com.hp.ifc.util.AppDebug.println("Unregister AppTaskManager from AppSDServerStatus");
 			global::com.hp.ifc.util.AppSDServerStatus.getInstance().unregisterStatusObject(this);

@@ -2,7 +2,6 @@ using com.hp.ifc.api;
 using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
 using ikvm.@internal;
-using ikvm.lang;
 using java.lang;
 using java.util;
 

@@ -52,7 +52,7 @@ namespace com.hp.itsm.api.impl
 			sApiEntity = "com.hp.itsm.api.impl.ApiAccount";
 			// Both flags are set to false on purpose here rather than left to the base class, so
 			// this home starts in a known state.
-			ayl = false;
+			Aggregated = false;
 			// With isCached false, results are not kept by this home between calls as far as this
 			// class is concerned. Each search goes back through findValues.
 			isCached = false;
@@ -67,7 +67,6 @@ namespace com.hp.itsm.api.impl
 		
 		[global::IKVM.Attributes.HideFromJava]
 		static ApiAccountHome() {
-			global::com.hp.itsm.api.impl.ApiTopEntityHome.cem();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -8,9 +8,7 @@ namespace com.hp.itsm.api.impl
 
     using com.hp.ifc.types;
     using com.hp.itsm.api;
-    using com.hp.itsm.api.exception;
     using com.hp.itsm.api.interfaces;
-    using com.hp.itsm.api.loader;
 
     
     /// <summary>

@@ -62,7 +62,7 @@ namespace  com.hp.itsm.api.impl
 			session = ias;
 			entity = 71471L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiAddress";
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 			// Must come after session is assigned, because getSession() supplies the role info the
 			// entitlement keeps.
@@ -250,9 +250,6 @@ namespace  com.hp.itsm.api.impl
 		[HideFromJava]
 		static ApiAddressHome()
 		{
-			// The static constructor runs ApiTopEntityHome.cem() before any instance is created or
-			// any static member of this type is used.
-			ApiTopEntityHome.cem();
 		}
 	}
 }

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using ikvm.@internal;
-using ikvm.lang;
 
 namespace com.hp.itsm.api.impl
 {

@@ -2,7 +2,6 @@ using System;
 
 using System.Runtime.CompilerServices;
 using ikvm.@internal;
-using ikvm.lang;
 
 namespace com.hp.itsm.api.impl
 {

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using ikvm.@internal;
-using ikvm.lang;
 
 namespace com.hp.itsm.api.impl
 {
@@ -55,7 +54,7 @@ namespace com.hp.itsm.api.impl
 			// Same entity ID that ApiAddressTypeEntitlement checks permissions against.
 			this.entity = 71624L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiAddressType";
-			this.ayl = false;
+			this.Aggregated = false;
 			// Address types are cached by this home, unlike the code and localizable-item homes.
 			this.isCached = true;
 			// Built once from the session's role info at construction; later role changes on the

@@ -34,7 +34,7 @@ namespace com.hp.itsm.api.impl{
 			// casts to hold.
 			this.entity = 281478432555117L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiAgreement";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = false;
 		}
 		

@@ -18,7 +18,6 @@ namespace com.hp.itsm.api.impl
 		[HideFromJava]
 		static ApiApplicationTextHome()
 		{
-			ApiTopEntityHome.cem();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -70,7 +69,7 @@ namespace com.hp.itsm.api.impl
 			entity = 281478465716315L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiApplicationText";
 			// With isCached false, this home keeps no cached copy of these records.
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 		}
 

@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.api;
-using com.hp.ifc.log;
-using com.hp.ifc.output;
 using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
 

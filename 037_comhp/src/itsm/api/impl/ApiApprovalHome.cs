@@ -116,7 +116,7 @@ namespace com.hp.itsm.api.impl
             this.session = ias;
             this.entity = 281478244794382L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiApproval";
-            this.ayl = true;
+            this.Aggregated = true;
             this.isCached = false;
             // The entitlement is built after the session is stored because it reads the role info
             // from getSession().
@@ -127,7 +127,6 @@ namespace com.hp.itsm.api.impl
         [HideFromJava]
         static ApiApprovalHome()
         {
-            ApiObjectHome.cel();
         }
     }
 }

@@ -51,7 +51,7 @@ namespace com.hp.itsm.api.impl
 			// sets, because this constructor replaces every base field.
 			entity = 281478244794379L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiApprovalStatus";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// getSession() must already give back the session set above, so this line must stay
 			// after that assignment.

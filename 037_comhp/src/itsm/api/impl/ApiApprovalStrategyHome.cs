@@ -50,7 +50,7 @@ namespace com.hp.itsm.api.impl
 			// entitlement answers would be about another type.
 			entity = 281478244794380L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiApprovalStrategy";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Needs the session assigned above, so this has to stay the last step.
 			entitlement = new com.hp.itsm.api.impl.ApiApprovalStrategyEntitlement(getSession().getRoleInfo());

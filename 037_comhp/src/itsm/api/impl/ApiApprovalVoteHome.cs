@@ -31,7 +31,6 @@ namespace com.hp.itsm.api.impl
         static ApiApprovalVoteHome()
         {
             // Runs the base class static setup before this type is first used.
-            ApiTopEntityHome.cem();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -76,7 +75,7 @@ namespace com.hp.itsm.api.impl
             // The base class uses this type name to build opened votes. It must name a class that
             // implements IApprovalVote.
             sApiEntity = "com.hp.itsm.api.impl.ApiApprovalVote";
-            ayl = false;
+            Aggregated = false;
             isCached = false;
             // The entitlement is built once, from the role info the session holds at construction.
             entitlement = new ApiApprovalVoteEntitlement(getSession().getRoleInfo());

@@ -39,7 +39,7 @@ namespace com.hp.itsm.api.impl
 			// base open and find calls are read against it.
 			this.entity = 665649174L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiAssignment";
-			this.ayl = true;
+			this.Aggregated = true;
 			// Assignment records are not cached, unlike priority codes, which set this to true.
 			this.isCached = false;
 			// Built once from the session's role info, so rights reflect the role held when this
@@ -150,7 +150,6 @@ namespace com.hp.itsm.api.impl
 		[HideFromJava]
 		static ApiAssignmentHome()
 		{
-			ApiObjectHome.cel();
 		}
 	}
 }

@@ -57,7 +57,7 @@ namespace com.hp.itsm.api.impl
 			// against.
 			this.entity = 76990L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiAssignmentPriority";
-			this.ayl = false;
+			this.Aggregated = false;
 			// Priority codes are cached, unlike assignments.
 			this.isCached = true;
 			// Built once from the session's role info at construction.

@@ -31,7 +31,7 @@ namespace com.hp.itsm.api.impl
 		public virtual IAttachment getAttachment()
 		{
 			IAttachmentHome attachmentHome = this.getSession().getAttachmentHome();
-			return (IAttachment)this.getRefValue(906297349L, (IApiObjectHome)attachmentHome);
+			return (IAttachment)this.getRefValue(906297349L, (IApiHome)attachmentHome);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -40,7 +40,7 @@ namespace com.hp.itsm.api.impl
 			IAttachmentClassificationHome attachmentClassificationHome = this.getSession().getAttachmentClassificationHome();
 			// The set is read through two ids, the first of which matches the classification field
 			// id in the entitlement. The second id also goes to addSetValue.
-			Vector var_refSet = this.getRefSet(633318783189088L, 633318783189086L, (IApiObjectHome)attachmentClassificationHome);
+			Vector var_refSet = this.getRefSet(633318783189088L, 633318783189086L, (IApiHome)attachmentClassificationHome);
 			// The array is sized from the vector, and copyInto then fills it in full. An empty set
 			// gives an empty array.
 			IAttachmentClassification[] result = new IAttachmentClassification[var_refSet.size()];
@@ -54,7 +54,7 @@ namespace com.hp.itsm.api.impl
 			IAttachmentClassificationHome attachmentClassificationHome = this.getSession().getAttachmentClassificationHome();
 			// Uses the same id pair as getAttachmentClassification, so an added item shows up on
 			// the next read.
-			this.addSetValue(633318783189088L, 633318783189086L, (IApiObjectHome)attachmentClassificationHome, (IApiObject)iac);
+			this.addSetValue(633318783189088L, 633318783189086L, (IApiHome)attachmentClassificationHome, (IApiEntity)iac);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -85,7 +85,7 @@ namespace com.hp.itsm.api.impl
 		public virtual IEntityInfo getParentEntityType()
 		{
 			IEntityInfoHome entityInfoHome = this.getSession().getEntityInfoHome();
-			return (IEntityInfo)this.getRefValue(281479588020351L, (IApiObjectHome)entityInfoHome);
+			return (IEntityInfo)this.getRefValue(281479588020351L, (IApiHome)entityInfoHome);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using com.hp.ifc.api;
 using com.hp.itsm.api.interfaces;
 using ikvm.@internal;
-using ikvm.lang;
 using IKVM.Attributes;
 using java.lang;
 using java.util;

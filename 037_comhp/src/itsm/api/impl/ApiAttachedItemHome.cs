@@ -58,7 +58,7 @@ namespace com.hp.itsm.api.impl
 			// Class name the base home uses to create entity objects; renaming ApiAttachedItem
 			// without changing this string breaks opening.
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiAttachedItem";
-			this.ayl = false;
+			this.Aggregated = false;
 			// Caching is off, so each open or search goes through the session rather than a local
 			// copy.
 			this.isCached = false;
@@ -192,7 +192,6 @@ namespace com.hp.itsm.api.impl
 		static ApiAttachedItemHome()
 		{
 			// Runs the base home's static setup before this type is first used.
-			global::com.hp.itsm.api.impl.ApiTopEntityHome.cem();
 		}
 	}
 }

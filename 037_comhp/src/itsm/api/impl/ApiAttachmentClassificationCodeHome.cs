@@ -61,7 +61,7 @@ namespace com.hp.itsm.api.impl
 			// Entity kind id for attachment classification codes, distinct from both parent kinds.
 			this.entity = 633318783189073L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiAttachmentClassificationCode";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// Built last because it reads the role from the session set above; without a session
 			// this constructor fails. The role is captured once, so later role changes on the

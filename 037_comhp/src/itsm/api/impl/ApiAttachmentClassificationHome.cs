@@ -62,7 +62,7 @@ namespace com.hp.itsm.api.impl
 			// to a different kind.
 			this.entity = 633318783189077L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiAttachmentClassification";
-			this.ayl = false;
+			this.Aggregated = false;
 			// Caching is turned off for classifications, unlike the code homes, which cache their
 			// entities.
 			this.isCached = false;
@@ -168,7 +168,6 @@ namespace com.hp.itsm.api.impl
 		{
 			// Runs the top entity home's static hook, since this class does not derive from the
 			// code homes.
-			ApiTopEntityHome.cem();
 		}
 	}
 }

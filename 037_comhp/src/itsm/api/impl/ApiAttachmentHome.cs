@@ -19,7 +19,6 @@ namespace com.hp.itsm.api.impl
 		{
 			// Runs the base home's static setup before this type is first used, so the shared
 			// state it prepares is in place.
-			global::com.hp.itsm.api.impl.ApiObjectHome.cel();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -36,7 +35,7 @@ namespace com.hp.itsm.api.impl
 			((global::com.hp.itsm.api.impl.ApiObjectHome)attachmentHome).session = ias;
 			((global::com.hp.itsm.api.impl.ApiObjectHome)attachmentHome).entity = 899743745L;
 			((global::com.hp.itsm.api.impl.ApiObjectHome)attachmentHome).sApiEntity = "com.hp.itsm.api.impl.ApiAttachment";
-			((global::com.hp.itsm.api.impl.ApiObjectHome)attachmentHome).ayl = true;
+			((global::com.hp.itsm.api.impl.ApiObjectHome)attachmentHome).Aggregated = true;
 			((global::com.hp.itsm.api.impl.ApiObjectHome)attachmentHome).isCached = false;
 		}
 

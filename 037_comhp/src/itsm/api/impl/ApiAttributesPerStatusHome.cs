@@ -42,7 +42,6 @@ namespace com.hp.itsm.api.impl
 		static ApiAttributesPerStatusHome()
 		{
 			// Runs the top entity home's static setup before this type is used.
-			global::com.hp.itsm.api.impl.ApiTopEntityHome.cem();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -59,7 +58,7 @@ namespace com.hp.itsm.api.impl
 			((global::com.hp.itsm.api.impl.ApiObjectHome)attributesPerStatusHome).session = ias;
 			((global::com.hp.itsm.api.impl.ApiObjectHome)attributesPerStatusHome).entity = 231626L;
 			((global::com.hp.itsm.api.impl.ApiObjectHome)attributesPerStatusHome).sApiEntity = "com.hp.itsm.api.impl.ApiAttributesPerStatus";
-			((global::com.hp.itsm.api.impl.ApiObjectHome)attributesPerStatusHome).ayl = false;
+			((global::com.hp.itsm.api.impl.ApiObjectHome)attributesPerStatusHome).Aggregated = false;
 			((global::com.hp.itsm.api.impl.ApiObjectHome)attributesPerStatusHome).isCached = false;
 			((global::com.hp.itsm.api.impl.ApiAttributesPerStatusHome)attributesPerStatusHome).entitlement = (global::com.hp.itsm.api.interfaces.IAttributesPerStatusEntitlement)new global::com.hp.itsm.api.impl.ApiAttributesPerStatusEntitlement(((global::com.hp.itsm.api.impl.ApiObjectHome)this).getSession().getRoleInfo());
 		}

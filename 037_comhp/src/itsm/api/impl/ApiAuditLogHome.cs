@@ -57,7 +57,7 @@ namespace com.hp.itsm.api.impl
 			entity = 633318734364993L;
 			// Implementation class the base home opens entities as, so casts to IAuditLog succeed.
 			sApiEntity = "com.hp.itsm.api.impl.ApiAuditLog";
-			ayl = false;
+			Aggregated = false;
 			// Audit log entries are not cached, unlike audited actions, whose home sets this to
 			// true.
 			isCached = false;
@@ -224,7 +224,6 @@ namespace com.hp.itsm.api.impl
 		[HideFromJava]
 		static ApiAuditLogHome()
 		{
-			ApiTopEntityHome.cem();
 		}
 	}
 }

@@ -53,7 +53,7 @@ namespace com.hp.itsm.api.impl
 			// Same entity id as ApiAuditedActionsEntitlement uses for its rights checks.
 			entity = 633318751732034L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiAuditedActions";
-			ayl = false;
+			Aggregated = false;
 			// Cached, since the action catalogue is read far more often than it is changed.
 			isCached = true;
 			// Rights are captured once, from the session role as it is when the home is built.

@@ -58,7 +58,7 @@ namespace com.hp.itsm.api.impl
 			// read another entity's fields.
 			entity = 801767487L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiBrand";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Built once per home, so the role info is read when the home is constructed;
 			// getSession must already return the session set above.

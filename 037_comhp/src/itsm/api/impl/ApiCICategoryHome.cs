@@ -59,7 +59,7 @@ namespace com.hp.itsm.api.impl
 			entity = 801767456L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICategory";
 			bool flag2 = false;
-			ayl = flag2;
+			Aggregated = flag2;
 			bool flag3 = true;
 			isCached = flag3;
 			// The entitlement is built once from the session's role info, so a later role change

@@ -59,7 +59,7 @@ namespace com.hp.itsm.api.impl
 			entity = 281481741664792L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICode10";
 			bool flag2 = false;
-			ayl = flag2;
+			Aggregated = flag2;
 			bool flag3 = true;
 			isCached = flag3;
 			// Needs the session assigned above, since the role info is read through getSession.

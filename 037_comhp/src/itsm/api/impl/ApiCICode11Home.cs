@@ -54,7 +54,7 @@ namespace com.hp.itsm.api.impl
       // Names the class the base home creates for opened records; it must implement ICICode11 or
       // the casts in this home fail.
       sApiEntity = "com.hp.itsm.api.impl.ApiCICode11";
-      ayl = false;
+      Aggregated = false;
       isCached = true;
       // Runs after session is set, since getSession() supplies the role info.
       entitlement = new ApiCICode11Entitlement(getSession().getRoleInfo());

@@ -51,7 +51,7 @@ namespace com.hp.itsm.api.impl
       // Must equal the first number in ApiCICode12Entitlement's checks.
       entity = 281485101368351L;
       sApiEntity = "com.hp.itsm.api.impl.ApiCICode12";
-      ayl = false;
+      Aggregated = false;
       isCached = true;
       // Runs after session is set, since getSession() supplies the role info.
       entitlement = new ApiCICode12Entitlement(getSession().getRoleInfo());

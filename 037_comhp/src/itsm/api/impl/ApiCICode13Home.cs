@@ -1,6 +1,5 @@
 using com.hp.ifc.api;
 using com.hp.ifc.types;
-using com.hp.ifc.types.expr;
 using java.lang;
 using com.hp.itsm.api.interfaces;
 using java.util;
@@ -59,7 +58,7 @@ public class ApiCICode13Home : ApiCodeOrderedHome, IApiHome, IObjectHome, ITopEn
 		// Must equal the entity id used throughout ApiCICode13Entitlement.
 		entity = 281485101368338L;
 		sApiEntity = "com.hp.itsm.api.impl.ApiCICode13";
-		ayl = false;
+		Aggregated = false;
 		isCached = true;
 		entitlement = new ApiCICode13Entitlement(getSession().getRoleInfo());
 	}

@@ -1,7 +1,6 @@
 using java.lang;
 using com.hp.ifc.api;
 using com.hp.ifc.types;
-using com.hp.ifc.types.expr;
 using java.util;
 using com.hp.itsm.api.interfaces;
 using System.Runtime.CompilerServices;
@@ -55,7 +54,7 @@ public class ApiCICode14Home : ApiCodeOrderedHome, IApiHome, IObjectHome, ITopEn
 		// Must match the entity id in ApiCICode14Entitlement.
 		entity = 281485101368339L;
 		sApiEntity = "com.hp.itsm.api.impl.ApiCICode14";
-		ayl = false;
+		Aggregated = false;
 		isCached = true;
 		entitlement = new ApiCICode14Entitlement(getSession().getRoleInfo());
 	}

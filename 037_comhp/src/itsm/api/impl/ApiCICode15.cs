@@ -1,7 +1,6 @@
 using java.lang;
 using com.hp.ifc.api;
 using com.hp.ifc.types;
-using com.hp.ifc.types.expr;
 using com.hp.itsm.api.interfaces;
 using System.Runtime.CompilerServices;
 

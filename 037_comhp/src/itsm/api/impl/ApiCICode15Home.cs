@@ -56,7 +56,7 @@ namespace com.hp.itsm.api.impl
 			// Names the class that entityOpen and openNew create, which is why the casts to
 			// ICICode15 in this class hold.
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICode15";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// The role info is read once here. A later change of role in the session is not seen
 			// by this entitlement.

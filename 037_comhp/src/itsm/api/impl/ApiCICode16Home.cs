@@ -55,7 +55,7 @@ namespace com.hp.itsm.api.impl
 			// Determines the class that opened entries are built as, so the ICICode16 casts in
 			// this class depend on it.
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICode16";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new ApiCICode16Entitlement(getSession().getRoleInfo());
 		}

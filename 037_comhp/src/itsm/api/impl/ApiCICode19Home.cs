@@ -68,7 +68,7 @@ namespace com.hp.itsm.api.impl
 			// Names the class the base home instantiates for each entry, so it must match
 			// ApiCICode19's full name.
 			sApiEntity="com.hp.itsm.api.impl.ApiCICode19";
-			ayl=false;
+			Aggregated=false;
 			isCached=true;
 			// Needs session assigned first, since getSession supplies the role info.
 			entitlement=new ApiCICode19Entitlement(getSession().getRoleInfo());

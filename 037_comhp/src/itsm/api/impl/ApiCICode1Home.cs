@@ -65,7 +65,7 @@ namespace com.hp.itsm.api.impl
 			entity=1079902257L;
 			// Names the class created for each entry and must match ApiCICode1's full name.
 			sApiEntity="com.hp.itsm.api.impl.ApiCICode1";
-			ayl=false;
+			Aggregated=false;
 			isCached=true;
 			// Relies on session being set on the line above.
 			entitlement=new ApiCICode1Entitlement(getSession().getRoleInfo());

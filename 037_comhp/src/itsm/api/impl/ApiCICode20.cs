@@ -3,7 +3,6 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 
 using com.hp.ifc.api;
-using com.hp.ifc.api.exception;
 using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
 using java.lang;

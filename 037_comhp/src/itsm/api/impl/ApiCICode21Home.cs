@@ -59,7 +59,7 @@ namespace com.hp.itsm.api.impl
 			// Full type name of the object class this home opens; it must match the class the
 			// casts below expect.
 			sApiEntity = (typeof(com.hp.itsm.api.impl.ApiCICode21)).FullName;
-			ayl = false;
+			Aggregated = false;
 			// Opened objects are kept in a local cache, as the open method notes, so a refresh is
 			// needed to see later changes.
 			isCached = true;

@@ -50,7 +50,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 281485101368347L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICode22";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Built last, once the session field is set, because getSession supplies the role info
 			// the entitlement keeps.

@@ -49,7 +49,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 281485101368348L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICode23";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Needs the session already assigned, since the role info is read through getSession.
 			entitlement = new ApiCICode23Entitlement(getSession().getRoleInfo());

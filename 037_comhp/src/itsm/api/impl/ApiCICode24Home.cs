@@ -61,7 +61,7 @@ namespace com.hp.itsm.api.impl
 			// Objects opened by this home are cast to ICICode24, so this class name must name a
 			// type that implements that interface.
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICode24";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new global::com.hp.itsm.api.impl.ApiCICode24Entitlement(getSession().getRoleInfo());
 		}

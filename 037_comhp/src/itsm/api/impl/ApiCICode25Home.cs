@@ -57,7 +57,7 @@ namespace com.hp.itsm.api.impl
 			// permissions would be read for some other entity.
 			entity = 281485101368350L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICode25";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new global::com.hp.itsm.api.impl.ApiCICode25Entitlement(getSession().getRoleInfo());
 		}

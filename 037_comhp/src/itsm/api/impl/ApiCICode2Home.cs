@@ -50,7 +50,7 @@ namespace com.hp.itsm.api.impl {
             // Must match the entity id used in ApiCICode2Entitlement.
             this.entity = 1079902260L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiCICode2";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = true;
             // Done last, because getSession reads the session set at the start.
             this.entitlement = new global::com.hp.itsm.api.impl.ApiCICode2Entitlement(this.getSession().getRoleInfo());

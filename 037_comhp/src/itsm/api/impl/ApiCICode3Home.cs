@@ -42,7 +42,7 @@ namespace com.hp.itsm.api.impl {
             // Entity id shared with ApiCICode3Entitlement; the two must change together.
             this.entity = 1080164353L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiCICode3";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = true;
             // Needs the session set above, so it stays last.
             this.entitlement = new global::com.hp.itsm.api.impl.ApiCICode3Entitlement(this.getSession().getRoleInfo());

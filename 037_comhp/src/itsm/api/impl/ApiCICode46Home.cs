@@ -56,7 +56,7 @@ namespace com.hp.itsm.api.impl
 			// differ, the permissions belong to another list.
 			entity = 633318799769680L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICode46";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new global::com.hp.itsm.api.impl.ApiCICode46Entitlement(getSession().getRoleInfo());
 		}

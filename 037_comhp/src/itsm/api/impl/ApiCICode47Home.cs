@@ -54,7 +54,7 @@ namespace com.hp.itsm.api.impl
 			// will describe another list.
 			entity = 633318799769684L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICode47";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new global::com.hp.itsm.api.impl.ApiCICode47Entitlement(getSession().getRoleInfo());
 		}

@@ -55,7 +55,7 @@ namespace com.hp.itsm.api.impl
 			// This must match the entity id used in ApiCICode48Entitlement.
 			entity = 633318799769688L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICode48";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new ApiCICode48Entitlement(getSession().getRoleInfo());
 		}

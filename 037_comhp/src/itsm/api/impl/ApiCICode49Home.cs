@@ -53,7 +53,7 @@ namespace com.hp.itsm.api.impl
 			// Must equal the entity id used in ApiCICode49Entitlement.
 			entity = 633318799769692L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICode49";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new ApiCICode49Entitlement(getSession().getRoleInfo());
 		}

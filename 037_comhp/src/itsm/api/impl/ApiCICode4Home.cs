@@ -65,7 +65,7 @@ namespace com.hp.itsm.api.impl
 			// The class name the base uses for the records it opens. It must name a type that
 			// implements ICICode4, or the casts below fail.
 			this.sApiEntity = @"com.hp.itsm.api.impl.ApiCICode4";
-			this.ayl = false;
+			this.Aggregated = false;
 			// Marks this code list as cached by the base class.
 			this.isCached = true;
 			// Built once from the role info at construction time, so later role changes in the

@@ -59,7 +59,7 @@ namespace com.hp.itsm.api.impl
 			this.entity = 633318799769696L;
 			// Must name a type that implements ICICode50.
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiCICode50";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// Built once from the role info at construction time.
 			this.entitlement = new global::com.hp.itsm.api.impl.ApiCICode50Entitlement(this.getSession().getRoleInfo());

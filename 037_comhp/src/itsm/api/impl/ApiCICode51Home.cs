@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using com.hp.ifc.api;
 using com.hp.ifc.types;
 using com.hp.itsm.api;
-using com.hp.itsm.api.exceptions;
 using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 
@@ -71,7 +70,7 @@ namespace com.hp.itsm.api.impl
 			// The class name is kept as text; renaming or moving ApiCICode51 without updating it
 			// breaks opening entities.
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiCICode51";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// The session must already carry its role info, since the entitlement is built once
 			// here and reused for the life of this home.

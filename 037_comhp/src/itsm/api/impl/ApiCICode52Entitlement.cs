@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using com.hp.ifc.api;
 using com.hp.itsm.api;
-using com.hp.itsm.api.exceptions;
 using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 

@@ -65,7 +65,7 @@ namespace com.hp.itsm.api.impl
             // The home builds entries of this class by name, so renaming ApiCICode53 requires
             // changing this string.
             sApiEntity = "com.hp.itsm.api.impl.ApiCICode53";
-            ayl = false;
+            Aggregated = false;
             isCached = true;
             // Must come after session is assigned, because getSession supplies the role info.
             entitlement = new ApiCICode53Entitlement(getSession().getRoleInfo());

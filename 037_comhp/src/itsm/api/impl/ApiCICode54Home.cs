@@ -60,7 +60,7 @@ namespace com.hp.itsm.api.impl
             entity = 633318799769712L;
             // Entries are created from this class name, so it must follow any rename.
             sApiEntity = "com.hp.itsm.api.impl.ApiCICode54";
-            ayl = false;
+            Aggregated = false;
             isCached = true;
             // Depends on session being set on an earlier line to reach the role info.
             entitlement = new ApiCICode54Entitlement(getSession().getRoleInfo());

@@ -37,7 +37,7 @@ namespace com.hp.itsm.api.impl
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiCICode55";
 			// The search and open helpers in the base class read these flags, so they must be set
 			// before any other member is used.
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// Needs the session above to be assigned first, since the role info is read through
 			// getSession().

@@ -34,7 +34,7 @@ namespace com.hp.itsm.api.impl
 			this.session = ias;
 			this.entity = 1080164359L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiCICode5";
-			this.ayl = false;
+			this.Aggregated = false;
 			// The session must already be assigned, because the role info is read from it here.
 			this.isCached = true;
 			this.entitlement = new global::com.hp.itsm.api.impl.ApiCICode5Entitlement(this.getSession().getRoleInfo());

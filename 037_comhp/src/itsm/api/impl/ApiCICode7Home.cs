@@ -47,7 +47,7 @@ namespace com.hp.itsm.api.impl {
 			// checks refer to a different entity.
 			this.entity = 281481741664789L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiCICode7";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// Must run after session is assigned, because getSession() supplies the role info. The
 			// parameterless constructor never sets entitlement, so it stays null there.

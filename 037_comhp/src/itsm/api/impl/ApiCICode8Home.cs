@@ -54,7 +54,7 @@ namespace com.hp.itsm.api.impl
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICode8";
 			// Both flags are set before the entitlement is built, so the base class sees them when
 			// the role data is read.
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// The session must be assigned before this line, because getSession() is used to reach
 			// the role data.

@@ -48,7 +48,7 @@ namespace com.hp.itsm.api.impl
 			// Must equal the first argument used in every ApiCICode9Entitlement check.
 			entity = 281481741664791L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICode9";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Depends on the session having been assigned above.
 			entitlement = new ApiCICode9Entitlement(getSession().getRoleInfo());

@@ -49,7 +49,7 @@ namespace com.hp.itsm.api.impl
 			// the same value.
 			entity = 281480602648577L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCIOrg";
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 			// The role is read once here, so entitlement answers follow the role at construction
 			// time.

@@ -33,7 +33,7 @@ namespace com.hp.itsm.api.impl
 			entity = 553451521L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCategory";
 			bool flag2 = false;
-			ayl = flag2;
+			Aggregated = flag2;
 			bool flag3 = true;
 			isCached = flag3;
 		}

@@ -48,7 +48,7 @@ namespace com.hp.itsm.api.impl
 			// Type name of the record class this home creates; it must name the class in this
 			// namespace.
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiChangeCategory";
-			this.ayl = false;
+			this.Aggregated = false;
 			// Marks this entity as cached by the base home.
 			this.isCached = true;
 			// Role info is read from the session once; later role changes in the session are not

@@ -56,7 +56,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 166000L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiChangeClosureCode";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// The role info is captured once, so a role change in the session after this point is
 			// not reflected here.

@@ -54,7 +54,7 @@ namespace com.hp.itsm.api.impl
 			// checks target another entity.
 			entity = 281484034900715L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode10";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Built after session is set, because getSession() is read here.
 			entitlement = new global::com.hp.itsm.api.impl.ApiChangeCode10Entitlement(getSession().getRoleInfo());

@@ -9,7 +9,6 @@ namespace com.hp.itsm.api.impl
     using java = java;
     using System.Runtime.CompilerServices;
     using global::com.hp.ifc.types;
-    using global::com.hp.itsm.api.exceptions;
     using sun = sun;
     using global::com.hp.itsm.api.interfaces;
     using global::com.hp.ifc.api;
@@ -90,7 +89,7 @@ namespace com.hp.itsm.api.impl
             // Class the base home instantiates for each opened entry. It has to match the
             // IChangeCode1 casts in this class.
             this.sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode1";
-            this.ayl = false;
+            this.Aggregated = false;
             // Marks this catalog as cached by the base home.
             this.isCached = true;
             this.entitlement = new ApiChangeCode1Entitlement(this.getSession().getRoleInfo());

@@ -9,7 +9,6 @@ namespace com.hp.itsm.api.impl
     using java = java;
     using System.Runtime.CompilerServices;
     using global::com.hp.ifc.types;
-    using global::com.hp.itsm.api.exceptions;
     using sun = sun;
     using global::com.hp.itsm.api.interfaces;
     using global::com.hp.ifc.api;
@@ -88,7 +87,7 @@ namespace com.hp.itsm.api.impl
             // Class the base home creates for each entry. It has to agree with the IChangeCode21
             // casts.
             this.sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode21";
-            this.ayl = false;
+            this.Aggregated = false;
             // Marks this catalog as cached by the base home.
             this.isCached = true;
             this.entitlement = new ApiChangeCode21Entitlement(this.getSession().getRoleInfo());

@@ -8,7 +8,6 @@ namespace com.hp.itsm.api.impl
     using global::ikvm.@internal;
     using java = java;
     using System.Runtime.CompilerServices;
-    using global::com.hp.itsm.api.exceptions;
     using global::com.hp.itsm.api.interfaces;
     using global::com.hp.ifc.api;
 

@@ -64,7 +64,7 @@ namespace com.hp.itsm.api.impl
 			// The base home uses this class name to build entity instances, so it must name a
 			// class implementing IChangeCode22.
 			sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode22";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Built once here, so it reflects the role info at construction time.
 			entitlement = new ApiChangeCode22Entitlement(getSession().getRoleInfo());

@@ -61,7 +61,7 @@ namespace com.hp.itsm.api.impl
 			// The base home instantiates entities by this class name; it must implement
 			// IChangeCode23.
 			sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode23";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new ApiChangeCode23Entitlement(getSession().getRoleInfo());
 		}

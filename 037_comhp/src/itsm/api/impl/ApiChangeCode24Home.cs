@@ -65,7 +65,7 @@ namespace com.hp.itsm.api.impl
             // Names the implementation class that entities are opened as. It must stay in step
             // with the casts to IChangeCode24 in this class.
             sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode24";
-            ayl = false;
+            Aggregated = false;
             isCached = true;
             // The entitlement is taken from the role info at construction, so a role change later
             // in the session is not seen here.

@@ -62,7 +62,7 @@ namespace com.hp.itsm.api.impl
             // would not match this entity.
             entity = 633318777421987L;
             sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode25";
-            ayl = false;
+            Aggregated = false;
             isCached = true;
             // Role info is read once at construction, and later changes within the session are not
             // seen.

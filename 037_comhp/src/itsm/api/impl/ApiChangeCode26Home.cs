@@ -70,7 +70,7 @@ namespace com.hp.itsm.api.impl
 			// This id must match the first argument used by ApiChangeCode26Entitlement.
 			entity = 633318777421996L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode26";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// getSession must already return ias, so session has to be assigned before this line.
 			entitlement = new ApiChangeCode26Entitlement(getSession().getRoleInfo());

@@ -70,7 +70,7 @@ namespace com.hp.itsm.api.impl
 			// Must match the entity id used in ApiChangeCode27Entitlement.
 			entity = 633318777422005L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode27";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Needs session to be set first, since getSession supplies the role info.
 			entitlement = new ApiChangeCode27Entitlement(getSession().getRoleInfo());

@@ -1,5 +1,4 @@
 using System;
-using ikvm.lang;
 using System.Runtime.Serialization;
 using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;

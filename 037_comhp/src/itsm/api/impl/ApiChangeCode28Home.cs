@@ -68,7 +68,7 @@ namespace com.hp.itsm.api.impl
 			// Names the class that opened records take; it must implement IChangeCode28 for the
 			// casts in this class to work.
 			sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode28";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// The role is read once here, so later role changes in the session are not seen by
 			// this object.

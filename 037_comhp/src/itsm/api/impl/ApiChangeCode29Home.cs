@@ -66,7 +66,7 @@ namespace com.hp.itsm.api.impl
 			entity = 633318777422023L;
 			// This class must implement IChangeCode29, since opened records are cast to it.
 			sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode29";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// The role is taken once; later changes to the session's role are not seen here.
 			entitlement = new ApiChangeCode29Entitlement(getSession().getRoleInfo());

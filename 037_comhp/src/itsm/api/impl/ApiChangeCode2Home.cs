@@ -55,7 +55,7 @@ namespace com.hp.itsm.api.impl
 			// Names the class the base home instantiates when opening records; renaming
 			// ApiChangeCode2 without changing this breaks opening.
 			sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode2";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Built once per home, so role changes later in the session are seen only through the
 			// role info object itself.

@@ -53,7 +53,7 @@ namespace com.hp.itsm.api.impl
 			// Class name the base home instantiates; it must name an existing class that
 			// implements IChangeCode30, or the casts below fail.
 			sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode30";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new ApiChangeCode30Entitlement(getSession().getRoleInfo());
 		}

@@ -131,7 +131,7 @@ namespace com.hp.itsm.api.impl
 			// The class name of the entity type to create. It must name a class that implements
 			// IChangeCode3, or the casts in open and find fail.
 			sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode3";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Built last, after the session is set, so the role info comes from this home's
 			// session.

@@ -125,7 +125,7 @@ namespace com.hp.itsm.api.impl
 			entity = 165955L;
 			// Must name a class that implements IChangeCode4, or the casts in open and find fail.
 			sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode4";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new global::com.hp.itsm.api.impl.ApiChangeCode4Entitlement(getSession().getRoleInfo());
 		}

@@ -58,7 +58,7 @@ namespace com.hp.itsm.api.impl
 			// will describe another code type.
 			entity = 165961L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode5";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// The session has to be assigned above, before this line, because the role info is
 			// read through getSession().

@@ -55,7 +55,7 @@ namespace com.hp.itsm.api.impl
 			// answers will belong to another type.
 			entity = 281484034900701L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode6";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// This line relies on the session being set first, because the role info is fetched
 			// from it.

@@ -1,6 +1,5 @@
 using com.hp.ifc.api;
 using com.hp.ifc.types;
-using com.hp.ifc.where;
 using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 using IKVM.Runtime;

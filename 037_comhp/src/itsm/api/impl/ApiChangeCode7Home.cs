@@ -1,6 +1,5 @@
 using com.hp.ifc.api;
 using com.hp.ifc.types;
-using com.hp.ifc.where;
 using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 using IKVM.Runtime;
@@ -63,7 +62,7 @@ namespace com.hp.itsm.api.impl
 			// Names the implementation class for opened records. Renaming ApiChangeCode7 without
 			// changing this string breaks how records are opened.
 			sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode7";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new ApiChangeCode7Entitlement(getSession().getRoleInfo());
 		}

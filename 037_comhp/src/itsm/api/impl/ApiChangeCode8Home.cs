@@ -1,6 +1,5 @@
 using com.hp.ifc.api;
 using com.hp.ifc.types;
-using com.hp.ifc.where;
 using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 using IKVM.Runtime;
@@ -61,7 +60,7 @@ namespace com.hp.itsm.api.impl
 			// Names the implementation class for opened records. It must follow any rename of
 			// ApiChangeCode8.
 			sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode8";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new ApiChangeCode8Entitlement(getSession().getRoleInfo());
 		}

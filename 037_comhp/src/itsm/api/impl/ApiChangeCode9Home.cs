@@ -24,7 +24,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 281484034900704L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiChangeCode9";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new ApiChangeCode9Entitlement(getSession().getRoleInfo());
 		}

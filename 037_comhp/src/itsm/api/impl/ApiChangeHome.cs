@@ -84,7 +84,7 @@ namespace com.hp.itsm.api.impl {
             // ApiChange is renamed or moved to another namespace. This literal must be kept in
             // step by hand.
             this.sApiEntity = "com.hp.itsm.api.impl.ApiChange";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = false;
             // The entitlement is built once here and kept for the life of this home.
             // getChangeEntitlement hands back this same instance on every call, so later calls do
@@ -1789,12 +1789,10 @@ namespace com.hp.itsm.api.impl {
         }
         
         // Runs once per application domain, before the first instance is created or any static
-        // member is used. It calls ApiServiceEventHome.cia() at that point. If it throws, every
-        // later use of ApiChangeHome fails with TypeInitializationException. HideFromJava keeps
+        // member is used. HideFromJava keeps
         // this constructor out of the Java-side view of the type.
         [global::IKVM.Attributes.HideFromJava]
         static ApiChangeHome() {
-            global::com.hp.itsm.api.impl.ApiServiceEventHome.cia();
         }
     }
 }

@@ -54,7 +54,7 @@ namespace com.hp.itsm.api.impl
             session = ias;
             entity = 281478685130758L;
             sApiEntity = "com.hp.itsm.api.impl.ApiChangePredecessor";
-            ayl = false;
+            Aggregated = false;
             isCached = false;
             // Built from the session's role info at construction, so it reflects the role at that
             // moment.
@@ -134,6 +134,6 @@ namespace com.hp.itsm.api.impl
         private IChangePredecessorEntitlement entitlement;
 
         [HideFromJava]
-        static ApiChangePredecessorHome() => ApiTopEntityHome.cem();
+        static ApiChangePredecessorHome() { }
     }
 }

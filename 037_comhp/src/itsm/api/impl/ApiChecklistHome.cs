@@ -31,7 +31,7 @@ namespace com.hp.itsm.api.impl
             session = ias;
             entity = 281483904942813L;
             sApiEntity = "com.hp.itsm.api.impl.ApiChecklist";
-            ayl = false;
+            Aggregated = false;
             isCached = true;
         }
 

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using com.hp.ifc.types;
 using com.hp.itsm.api;
 using com.hp.itsm.api.interfaces;
-using com.hp.itsm.api.type;
 using IKVM.Attributes;
 
 namespace com.hp.itsm.api.impl

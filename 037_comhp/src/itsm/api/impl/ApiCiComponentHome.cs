@@ -52,7 +52,7 @@ namespace com.hp.itsm.api.impl
             session = ias;
             entity = 801767433L;
             sApiEntity = "com.hp.itsm.api.impl.ApiCiComponent";
-            ayl = false;
+            Aggregated = false;
             isCached = false;
             entitlement = new ApiCiComponentEntitlement(getSession().getRoleInfo());
         }
@@ -128,6 +128,6 @@ namespace com.hp.itsm.api.impl
         private ICiComponentEntitlement entitlement;
 
         [HideFromJava]
-        static ApiCiComponentHome() => ApiTopEntityHome.cem();
+        static ApiCiComponentHome() { }
     }
 }

@@ -45,7 +45,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 1137770499L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCiRelation";
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 			// Built once per home and handed out on every call, so all callers share one object.
 			entitlement = new ApiCiRelationEntitlement(getSession().getRoleInfo());

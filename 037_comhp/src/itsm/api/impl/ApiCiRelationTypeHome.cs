@@ -25,7 +25,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 1137770510L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCiRelationType";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Entitlement is fixed at construction; later role changes on the session are not
 			// reflected here.

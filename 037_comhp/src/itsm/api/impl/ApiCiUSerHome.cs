@@ -23,7 +23,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 79701L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCiUSer";
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 			// Needs session already set, since the role info comes from getSession().
 			entitlement = new ApiCiUSerEntitlement(getSession().getRoleInfo());

@@ -46,7 +46,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 1103560717L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiClassProblem";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new ApiClassProblemEntitlement(getSession().getRoleInfo());
 		}

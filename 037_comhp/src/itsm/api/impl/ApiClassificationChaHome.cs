@@ -59,7 +59,7 @@ namespace com.hp.itsm.api.impl
 			// name set here must match the Cha entity.
 			base.entity = 165879L;
 			base.sApiEntity = "com.hp.itsm.api.impl.ApiClassificationCha";
-			base.ayl = false;
+			base.Aggregated = false;
 			base.isCached = true;
 			// Rights are read from the session's role info once, at construction; later role
 			// changes on the session are not picked up by this instance.

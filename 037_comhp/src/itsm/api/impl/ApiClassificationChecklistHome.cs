@@ -55,7 +55,7 @@ namespace com.hp.itsm.api.impl
 			// them in step.
 			base.entity = 281483905008354L;
 			base.sApiEntity = "com.hp.itsm.api.impl.ApiClassificationChecklist";
-			base.ayl = false;
+			base.Aggregated = false;
 			base.isCached = true;
 			// Rights are taken from the role info as it stands when the home is built.
 			this.entitlement = new com.hp.itsm.api.impl.ApiClassificationChecklistEntitlement(base.getSession().getRoleInfo());

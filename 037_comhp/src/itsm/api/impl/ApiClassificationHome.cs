@@ -27,7 +27,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 1103560705L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiClassification";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]

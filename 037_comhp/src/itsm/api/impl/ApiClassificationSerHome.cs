@@ -48,7 +48,7 @@ namespace com.hp.itsm.api.impl
 			// Class name of the entity to build on open; it must name a type implementing
 			// IClassificationSer or the casts below fail.
 			sApiEntity = "com.hp.itsm.api.impl.ApiClassificationSer";
-			ayl = false;
+			Aggregated = false;
 			// Classification items are cached, unlike code texts.
 			isCached = true;
 			entitlement = new ApiClassificationSerEntitlement(getSession().getRoleInfo());

@@ -29,7 +29,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 75220L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiClosureCode";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 		}
 		

@@ -52,7 +52,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 2918711391L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCodeHierarchical";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 		}
 		

@@ -3,7 +3,6 @@ using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using ikvm.@internal;
-using ikvm.lang;
 
 namespace com.hp.itsm.api.impl
 {
@@ -57,7 +56,7 @@ namespace com.hp.itsm.api.impl
 			// Code entity ID; paired with sApiEntity so entityOpen builds ApiCode objects.
 			this.entity = 555155461L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiCode";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = false;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]

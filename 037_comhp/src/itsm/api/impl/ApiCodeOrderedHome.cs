@@ -46,7 +46,7 @@ namespace com.hp.itsm.api.impl
 			entity = 2918711384L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCodeOrdered";
 			// Marks entities of this home as cached; openers that share the session depend on it.
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 		}
 

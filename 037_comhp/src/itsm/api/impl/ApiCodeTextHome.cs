@@ -41,7 +41,7 @@ namespace com.hp.itsm.api.impl
 			// Must match the entity id in ApiCodeTextEntitlement.
 			entity = 73987L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCodeText";
-			ayl = false;
+			Aggregated = false;
 			// Code texts are not cached, unlike classification items.
 			isCached = false;
 			// Needs session set first, since getSession() supplies the role info.

@@ -80,7 +80,7 @@ namespace com.hp.itsm.api.impl {
             sApiEntity = "com.hp.itsm.api.impl.ApiConfigurationItem";
             // Both inherited flags are set to false for every home built through this constructor;
             // their meaning is defined by the base type.
-            ayl = false;
+            Aggregated = false;
             isCached = false;
             // Built once per home from the role info returned at construction time. Nothing in
             // this class rebuilds it, so later calls to getConfigurationItemEntitlement hand back

@@ -8,7 +8,6 @@ namespace com.hp.itsm.api.impl
     using global::com.hp.itsm.api.impl;
     using global::com.hp.ifc.types;
     using global::com.hp.ifc.api;
-    using global::ikvm.lang;
 
     /// <summary>
     /// A contract entity whose fields are read and written through getValue and setValue, keyed by
@@ -56,7 +55,6 @@ namespace com.hp.itsm.api.impl
             {
                 // This call runs before the Double constructor below; keep the two together and in
                 // this order if the branch is edited.
-                global::java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
                 return new global::java.lang.Double(((global::java.lang.Number)o).doubleValue());
             }
             if (o is string)
@@ -105,7 +103,6 @@ namespace com.hp.itsm.api.impl
             }
             if (o is global::java.lang.Number)
             {
-                global::java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
                 return new global::java.lang.Double(((global::java.lang.Number)o).doubleValue());
             }
             if (o is string)
@@ -153,7 +150,6 @@ namespace com.hp.itsm.api.impl
             }
             if (o is global::java.lang.Number)
             {
-                global::java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
                 return new global::java.lang.Double(((global::java.lang.Number)o).doubleValue());
             }
             if (o is string)
@@ -187,7 +183,6 @@ namespace com.hp.itsm.api.impl
             }
             if (o is global::java.lang.Number)
             {
-                global::java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
                 return new global::java.lang.Double(((global::java.lang.Number)o).doubleValue());
             }
             if (o is string)
@@ -262,7 +257,7 @@ namespace com.hp.itsm.api.impl
             // what entityOpen builds for this home; they must agree with ApiContract.
             base.entity = 948305925L;
             base.sApiEntity = "com.hp.itsm.api.impl.ApiContract";
-            base.ayl = false;
+            base.Aggregated = false;
             // Contracts are not cached, unlike the status homes below, which set isCached to true.
             base.isCached = false;
         }

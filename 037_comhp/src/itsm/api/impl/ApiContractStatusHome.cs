@@ -64,7 +64,7 @@ namespace com.hp.itsm.api.impl
             base.session = ias;
             base.entity = 801767496L;
             base.sApiEntity = "com.hp.itsm.api.impl.ApiContractStatus";
-            base.ayl = false;
+            base.Aggregated = false;
             // Status codes are cached, unlike contracts.
             base.isCached = true;
             // The entitlement is built from the session's role info, so base.session must be

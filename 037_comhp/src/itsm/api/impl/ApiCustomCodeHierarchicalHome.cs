@@ -30,7 +30,7 @@ namespace com.hp.itsm.api.impl
 			// entityOpen builds instances of this class by name, so renaming
 			// ApiCustomCodeHierarchical breaks opening.
 			sApiEntity = "com.hp.itsm.api.impl.ApiCustomCodeHierarchical";
-			ayl = false;
+			Aggregated = false;
 			// Code lists are cached, unlike e-mail hostnames and attachments.
 			isCached = true;
 		}

@@ -27,7 +27,7 @@ namespace com.hp.itsm.api.impl
 			// Entity id of the ordered code list, distinct from the hierarchical one.
 			entity = 633318811041872L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCustomCodeOrdered";
-			ayl = false;
+			Aggregated = false;
 			// Ordered code lists are cached like the hierarchical ones.
 			isCached = true;
 		}

@@ -28,7 +28,7 @@ namespace com.hp.itsm.api.impl
 			sApiEntity = "com.hp.itsm.api.impl.ApiEmailAttachment";
 			// Set true here, whereas top-level homes set it false; it follows the aggregated
 			// nature of attachments.
-			ayl = true;
+			Aggregated = true;
 			// Attachments are not cached.
 			isCached = false;
 		}

@@ -54,7 +54,7 @@ namespace com.hp.itsm.api.impl
 			// Entity id also used as the first argument of every entitlement check.
 			entity = 281481769713671L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiEmailHostname";
-			ayl = false;
+			Aggregated = false;
 			// Hostnames are not cached.
 			isCached = false;
 			// getSession() must already return ias, so session has to be assigned before this
@@ -148,7 +148,6 @@ namespace com.hp.itsm.api.impl
 		static ApiEmailHostnameHome()
 		{
 			// Runs the ApiTopEntityHome static setup before this home is used.
-			ApiTopEntityHome.cem();
 		}
 	}
 }

@@ -63,7 +63,7 @@ namespace com.hp.itsm.api.impl
 			// This name must stay in step with the ApiEmailItem class name, or the cast in
 			// convertSearchResult will fail.
 			javaThis.sApiEntity = "com.hp.itsm.api.impl.ApiEmailItem";
-			javaThis.ayl = false;
+			javaThis.Aggregated = false;
 			// The records are not cached, so each search goes back to the source through
 			// findValues.
 			javaThis.isCached = false;
@@ -272,7 +272,6 @@ namespace com.hp.itsm.api.impl
 		{
 			// The static constructor runs the base home's static setup before this class is first
 			// used.
-			global::com.hp.itsm.api.impl.ApiTopEntityHome.cem();
 		}
 	}
 }

@@ -50,8 +50,8 @@ namespace com.hp.itsm.api.impl
 			// the next line.
 			entity = 633318790266960L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiEmailSource";
-			ayl = false;
-			// isCached is set to true for this home, while ayl is set to false.
+			Aggregated = false;
+			// isCached is set to true for this home, while Aggregated is set to false.
 			isCached = true;
 			// Built once per home from the session's role info; a later role change on the session
 			// is not reflected in this object.

@@ -59,7 +59,7 @@ public class ApiEntityInfoHome : ApiTopEntityHome, com.hp.ifc.api.IApiHome, com.
 		sApiEntity = "com.hp.itsm.api.impl.ApiEntityInfo";
 		// Cleared here alongside isCached. Both are set before the entitlement is built, so the
 		// base state is complete before getSession() is called below.
-		ayl = false;
+		Aggregated = false;
 		// This home does not keep records cached, so every find goes back to the session.
 		isCached = false;
 		// Entitlements come from the role info of the session assigned just above. This line must
@@ -501,6 +501,5 @@ public class ApiEntityInfoHome : ApiTopEntityHome, com.hp.ifc.api.IApiHome, com.
 	[HideFromJava]
 	static ApiEntityInfoHome()
 	{
-		ApiTopEntityHome.cem();
 	}
 }

@@ -5,7 +5,6 @@ using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 using java.lang;
 using java.util;
-using ikvm.extensions;
 using Object = System.Object;
 using String = System.String;
 
@@ -56,7 +55,7 @@ namespace com.hp.itsm.api.impl
 			this.session = iApiSession;
 			this.entity = 381221L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiExtAttr";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = false;
 			// The entitlement is built once per home from the session's role info, so a later role
 			// change in the session is not reflected.
@@ -175,7 +174,6 @@ namespace com.hp.itsm.api.impl
 		[HideFromJava]
 		static ApiExtAttrHome()
 		{
-			ApiTopEntityHome.cem();
 		}
 	}
 }

@@ -4,7 +4,6 @@ using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 using java.lang;
-using ikvm.extensions;
 using Object = System.Object;
 using String = System.String;
 

@@ -5,7 +5,6 @@ using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 using java.lang;
 using java.util;
-using ikvm.extensions;
 using Object = System.Object;
 using String = System.String;
 
@@ -54,7 +53,7 @@ namespace com.hp.itsm.api.impl
 			this.session = iApiSession;
 			this.entity = 423348L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiExtAttrMap";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = false;
 			// Role info is read once here, so entitlement answers follow the role held when the
 			// home was built.
@@ -137,7 +136,6 @@ namespace com.hp.itsm.api.impl
 		[HideFromJava]
 		static ApiExtAttrMapHome()
 		{
-			ApiTopEntityHome.cem();
 		}
 	}
 }

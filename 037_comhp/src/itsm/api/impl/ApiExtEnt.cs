@@ -5,7 +5,6 @@ using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 using java.lang;
 using java.util;
-using ikvm.extensions;
 using Object = System.Object;
 using String = System.String;
 

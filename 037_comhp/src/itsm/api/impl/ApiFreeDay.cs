@@ -186,7 +186,7 @@ namespace com.hp.itsm.api.impl
 			// Fully qualified name of the class to build for each opened record. It must name a
 			// type that implements IFreeDay, or the casts in the open and find methods fail.
 			sApiEntity = "com.hp.itsm.api.impl.ApiFreeDay";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new com.hp.itsm.api.impl.ApiFreeDayEntitlement(getSession().getRoleInfo());
 		}
@@ -514,7 +514,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 3072393222L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiFrequentlyAskedQuestionsGroup";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new com.hp.itsm.api.impl.ApiFrequentlyAskedQuestionsGroupEntitlement(getSession().getRoleInfo());
 		}

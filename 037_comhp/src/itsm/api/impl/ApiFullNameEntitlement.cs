@@ -1,7 +1,6 @@
 using com.hp.ifc.api;
 using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
-using ikvm.lang;
 using IKVM.Attributes;
 using java.lang;
 using java.util;

@@ -30,7 +30,7 @@ namespace com.hp.itsm.api.impl
             // and rights would describe different records.
             entity = 71201L;
             sApiEntity = "com.hp.itsm.api.impl.ApiFullName";
-            ayl = true;
+            Aggregated = true;
             isCached = false;
             // Built after session is assigned, because getSession() reads that field.
             entitlement = new ApiFullNameEntitlement(getSession().getRoleInfo());

@@ -1,6 +1,5 @@
 using com.hp.ifc.api;
 using com.hp.itsm.api.interfaces;
-using ikvm.lang;
 using IKVM.Attributes;
 using java.lang;
 using System.Runtime.CompilerServices;

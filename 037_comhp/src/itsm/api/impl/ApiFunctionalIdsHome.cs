@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using com.hp.ifc.api;
 using com.hp.itsm.api.interfaces;
-using ikvm.lang;
 using java.lang;
 using java.util;
 using com.hp.ifc.types;
@@ -46,8 +45,8 @@ namespace com.hp.itsm.api.impl
 			// Must match the record type used by ApiFunctionalIdsEntitlement.
 			entity = 281479596015743L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiFunctionalIds";
-			// Unlike ApiFullNameHome, this home sets ayl to false.
-			ayl = false;
+			// Unlike ApiFullNameHome, this home sets Aggregated to false.
+			Aggregated = false;
 			isCached = false;
 			// Must come after session is set, since getSession() reads it.
 			entitlement = new ApiFunctionalIdsEntitlement(getSession().getRoleInfo());

@@ -1,6 +1,5 @@
 using com.hp.ifc.api;
 using com.hp.ifc.types;
-using com.hp.itsm.api.def;
 using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 using java.util;
@@ -62,7 +61,7 @@ namespace com.hp.itsm.api.impl
 			// entity.
 			entity = 281483905008349L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiGeneralChecklist";
-			ayl = false;
+			Aggregated = false;
 			// Caching is on for checklists, while ApiGeneralSettingsHome turns it off.
 			isCached = true;
 			entitlement = new ApiGeneralChecklistEntitlement(getSession().getRoleInfo());

@@ -1,5 +1,4 @@
 using com.hp.ifc.api;
-using com.hp.itsm.api.def;
 using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 using System.Runtime.CompilerServices;

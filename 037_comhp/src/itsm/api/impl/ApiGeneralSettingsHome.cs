@@ -1,6 +1,5 @@
 using com.hp.ifc.api;
 using com.hp.ifc.types;
-using com.hp.itsm.api.def;
 using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 using java.util;
@@ -58,7 +57,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 155814L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiGeneralSettings";
-			ayl = false;
+			Aggregated = false;
 			// Caching is off for settings, unlike checklists.
 			isCached = false;
 			entitlement = new ApiGeneralSettingsEntitlement(getSession().getRoleInfo());

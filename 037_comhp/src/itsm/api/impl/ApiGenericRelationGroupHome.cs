@@ -4,23 +4,8 @@ using System.Runtime.CompilerServices;
 using com.hp.itsm.api.interfaces;
 using com.hp.ifc.api;
 using com.hp.ifc.types;
-using com.hp.itsm.api.deprecated;
 using com.hp.itsm.api.impl;
 using com.hp.itsm.api.interfaces;
-using com.hp.itsm.expressions;
-using com.hp.itsm.notification.impl;
-using com.hp.itsm.rulesetengine;
-using com.hp.itsm.util.jf;
-using com.hp.itsm.utils;
-using com.hp.rpc;
-using com.hp.rpc.rpcidl;
-using com.hp.rpc.rpx;
-using com.hp.se.common.aggregation;
-using com.hp.se.common.api;
-using com.hp.se.common.api.deprecated;
-using com.hp.se.common.aries.util.logging.impl;
-using com.openmethods.openscript;
-using com.openmethods.openscript.command;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;
@@ -86,7 +71,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 633318787645520L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiGenericRelationGroup";
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 			// The entitlement is made once per home and holds the role info taken from the session
 			// at that time.

@@ -51,7 +51,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 633318787448912L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiGenericRelationGroupType";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Built once per home from the role info object the session returns at construction.
 			// The getter then hands out that same instance on every call.

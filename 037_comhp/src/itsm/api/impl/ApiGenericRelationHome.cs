@@ -22,7 +22,6 @@ namespace com.hp.itsm.api.impl
 		
 		[IKVM.Attributes.HideFromJavaAttribute()]
 		static ApiGenericRelationHome() {
-			global::com.hp.itsm.api.impl.ApiTopEntityHome.cem();
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -52,7 +51,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 633318787317840L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiGenericRelation";
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 			entitlement = new global::com.hp.itsm.api.impl.ApiGenericRelationEntitlement(getSession().getRoleInfo());
 		}

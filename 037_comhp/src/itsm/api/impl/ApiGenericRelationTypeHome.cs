@@ -55,7 +55,7 @@ namespace com.hp.itsm.api.impl
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiGenericRelationType";
 			// Generic relation types are cached, unlike history-line attachments, whose home sets
 			// the opposite flags.
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// Built last, after session is assigned, because getSession() supplies the role info.
 			// Moving it above line 240 would read an unset session.

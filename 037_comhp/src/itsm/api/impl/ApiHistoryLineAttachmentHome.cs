@@ -31,7 +31,7 @@ namespace com.hp.itsm.api.impl
 			// reference field.
 			this.entity = 633318815629855L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiHistoryLineAttachment";
-			this.ayl = true;
+			this.Aggregated = true;
 			this.isCached = false;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -40,7 +40,7 @@ namespace com.hp.itsm.api.impl
 			this.session = ias;
 			this.entity = 3068526597L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiHistoryLineConfiguration";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = false;
 			// Needs the session set just above, because getSession supplies the role info.
 			this.entitlement = new com.hp.itsm.api.impl.ApiHistoryLineConfigurationEntitlement(this.getSession().getRoleInfo());

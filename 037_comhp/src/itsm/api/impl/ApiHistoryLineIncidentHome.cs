@@ -3,14 +3,7 @@ namespace com.hp.itsm.api.impl
     using global::System;
     using global::System.Runtime.CompilerServices;
     using com.hp.ifc.api;
-    using com.hp.ifc.defs;
     using global::IKVM.Attributes;
-    using com.hp.ifc.api.exc;
-    using com.hp.ifc.defs.constants;
-    using term.session;
-    using com.hp.ifc.entity.exc;
-    using log.syslog;
-    using com.hp.ifc.api.impl;
     using com.hp.itsm.api.interfaces;
     using java.lang;
     using com.hp.ifc.types;
@@ -76,7 +69,7 @@ namespace com.hp.itsm.api.impl
             this.entity = 3053912068L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiHistoryLineIncident";
             // Both flags are set to false here; the base home decides what they change.
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = false;
             // Created after the session is assigned; moving it above that assignment would read
             // role info from an unset session.

@@ -3,14 +3,7 @@ namespace com.hp.itsm.api.impl
     using global::System;
     using global::System.Runtime.CompilerServices;
     using com.hp.ifc.api;
-    using com.hp.ifc.defs;
     using global::IKVM.Attributes;
-    using com.hp.ifc.api.exc;
-    using com.hp.ifc.defs.constants;
-    using term.session;
-    using com.hp.ifc.entity.exc;
-    using log.syslog;
-    using com.hp.ifc.api.impl;
     using com.hp.itsm.api.interfaces;
     using java.lang;
     using com.hp.ifc.types;
@@ -71,7 +64,7 @@ namespace com.hp.itsm.api.impl
             // Must equal the entity id used in every ApiHistoryLineMainConEntitlement check.
             this.entity = 3068526607L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiHistoryLineMainCon";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = false;
             // Rights are captured from the role info at construction, so they follow the session's
             // role at that moment.

@@ -2,12 +2,7 @@ namespace com.hp.itsm.api.impl
 {
     using global::System.Runtime.CompilerServices;
     using com.hp.ifc.api;
-    using com.hp.ifc.defs;
     using global::IKVM.Attributes;
-    using com.hp.ifc.api.exc;
-    using com.hp.ifc.defs.constants;
-    using log.syslog;
-    using com.hp.ifc.api.impl;
     using com.hp.itsm.api.interfaces;
     using java.lang;
     

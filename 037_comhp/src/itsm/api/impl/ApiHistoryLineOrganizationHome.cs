@@ -67,7 +67,7 @@ namespace com.hp.itsm.api.impl
             // searches and the permission checks on one entry type.
             entity = 3062956037L;
             sApiEntity = "com.hp.itsm.api.impl.ApiHistoryLineOrganization";
-            ayl = false;
+            Aggregated = false;
             isCached = false;
             // The role is read from the session when the home is built, so changes to the role
             // made later are not seen by this entitlement.

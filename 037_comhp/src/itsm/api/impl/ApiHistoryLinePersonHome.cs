@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
 using com.hp.ifc.api;
-using com.hp.ifc.api.impl;
-using com.hp.ifc.session;
 using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
 using com.hp.itsm.api.impl;
@@ -62,7 +60,7 @@ namespace com.hp.itsm.api.impl
       this.session = ias;
       this.entity = 3068002309L;
       this.sApiEntity = "com.hp.itsm.api.impl.ApiHistoryLinePerson";
-      this.ayl = false;
+      this.Aggregated = false;
       this.isCached = false;
       // Rights are read from the session's role info at construction, so the session must already
       // be set on the line above.

@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
 using com.hp.ifc.api;
-using com.hp.ifc.api.impl;
-using com.hp.ifc.session;
 using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
 using com.hp.itsm.api.impl;
@@ -59,7 +57,7 @@ namespace com.hp.itsm.api.impl
       // Must equal the entity id the entitlement checks use, 3019112459.
       this.entity = 3019112459L;
       this.sApiEntity = "com.hp.itsm.api.impl.ApiHistoryLineProblem";
-      this.ayl = false;
+      this.Aggregated = false;
       this.isCached = false;
       // Needs the session set first, because role info is read through getSession.
       this.entitlement = (IHistoryLineProblemEntitlement) new ApiHistoryLineProblemEntitlement(this.getSession().getRoleInfo());

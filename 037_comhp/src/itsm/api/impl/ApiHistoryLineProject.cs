@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
 using com.hp.ifc.api;
-using com.hp.ifc.api.impl;
-using com.hp.ifc.session;
 using com.hp.itsm.api.interfaces;
 using com.hp.itsm.api.impl;
 using java.lang;

@@ -59,7 +59,7 @@ namespace com.hp.itsm.api.impl
 			// Same entity id the entitlement passes to the role checks.
 			this.entity = 281478602227727L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiHistoryLineProject";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = false;
 			// Needs a session that is already set. Reading the role info before assigning the
 			// session would dereference a null session.

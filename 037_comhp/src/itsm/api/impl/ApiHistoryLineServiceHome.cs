@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using com.hp.ifc.api;
-using com.hp.ifc.attributes;
 using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
 using java.lang;
@@ -65,7 +64,7 @@ namespace com.hp.itsm.api.impl
 			// lines; the label and search methods below use a separate id for the service field.
 			entity = 281478426329183L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiHistoryLineService";
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 			// The entitlement is built once from the session's role info, so the session must be
 			// set on the line above first.

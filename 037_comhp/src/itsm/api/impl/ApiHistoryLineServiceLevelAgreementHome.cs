@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using com.hp.ifc.api;
-using com.hp.ifc.attributes;
 using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
 using java.lang;
@@ -68,7 +67,7 @@ namespace com.hp.itsm.api.impl
 			// up for another entity.
 			entity = 281478453133436L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiHistoryLineServiceLevelAgreement";
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 			// Built from the session's role info, so the session assignment above must come first.
 			entitlement = (new ApiHistoryLineServiceLevelAgreementEntitlement(getSession().getRoleInfo()));

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using com.hp.ifc.api;
-using com.hp.ifc.attributes;
 using com.hp.itsm.api.interfaces;
 using java.lang;
 

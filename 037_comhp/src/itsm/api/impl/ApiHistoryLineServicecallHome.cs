@@ -89,7 +89,7 @@ namespace com.hp.itsm.api.impl
 			// Names the class entities are opened as; the casts to IHistoryLineServicecall rely on
 			// it.
 			sApiEntity = "com.hp.itsm.api.impl.ApiHistoryLineServicecall";
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 			// Role info is read once here, so the entitlement reflects the role the session had
 			// when this home was built.

@@ -74,7 +74,7 @@ namespace com.hp.itsm.api.impl
             sApiEntity = "com.hp.itsm.api.impl.ApiHistoryLineWorkgroup";
             // Caching is switched off for this home, so each open goes through the base home
             // rather than a cached copy.
-            ayl = false;
+            Aggregated = false;
             isCached = false;
             // The entitlement reads role info only once, at construction, from the session given
             // here.

@@ -66,7 +66,7 @@ namespace com.hp.itsm.api.impl
             // This is the same id that every ApiHistoryLineWorkorderEntitlement check passes.
             entity = 3068526617L;
             sApiEntity = "com.hp.itsm.api.impl.ApiHistoryLineWorkorder";
-            ayl = false;
+            Aggregated = false;
             isCached = false;
             entitlement = new ApiHistoryLineWorkorderEntitlement(getSession().getRoleInfo());
         }

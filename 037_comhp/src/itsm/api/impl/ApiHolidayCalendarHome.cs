@@ -44,7 +44,7 @@ namespace com.hp.itsm.api.impl {
             // Class opened for each record by entityOpen and openNew; renaming ApiHolidayCalendar
             // breaks this string.
             sApiEntity = "com.hp.itsm.api.impl.ApiHolidayCalendar";
-            ayl = false;
+            Aggregated = false;
             // Flags kept by the base home; their effect is defined there.
             isCached = true;
             // getSession() must already return the session set above, so this line has to stay

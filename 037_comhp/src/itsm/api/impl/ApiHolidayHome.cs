@@ -40,7 +40,7 @@ namespace com.hp.itsm.api.impl {
             // check.
             entity = 281479033782739L;
             sApiEntity = "com.hp.itsm.api.impl.ApiHoliday";
-            ayl = false;
+            Aggregated = false;
             isCached = true;
             // Must stay after the session is assigned, since getSession() is used to get the role
             // info.

@@ -63,7 +63,7 @@ namespace com.hp.itsm.api.impl
 			// location class.
 			entity = 281479221936617L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiISMLocation";
-			ayl = false;
+			Aggregated = false;
 			// Locations are not cached here, unlike metric codes.
 			isCached = false;
 			// Built once, and getISMLocationEntitlement returns this same instance.

@@ -60,7 +60,7 @@ namespace com.hp.itsm.api.impl
 			// The same id ApiISMetricCodeEntitlement checks against.
 			entity = 281479221936653L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiISMetricCode";
-			ayl = false;
+			Aggregated = false;
 			// Metric codes are marked cached; locations are not.
 			isCached = true;
 			// Built once, and getISMetricCodeEntitlement returns this same instance.

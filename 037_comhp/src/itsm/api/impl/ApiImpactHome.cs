@@ -52,7 +52,7 @@ namespace com.hp.itsm.api.impl
             // would refer to another entity.
             entity = 889389215L;
             sApiEntity = "com.hp.itsm.api.impl.ApiImpact";
-            ayl = false;
+            Aggregated = false;
             isCached = true;
             // This must run after session is assigned, since it reads the role info from it.
             entitlement = new ApiImpactEntitlement(getSession().getRoleInfo());

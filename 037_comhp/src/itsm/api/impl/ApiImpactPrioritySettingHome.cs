@@ -49,7 +49,7 @@ namespace com.hp.itsm.api.impl
             // lookup, or those stop finding these records.
             entity = 281478448218134L;
             sApiEntity = "com.hp.itsm.api.impl.ApiImpactPrioritySetting";
-            ayl = false;
+            Aggregated = false;
             isCached = true;
             // This needs the session to be set first.
             entitlement = new ApiImpactPrioritySettingEntitlement(getSession().getRoleInfo());

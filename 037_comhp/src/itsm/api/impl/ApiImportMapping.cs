@@ -126,7 +126,6 @@ namespace com.hp.itsm.api.impl{
         {
             // The static constructor runs the shared base setup before any instance of this home
             // is made.
-            global::com.hp.itsm.api.impl.ApiTopEntityHome.cem();
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -144,7 +143,7 @@ namespace com.hp.itsm.api.impl{
             base.session = ias;
             this.entity = 381184L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiImportMapping";
-            this.ayl = false;
+            this.Aggregated = false;
             // Import mapping records are not cached, unlike the priority duration homes.
             this.isCached = false;
             // The entitlement is built once from the session's role at construction and reused for

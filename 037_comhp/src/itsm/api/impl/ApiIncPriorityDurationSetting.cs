@@ -96,7 +96,6 @@ namespace com.hp.itsm.api.impl{
         [IKVM.Attributes.HideFromJava]
         static ApiPriorityDurationSettingHome()
         {
-            global::com.hp.itsm.api.impl.ApiTopEntityHome.cem();
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -116,7 +115,7 @@ namespace com.hp.itsm.api.impl{
             // overrides this with its own entity id.
             this.entity = 427138L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiPriorityDurationSetting";
-            this.ayl = false;
+            this.Aggregated = false;
             // Priority duration records are marked cached, unlike import mappings, which are not.
             this.isCached = true;
         }
@@ -201,7 +200,7 @@ namespace com.hp.itsm.api.impl
             // serves the incident subclass entity.
             this.entity = 427239L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiIncPriorityDurationSetting";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = true;
             // The entitlement is read from the session's role once at construction, so later role
             // changes are not seen by this instance.

@@ -47,7 +47,7 @@ namespace com.hp.itsm.api.impl {
 					// Implementation class name for this entity type; it must name the class that
 					// the casts in this file accept.
 					this.sApiEntity = "com.hp.itsm.api.impl.ApiIncidentClassification";
-					this.ayl = false;
+					this.Aggregated = false;
 					// Marks this home as cached, so repeated opens may be served from the
 					// session's cache.
 					this.isCached = true;

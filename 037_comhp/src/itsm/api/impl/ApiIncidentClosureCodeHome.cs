@@ -43,7 +43,7 @@ namespace com.hp.itsm.api.impl {
 					// Implementation class name for this entity type; opened objects must be
 					// castable to IIncidentClosureCode.
 					this.sApiEntity = "com.hp.itsm.api.impl.ApiIncidentClosureCode";
-					this.ayl = false;
+					this.Aggregated = false;
 					// Records opened through this home may be served from the session's cache.
 					this.isCached = true;
 					// Role info is captured once, when the home is built.

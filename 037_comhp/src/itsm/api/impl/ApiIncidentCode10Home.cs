@@ -66,7 +66,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 281484034900709L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiIncidentCode10";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Built only after session is set, because it reads the role info through
 			// getSession().

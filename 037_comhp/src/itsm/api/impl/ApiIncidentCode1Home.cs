@@ -63,7 +63,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 1065680941L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiIncidentCode1";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new ApiIncidentCode1Entitlement(getSession().getRoleInfo());
 		}

@@ -59,7 +59,7 @@ namespace com.hp.itsm.api.impl
 			// Must match the entity id used in ApiIncidentCode2Entitlement.
 			entity = 1065680944L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiIncidentCode2";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new ApiIncidentCode2Entitlement(getSession().getRoleInfo());
 		}

@@ -58,7 +58,7 @@ namespace com.hp.itsm.api.impl
 			// Must match the entity id used in ApiIncidentCode3Entitlement.
 			entity = 1065680947L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiIncidentCode3";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new ApiIncidentCode3Entitlement(getSession().getRoleInfo());
 		}

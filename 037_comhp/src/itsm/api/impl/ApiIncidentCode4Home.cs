@@ -56,7 +56,7 @@ namespace com.hp.itsm.api.impl
 			// This id must equal the entity id used in ApiIncidentCode4Entitlement.
 			entity = 1065680950L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiIncidentCode4";
-			ayl = false;
+			Aggregated = false;
 			// With caching on, records opened through this home may be served from a cache instead
 			// of being read again.
 			isCached = true;

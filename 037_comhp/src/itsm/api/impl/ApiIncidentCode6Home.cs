@@ -57,7 +57,7 @@ namespace com.hp.itsm.api.impl
             base.entity = 281484034900705L;
             // Names the record class that matches this home, ApiIncidentCode6.
             base.sApiEntity = "com.hp.itsm.api.impl.ApiIncidentCode6";
-            base.ayl = false;
+            base.Aggregated = false;
             base.isCached = true;
             // Runs after base.session is assigned, because getSession() must already return the
             // session passed in as ias.

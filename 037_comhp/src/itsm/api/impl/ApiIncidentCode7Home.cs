@@ -50,7 +50,7 @@ namespace com.hp.itsm.api.impl
             // Must equal the entity id used in ApiIncidentCode7Entitlement, 281484034900706L.
             base.entity = 281484034900706L;
             base.sApiEntity = "com.hp.itsm.api.impl.ApiIncidentCode7";
-            base.ayl = false;
+            base.Aggregated = false;
             base.isCached = true;
             // Runs after base.session is assigned, because getSession() must already return the
             // session passed in as ias.

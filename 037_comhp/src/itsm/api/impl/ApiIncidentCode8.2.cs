@@ -301,7 +301,7 @@ namespace com.hp.itsm.api.impl
 			this.entity = (long) 281484034900707;
 			// This is a plain string, so renaming or moving ApiIncidentCode8 does not update it.
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiIncidentCode8";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// Runs last, after the session is assigned. The role info is read once here, and the
 			// entitlement keeps that object rather than fetching it again per check.

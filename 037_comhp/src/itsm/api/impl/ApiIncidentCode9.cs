@@ -324,7 +324,7 @@ namespace com.hp.itsm.api.impl
 			this.entity = (long) 281484034900708;
 			// This is a plain string, so renaming or moving ApiIncidentCode9 does not update it.
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiIncidentCode9";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// Runs last, after the session is assigned. The role info is read once, and the
 			// entitlement keeps that object for as long as this home lives.

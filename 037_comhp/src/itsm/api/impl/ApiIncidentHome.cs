@@ -2,14 +2,9 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.api;
-using com.hp.ifc.binding;
-using com.hp.ifc.exc;
-using com.hp.ifc.groups;
 using com.hp.ifc.types;
-using com.hp.itsm.api.foundation;
 using com.hp.itsm.api.interfaces;
 using ikvm.@internal;
-using ikvm.lang;
 using java.lang;
 using java.util;
 
@@ -57,7 +52,7 @@ namespace com.hp.itsm.api.impl
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiIncident";
 			// Both flags are switched off explicitly for incident homes rather than left to
 			// whatever the base sets.
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = false;
 			// The entitlement is taken once, at construction. Later changes to the session's role
 			// info are not reflected in it.

@@ -54,7 +54,7 @@ namespace com.hp.itsm.api.impl
 			// rows.
 			entity = 281480895725569L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiKernelCodeHierarchical";
-			ayl = false;
+			Aggregated = false;
 			// Unlike the brand home, no entitlement object is built here.
 			isCached = true;
 		}

@@ -62,7 +62,7 @@ namespace com.hp.itsm.api.impl
 			// Entity kind id that every search, open and label lookup of this home is scoped to.
 			this.entity = 281480895201281L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiKernelCode";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 		}
 		

@@ -62,7 +62,7 @@ namespace com.hp.itsm.api.impl
 			// ordered codes.
 			this.entity = 281481141616850L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiKernelCodeOrdered";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 		}
 		

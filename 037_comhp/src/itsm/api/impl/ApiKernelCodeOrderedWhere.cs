@@ -1,15 +1,10 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
-using com.hp.dmi.api;
-using com.hp.dmi.api.impl;
-using com.hp.dmi.api.interfaces;
 using com.hp.ifc;
 using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
-using com.hp.itsm.xsd;
 using ikvm.@internal;
-using ikvm.lang;
 using IKVM.Attributes;
 using java.lang;
 

@@ -1,6 +1,5 @@
 using com.hp.ifc.api;
 using com.hp.itsm.api.interfaces;
-using com.hp.itsm.api.types;
 using IKVM.Attributes;
 
 namespace com.hp.itsm.api.impl

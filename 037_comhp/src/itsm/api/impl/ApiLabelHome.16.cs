@@ -4,7 +4,6 @@ using com.hp.ifc.api;
 using com.hp.itsm.api.impl;
 using com.hp.itsm.api.interfaces;
 using ikvm.@internal;
-using ikvm.lang;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;

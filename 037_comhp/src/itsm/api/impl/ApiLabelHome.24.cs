@@ -17,7 +17,7 @@ namespace com.hp.itsm.api.impl
 	{
 		"com.hp.itsm.api.interfaces.ILabelHome"
 	})]
-	public class ApiLabelHome : ApiLocalizableItemHome, IApiHome, IObjectHome, ITopEntityHome, ILocalizableItemHome, ILabelHome
+	public partial class ApiLabelHome : ApiLocalizableItemHome, IApiHome, IObjectHome, ITopEntityHome, ILocalizableItemHome, ILabelHome
 	{
 		// Each accessor is virtual and marked NoInlining, so a subclass can override a single
 		// label and the accessor keeps its own stack frame. Keep both on any accessor you add.

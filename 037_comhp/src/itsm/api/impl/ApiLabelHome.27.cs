@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using com.hp.ifc.api;
 using com.hp.itsm.api.interfaces;
-using com.hp.itsm.ui.api;
 
 namespace com.hp.itsm.api.impl
 {

@@ -57,7 +57,7 @@ namespace com.hp.itsm.api.impl
             // type that implements ILabel, or the casts in the open and find methods fail at run
             // time.
             this.sApiEntity = "com.hp.itsm.api.impl.ApiLabel";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = false;
             // The entitlement is built once from the role info held by the session at construction
             // time. A role change made later in the session is not seen by this home.

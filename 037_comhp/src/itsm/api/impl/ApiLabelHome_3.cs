@@ -5,7 +5,6 @@ using com.hp.itsm.api.interfaces;
 using java.io;
 using java.lang;
 using java.lang.reflect;
-using java.rmi;
 using java.util;
 using System.Runtime.CompilerServices;
 

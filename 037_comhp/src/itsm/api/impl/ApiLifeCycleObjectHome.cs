@@ -38,7 +38,7 @@ namespace com.hp.itsm.api.impl{
 			this.session = ias;
 			this.entity = 555155543L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiLifeCycleObject";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = false;
 		}
 		

@@ -35,7 +35,7 @@ namespace com.hp.itsm.api.impl{
 			this.session = ias;
 			this.entity = 281479023755625L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiLifeCycleServiceDesk";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = false;
 		}
 		

@@ -51,7 +51,7 @@ public class ApiLocaleHome : ApiTopEntityHome, IApiHome, IObjectHome, ITopEntity
 		session = iApiSession;
 		entity = 204L;
 		sApiEntity = "com.hp.itsm.api.impl.ApiLocale";
-		ayl = false;
+		Aggregated = false;
 		isCached = true;
 		entitlement = new ApiLocaleEntitlement(getSession().getRoleInfo());
 	}
@@ -144,10 +144,8 @@ public class ApiLocaleHome : ApiTopEntityHome, IApiHome, IObjectHome, ITopEntity
 		return convertSearchResult(array);
 	}
 
-	// The static initializer runs the base home's cem() setup before this type is used.
 	[HideFromJava]
 	static ApiLocaleHome()
 	{
-		ApiTopEntityHome.cem();
 	}
 }

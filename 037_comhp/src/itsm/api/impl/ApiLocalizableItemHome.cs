@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using ikvm.@internal;
-using ikvm.lang;
 
 namespace com.hp.itsm.api.impl
 {
@@ -17,7 +16,6 @@ namespace com.hp.itsm.api.impl
 		{
 			// Calling the parent's empty static hook forces the parent type's static constructor
 			// to run before this one finishes, so base initialisation comes first.
-			global::com.hp.itsm.api.impl.ApiTopEntityHome.cem();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
 		public static void cep()
@@ -58,7 +56,7 @@ namespace com.hp.itsm.api.impl
 			// it with their own.
 			this.entity = 281478465519707L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiLocalizableItem";
-			this.ayl = false;
+			this.Aggregated = false;
 			// Not cached here; ApiAddressTypeHome turns caching on.
 			this.isCached = false;
 		}

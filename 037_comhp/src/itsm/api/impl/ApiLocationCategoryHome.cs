@@ -52,7 +52,7 @@ namespace com.hp.itsm.api.impl
 			this.session = ias;
 			this.entity = new global::java.lang.Long(797442069L);
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiLocationCategory";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// Needs session set first, because getSession is called here; moving this line above
 			// the assignment would break it.

@@ -6,7 +6,6 @@ namespace com.hp.itsm.api.impl {
     public class ApiLocationHome : global::com.hp.itsm.api.impl.ApiTopEntityHome, global::com.hp.ifc.api.IApiHome, global::com.hp.itsm.api.interfaces.IObjectHome, global::com.hp.itsm.api.interfaces.ITopEntityHome, global::com.hp.itsm.api.interfaces.ILocationHome {
         private global::com.hp.itsm.api.interfaces.ILocationEntitlement entitlement;
         static ApiLocationHome() {
-            global::com.hp.itsm.api.impl.ApiTopEntityHome.cem();
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::com.hp.itsm.api.interfaces.ILocation[] convertSearchResult(global::com.hp.ifc.types.ApiAttributeValues[] values) {
@@ -31,7 +30,7 @@ namespace com.hp.itsm.api.impl {
             session = ias;
             entity = 797442057L;
             sApiEntity = "com.hp.itsm.api.impl.ApiLocation";
-            ayl = false;
+            Aggregated = false;
             // Locations are not cached, so every open goes through the base home without stored
             // data.
             isCached = false;

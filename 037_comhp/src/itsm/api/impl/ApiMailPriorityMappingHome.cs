@@ -7,7 +7,6 @@ namespace com.hp.itsm.api.impl {
         private global::com.hp.itsm.api.interfaces.IMailPriorityMappingEntitlement entitlement;
         static ApiMailPriorityMappingHome() {
             // Runs the base home's static setup before any instance of this home is used.
-            global::com.hp.itsm.api.impl.ApiTopEntityHome.cem();
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private global::com.hp.itsm.api.interfaces.IMailPriorityMapping[] convertSearchResult(global::com.hp.ifc.types.ApiAttributeValues[] values) {
@@ -34,7 +33,7 @@ namespace com.hp.itsm.api.impl {
             entity = 80123L;
             // Type name of the entity class the base home creates on open.
             sApiEntity = "com.hp.itsm.api.impl.ApiMailPriorityMapping";
-            ayl = false;
+            Aggregated = false;
             // Mapping records are cached, unlike locations, so repeated opens can return stored
             // data.
             isCached = true;

@@ -58,7 +58,7 @@ namespace com.hp.itsm.api.impl
 			// Must match the entity number used by ApiMaintenanceContractCode1Entitlement.
 			entity = 1080164392L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiMaintenanceContractCode1";
-			ayl = false;
+			Aggregated = false;
 			// Entries of this list are cached by the base home.
 			isCached = true;
 			// Needs the session assigned above, since getSession is what supplies the role info.

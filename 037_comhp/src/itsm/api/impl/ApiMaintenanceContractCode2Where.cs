@@ -4,8 +4,6 @@ using IKVM.Attributes;
 using com.hp.itsm.api.interfaces;
 using com.hp.ifc.types;
 using com.hp.itsm.api;
-using com.hp.itsm.api.exceptions;
-using com.hp.ifc.types.exceptions;
 using com.hp.itsm.api.impl;
 using java.lang;
 

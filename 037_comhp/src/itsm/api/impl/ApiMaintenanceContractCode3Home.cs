@@ -43,7 +43,7 @@ namespace com.hp.itsm.api.impl
 			// Class name the base uses to create entities; the casts in this class rely on it
 			// naming ApiMaintenanceContractCode3.
 			sApiEntity = "com.hp.itsm.api.impl.ApiMaintenanceContractCode3";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Built once per home, so all callers of the getter share this one entitlement object.
 			entitlement = new ApiMaintenanceContractCode3Entitlement(getSession().getRoleInfo());

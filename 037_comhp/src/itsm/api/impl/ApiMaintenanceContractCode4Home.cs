@@ -42,7 +42,7 @@ namespace com.hp.itsm.api.impl
 			entity = 1080164401L;
 			// Class the base instantiates for this list; every cast in this home depends on it.
 			sApiEntity = "com.hp.itsm.api.impl.ApiMaintenanceContractCode4";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// One entitlement per home, shared by every caller of the getter.
 			entitlement = new ApiMaintenanceContractCode4Entitlement(getSession().getRoleInfo());

@@ -56,7 +56,7 @@ namespace com.hp.itsm.api.impl
 			// Holds the full name of the entity class as a string. Renaming or moving that class
 			// means updating this text.
 			sApiEntity = "com.hp.itsm.api.impl.ApiMaintenanceContractCode5";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Kept after the session assignment so getSession() sees the session passed in.
 			entitlement = new global::com.hp.itsm.api.impl.ApiMaintenanceContractCode5Entitlement(getSession().getRoleInfo());

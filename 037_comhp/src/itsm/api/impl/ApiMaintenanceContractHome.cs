@@ -64,7 +64,7 @@ namespace com.hp.itsm.api.impl
             // This names the implementation class that goes with this home. It must stay in step
             // with the entity id above.
             sApiEntity = "com.hp.itsm.api.impl.ApiMaintenanceContract";
-            ayl = false;
+            Aggregated = false;
             // Caching is switched off for this home.
             isCached = false;
             // The entitlement is built once from the role info the session holds at construction

@@ -58,7 +58,7 @@ namespace com.hp.itsm.api.impl
 			// Must match the entity id in ApiMediumEntitlement.
 			entity = 667353114L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiMedium";
-			ayl = false;
+			Aggregated = false;
 			// Medium is the only home here with caching turned on; member and metric set it false.
 			isCached = true;
 			entitlement = new ApiMediumEntitlement(getSession().getRoleInfo());

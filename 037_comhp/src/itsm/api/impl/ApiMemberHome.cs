@@ -54,7 +54,7 @@ namespace com.hp.itsm.api.impl
 			// Must equal the entity id in ApiMemberEntitlement.
 			entity = 624492548L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiMember";
-			ayl = false;
+			Aggregated = false;
 			// Not cached, unlike medium.
 			isCached = false;
 			entitlement = new ApiMemberEntitlement(getSession().getRoleInfo());
@@ -149,7 +149,6 @@ namespace com.hp.itsm.api.impl
 		static ApiMemberHome()
 		{
 			// Runs the top-entity home's static setup first.
-			ApiTopEntityHome.cem();
 		}
 	}
 }

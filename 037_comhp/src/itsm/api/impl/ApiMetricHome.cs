@@ -50,7 +50,7 @@ namespace com.hp.itsm.api.impl
 			// Entity id for metrics; the description field id used below is a separate value.
 			entity = 281478983975463L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiMetric";
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 		}
 
@@ -73,7 +73,6 @@ namespace com.hp.itsm.api.impl
 		static ApiMetricHome()
 		{
 			// Runs the top-entity home's static setup first.
-			ApiTopEntityHome.cem();
 		}
 	}
 }

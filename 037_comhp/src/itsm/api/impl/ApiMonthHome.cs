@@ -60,7 +60,7 @@ namespace com.hp.itsm.api.impl {
             // This entity id must match the one ApiMonthEntitlement passes to the role checks.
             entity = 281479232487937L;
             sApiEntity = "com.hp.itsm.api.impl.ApiMonth";
-            ayl = false;
+            Aggregated = false;
             // Months are marked as cached, unlike the plain defaults.
             isCached = true;
             // Needs session to be set first, because getSession() is read here.

@@ -64,7 +64,7 @@ namespace com.hp.itsm.api.impl
 			// This entity id must match the one used throughout ApiOVISMetricProbeTypeEntitlement.
 			entity = 281479178551774L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiOVISMetricProbeType";
-			ayl = false;
+			Aggregated = false;
 			// Probe types are cached here, while metric targets are not.
 			isCached = true;
 			// The entitlement is built once per home, so the role information is read at

@@ -59,7 +59,6 @@ namespace com.hp.itsm.api.impl
 			}
 			if (value is Number)
 			{
-				global::java.lang.Integer.__n3f1040d18b54b1c2cd1e4b5e();
 				return new Integer(((Number)value).intValue());
 			}
 			if (value is string)

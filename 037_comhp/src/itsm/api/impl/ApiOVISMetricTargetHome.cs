@@ -60,7 +60,7 @@ namespace com.hp.itsm.api.impl
 			// Must equal the entity id used in ApiOVISMetricTargetEntitlement.
 			entity = 281479221936607L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiOVISMetricTarget";
-			ayl = false;
+			Aggregated = false;
 			// Unlike probe types, targets are not cached.
 			isCached = false;
 			this.entitlement = new ApiOVISMetricTargetEntitlement(this.getSession().getRoleInfo());
@@ -185,7 +185,6 @@ namespace com.hp.itsm.api.impl
 		[IKVM.Attributes.HideFromJava]
 		static ApiOVISMetricTargetHome()
 		{
-			ApiTopEntityHome.cem();
 		}
 	}
 }

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using ikvm.@internal;
-using ikvm.lang;
 
 namespace com.hp.itsm.api.impl
 {
@@ -31,7 +30,7 @@ namespace com.hp.itsm.api.impl
             // instances when opening records.
             this.entity = 1L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiObject";
-            this.ayl = true;
+            this.Aggregated = true;
             this.isCached = false;
         }
 

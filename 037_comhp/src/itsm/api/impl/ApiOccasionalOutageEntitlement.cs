@@ -6,7 +6,6 @@ namespace com.hp.itsm.api.impl
     using com.hp.itsm.api.interfaces;
     using global::java.lang;
     using global::java.util;
-    using global::java.util.logging;
     using global::System.Runtime.Remoting.Messaging;
     using global::com.hp.ifc.types;
 

@@ -6,7 +6,6 @@ namespace com.hp.itsm.api.impl
     using com.hp.itsm.api.interfaces;
     using global::java.lang;
     using global::java.util;
-    using global::java.util.logging;
     using global::System.Runtime.Remoting.Messaging;
     using global::com.hp.ifc.types;
 
@@ -35,7 +34,7 @@ namespace com.hp.itsm.api.impl
             this.entity = 281481183297537L;
             // Text class name, kept in step with the ApiOccasionalOutage class.
             this.sApiEntity = "com.hp.itsm.api.impl.ApiOccasionalOutage";
-            this.ayl = true;
+            this.Aggregated = true;
             this.isCached = false;
             // Runs after session is set, because getSession is used to fetch the role info; the
             // entitlement is built once and reused.

@@ -62,7 +62,7 @@ namespace com.hp.itsm.api.impl
             this.session = ias;
             this.entity = 1080164380L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiOrganizationCode2";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = true;
             // Runs last, after the session is stored, because it reads the role info through
             // getSession().

@@ -58,7 +58,7 @@ namespace com.hp.itsm.api.impl
             this.session = ias;
             this.entity = 1080164383L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiOrganizationCode3";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = true;
             // Comes after the session is assigned, because it reads the role through getSession().
             this.entitlement = new global::com.hp.itsm.api.impl.ApiOrganizationCode3Entitlement(this.getSession().getRoleInfo());

@@ -55,7 +55,7 @@ namespace com.hp.itsm.api.impl
 			this.entity = 1080164386L;
 			// The class name given here decides which class entityOpen and openNew build.
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiOrganizationCode4";
-			this.ayl = false;
+			this.Aggregated = false;
 			// isCached is true, so records of this list may be served from the cache.
 			this.isCached = true;
 			// The entitlement is fixed at construction; a later role change on the session is not

@@ -54,7 +54,7 @@ namespace com.hp.itsm.api.impl
 			this.entity = 1080164389L;
 			// This class name decides which class entityOpen and openNew build for this home.
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiOrganizationCode5";
-			this.ayl = false;
+			this.Aggregated = false;
 			// Records of this list may be served from the cache.
 			this.isCached = true;
 			// The entitlement is built once here and does not follow later role changes on the

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using com.hp.ifc.types;
-using com.hp.ifc.utils;
 using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 using ikvm.@internal;
@@ -34,7 +33,6 @@ namespace com.hp.itsm.api.impl
 		[HideFromJava]
 		static ApiOrganizationHome()
 		{
-			ApiLifeCycleServiceDeskHome.cet();
 		}
 
 		// Turns raw attribute rows into opened organization objects. The output keeps the same
@@ -84,7 +82,7 @@ namespace com.hp.itsm.api.impl
 			// Names the implementation class for opened records. It must match the type that
 			// entityOpen and openNew produce, or the IOrganization casts below fail.
 			sApiEntity = "com.hp.itsm.api.impl.ApiOrganization";
-			ayl = false;
+			Aggregated = false;
 			// Caching is off for this home, so each open or find goes through the base-class
 			// lookup rather than a cache held here.
 			isCached = false;

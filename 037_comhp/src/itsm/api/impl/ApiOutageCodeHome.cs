@@ -19,12 +19,12 @@ namespace com.hp.itsm.api.impl
 			ApiOutageCodeHome apiOutageCodeHome = this;
 			base.session = ias;
 			// Entity id for outage codes; it must match the id the session resolves this home
-			// against. Codes are cached and use ayl false, unlike outage info.
+			// against. Codes are cached and use Aggregated false, unlike outage info.
 			base.entity = 281484045451268L;
 			// Fully qualified type name used to instantiate entities, so renaming ApiOutageCode
 			// requires changing this string too.
 			base.sApiEntity = "com.hp.itsm.api.impl.ApiOutageCode";
-			base.ayl = false;
+			base.Aggregated = false;
 			base.isCached = true;
 		}
 

@@ -5,7 +5,6 @@ namespace com.hp.itsm.api.impl
     using global::com.hp.itsm.api.interfaces;
     using global::java.lang;
     using global::java.util;
-    using global::java.util.logging;
     using global::System.Reflection;
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.Remoting.Messaging;
@@ -33,7 +32,7 @@ namespace com.hp.itsm.api.impl
             // Class name given as a string, so renaming ApiOutage without changing this text
             // breaks the link.
             this.sApiEntity = "com.hp.itsm.api.impl.ApiOutage";
-            this.ayl = true;
+            this.Aggregated = true;
             this.isCached = false;
         }
 

@@ -24,7 +24,7 @@ namespace com.hp.itsm.api.impl
 			base.session = ias;
 			base.entity = 281484031819960L;
 			base.sApiEntity = "com.hp.itsm.api.impl.ApiOutageInfo";
-			base.ayl = true;
+			base.Aggregated = true;
 			base.isCached = false;
 			// The entitlement is built once, from the session's role info, when the home is
 			// created. The other constructor leaves it null.

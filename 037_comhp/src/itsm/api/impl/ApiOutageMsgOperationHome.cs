@@ -12,9 +12,6 @@ namespace com.hp.itsm.api.impl
 
 	using IKVM.Attributes;
 
-	using com.hp.ifc.api.exception;
-	using com.hp.ifc.meta;
-	using com.hp.ifc.role.api;
 	using com.hp.ifc.types;
 
 	/// <summary>
@@ -70,7 +67,7 @@ namespace com.hp.itsm.api.impl
 			// Names the class that opened records are built as. The casts below depend on it
 			// implementing IOutageMsgOperation.
 			sApiEntity = "com.hp.itsm.api.impl.ApiOutageMsgOperation";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Runs after session is assigned because getSession() reads it. Moving this line first
 			// would build the entitlement from an unset session.

@@ -12,8 +12,6 @@ namespace com.hp.itsm.api.impl
 
 	using IKVM.Attributes;
 
-	using com.hp.ifc.api.exception;
-	using com.hp.ifc.meta;
 	using com.hp.ifc.types;
 
 	/// <summary>

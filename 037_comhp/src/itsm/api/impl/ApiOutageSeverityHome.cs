@@ -12,9 +12,6 @@ namespace com.hp.itsm.api.impl
 
 	using IKVM.Attributes;
 
-	using com.hp.ifc.api.exception;
-	using com.hp.ifc.meta;
-	using com.hp.ifc.role.api;
 	using com.hp.ifc.types;
 
 	/// <summary>
@@ -65,7 +62,7 @@ namespace com.hp.itsm.api.impl
 			entity = 281484021661705L;
 			// The named class must implement IOutageSeverity for the casts to succeed.
 			sApiEntity = "com.hp.itsm.api.impl.ApiOutageSeverity";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Has to come after session is assigned, since getSession() reads it.
 			entitlement = new com.hp.itsm.api.impl.ApiOutageSeverityEntitlement(getSession().getRoleInfo());

@@ -34,7 +34,6 @@ public class ApiPeriodicOutage : global::com.hp.itsm.api.impl.ApiOutage, global:
     // value.
     if (obj is Number)
     {
-      Double.__n3f1040d18b54b1c2cd1e4b5e();
       Double d = new Double(((java.lang.Number) obj).doubleValue());
       return (Double) d;
     }
@@ -66,7 +65,6 @@ public class ApiPeriodicOutage : global::com.hp.itsm.api.impl.ApiOutage, global:
       return (Double) obj;
     if (obj is Number)
     {
-      Double.__n3f1040d18b54b1c2cd1e4b5e();
       Double d = new Double(((java.lang.Number) obj).doubleValue());
       return (Double) d;
     }
@@ -120,7 +118,6 @@ public class ApiPeriodicOutage : global::com.hp.itsm.api.impl.ApiOutage, global:
       return (Double) obj;
     if (obj is Number)
     {
-      Double.__n3f1040d18b54b1c2cd1e4b5e();
       Double d = new Double(((java.lang.Number) obj).doubleValue());
       return (Double) d;
     }
@@ -149,7 +146,6 @@ public class ApiPeriodicOutage : global::com.hp.itsm.api.impl.ApiOutage, global:
       return (Double) obj;
     if (obj is Number)
     {
-      Double.__n3f1040d18b54b1c2cd1e4b5e();
       Double d = new Double(((java.lang.Number) obj).doubleValue());
       return (Double) d;
     }
@@ -189,7 +185,6 @@ public class ApiPeriodicOutage : global::com.hp.itsm.api.impl.ApiOutage, global:
       return (Double) obj;
     if (obj is Number)
     {
-      Double.__n3f1040d18b54b1c2cd1e4b5e();
       Double d = new Double(((java.lang.Number) obj).doubleValue());
       return (Double) d;
     }

@@ -38,7 +38,7 @@ public class ApiPeriodicOutageHome : global::com.hp.itsm.api.impl.ApiOutageHome,
     // This is the name of the implementation class that records of this entity are opened as;
     // convertSearchResult casts them to IPeriodicOutage.
     sApiEntity = "com.hp.itsm.api.impl.ApiPeriodicOutage";
-    ayl = true;
+    Aggregated = true;
     isCached = false;
     // The role info is read once, here, so later role changes on the session do not reach this
     // entitlement.

@@ -73,7 +73,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 680722453L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiPersonCategory";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Created last, because it needs the session assigned on the line above.
 			entitlement = (IPersonCategoryEntitlement)(object)new ApiPersonCategoryEntitlement(getSession().getRoleInfo());

@@ -44,7 +44,7 @@ namespace com.hp.itsm.api.impl
 					// through this instance.
 					this.entity = 281484034900714L;
 					this.sApiEntity = "com.hp.itsm.api.impl.ApiPersonCode10";
-					this.ayl = false;
+					this.Aggregated = false;
 					this.isCached = true;
 					// Built once from the session's role info, so the constructor needs a session
 					// that already has its role info.

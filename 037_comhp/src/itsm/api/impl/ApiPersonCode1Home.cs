@@ -44,7 +44,7 @@ namespace com.hp.itsm.api.impl
 					// answer for a different entity.
 					this.entity = 1080164362L;
 					this.sApiEntity = "com.hp.itsm.api.impl.ApiPersonCode1";
-					this.ayl = false;
+					this.Aggregated = false;
 					this.isCached = true;
 					// Needs the session set on the line above, since getSession is read here.
 					this.entitlement = new ApiPersonCode1Entitlement(this.getSession().getRoleInfo());

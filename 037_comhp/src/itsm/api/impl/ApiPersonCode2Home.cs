@@ -56,7 +56,7 @@ namespace com.hp.itsm.api.impl
 			// checks, or the checks would describe another entity.
 			entity = 1080164365L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiPersonCode2";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// The entitlement is built once here from the session's role info, so getSession must
 			// already return the session assigned above.

@@ -55,7 +55,7 @@ namespace com.hp.itsm.api.impl
 			// apply to this entity.
 			this.entity = 1080164368L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiPersonCode3";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// Built once per home from the session's role info; getSession must return the session
 			// set above.

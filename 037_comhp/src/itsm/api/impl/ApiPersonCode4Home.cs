@@ -56,7 +56,7 @@ namespace com.hp.itsm.api.impl
 			sApiEntity = "com.hp.itsm.api.impl.ApiPersonCode4";
 			// The base class reads these fields, so they are set before the entitlement is built
 			// from the session.
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// getSession() must already return the session set above, or the role info lookup
 			// fails.

@@ -52,7 +52,7 @@ namespace com.hp.itsm.api.impl
 			// Must equal the entity id that ApiPersonCode5Entitlement passes to every role check.
 			entity = 1080164374L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiPersonCode5";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Built last, because it needs the session assigned above to read the role info.
 			entitlement = new ApiPersonCode5Entitlement(getSession().getRoleInfo());

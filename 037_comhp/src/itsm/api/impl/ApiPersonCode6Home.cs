@@ -51,7 +51,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 281484034900710L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiPersonCode6";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// The entitlement is built once from the role info the session has now, so this home
 			// keeps that role info for its lifetime. getSession() must already return the session,

@@ -49,7 +49,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 281484034900711L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiPersonCode7";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// The entitlement is built once from the role info the session has now. getSession()
 			// must already return the session, so this line must stay after the session

@@ -2,8 +2,6 @@ using IKVM.Attributes;
 using java.lang;
 using java.util;
 using com.hp.ifc.api;
-using com.hp.ifc.api.impl;
-using com.hp.ifc.exceptions;
 using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
 using com.hp.itsm.api.impl;
@@ -74,7 +72,7 @@ namespace com.hp.itsm.api.impl
 			// sApiEntity class name on the next line.
 			this.entity = 555155484L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiPerson";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = false;
 			// The entitlement is built once, from the role info held at construction. Later
 			// changes to the session's roles are not seen by this instance.
@@ -1466,7 +1464,6 @@ namespace com.hp.itsm.api.impl
 		static ApiPersonHome()
 		{
 			// Runs the base class static setup before any instance of this home is created.
-			ApiLifeCycleServiceDeskHome.cet();
 		}
 	}
 }

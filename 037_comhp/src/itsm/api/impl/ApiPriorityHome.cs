@@ -47,7 +47,7 @@ namespace com.hp.itsm.api.impl
       // Name of the class built when a record is opened; it must implement the priority interface
       // for the casts below.
       sApiEntity = "com.hp.itsm.api.impl.ApiPriority";
-      ayl = false;
+      Aggregated = false;
       isCached = true;
       // Built once from the session role info, so later role changes are not seen by this home.
       entitlement = (IPriorityEntitlement) new ApiPriorityEntitlement(getSession().getRoleInfo());

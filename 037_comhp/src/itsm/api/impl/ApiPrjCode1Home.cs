@@ -46,7 +46,7 @@ namespace com.hp.itsm.api.impl
       // Name of the class built when a record is opened; it must implement the project code
       // interface for the casts below.
       sApiEntity = "com.hp.itsm.api.impl.ApiPrjCode1";
-      ayl = false;
+      Aggregated = false;
       isCached = true;
       // Built once from the session role info, so later role changes are not seen by this home.
       entitlement = (IPrjCode1Entitlement) new ApiPrjCode1Entitlement(getSession().getRoleInfo());

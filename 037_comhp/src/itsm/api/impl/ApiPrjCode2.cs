@@ -9,13 +9,11 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 
 using ikvm.@internal;
-using ikvm.lang;
 
 using java.io;
 using java.lang;
 using java.math;
 using java.net;
-using java.sql;
 using java.text;
 using java.util;
 
@@ -385,7 +383,7 @@ namespace com.hp.itsm.api.impl
 			// This class name is what the base home opens records as. Pointing it at another class
 			// would break the casts to IPrjCode2.
 			sApiEntity = "com.hp.itsm.api.impl.ApiPrjCode2";
-			ayl = false;
+			Aggregated = false;
 			// Records of this list are marked as cached, so repeated opens may be served by the
 			// base home's cache.
 			isCached = true;

@@ -9,13 +9,11 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 
 using ikvm.@internal;
-using ikvm.lang;
 
 using java.io;
 using java.lang;
 using java.math;
 using java.net;
-using java.sql;
 using java.text;
 using java.util;
 
@@ -381,7 +379,7 @@ namespace com.hp.itsm.api.impl
 			// The base home opens records as this class name, and the casts to IPrjCode3 depend on
 			// it.
 			sApiEntity = "com.hp.itsm.api.impl.ApiPrjCode3";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// The entitlement is built last, after the session is available. It captures the role
 			// info present at construction time.

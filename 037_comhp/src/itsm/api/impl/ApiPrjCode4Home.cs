@@ -65,7 +65,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 281479030964230L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiPrjCode4";
-			ayl = false;
+			Aggregated = false;
 			// Records of this list are cached by the base home.
 			isCached = true;
 			// The session must already be set, because the role info is read through it.

@@ -65,7 +65,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 281479030964231L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiPrjCode5";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// This line comes last because it reads the role info through the session assigned
 			// above.

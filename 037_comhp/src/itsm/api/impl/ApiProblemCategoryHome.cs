@@ -37,7 +37,7 @@ public class ApiProblemCategoryHome : global::com.hp.itsm.api.impl.ApiCategoryHo
 		entity = 717488183L;
 		// Name of the type opened for this entity; it must match the ApiProblemCategory class.
 		sApiEntity = "com.hp.itsm.api.impl.ApiProblemCategory";
-		ayl = false;
+		Aggregated = false;
 		isCached = true;
 		// Must come after session is set, since getSession supplies the role info.
 		entitlement = new ApiProblemCategoryEntitlement(getSession().getRoleInfo());

@@ -3,19 +3,10 @@ using System;
 namespace com.hp.itsm.api.impl
 {
 	using com.hp.ifc.api;
-	using com.hp.ifc.api.servdir.comm;
 	using com.hp.ifc.types;
 	using com.hp.ifc.util;
 	using com.hp.itsm.api;
 	using com.hp.itsm.api.interfaces;
-	using com.hp.ifc.api.servdir.comm.standard.address;
-	using com.hp.ifc.api.servdir.comm.standard.audit;
-	using com.hp.ifc.api.servdir.comm.standard.date;
-	using com.hp.ifc.api.servdir.comm.standard.datetime;
-	using com.hp.ifc.api.servdir.comm.standard.duration;
-	using com.hp.ifc.api.servdir.comm.standard.logfile;
-	using com.hp.ifc.api.servdir.comm.standard.phone_number;
-	using com.hp.ifc.api.servdir.comm.standard.time;
 	using ApiAuditInfo = com.hp.ifc.api.servdir.comm.standard.audit.ApiAuditInfo;
 	using ApiDate = com.hp.ifc.api.servdir.comm.standard.date.ApiDate;
 	using ApiDateTime = com.hp.ifc.api.servdir.comm.standard.datetime.ApiDateTime;

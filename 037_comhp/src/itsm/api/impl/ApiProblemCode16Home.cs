@@ -1,7 +1,6 @@
 namespace com.hp.itsm.api.impl
 {
 	using com.hp.ifc.api;
-	using com.hp.ifc.api.servdir.comm;
 	using com.hp.ifc.types;
 	using com.hp.ifc.util;
 	using com.hp.itsm.api;
@@ -29,7 +28,7 @@ namespace com.hp.itsm.api.impl
 			entity = 633318777421902L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiProblemCode16";
 
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 
 			entitlement = new ApiProblemCode16Entitlement(getSession().getRoleInfo());

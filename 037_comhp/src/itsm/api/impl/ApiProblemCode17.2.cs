@@ -189,7 +189,7 @@ using com.hp.itsm.api.interfaces;
       // Names the implementation class the base home instantiates; it must stay in step with the
       // real class name.
       this.sApiEntity = "com.hp.itsm.api.impl.ApiProblemCode17";
-      this.ayl = false;
+      this.Aggregated = false;
       this.isCached = true;
       // Built once per home from the session's role info, so the session must already hold its
       // role info when the home is created.

@@ -207,7 +207,7 @@ using com.hp.itsm.api.interfaces;
       this.entity = 633318777421920;
       // Class name the base home creates instances of; must match ApiProblemCode18.
       this.sApiEntity = "com.hp.itsm.api.impl.ApiProblemCode18";
-      this.ayl = false;
+      this.Aggregated = false;
       this.isCached = true;
       // Needs the session's role info to be ready when the home is constructed.
       this.entitlement = (IProblemCode18Entitlement)new ApiProblemCode18Entitlement(this.getSession().getRoleInfo());

@@ -48,7 +48,7 @@ namespace com.hp.itsm.api.impl
 			this.session = ias;
 			this.entity = 633318777421938L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiProblemCode20";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// Must run after the session is assigned, because the role info is read through
 			// getSession().

@@ -46,7 +46,7 @@ namespace com.hp.itsm.api.impl
 			this.session = ias;
 			this.entity = 1079902230L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiProblemCode2";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// Must follow the session assignment, because the role info is read through
 			// getSession().

@@ -42,7 +42,7 @@ namespace com.hp.itsm.api.impl {
             // This entity number keys every lookup and entitlement query for this type.
             entity = 1079902233L;
             sApiEntity = "com.hp.itsm.api.impl.ApiProblemCode3";
-            ayl = false;
+            Aggregated = false;
             // Records of this type are marked as cacheable in the base home.
             isCached = true;
             // The entitlement is built once, from the role at construction. Later role changes in

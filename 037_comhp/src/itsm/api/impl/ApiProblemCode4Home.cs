@@ -42,7 +42,7 @@ namespace com.hp.itsm.api.impl {
             // Must equal the entity number in ApiProblemCode4Entitlement.
             entity = 1079902236L;
             sApiEntity = "com.hp.itsm.api.impl.ApiProblemCode4";
-            ayl = false;
+            Aggregated = false;
             isCached = true;
             // The role is captured once per home. A changed role needs a new home.
             entitlement = new ApiProblemCode4Entitlement(getSession().getRoleInfo());

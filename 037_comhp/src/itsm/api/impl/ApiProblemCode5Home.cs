@@ -383,7 +383,7 @@ namespace com.hp.itsm.api.impl
 			// changes here, each call in ApiProblemCode5Entitlement must change with it.
 			this.entity = 1079902239L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiProblemCode5";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// The role info is read once, here, and kept by the entitlement, so every permission
 			// check on this home goes through that one role object.

@@ -65,7 +65,7 @@ namespace com.hp.itsm.api.impl
 			// this class throw.
 			sApiEntity = "com.hp.itsm.api.impl.ApiProblem";
 			// This inherited flag is set false for this home, in the same way as isCached below.
-			ayl = false;
+			Aggregated = false;
 			// Problem records are not cached by this home, so each open or find goes through the
 			// inherited lookup again.
 			isCached = false;
@@ -1098,7 +1098,6 @@ namespace com.hp.itsm.api.impl
 		{
 			// Keep this call here, so the base setup is done before any instance or static member
 			// of this class is used.
-			com.hp.itsm.api.impl.ApiServiceEventHome.cia();
 		}
 	}
 }

@@ -5,7 +5,6 @@ using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using IKVM.Runtime.JNI;
 using java.lang;
 using java.util;
 
@@ -70,7 +69,7 @@ namespace com.hp.itsm.api.impl
 			// runtime.
 			sApiEntity = "com.hp.itsm.api.impl.ApiProject";
 			// Both flags are set to false for this home. Their effect lives in the base type.
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 			// This must come after session is assigned, because getSession() is read here to get
 			// the role info. Moving it above that line would build the entitlement from whatever

@@ -62,7 +62,7 @@ namespace com.hp.itsm.api.impl
 			// with every rights query.
 			entity = 281478598230027L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiProjectStatus";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// The session has to be set before this line, because the entitlement is built from
 			// getSession().getRoleInfo(). It is created once for each home and then shared.

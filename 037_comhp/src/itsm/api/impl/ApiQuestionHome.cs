@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using ikvm.@internal;
-using ikvm.lang;
 namespace com.hp.itsm.api.impl
 {
     /// <summary>
@@ -53,7 +52,7 @@ namespace com.hp.itsm.api.impl
             // The base class uses this class name to build opened objects, and the casts in this
             // class depend on it naming a type that implements IQuestion.
             sApiEntity = "com.hp.itsm.api.impl.ApiQuestion";
-            ayl = false;
+            Aggregated = false;
             isCached = true;
             // The entitlement is built at construction, so it holds the role info the session has
             // at that moment.
@@ -194,7 +193,6 @@ namespace com.hp.itsm.api.impl
         static ApiQuestionHome()
         {
             // Runs the base class static setup before this class is first used.
-            ApiTopEntityHome.cem();
         }
     }
 }

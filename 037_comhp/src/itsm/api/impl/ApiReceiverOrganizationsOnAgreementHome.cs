@@ -73,7 +73,7 @@ public class ApiReceiverOrganizationsOnAgreementHome : ApiTopEntityHome, IApiHom
 		// belong to it, so change them together.
 		entity = 281478574440477L;
 		sApiEntity = "com.hp.itsm.api.impl.ApiReceiverOrganizationsOnAgreement";
-		ayl = false;
+		Aggregated = false;
 		isCached = false;
 		// Entitlements are read from the session's role info once here, so a role change after
 		// construction is not seen by this home.
@@ -171,7 +171,6 @@ public class ApiReceiverOrganizationsOnAgreementHome : ApiTopEntityHome, IApiHom
 	static ApiReceiverOrganizationsOnAgreementHome()
 	{
 		// Runs the base home's static setup before this type is used.
-		ApiTopEntityHome.cem();
 	}
 }
 }

@@ -71,7 +71,7 @@ public class ApiReceiverPersonsOnAgreementHome : ApiTopEntityHome, IApiHome, IOb
 		// this entity.
 		entity = 281478576734243L;
 		sApiEntity = "com.hp.itsm.api.impl.ApiReceiverPersonsOnAgreement";
-		ayl = false;
+		Aggregated = false;
 		isCached = false;
 		// Role info is captured once at construction; later role changes are not reflected.
 		entitlement = new ApiReceiverPersonsOnAgreementEntitlement(getSession().getRoleInfo());
@@ -167,7 +167,6 @@ public class ApiReceiverPersonsOnAgreementHome : ApiTopEntityHome, IApiHome, IOb
 	[HideFromJava]
 	static ApiReceiverPersonsOnAgreementHome()
 	{
-		ApiTopEntityHome.cem();
 	}
 }
 }

@@ -40,7 +40,7 @@ namespace com.hp.itsm.api.impl
             session = ias;
             entity = 555024385L;
             sApiEntity = "com.hp.itsm.api.impl.ApiRegistration";
-            ayl = true;
+            Aggregated = true;
             // Registration lookups are not cached, unlike the relative-occurrence home, which sets
             // this to true.
             isCached = false;
@@ -105,7 +105,6 @@ namespace com.hp.itsm.api.impl
         [HideFromJava]
         static ApiRegistrationHome()
         {
-            ApiObjectHome.cel();
         }
     }
 }

@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
-using com.hp.itsm.api.types;
-using com.hp.itsm.api.util;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using ikvm.@internal;

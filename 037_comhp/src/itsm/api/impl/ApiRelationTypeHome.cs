@@ -21,7 +21,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 923336711L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiRelationType";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 		}
 

@@ -55,7 +55,7 @@ namespace com.hp.itsm.api.impl
             session = ias;
             entity = 281479240548835L;
             sApiEntity = "com.hp.itsm.api.impl.ApiRelativeOccurrence";
-            ayl = false;
+            Aggregated = false;
             // Lookups for this code type are cached, unlike registrations.
             isCached = true;
             entitlement = new ApiRelativeOccurrenceEntitlement(getSession().getRoleInfo());

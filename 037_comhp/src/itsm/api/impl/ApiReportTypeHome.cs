@@ -58,7 +58,7 @@ namespace com.hp.itsm.api.impl {
             // change together.
             base.entity = 281482598023170L;
             base.sApiEntity = "com.hp.itsm.api.impl.ApiReportType";
-            base.ayl = false;
+            base.Aggregated = false;
             // The home is marked as cached, so repeated opens may be served from the cache instead
             // of a fresh read.
             base.isCached = true;

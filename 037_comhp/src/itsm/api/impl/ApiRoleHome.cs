@@ -57,7 +57,7 @@ namespace com.hp.itsm.api.impl
 			// Class name the base home uses to create role objects, so it must stay in step with
 			// the ApiRole class name.
 			sApiEntity = "com.hp.itsm.api.impl.ApiRole";
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 			// Entitlements come from the session's role info as it is at construction and are not
 			// refreshed later.
@@ -313,7 +313,6 @@ namespace com.hp.itsm.api.impl
 		[global::IKVM.Attributes.HideFromJava]
 		static ApiRoleHome()
 		{
-			global::com.hp.itsm.api.impl.ApiTopEntityHome.cem();
 		}
 	}
 }

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 
 using IKVM.Attributes;
 using ikvm.@internal;
-using ikvm.lang;
 using com.hp.itsm.api.interfaces;
 
 namespace com.hp.itsm.api.impl
@@ -52,7 +51,7 @@ namespace com.hp.itsm.api.impl
 			// 2233 below belong to it.
 			this.entity = 223L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiRolesInclude";
-			this.ayl = false;
+			this.Aggregated = false;
 			// Caching is off, so each open or find goes back to the base lookup.
 			this.isCached = false;
 			// Field rights are read from the session's role info once, when the home is built.

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 using ikvm.@internal;
-using ikvm.lang;
 
 namespace com.hp.itsm.api.impl
 {

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 
 using com.hp.itsm.api.interfaces;
 using ikvm.@internal;
-using ikvm.lang;
 using IKVM.Attributes;
 
 namespace com.hp.itsm.api.impl

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 
 using IKVM.Attributes;
 using ikvm.@internal;
-using ikvm.lang;
 using com.hp.itsm.api.interfaces;
 
 namespace com.hp.itsm.api.impl
@@ -50,7 +49,7 @@ namespace com.hp.itsm.api.impl
 			// rights check.
 			this.entity = 222L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiRolesPerAccount";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = false;
 			// The entitlement is built last because it needs the session assigned above.
 			this.entitlement = new com.hp.itsm.api.impl.ApiRolesPerAccountEntitlement(this.getSession().getRoleInfo());

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 
 using IKVM.Attributes;
 using ikvm.@internal;
-using ikvm.lang;
 
 namespace com.hp.itsm.api.impl
 {

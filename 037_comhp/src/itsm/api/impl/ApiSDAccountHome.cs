@@ -53,7 +53,7 @@ namespace com.hp.itsm.api.impl
 			// uses for it.
 			this.entity = 281481481158663L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiSDAccount";
-			this.ayl = false;
+			this.Aggregated = false;
 			// Accounts are not cached, unlike the code homes, which set this to true.
 			this.isCached = false;
 			// Needs the session assigned first, since getSession is read here.

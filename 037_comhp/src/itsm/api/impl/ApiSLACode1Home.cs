@@ -49,7 +49,7 @@ namespace com.hp.itsm.api.impl
 			// describe a different type.
 			this.entity = 281479039025312L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiSLACode1";
-			this.ayl = false;
+			this.Aggregated = false;
 			// Codes of this type are cached, unlike accounts.
 			this.isCached = true;
 			// Needs the session set first, because getSession is read here; the parameterless

@@ -51,7 +51,7 @@ namespace com.hp.itsm.api.impl
 			// read for another entity.
 			entity = 281479039025313L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiSLACode2";
-			ayl = false;
+			Aggregated = false;
 			// Code lists are marked as cached, so repeated opens may be served from the base
 			// home's cache.
 			isCached = true;

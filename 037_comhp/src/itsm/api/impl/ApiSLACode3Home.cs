@@ -48,7 +48,7 @@ namespace com.hp.itsm.api.impl
 			// Must match the entity number used in ApiSLACode3Entitlement.
 			entity = 281479039025314L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiSLACode3";
-			ayl = false;
+			Aggregated = false;
 			// Code lists are cached by the base home.
 			isCached = true;
 			entitlement = new ApiSLACode3Entitlement(getSession().getRoleInfo());

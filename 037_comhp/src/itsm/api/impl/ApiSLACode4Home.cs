@@ -55,7 +55,7 @@ namespace com.hp.itsm.api.impl
 			// same as the id used by the code 5 home.
 			this.entity = 281479039025315L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiSLACode4";
-			this.ayl = false;
+			this.Aggregated = false;
 			// The code list is marked as cached, so repeated lookups may be served from the cache
 			// instead of a fresh query.
 			this.isCached = true;

@@ -55,7 +55,7 @@ namespace com.hp.itsm.api.impl
 			// permission checks will refer to another entity.
 			this.entity = 281479039025316L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiSLACode5";
-			this.ayl = false;
+			this.Aggregated = false;
 			// The code list is marked as cached, so repeated lookups may be served from the cache
 			// instead of a fresh query.
 			this.isCached = true;

@@ -3,7 +3,6 @@ using System.Collections;
 using com.hp.ifc.api;
 using com.hp.ifc.types;
 
-using com.hp.itsm.api.gen;
 using com.hp.itsm.api.interfaces;
 
 namespace com.hp.itsm.api.impl

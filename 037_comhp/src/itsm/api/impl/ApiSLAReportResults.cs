@@ -1,6 +1,5 @@
 using System;
 
-using com.hp.itsm.api.gen;
 using com.hp.itsm.api.interfaces;
 
 namespace com.hp.itsm.api.impl

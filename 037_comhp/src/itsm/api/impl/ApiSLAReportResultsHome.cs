@@ -50,7 +50,7 @@ namespace com.hp.itsm.api.impl {
 			// Fully qualified class name that the base class uses to create record objects; it
 			// must match a class that implements ISLAReportResults.
 			sApiEntity = "com.hp.itsm.api.impl.ApiSLAReportResults";
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 			// Runs last, because getSession needs the session field assigned at the top of this
 			// constructor.
@@ -298,7 +298,6 @@ namespace com.hp.itsm.api.impl {
 		[global::IKVM.Attributes.HideFromJava()]
 		static ApiSLAReportResultsHome() {
 			// Runs the base class's static setup before any static member of this class is used.
-			global::com.hp.itsm.api.impl.ApiTopEntityHome.cem();
 		}
 	}
 }

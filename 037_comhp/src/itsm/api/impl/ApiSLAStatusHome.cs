@@ -58,7 +58,7 @@ namespace com.hp.itsm.api.impl
 			// Class name used to create entity instances, so it must match ApiSLAStatus if that
 			// class is renamed.
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiSLAStatus";
-			this.ayl = false;
+			this.Aggregated = false;
 			// Statuses are cached per home, so repeated opens may reuse loaded values.
 			this.isCached = true;
 			// Created once per home from the session's role info; getSession must already return

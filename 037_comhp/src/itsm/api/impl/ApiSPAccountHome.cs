@@ -51,7 +51,7 @@ namespace com.hp.itsm.api.impl
 			// the type this home serves. Changing one without the other mismatches them.
 			entity = 281481481158664L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiSPAccount";
-			ayl = false;
+			Aggregated = false;
 			// Service-provider accounts are not cached. The closure-code home sets this to true.
 			isCached = false;
 			// The session is assigned above, so getSession() already returns it here. The

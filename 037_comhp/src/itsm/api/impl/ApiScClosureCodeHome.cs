@@ -51,7 +51,7 @@ namespace com.hp.itsm.api.impl
 			// check. Keep the two in step.
 			entity = 75240L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiScClosureCode";
-			ayl = false;
+			Aggregated = false;
 			// Closure codes are cached, unlike service-provider accounts, whose home sets this to
 			// false.
 			isCached = true;

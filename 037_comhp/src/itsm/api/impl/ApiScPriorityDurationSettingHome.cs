@@ -50,7 +50,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 427236L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiScPriorityDurationSetting";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Rights are captured once from the session's role info at construction, so later role
 			// changes in the session are not reflected in this home.

@@ -37,7 +37,6 @@ namespace com.hp.itsm.api.impl
 			// Any other Number is widened to double. For example, a stored Integer 7 reads as 7.0.
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 			}
 			// Text is parsed. An empty string reads as null, like an unset field. Text that is not
@@ -63,7 +62,6 @@ namespace com.hp.itsm.api.impl
 			}
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 			}
 			if (value is global::System.String)
@@ -85,7 +83,6 @@ namespace com.hp.itsm.api.impl
 			}
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 			}
 			if (value is global::System.String)
@@ -107,7 +104,6 @@ namespace com.hp.itsm.api.impl
 			}
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 			}
 			if (value is global::System.String)
@@ -131,7 +127,6 @@ namespace com.hp.itsm.api.impl
 			// reads as 2, and a Long above the int range wraps around.
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Integer.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 			}
 			// Integer parsing accepts only whole-number text. "12" reads as 12, "" as null, and
@@ -155,7 +150,6 @@ namespace com.hp.itsm.api.impl
 			}
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Integer.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 			}
 			if (value is global::System.String)
@@ -173,7 +167,7 @@ namespace com.hp.itsm.api.impl
 			global::com.hp.itsm.api.interfaces.IServiceChecklistHome iServiceChecklistHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceChecklistHome();
 			// The result is cast to IServiceChecklist. If the field is unset, the result depends
 			// on what getRefValue returns for it.
-			return (global::com.hp.itsm.api.interfaces.IServiceChecklist)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281483915559200L, (global::com.hp.ifc.api.IHome)iServiceChecklistHome);
+			return (global::com.hp.itsm.api.interfaces.IServiceChecklist)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281483915559200L, (global::com.hp.ifc.api.IApiHome)iServiceChecklistHome);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setChecklist(global::com.hp.itsm.api.interfaces.IServiceChecklist isc)
@@ -190,7 +184,7 @@ namespace com.hp.itsm.api.impl
 			// The first id names the set on this record. The second, 281484135235599L, is the same
 			// id that getParentService reads. The set is therefore the inverse of the child's
 			// parent link, and both ids must stay in step with addChildService.
-			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefSet(281484135235609L, 281484135235599L, (global::com.hp.ifc.api.IHome)iServiceHome);
+			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefSet(281484135235609L, 281484135235599L, (global::com.hp.ifc.api.IApiHome)iServiceHome);
 			// The array is created fresh on each call and sized to the vector, so an empty set
 			// yields a zero-length array. Changing the array does not change the stored set.
 			global::com.hp.itsm.api.interfaces.IService[] array = new global::com.hp.itsm.api.interfaces.IService[vector.size()];
@@ -205,7 +199,7 @@ namespace com.hp.itsm.api.impl
 			// Adding a child uses the same id pair as getChildServices. If they differed, an added
 			// child would not be listed.
 			global::com.hp.itsm.api.interfaces.IServiceHome iServiceHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceHome();
-			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addSetValue(281484135235609L, 281484135235599L, (global::com.hp.ifc.api.IHome)iServiceHome, (global::com.hp.ifc.api.IApiEntity)@is);
+			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addSetValue(281484135235609L, 281484135235599L, (global::com.hp.ifc.api.IApiHome)iServiceHome, (global::com.hp.ifc.api.IApiEntity)@is);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::System.String getDescription()
@@ -225,7 +219,7 @@ namespace com.hp.itsm.api.impl
 			// History lines are read as a set through their own home, with the same id pair that
 			// addHistoryLine uses.
 			global::com.hp.itsm.api.interfaces.IHistoryLineServiceHome iHistoryLineServiceHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getHistoryLineServiceHome();
-			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefSet(281478426329190L, 281478426329188L, (global::com.hp.ifc.api.IHome)iHistoryLineServiceHome);
+			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefSet(281478426329190L, 281478426329188L, (global::com.hp.ifc.api.IApiHome)iHistoryLineServiceHome);
 			global::com.hp.itsm.api.interfaces.IHistoryLineService[] array = new global::com.hp.itsm.api.interfaces.IHistoryLineService[vector.size()];
 			// Same fresh-array rule as getChildServices: an empty set gives a zero-length array.
 			vector.copyInto((object[])array);
@@ -237,7 +231,7 @@ namespace com.hp.itsm.api.impl
 			// Uses the same id pair as getHistoryLines, so an appended line shows up in later
 			// reads.
 			global::com.hp.itsm.api.interfaces.IHistoryLineServiceHome iHistoryLineServiceHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getHistoryLineServiceHome();
-			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addSetValue(281478426329190L, 281478426329188L, (global::com.hp.ifc.api.IHome)iHistoryLineServiceHome, (global::com.hp.ifc.api.IApiEntity)ihls);
+			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addSetValue(281478426329190L, 281478426329188L, (global::com.hp.ifc.api.IApiHome)iHistoryLineServiceHome, (global::com.hp.ifc.api.IApiEntity)ihls);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::java.lang.Long getID()
@@ -253,7 +247,6 @@ namespace com.hp.itsm.api.impl
 			{
 				// Other Numbers are widened or narrowed through longValue. For example, an Integer
 				// 42 reads as 42L and a Double 9.7 reads as 9L.
-				global::java.lang.Long.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Long(((global::java.lang.Number)value).longValue());
 			}
 			if (value is global::System.String)
@@ -280,7 +273,7 @@ namespace com.hp.itsm.api.impl
 			global::com.hp.itsm.api.interfaces.IConfigurationItemHome iConfigurationItemHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getConfigurationItemHome();
 			// The id pair differs from the pair used by getSupportedCIs, so managed CIs and
 			// supported CIs are separate sets even though both hold configuration items.
-			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefSet(281484135235617L, 281484135235639L, (global::com.hp.ifc.api.IHome)iConfigurationItemHome);
+			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefSet(281484135235617L, 281484135235639L, (global::com.hp.ifc.api.IApiHome)iConfigurationItemHome);
 			global::com.hp.itsm.api.interfaces.IConfigurationItem[] array = new global::com.hp.itsm.api.interfaces.IConfigurationItem[vector.size()];
 			vector.copyInto((object[])array);
 			return array;
@@ -290,7 +283,7 @@ namespace com.hp.itsm.api.impl
 		{
 			// Must use the same id pair as getManagedCIs.
 			global::com.hp.itsm.api.interfaces.IConfigurationItemHome iConfigurationItemHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getConfigurationItemHome();
-			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addSetValue(281484135235617L, 281484135235639L, (global::com.hp.ifc.api.IHome)iConfigurationItemHome, (global::com.hp.ifc.api.IApiEntity)ici);
+			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addSetValue(281484135235617L, 281484135235639L, (global::com.hp.ifc.api.IApiHome)iConfigurationItemHome, (global::com.hp.ifc.api.IApiEntity)ici);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::System.String getName()
@@ -309,7 +302,7 @@ namespace com.hp.itsm.api.impl
 			// The parent is a single reference under the id that getChildServices and
 			// addChildService use as their back-link. Changing it therefore moves this record
 			// between parents' child sets.
-			return (global::com.hp.itsm.api.interfaces.IService)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281484135235599L, (global::com.hp.ifc.api.IHome)iServiceHome);
+			return (global::com.hp.itsm.api.interfaces.IService)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281484135235599L, (global::com.hp.ifc.api.IApiHome)iServiceHome);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setParentService(global::com.hp.itsm.api.interfaces.IService @is)
@@ -323,7 +316,7 @@ namespace com.hp.itsm.api.impl
 		{
 			// Calls are read as a one-to-many set under the same id pair as addServicecall.
 			global::com.hp.itsm.api.interfaces.IServicecallHome iServicecallHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServicecallHome();
-			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefSet(281481641198082L, 281478535249927L, (global::com.hp.ifc.api.IHome)iServicecallHome);
+			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefSet(281481641198082L, 281478535249927L, (global::com.hp.ifc.api.IApiHome)iServicecallHome);
 			global::com.hp.itsm.api.interfaces.IServicecall[] array = new global::com.hp.itsm.api.interfaces.IServicecall[vector.size()];
 			vector.copyInto((object[])array);
 			return array;
@@ -333,14 +326,14 @@ namespace com.hp.itsm.api.impl
 		{
 			// Must use the same id pair as getServicecalls.
 			global::com.hp.itsm.api.interfaces.IServicecallHome iServicecallHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServicecallHome();
-			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addSetValue(281481641198082L, 281478535249927L, (global::com.hp.ifc.api.IHome)iServicecallHome, (global::com.hp.ifc.api.IApiEntity)@is);
+			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addSetValue(281481641198082L, 281478535249927L, (global::com.hp.ifc.api.IApiHome)iServicecallHome, (global::com.hp.ifc.api.IApiEntity)@is);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IServiceLevelAgreement[] getServiceLevelAgreement()
 		{
 			// Despite the singular name, this getter returns every linked agreement as an array.
 			global::com.hp.itsm.api.interfaces.IServiceLevelAgreementHome iServiceLevelAgreementHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceLevelAgreementHome();
-			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefSet(281479215841312L, 281478510018672L, (global::com.hp.ifc.api.IHome)iServiceLevelAgreementHome);
+			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefSet(281479215841312L, 281478510018672L, (global::com.hp.ifc.api.IApiHome)iServiceLevelAgreementHome);
 			global::com.hp.itsm.api.interfaces.IServiceLevelAgreement[] array = new global::com.hp.itsm.api.interfaces.IServiceLevelAgreement[vector.size()];
 			vector.copyInto((object[])array);
 			return array;
@@ -350,7 +343,7 @@ namespace com.hp.itsm.api.impl
 		{
 			// Must use the same id pair as getServiceLevelAgreement.
 			global::com.hp.itsm.api.interfaces.IServiceLevelAgreementHome iServiceLevelAgreementHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceLevelAgreementHome();
-			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addSetValue(281479215841312L, 281478510018672L, (global::com.hp.ifc.api.IHome)iServiceLevelAgreementHome, (global::com.hp.ifc.api.IApiEntity)isla);
+			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addSetValue(281479215841312L, 281478510018672L, (global::com.hp.ifc.api.IApiHome)iServiceLevelAgreementHome, (global::com.hp.ifc.api.IApiEntity)isla);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IServiceType getServiceType()
@@ -358,7 +351,7 @@ namespace com.hp.itsm.api.impl
 			global::com.hp.itsm.api.interfaces.IServiceTypeHome iServiceTypeHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceTypeHome();
 			// A single reference resolved through the service type home. If the field is unset,
 			// the result depends on getRefValue.
-			return (global::com.hp.itsm.api.interfaces.IServiceType)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281484135235657L, (global::com.hp.ifc.api.IHome)iServiceTypeHome);
+			return (global::com.hp.itsm.api.interfaces.IServiceType)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281484135235657L, (global::com.hp.ifc.api.IApiHome)iServiceTypeHome);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceType(global::com.hp.itsm.api.interfaces.IServiceType ist)
@@ -381,7 +374,7 @@ namespace com.hp.itsm.api.impl
 			global::com.hp.itsm.api.interfaces.IServiceNavServerHome iServiceNavServerHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceNavServerHome();
 			// The navigation server is a reference to an entity, not an address string, despite
 			// the SockAddr in the name.
-			return (global::com.hp.itsm.api.interfaces.IServiceNavServer)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479481721341L, (global::com.hp.ifc.api.IHome)iServiceNavServerHome);
+			return (global::com.hp.itsm.api.interfaces.IServiceNavServer)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479481721341L, (global::com.hp.ifc.api.IApiHome)iServiceNavServerHome);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceNavSockAddr(global::com.hp.itsm.api.interfaces.IServiceNavServer isns)
@@ -400,7 +393,7 @@ namespace com.hp.itsm.api.impl
 			global::com.hp.itsm.api.interfaces.IConfigurationItemHome iConfigurationItemHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getConfigurationItemHome();
 			// A single configuration item reference. It is separate from the managed, supported
 			// and used CI sets.
-			return (global::com.hp.itsm.api.interfaces.IConfigurationItem)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479130185806L, (global::com.hp.ifc.api.IHome)iConfigurationItemHome);
+			return (global::com.hp.itsm.api.interfaces.IConfigurationItem)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479130185806L, (global::com.hp.ifc.api.IApiHome)iConfigurationItemHome);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCI1(global::com.hp.itsm.api.interfaces.IConfigurationItem ici)
@@ -413,7 +406,7 @@ namespace com.hp.itsm.api.impl
 			global::com.hp.itsm.api.interfaces.IServiceCode1Home iServiceCode1Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode1Home();
 			// The code references 1 to 25 all follow this pattern: each has its own home type and
 			// field id, and the setter stores under the same id.
-			return (global::com.hp.itsm.api.interfaces.IServiceCode1)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479041777709L, (global::com.hp.ifc.api.IHome)iServiceCode1Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode1)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479041777709L, (global::com.hp.ifc.api.IApiHome)iServiceCode1Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode1(global::com.hp.itsm.api.interfaces.IServiceCode1 isc)
@@ -426,7 +419,7 @@ namespace com.hp.itsm.api.impl
 			global::com.hp.itsm.api.interfaces.IServiceCode10Home iServiceCode10Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode10Home();
 			// The code fields from 6 upward use ids from a different numeric range than codes 1 to
 			// 5. Copying an id from one code field to another links the wrong field.
-			return (global::com.hp.itsm.api.interfaces.IServiceCode10)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808254L, (global::com.hp.ifc.api.IHome)iServiceCode10Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode10)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808254L, (global::com.hp.ifc.api.IApiHome)iServiceCode10Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode10(global::com.hp.itsm.api.interfaces.IServiceCode10 isc)
@@ -437,7 +430,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode11 getServiceCode11()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode11Home iServiceCode11Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode11Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode11)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808262L, (global::com.hp.ifc.api.IHome)iServiceCode11Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode11)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808262L, (global::com.hp.ifc.api.IApiHome)iServiceCode11Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode11(global::com.hp.itsm.api.interfaces.IServiceCode11 isc)
@@ -448,7 +441,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode12 getServiceCode12()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode12Home iServiceCode12Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode12Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode12)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808270L, (global::com.hp.ifc.api.IHome)iServiceCode12Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode12)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808270L, (global::com.hp.ifc.api.IApiHome)iServiceCode12Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode12(global::com.hp.itsm.api.interfaces.IServiceCode12 isc)
@@ -459,7 +452,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode13 getServiceCode13()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode13Home iServiceCode13Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode13Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode13)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808278L, (global::com.hp.ifc.api.IHome)iServiceCode13Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode13)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808278L, (global::com.hp.ifc.api.IApiHome)iServiceCode13Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode13(global::com.hp.itsm.api.interfaces.IServiceCode13 isc)
@@ -470,7 +463,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode14 getServiceCode14()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode14Home iServiceCode14Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode14Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode14)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808286L, (global::com.hp.ifc.api.IHome)iServiceCode14Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode14)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808286L, (global::com.hp.ifc.api.IApiHome)iServiceCode14Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode14(global::com.hp.itsm.api.interfaces.IServiceCode14 isc)
@@ -481,7 +474,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode15 getServiceCode15()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode15Home iServiceCode15Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode15Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode15)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808294L, (global::com.hp.ifc.api.IHome)iServiceCode15Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode15)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808294L, (global::com.hp.ifc.api.IApiHome)iServiceCode15Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode15(global::com.hp.itsm.api.interfaces.IServiceCode15 isc)
@@ -492,7 +485,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode16 getServiceCode16()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode16Home iServiceCode16Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode16Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode16)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808302L, (global::com.hp.ifc.api.IHome)iServiceCode16Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode16)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808302L, (global::com.hp.ifc.api.IApiHome)iServiceCode16Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode16(global::com.hp.itsm.api.interfaces.IServiceCode16 isc)
@@ -503,7 +496,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode17 getServiceCode17()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode17Home iServiceCode17Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode17Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode17)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808310L, (global::com.hp.ifc.api.IHome)iServiceCode17Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode17)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808310L, (global::com.hp.ifc.api.IApiHome)iServiceCode17Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode17(global::com.hp.itsm.api.interfaces.IServiceCode17 isc)
@@ -514,7 +507,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode18 getServiceCode18()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode18Home iServiceCode18Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode18Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode18)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808318L, (global::com.hp.ifc.api.IHome)iServiceCode18Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode18)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808318L, (global::com.hp.ifc.api.IApiHome)iServiceCode18Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode18(global::com.hp.itsm.api.interfaces.IServiceCode18 isc)
@@ -525,7 +518,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode19 getServiceCode19()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode19Home iServiceCode19Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode19Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode19)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808326L, (global::com.hp.ifc.api.IHome)iServiceCode19Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode19)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808326L, (global::com.hp.ifc.api.IApiHome)iServiceCode19Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode19(global::com.hp.itsm.api.interfaces.IServiceCode19 isc)
@@ -538,7 +531,7 @@ namespace com.hp.itsm.api.impl
 			global::com.hp.itsm.api.interfaces.IServiceCode2Home iServiceCode2Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode2Home();
 			// Methods are ordered by name, so code 2 comes after code 19. Codes 2 to 5 use the
 			// older id range.
-			return (global::com.hp.itsm.api.interfaces.IServiceCode2)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479041777711L, (global::com.hp.ifc.api.IHome)iServiceCode2Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode2)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479041777711L, (global::com.hp.ifc.api.IApiHome)iServiceCode2Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode2(global::com.hp.itsm.api.interfaces.IServiceCode2 isc)
@@ -550,7 +543,7 @@ namespace com.hp.itsm.api.impl
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode20Home iServiceCode20Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode20Home();
 			// Codes 20 to 25 use ids from a third range. Keep each id with its own code number.
-			return (global::com.hp.itsm.api.interfaces.IServiceCode20)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789939698L, (global::com.hp.ifc.api.IHome)iServiceCode20Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode20)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789939698L, (global::com.hp.ifc.api.IApiHome)iServiceCode20Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode20(global::com.hp.itsm.api.interfaces.IServiceCode20 isc)
@@ -561,7 +554,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode21 getServiceCode21()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode21Home iServiceCode21Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode21Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode21)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789939706L, (global::com.hp.ifc.api.IHome)iServiceCode21Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode21)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789939706L, (global::com.hp.ifc.api.IApiHome)iServiceCode21Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode21(global::com.hp.itsm.api.interfaces.IServiceCode21 isc)
@@ -572,7 +565,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode22 getServiceCode22()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode22Home iServiceCode22Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode22Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode22)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789939714L, (global::com.hp.ifc.api.IHome)iServiceCode22Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode22)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789939714L, (global::com.hp.ifc.api.IApiHome)iServiceCode22Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode22(global::com.hp.itsm.api.interfaces.IServiceCode22 isc)
@@ -583,7 +576,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode23 getServiceCode23()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode23Home iServiceCode23Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode23Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode23)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789939722L, (global::com.hp.ifc.api.IHome)iServiceCode23Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode23)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789939722L, (global::com.hp.ifc.api.IApiHome)iServiceCode23Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode23(global::com.hp.itsm.api.interfaces.IServiceCode23 isc)
@@ -594,7 +587,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode24 getServiceCode24()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode24Home iServiceCode24Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode24Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode24)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789939730L, (global::com.hp.ifc.api.IHome)iServiceCode24Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode24)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789939730L, (global::com.hp.ifc.api.IApiHome)iServiceCode24Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode24(global::com.hp.itsm.api.interfaces.IServiceCode24 isc)
@@ -605,7 +598,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode25 getServiceCode25()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode25Home iServiceCode25Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode25Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode25)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789939738L, (global::com.hp.ifc.api.IHome)iServiceCode25Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode25)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789939738L, (global::com.hp.ifc.api.IApiHome)iServiceCode25Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode25(global::com.hp.itsm.api.interfaces.IServiceCode25 isc)
@@ -616,7 +609,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode3 getServiceCode3()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode3Home iServiceCode3Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode3Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode3)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479041777713L, (global::com.hp.ifc.api.IHome)iServiceCode3Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode3)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479041777713L, (global::com.hp.ifc.api.IApiHome)iServiceCode3Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode3(global::com.hp.itsm.api.interfaces.IServiceCode3 isc)
@@ -627,7 +620,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode4 getServiceCode4()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode4Home iServiceCode4Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode4Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode4)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479041777715L, (global::com.hp.ifc.api.IHome)iServiceCode4Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode4)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479041777715L, (global::com.hp.ifc.api.IApiHome)iServiceCode4Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode4(global::com.hp.itsm.api.interfaces.IServiceCode4 isc)
@@ -638,7 +631,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode5 getServiceCode5()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode5Home iServiceCode5Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode5Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode5)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479041777717L, (global::com.hp.ifc.api.IHome)iServiceCode5Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode5)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479041777717L, (global::com.hp.ifc.api.IApiHome)iServiceCode5Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode5(global::com.hp.itsm.api.interfaces.IServiceCode5 isc)
@@ -649,7 +642,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode6 getServiceCode6()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode6Home iServiceCode6Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode6Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode6)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808220L, (global::com.hp.ifc.api.IHome)iServiceCode6Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode6)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808220L, (global::com.hp.ifc.api.IApiHome)iServiceCode6Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode6(global::com.hp.itsm.api.interfaces.IServiceCode6 isc)
@@ -660,7 +653,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode7 getServiceCode7()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode7Home iServiceCode7Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode7Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode7)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808230L, (global::com.hp.ifc.api.IHome)iServiceCode7Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode7)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808230L, (global::com.hp.ifc.api.IApiHome)iServiceCode7Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode7(global::com.hp.itsm.api.interfaces.IServiceCode7 isc)
@@ -671,7 +664,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode8 getServiceCode8()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode8Home iServiceCode8Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode8Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode8)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808238L, (global::com.hp.ifc.api.IHome)iServiceCode8Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode8)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808238L, (global::com.hp.ifc.api.IApiHome)iServiceCode8Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode8(global::com.hp.itsm.api.interfaces.IServiceCode8 isc)
@@ -682,7 +675,7 @@ namespace com.hp.itsm.api.impl
 		public virtual global::com.hp.itsm.api.interfaces.IServiceCode9 getServiceCode9()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceCode9Home iServiceCode9Home = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceCode9Home();
-			return (global::com.hp.itsm.api.interfaces.IServiceCode9)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808246L, (global::com.hp.ifc.api.IHome)iServiceCode9Home);
+			return (global::com.hp.itsm.api.interfaces.IServiceCode9)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(633318789808246L, (global::com.hp.ifc.api.IApiHome)iServiceCode9Home);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceCode9(global::com.hp.itsm.api.interfaces.IServiceCode9 isc)
@@ -701,7 +694,6 @@ namespace com.hp.itsm.api.impl
 			}
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 			}
 			if (value is global::System.String)
@@ -726,7 +718,6 @@ namespace com.hp.itsm.api.impl
 			}
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 			}
 			if (value is global::System.String)
@@ -751,7 +742,6 @@ namespace com.hp.itsm.api.impl
 			}
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 			}
 			if (value is global::System.String)
@@ -776,7 +766,6 @@ namespace com.hp.itsm.api.impl
 			}
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 			}
 			if (value is global::System.String)
@@ -801,7 +790,6 @@ namespace com.hp.itsm.api.impl
 			}
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 			}
 			if (value is global::System.String)
@@ -828,7 +816,6 @@ namespace com.hp.itsm.api.impl
 			}
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Integer.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 			}
 			if (value is global::System.String)
@@ -855,7 +842,6 @@ namespace com.hp.itsm.api.impl
 			}
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Integer.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 			}
 			if (value is global::System.String)
@@ -880,7 +866,6 @@ namespace com.hp.itsm.api.impl
 			}
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Integer.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 			}
 			if (value is global::System.String)
@@ -905,7 +890,6 @@ namespace com.hp.itsm.api.impl
 			}
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Integer.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 			}
 			if (value is global::System.String)
@@ -930,7 +914,6 @@ namespace com.hp.itsm.api.impl
 			}
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Integer.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 			}
 			if (value is global::System.String)
@@ -950,7 +933,7 @@ namespace com.hp.itsm.api.impl
 		{
 			global::com.hp.itsm.api.interfaces.IOrganizationHome iOrganizationHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getOrganizationHome();
 			// A single organization reference, resolved through the organization home.
-			return (global::com.hp.itsm.api.interfaces.IOrganization)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479130185808L, (global::com.hp.ifc.api.IHome)iOrganizationHome);
+			return (global::com.hp.itsm.api.interfaces.IOrganization)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479130185808L, (global::com.hp.ifc.api.IApiHome)iOrganizationHome);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceOrganization1(global::com.hp.itsm.api.interfaces.IOrganization io)
@@ -962,7 +945,7 @@ namespace com.hp.itsm.api.impl
 		{
 			global::com.hp.itsm.api.interfaces.IPersonHome iPersonHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getPersonHome();
 			// A single person reference, resolved through the person home.
-			return (global::com.hp.itsm.api.interfaces.IPerson)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479130185810L, (global::com.hp.ifc.api.IHome)iPersonHome);
+			return (global::com.hp.itsm.api.interfaces.IPerson)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479130185810L, (global::com.hp.ifc.api.IApiHome)iPersonHome);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServicePerson1(global::com.hp.itsm.api.interfaces.IPerson ip)
@@ -1074,7 +1057,7 @@ namespace com.hp.itsm.api.impl
 		{
 			global::com.hp.itsm.api.interfaces.IWorkgroupHome iWorkgroupHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getWorkgroupHome();
 			// A single workgroup reference, resolved through the workgroup home.
-			return (global::com.hp.itsm.api.interfaces.IWorkgroup)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479130185812L, (global::com.hp.ifc.api.IHome)iWorkgroupHome);
+			return (global::com.hp.itsm.api.interfaces.IWorkgroup)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281479130185812L, (global::com.hp.ifc.api.IApiHome)iWorkgroupHome);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setServiceWorkgroup1(global::com.hp.itsm.api.interfaces.IWorkgroup iw)
@@ -1298,7 +1281,6 @@ namespace com.hp.itsm.api.impl
 			}
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 			}
 			if (value is global::System.String)
@@ -1323,7 +1305,6 @@ namespace com.hp.itsm.api.impl
 			}
 			if (value is global::java.lang.Number)
 			{
-				global::java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
 				return new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 			}
 			if (value is global::System.String)
@@ -1343,7 +1324,7 @@ namespace com.hp.itsm.api.impl
 		{
 			global::com.hp.itsm.api.interfaces.IStatusServiceHome iStatusServiceHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getStatusServiceHome();
 			// Status is a single reference resolved through the status home for services.
-			return (global::com.hp.itsm.api.interfaces.IStatusService)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281478419251381L, (global::com.hp.ifc.api.IHome)iStatusServiceHome);
+			return (global::com.hp.itsm.api.interfaces.IStatusService)((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefValue(281478419251381L, (global::com.hp.ifc.api.IApiHome)iStatusServiceHome);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setStatus(global::com.hp.itsm.api.interfaces.IStatusService iss)
@@ -1356,7 +1337,7 @@ namespace com.hp.itsm.api.impl
 			// Supported CIs use their own id pair, distinct from the managed CI pair, and
 			// addSupportedCI must match it.
 			global::com.hp.itsm.api.interfaces.IConfigurationItemHome iConfigurationItemHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getConfigurationItemHome();
-			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefSet(281484135235629L, 281484135235646L, (global::com.hp.ifc.api.IHome)iConfigurationItemHome);
+			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefSet(281484135235629L, 281484135235646L, (global::com.hp.ifc.api.IApiHome)iConfigurationItemHome);
 			global::com.hp.itsm.api.interfaces.IConfigurationItem[] array = new global::com.hp.itsm.api.interfaces.IConfigurationItem[vector.size()];
 			vector.copyInto((object[])array);
 			return array;
@@ -1366,7 +1347,7 @@ namespace com.hp.itsm.api.impl
 		{
 			// Must use the same id pair as getSupportedCIs.
 			global::com.hp.itsm.api.interfaces.IConfigurationItemHome iConfigurationItemHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getConfigurationItemHome();
-			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addSetValue(281484135235629L, 281484135235646L, (global::com.hp.ifc.api.IHome)iConfigurationItemHome, (global::com.hp.ifc.api.IApiEntity)ici);
+			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addSetValue(281484135235629L, 281484135235646L, (global::com.hp.ifc.api.IApiHome)iConfigurationItemHome, (global::com.hp.ifc.api.IApiEntity)ici);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::System.String getServiceText64kB()
@@ -1387,7 +1368,7 @@ namespace com.hp.itsm.api.impl
 			global::com.hp.itsm.api.interfaces.IServiceHome iServiceHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceHome();
 			// getUnderpinnedServices uses the same two end ids in reverse order, so one relation
 			// record appears in both lists, seen from either end.
-			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefNMSet(281484158894381L, 281484158894392L, 281484155814222L, (global::com.hp.ifc.api.IHome)iServiceHome);
+			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefNMSet(281484158894381L, 281484158894392L, 281484155814222L, (global::com.hp.ifc.api.IApiHome)iServiceHome);
 			global::com.hp.itsm.api.interfaces.IService[] array = new global::com.hp.itsm.api.interfaces.IService[vector.size()];
 			vector.copyInto((object[])array);
 			return array;
@@ -1398,7 +1379,7 @@ namespace com.hp.itsm.api.impl
 			// Writes go through the underpinning relation home, not the service home, because each
 			// link is its own relation record.
 			global::com.hp.itsm.api.interfaces.IUnderpinningServiceRelationHome iUnderpinningServiceRelationHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getUnderpinningServiceRelationHome();
-			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addNMSetValue(281484158894381L, 281484155814222L, 281484155814215L, 281484158894392L, (global::com.hp.ifc.api.IHome)iUnderpinningServiceRelationHome, (global::com.hp.ifc.api.IApiEntity)@is);
+			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addNMSetValue(281484158894381L, 281484155814222L, 281484155814215L, 281484158894392L, (global::com.hp.ifc.api.IApiHome)iUnderpinningServiceRelationHome, (global::com.hp.ifc.api.IApiEntity)@is);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void unrelateUnderpinnedByService(global::com.hp.itsm.api.interfaces.IService @is)
@@ -1406,7 +1387,7 @@ namespace com.hp.itsm.api.impl
 			// Unlinking passes the same first three ids as addUnderpinnedByService in the same
 			// order. Swapping them would target the reverse direction.
 			global::com.hp.itsm.api.interfaces.IUnderpinningServiceRelationHome iUnderpinningServiceRelationHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getUnderpinningServiceRelationHome();
-			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).deleteNMSetValue(281484158894381L, 281484155814222L, 281484155814215L, (global::com.hp.ifc.api.IHome)iUnderpinningServiceRelationHome, @is);
+			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).deleteNMSetValue(281484158894381L, 281484155814222L, 281484155814215L, (global::com.hp.ifc.api.IApiHome)iUnderpinningServiceRelationHome, @is);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IService[] getUnderpinnedServices()
@@ -1414,7 +1395,7 @@ namespace com.hp.itsm.api.impl
 			global::com.hp.itsm.api.interfaces.IServiceHome iServiceHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceHome();
 			// The mirror of getUnderpinnedServices' counterpart: the end ids are swapped and the
 			// relation field id differs.
-			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefNMSet(281484158894392L, 281484158894381L, 281484155814215L, (global::com.hp.ifc.api.IHome)iServiceHome);
+			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefNMSet(281484158894392L, 281484158894381L, 281484155814215L, (global::com.hp.ifc.api.IApiHome)iServiceHome);
 			global::com.hp.itsm.api.interfaces.IService[] array = new global::com.hp.itsm.api.interfaces.IService[vector.size()];
 			vector.copyInto((object[])array);
 			return array;
@@ -1425,14 +1406,14 @@ namespace com.hp.itsm.api.impl
 			// Mirror of addUnderpinnedByService with each id pair swapped. This keeps "A underpins
 			// B" stored once and visible from both ends.
 			global::com.hp.itsm.api.interfaces.IUnderpinningServiceRelationHome iUnderpinningServiceRelationHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getUnderpinningServiceRelationHome();
-			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addNMSetValue(281484158894392L, 281484155814215L, 281484155814222L, 281484158894381L, (global::com.hp.ifc.api.IHome)iUnderpinningServiceRelationHome, (global::com.hp.ifc.api.IApiEntity)@is);
+			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addNMSetValue(281484158894392L, 281484155814215L, 281484155814222L, 281484158894381L, (global::com.hp.ifc.api.IApiHome)iUnderpinningServiceRelationHome, (global::com.hp.ifc.api.IApiEntity)@is);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void unrelateUnderpinnedService(global::com.hp.itsm.api.interfaces.IService @is)
 		{
 			// Must use the same id order as addUnderpinnedService.
 			global::com.hp.itsm.api.interfaces.IUnderpinningServiceRelationHome iUnderpinningServiceRelationHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getUnderpinningServiceRelationHome();
-			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).deleteNMSetValue(281484158894392L, 281484155814215L, 281484155814222L, (global::com.hp.ifc.api.IHome)iUnderpinningServiceRelationHome, @is);
+			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).deleteNMSetValue(281484158894392L, 281484155814215L, 281484155814222L, (global::com.hp.ifc.api.IApiHome)iUnderpinningServiceRelationHome, @is);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IService[] getUsedByServices()
@@ -1440,7 +1421,7 @@ namespace com.hp.itsm.api.impl
 			global::com.hp.itsm.api.interfaces.IServiceHome iServiceHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceHome();
 			// The used-by and used directions share the service relation home, with the end ids
 			// swapped. These relations are kept apart from the underpinning ones.
-			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefNMSet(281484158894405L, 281484158894399L, 281484155814192L, (global::com.hp.ifc.api.IHome)iServiceHome);
+			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefNMSet(281484158894405L, 281484158894399L, 281484155814192L, (global::com.hp.ifc.api.IApiHome)iServiceHome);
 			global::com.hp.itsm.api.interfaces.IService[] array = new global::com.hp.itsm.api.interfaces.IService[vector.size()];
 			vector.copyInto((object[])array);
 			return array;
@@ -1450,14 +1431,14 @@ namespace com.hp.itsm.api.impl
 		{
 			// Mirror of addUsedService. The ids must stay swapped pairwise with it.
 			global::com.hp.itsm.api.interfaces.IServiceRelationHome iServiceRelationHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceRelationHome();
-			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addNMSetValue(281484158894405L, 281484155814192L, 281484155814206L, 281484158894399L, (global::com.hp.ifc.api.IHome)iServiceRelationHome, (global::com.hp.ifc.api.IApiEntity)@is);
+			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addNMSetValue(281484158894405L, 281484155814192L, 281484155814206L, 281484158894399L, (global::com.hp.ifc.api.IApiHome)iServiceRelationHome, (global::com.hp.ifc.api.IApiEntity)@is);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void unrelateUsedByService(global::com.hp.itsm.api.interfaces.IService @is)
 		{
 			// Same id order as addUsedByService.
 			global::com.hp.itsm.api.interfaces.IServiceRelationHome iServiceRelationHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceRelationHome();
-			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).deleteNMSetValue(281484158894405L, 281484155814192L, 281484155814206L, (global::com.hp.ifc.api.IHome)iServiceRelationHome, @is);
+			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).deleteNMSetValue(281484158894405L, 281484155814192L, 281484155814206L, (global::com.hp.ifc.api.IApiHome)iServiceRelationHome, @is);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IConfigurationItem[] getUsedCIs()
@@ -1465,7 +1446,7 @@ namespace com.hp.itsm.api.impl
 			global::com.hp.itsm.api.interfaces.IConfigurationItemHome iConfigurationItemHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getConfigurationItemHome();
 			// Used CIs are a many-to-many link through service configuration records, unlike the
 			// one-to-many managed and supported CI sets.
-			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefNMSet(281478419251391L, 281479051083796L, 281478419251389L, (global::com.hp.ifc.api.IHome)iConfigurationItemHome);
+			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefNMSet(281478419251391L, 281479051083796L, 281478419251389L, (global::com.hp.ifc.api.IApiHome)iConfigurationItemHome);
 			global::com.hp.itsm.api.interfaces.IConfigurationItem[] array = new global::com.hp.itsm.api.interfaces.IConfigurationItem[vector.size()];
 			vector.copyInto((object[])array);
 			return array;
@@ -1476,21 +1457,21 @@ namespace com.hp.itsm.api.impl
 			// The fourth id is the CI-side set id that getUsedCIs reads second. The add and read
 			// calls must agree on it.
 			global::com.hp.itsm.api.interfaces.IServiceConfigurationHome iServiceConfigurationHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceConfigurationHome();
-			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addNMSetValue(281478419251391L, 281478419251389L, 281478419251387L, 281479051083796L, (global::com.hp.ifc.api.IHome)iServiceConfigurationHome, (global::com.hp.ifc.api.IApiEntity)ici);
+			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addNMSetValue(281478419251391L, 281478419251389L, 281478419251387L, 281479051083796L, (global::com.hp.ifc.api.IApiHome)iServiceConfigurationHome, (global::com.hp.ifc.api.IApiEntity)ici);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void unrelateUsedCI(global::com.hp.itsm.api.interfaces.IConfigurationItem ici)
 		{
 			// Unlinking uses the same first three ids as addUsedCI.
 			global::com.hp.itsm.api.interfaces.IServiceConfigurationHome iServiceConfigurationHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceConfigurationHome();
-			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).deleteNMSetValue(281478419251391L, 281478419251389L, 281478419251387L, (global::com.hp.ifc.api.IHome)iServiceConfigurationHome, (global::com.hp.ifc.api.IApiEntity)ici);
+			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).deleteNMSetValue(281478419251391L, 281478419251389L, 281478419251387L, (global::com.hp.ifc.api.IApiHome)iServiceConfigurationHome, (global::com.hp.ifc.api.IApiEntity)ici);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IService[] getUsedServices()
 		{
 			global::com.hp.itsm.api.interfaces.IServiceHome iServiceHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceHome();
 			// Reverse direction of getUsedByServices.
-			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefNMSet(281484158894399L, 281484158894405L, 281484155814206L, (global::com.hp.ifc.api.IHome)iServiceHome);
+			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getRefNMSet(281484158894399L, 281484158894405L, 281484155814206L, (global::com.hp.ifc.api.IApiHome)iServiceHome);
 			global::com.hp.itsm.api.interfaces.IService[] array = new global::com.hp.itsm.api.interfaces.IService[vector.size()];
 			vector.copyInto((object[])array);
 			return array;
@@ -1500,14 +1481,14 @@ namespace com.hp.itsm.api.impl
 		{
 			// Mirror of addUsedByService with each id pair swapped.
 			global::com.hp.itsm.api.interfaces.IServiceRelationHome iServiceRelationHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceRelationHome();
-			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addNMSetValue(281484158894399L, 281484155814206L, 281484155814192L, 281484158894405L, (global::com.hp.ifc.api.IHome)iServiceRelationHome, (global::com.hp.ifc.api.IApiEntity)@is);
+			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).addNMSetValue(281484158894399L, 281484155814206L, 281484155814192L, 281484158894405L, (global::com.hp.ifc.api.IApiHome)iServiceRelationHome, (global::com.hp.ifc.api.IApiEntity)@is);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void unrelateUsedService(global::com.hp.itsm.api.interfaces.IService @is)
 		{
 			// Same id order as addUsedService.
 			global::com.hp.itsm.api.interfaces.IServiceRelationHome iServiceRelationHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getServiceRelationHome();
-			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).deleteNMSetValue(281484158894399L, 281484155814206L, 281484155814192L, (global::com.hp.ifc.api.IHome)iServiceRelationHome, @is);
+			((global::com.hp.itsm.api.impl.ApiServiceStructure)this).deleteNMSetValue(281484158894399L, 281484155814206L, 281484155814192L, (global::com.hp.ifc.api.IApiHome)iServiceRelationHome, @is);
 		}
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IProblem[] getProblem_ProblemService1()
@@ -1516,7 +1497,7 @@ namespace com.hp.itsm.api.impl
 			// An inverse lookup: problems that point at this service through their own reference
 			// field. This class only reads the list and offers no add method. The array is created
 			// fresh each call, so an empty result gives a zero-length array.
-			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getInverseRefSet(717488173L, 281485101827092L, (global::com.hp.ifc.api.IHome)iProblemHome);
+			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getInverseRefSet(717488173L, 281485101827092L, (global::com.hp.ifc.api.IApiHome)iProblemHome);
 			global::com.hp.itsm.api.interfaces.IProblem[] array = new global::com.hp.itsm.api.interfaces.IProblem[vector.size()];
 			vector.copyInto((object[])array);
 			return array;
@@ -1527,7 +1508,7 @@ namespace com.hp.itsm.api.impl
 			global::com.hp.itsm.api.interfaces.IChangeHome iChangeHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getChangeHome();
 			// Inverse lookup of changes that reference this service. It is read-only here, like
 			// the problem list.
-			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getInverseRefSet(724041768L, 281485101827088L, (global::com.hp.ifc.api.IHome)iChangeHome);
+			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getInverseRefSet(724041768L, 281485101827088L, (global::com.hp.ifc.api.IApiHome)iChangeHome);
 			global::com.hp.itsm.api.interfaces.IChange[] array = new global::com.hp.itsm.api.interfaces.IChange[vector.size()];
 			vector.copyInto((object[])array);
 			return array;
@@ -1538,7 +1519,7 @@ namespace com.hp.itsm.api.impl
 			global::com.hp.itsm.api.interfaces.ISupportedEventHome iSupportedEventHome = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getSession().getSupportedEventHome();
 			// Inverse lookup of supported events that name this service as their deadline service.
 			// It is read-only here.
-			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getInverseRefSet(660930567L, 281478295060801L, (global::com.hp.ifc.api.IHome)iSupportedEventHome);
+			global::java.util.Vector vector = ((global::com.hp.itsm.api.impl.ApiServiceStructure)this).getInverseRefSet(660930567L, 281478295060801L, (global::com.hp.ifc.api.IApiHome)iSupportedEventHome);
 			global::com.hp.itsm.api.interfaces.ISupportedEvent[] array = new global::com.hp.itsm.api.interfaces.ISupportedEvent[vector.size()];
 			vector.copyInto((object[])array);
 			return array;

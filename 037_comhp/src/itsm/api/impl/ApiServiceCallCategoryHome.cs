@@ -53,7 +53,7 @@ public class ApiServiceCallCategoryHome : ApiCategoryHome, global::com.hp.ifc.ap
         // This entity key matches the one used in every rights check of the entitlement class.
         this.entity = 673513478L;
         this.sApiEntity = "com.hp.itsm.api.impl.ApiServiceCallCategory";
-        this.ayl = false;
+        this.Aggregated = false;
         this.isCached = true;
         this.entitlement = new com.hp.itsm.api.impl.ApiServiceCallCategoryEntitlement(this.getSession().getRoleInfo());
     }

@@ -49,7 +49,7 @@ namespace com.hp.itsm.api.impl
 			// lookups would refer to different entities.
 			this.entity = 281483905008350L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiServiceChecklist";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			this.entitlement = new ApiServiceChecklistEntitlement(this.getSession().getRoleInfo());
 		}

@@ -47,7 +47,7 @@ namespace com.hp.itsm.api.impl
 			// Same entity id as ApiServiceCode10Entitlement queries; the two must change together.
 			this.entity = 633318789808250L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode10";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			this.entitlement = new ApiServiceCode10Entitlement(this.getSession().getRoleInfo());
 		}

@@ -59,7 +59,7 @@ namespace com.hp.itsm.api.impl
 			entity = 633318789808258L;
 			// Names the class that entityOpen and openNew create for this home.
 			sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode11";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Placed last because it needs the session assigned above; moving it earlier would
 			// read role info from an unset session.

@@ -55,7 +55,7 @@ namespace com.hp.itsm.api.impl
 			// checks would be made against another entity type.
 			entity = 633318789808266L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode12";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Must stay after the session is assigned.
 			this.entitlement = new com.hp.itsm.api.impl.ApiServiceCode12Entitlement(getSession().getRoleInfo());

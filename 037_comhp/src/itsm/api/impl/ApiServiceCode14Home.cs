@@ -3,12 +3,8 @@ using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
-using ikvm.lang;
 
 using com.hp.ifc.api;
-using com.hp.ifc.scope;
-using com.hp.ifc.query;
-using com.hp.ifc.xml;
 using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
 
@@ -82,7 +78,7 @@ namespace com.hp.itsm.api.impl
 			// Class name the base home uses to create entities, so it must stay in step with the
 			// class that implements IServiceCode14.
 			sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode14";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Role info is captured once here, so later role changes on the session are not seen
 			// by this entitlement object.

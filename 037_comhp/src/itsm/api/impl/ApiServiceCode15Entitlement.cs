@@ -2,12 +2,8 @@ using System;
 
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
-using ikvm.lang;
 
 using com.hp.ifc.api;
-using com.hp.ifc.scope;
-using com.hp.ifc.query;
-using com.hp.ifc.xml;
 using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
 

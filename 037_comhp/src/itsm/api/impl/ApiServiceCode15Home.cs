@@ -54,7 +54,7 @@ namespace com.hp.itsm.api.impl {
       entity = 633318789808290L;
       // Name of the implementation class the base home uses for entities it opens.
       sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode15";
-      ayl = false;
+      Aggregated = false;
       isCached = true;
       // Needs the session assigned first, because the role info is taken from it.
       this.entitlement = new com.hp.itsm.api.impl.ApiServiceCode15Entitlement(this.getSession().getRoleInfo());

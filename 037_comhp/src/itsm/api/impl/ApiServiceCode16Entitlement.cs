@@ -195,7 +195,7 @@ namespace com.hp.itsm.api.impl {
       // Must equal the entity id used in ApiServiceCode16Entitlement.
       this.entity = 633318789808298L;
       this.sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode16";
-      this.ayl = false;
+      this.Aggregated = false;
       this.isCached = true;
       // The session is assigned above, which this line needs in order to read its role info.
       this.entitlement = new com.hp.itsm.api.impl.ApiServiceCode16Entitlement(this.getSession().getRoleInfo());

@@ -60,7 +60,7 @@ namespace com.hp.itsm.api.impl
 			// use it to select rows.
 			this.entity = 633318789808306L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode17";
-			this.ayl = false;
+			this.Aggregated = false;
 			// Marks entries of this home as cached by the base home.
 			this.isCached = true;
 			this.entitlement = new global::com.hp.itsm.api.impl.ApiServiceCode17Entitlement(this.getSession().getRoleInfo());

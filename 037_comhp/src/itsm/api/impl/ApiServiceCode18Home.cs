@@ -60,7 +60,7 @@ namespace com.hp.itsm.api.impl
 			// refer to a different entity than the one searched.
 			this.entity = 633318789808314L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode18";
-			this.ayl = false;
+			this.Aggregated = false;
 			// Marks entries of this home as cached by the base home.
 			this.isCached = true;
 			this.entitlement = new global::com.hp.itsm.api.impl.ApiServiceCode18Entitlement(this.getSession().getRoleInfo());

@@ -73,7 +73,7 @@ namespace com.hp.itsm.api.impl
             // describe the same list; changing it alters which records are opened.
             entity = 633318789808322L;
             sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode19";
-            ayl = false;
+            Aggregated = false;
             // Marks this home as cached in the base class.
             isCached = true;
             // The role info is read once here, so later role changes in the session are not seen

@@ -68,7 +68,7 @@ namespace com.hp.itsm.api.impl
             // together.
             entity = 281479039025317L;
             sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode1";
-            ayl = false;
+            Aggregated = false;
             isCached = true;
             // Role info is read once at construction and reused for every entitlement check.
             entitlement = new ApiServiceCode1Entitlement(getSession().getRoleInfo());

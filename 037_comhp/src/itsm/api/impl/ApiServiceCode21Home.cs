@@ -63,7 +63,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			this.entity = 633318789939702L;
 			this.sApiEntity = @"com.hp.itsm.api.impl.ApiServiceCode21";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// Entitlement is fixed to the role the session holds at construction; a later role
 			// change is not reflected.

@@ -60,7 +60,7 @@ namespace com.hp.itsm.api.impl
 			// The class name given here is what new and opened entities are built as, so it must
 			// name a class that implements IServiceCode22.
 			sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode22";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// The role is captured once at construction. A later role change in the session is not
 			// seen by this entitlement.

@@ -6,7 +6,6 @@ using com.hp.itsm.api.interfaces;
 using com.hp.ifc.types;
 using IKVM.Attributes;
 using ikvm.@internal;
-using ikvm.lang;
 
 namespace com.hp.itsm.api.impl
 {

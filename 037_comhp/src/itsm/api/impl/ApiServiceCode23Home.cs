@@ -58,7 +58,7 @@ namespace com.hp.itsm.api.impl
 			// New and opened instances are created from this class name, so it must stay in step
 			// with ApiServiceCode23.
 			sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode23";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// The role info is read once here and fixed for the lifetime of this home.
 			entitlement = new ApiServiceCode23Entitlement(getSession().getRoleInfo());

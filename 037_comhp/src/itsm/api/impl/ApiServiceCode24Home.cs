@@ -49,7 +49,7 @@ namespace com.hp.itsm.api.impl
             // match the id the matching entitlement checks use.
             entity = 633318789939726L;
             sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode24";
-            ayl = false;
+            Aggregated = false;
             isCached = true;
             // Entitlement is built once from the role info at construction, so later role changes
             // in the session are not seen by this home.

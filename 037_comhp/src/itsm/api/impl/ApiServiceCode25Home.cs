@@ -50,7 +50,7 @@ namespace com.hp.itsm.api.impl
             // id, so the two must stay in step.
             entity = 633318789939734L;
             sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode25";
-            ayl = false;
+            Aggregated = false;
             // Records are marked cached, so opened entities may be served from the cache rather
             // than reloaded.
             isCached = true;

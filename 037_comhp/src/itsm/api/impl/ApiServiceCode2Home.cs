@@ -65,7 +65,7 @@ namespace com.hp.itsm.api.impl
             // checks.
             this.entity = 281479039025318L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode2";
-            this.ayl = false;
+            this.Aggregated = false;
             // Marks this code type as cached in the base home.
             this.isCached = true;
             // The entitlement reads the session's role info once, here, so the session must

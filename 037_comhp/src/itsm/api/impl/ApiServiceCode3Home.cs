@@ -61,7 +61,7 @@ namespace com.hp.itsm.api.impl
             this.session = ias;
             this.entity = 281479039025319L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode3";
-            this.ayl = false;
+            this.Aggregated = false;
             // Marks this code type as cached in the base home.
             this.isCached = true;
             // The entitlement reads the session's role info once, here, so the session must

@@ -62,7 +62,7 @@ namespace com.hp.itsm.api.impl
 			// The type name given here must match the entity class the base home builds for opened
 			// records.
 			b.sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode4";
-			b.ayl = false;
+			b.Aggregated = false;
 			// Records of this home are cached, so repeated opens may return a held copy.
 			b.isCached = true;
 			// Role info is read once here, so later role changes in the session are not seen by

@@ -59,7 +59,7 @@ namespace com.hp.itsm.api.impl
 			b.entity = 281479039025321L;
 			// Must name the entity class made for records of this home.
 			b.sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode5";
-			b.ayl = false;
+			b.Aggregated = false;
 			b.isCached = true;
 			// Role info is taken once, when the home is built.
 			entitlement = new ApiServiceCode5Entitlement(getSession().getRoleInfo());

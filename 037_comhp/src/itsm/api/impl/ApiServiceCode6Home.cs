@@ -44,7 +44,7 @@ namespace com.hp.itsm.api.impl
 			// Fully qualified class name of the entity this home opens; a renamed or moved class
 			// breaks opening by name.
 			sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode6";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Built once per home from the session's role info, so getSession must already return
 			// the session set above; a role change after construction is not picked up.

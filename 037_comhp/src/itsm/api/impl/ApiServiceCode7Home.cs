@@ -40,7 +40,7 @@ namespace com.hp.itsm.api.impl
 			// and data would refer to different kinds.
 			entity = 633318789808224L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode7";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Built once from the session's role info, so session must be set first; later role
 			// changes are not seen.

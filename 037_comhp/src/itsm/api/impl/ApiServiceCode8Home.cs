@@ -37,7 +37,7 @@ namespace com.hp.itsm.api.impl
 			this.session = ias;
 			this.entity = new OID(633318789808234L);
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode8";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// Needs a session that returns role info, so it must run after the session is assigned
 			// above.

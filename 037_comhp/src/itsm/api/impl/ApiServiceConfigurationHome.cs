@@ -58,7 +58,7 @@ namespace com.hp.itsm.api.impl
 			// used for labels and searches below follow it in the same range.
 			this.entity = 281478419251384L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiServiceConfiguration";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = false;
 			// Needs the session assigned first, because getSession() supplies the role info used
 			// to build the entitlement.
@@ -155,7 +155,6 @@ namespace com.hp.itsm.api.impl
 		static ApiServiceConfigurationHome()
 		{
 			// Runs the base class setup once, before any instance of this home is made.
-			ApiTopEntityHome.cem();
 		}
 	}
 }

@@ -48,7 +48,7 @@ namespace com.hp.itsm.api.impl
 			session = apiSession;
 			entity = 557121541L;
 			sApiEntity	 = "com.hp.itsm.api.impl.ApiServiceEvent";
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 		}
 

@@ -50,7 +50,7 @@ public class ApiServiceEventRelationEntryHome : global::com.hp.itsm.api.impl.Api
         // The fully qualified class name must match the entry class, or the casts of opened
         // entities fail.
         this.sApiEntity = "com.hp.itsm.api.impl.ApiServiceEventRelationEntry";
-        this.ayl = false;
+        this.Aggregated = false;
         // Caching is turned off for this entity.
         this.isCached = false;
         // Built once per home, so it reflects the role info at construction time; later role
@@ -192,7 +192,6 @@ public class ApiServiceEventRelationEntryHome : global::com.hp.itsm.api.impl.Api
     
     [global::IKVM.Attributes.HideFromJavaAttribute]
     static ApiServiceEventRelationEntryHome() {
-        com.hp.itsm.api.impl.ApiTopEntityHome.cem();
     }
 }
 

@@ -57,7 +57,7 @@ namespace com.hp.itsm.api.impl
 			// Names the implementation class by string, so renaming or moving that class needs
 			// this string changed as well.
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiServiceEventRelationType";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// Runs last because getSession() reads the session set above; the role info is read
 			// once here, so the entitlement keeps the role that was current when this home was

@@ -73,7 +73,7 @@ namespace com.hp.itsm.api.impl
             entity = 281478419251378L;
             // Name of the implementation class the inherited code associates with this entity.
             sApiEntity = "com.hp.itsm.api.impl.ApiService";
-            ayl = false;
+            Aggregated = false;
             isCached = false;
             // Built once here from the session's role information. Later changes to the session's
             // roles are not reflected in this object.

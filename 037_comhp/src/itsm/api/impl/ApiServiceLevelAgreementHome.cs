@@ -80,7 +80,7 @@ namespace com.hp.itsm.api.impl
 			// Class name held as a string, so the compiler does not catch it if that class is
 			// renamed or moved.
 			sApiEntity = "com.hp.itsm.api.impl.ApiServiceLevelAgreement";
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 			// The entitlement is built once from the session's role info at construction. Later
 			// role changes in the session are not picked up by this instance.

@@ -59,7 +59,7 @@ namespace com.hp.itsm.api.impl {
 			// records would refer to different entities.
 			entity = 281478448218157L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiServiceLevel";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Must come after session is assigned, because getSession() supplies the role info.
 			// The entitlement is built once and then shared for the life of the home.

@@ -49,7 +49,7 @@ namespace com.hp.itsm.api.impl
 			// different number, so the two must not be swapped.
 			base.entity = 281479443513484L;
 			base.sApiEntity = "com.hp.itsm.api.impl.ApiServiceNavCode";
-			base.ayl = false;
+			base.Aggregated = false;
 			base.isCached = true;
 			// The entitlement reads the session role info once, here, so it reflects the role held
 			// when the home was built.

@@ -48,7 +48,7 @@ namespace com.hp.itsm.api.impl
 			// stay equal.
 			base.entity = 281479562068477L;
 			base.sApiEntity = "com.hp.itsm.api.impl.ApiServiceNavServer";
-			base.ayl = false;
+			base.Aggregated = false;
 			base.isCached = true;
 			// The role is read once at construction, so later role changes in the session are not
 			// seen by this entitlement.

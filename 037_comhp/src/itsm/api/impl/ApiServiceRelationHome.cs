@@ -61,7 +61,7 @@ namespace com.hp.itsm.api.impl
             // Entity id that every open, find and label call on this home is resolved against.
             this.entity = 281484155814189L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiServiceRelation";
-            this.ayl = false;
+            this.Aggregated = false;
             // Relations are not cached, unlike service types, whose home sets isCached to true.
             this.isCached = false;
             // Entitlement is built once from the session role at construction, so it reflects the
@@ -145,7 +145,6 @@ namespace com.hp.itsm.api.impl
 
         [HideFromJava]
         static ApiServiceRelationHome() {
-            ApiTopEntityHome.cem();
         }
     }
 }

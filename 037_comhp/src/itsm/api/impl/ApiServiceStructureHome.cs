@@ -30,7 +30,7 @@ namespace com.hp.itsm.api.impl
 			this.entity = 561184777L;
 			// Type name of the records this home serves.
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiServiceStructure";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = false;
 		}
 
@@ -65,7 +65,6 @@ namespace com.hp.itsm.api.impl
 		[HideFromJava]
 		static ApiServiceStructureHome()
 		{
-			ApiLifeCycleServiceDeskHome.cet();
 		}
 	}
 }

@@ -59,7 +59,7 @@ namespace com.hp.itsm.api.impl
             // inverse lookup.
             this.entity = 281484135235654L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiServiceType";
-            this.ayl = false;
+            this.Aggregated = false;
             // Service types are cached, unlike service relations.
             this.isCached = true;
             // Built after the session is set because it reads the role from getSession().

@@ -56,7 +56,7 @@ namespace com.hp.itsm.api.impl
 			// The class name set here decides which class entityOpen and openNew build, so it must
 			// match the casts below.
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode10";
-			ayl = false;
+			Aggregated = false;
 			// Records of this code are cached, as lookup codes change rarely.
 			isCached = true;
 			// Needs session set first, since getSession supplies the role info.

@@ -55,7 +55,7 @@ namespace com.hp.itsm.api.impl
 			// The class name set here decides which class entityOpen and openNew build, so it must
 			// match the casts below.
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode1";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Needs session set first, since getSession supplies the role info.
 			entitlement = new ApiServicecallCode1Entitlement(getSession().getRoleInfo());

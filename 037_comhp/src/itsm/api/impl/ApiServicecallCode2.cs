@@ -252,7 +252,7 @@ namespace com.hp.itsm.api.impl
 			// Must name the class that entityOpen and openNew should create, since results are
 			// cast to IServicecallCode21 afterwards.
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode21";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Needs a session, which is why only this constructor builds the entitlement.
 			entitlement = new ApiServicecallCode21Entitlement(getSession().getRoleInfo());
@@ -547,7 +547,7 @@ namespace com.hp.itsm.api.impl
 			// Must equal the first argument used throughout ApiServicecallCode22Entitlement.
 			entity = 633318777094223L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode22";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new ApiServicecallCode22Entitlement(getSession().getRoleInfo());
 		}

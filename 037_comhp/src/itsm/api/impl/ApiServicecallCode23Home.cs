@@ -49,7 +49,7 @@ namespace com.hp.itsm.api.impl
 			// Class name the base home uses for this entity type; it must name a type that
 			// implements IServicecallCode23, or the casts in this class fail.
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode23";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Built once per home, so every caller of getServicecallCode23Entitlement gets the
 			// same instance.

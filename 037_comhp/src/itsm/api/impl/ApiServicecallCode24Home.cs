@@ -39,7 +39,7 @@ namespace com.hp.itsm.api.impl
 			// This id must equal the first id used in ApiServicecallCode24Entitlement.
 			entity = 633318777094242L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode24";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new ApiServicecallCode24Entitlement(getSession().getRoleInfo());
 		}

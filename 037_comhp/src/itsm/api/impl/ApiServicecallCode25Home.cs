@@ -53,7 +53,7 @@ namespace com.hp.itsm.api.impl
 			// Class name as a string; renaming the class without changing this breaks opening
 			// entities.
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode25";
-			ayl = false;
+			Aggregated = false;
 			// Marks this code list as cached.
 			isCached = true;
 			// Needs session set first, since getSession is read here.

@@ -2,7 +2,6 @@
  using System.Runtime.CompilerServices;
  using com.hp.ifc.types;
  using com.hp.itsm.api.interfaces;
- using com.hp.itsm.type;
  using java.util;
  
  namespace com.hp.itsm.api.impl { 

@@ -49,7 +49,7 @@ namespace com.hp.itsm.api.impl
 			entity = 633318799573072L;
 			// Renaming the class without changing this string breaks opening entities.
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode26";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Needs session set first, since getSession is read here.
 			entitlement = new com.hp.itsm.api.impl.ApiServicecallCode26Entitlement(getSession().getRoleInfo());

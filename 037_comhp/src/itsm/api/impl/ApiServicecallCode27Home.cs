@@ -44,8 +44,8 @@ namespace com.hp.itsm.api.impl
 			// checks would ask about another list.
 			entity = 633318799573076L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode27";
-			ayl = false;
-			// This list is marked as cached, unlike the ayl flag which is left off.
+			Aggregated = false;
+			// This list is marked as cached, unlike the Aggregated flag which is left off.
 			isCached = true;
 			entitlement = new ApiServicecallCode27Entitlement(getSession().getRoleInfo());
 		}

@@ -3,10 +3,8 @@ using System.Runtime.Serialization;
 using ikvm.@internal;
 using global::com.hp.ifc.util;
 using global::com.hp.ifc.types;
-using global::com.hp.ifc.interfaces;
 using global::com.hp.itsm.api.impl;
 using global::com.hp.itsm.api.interfaces;
-using global::com.hp.ifc.backplane.util;
 
 namespace com.hp.itsm.api.impl {
     /// <summary>

@@ -45,8 +45,8 @@ namespace com.hp.itsm.api.impl
 			// checks would ask about another list.
 			entity = 633318799573080L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode28";
-			ayl = false;
-			// This list is marked as cached, with the ayl flag left off.
+			Aggregated = false;
+			// This list is marked as cached, with the Aggregated flag left off.
 			isCached = true;
 			entitlement = new ApiServicecallCode28Entitlement(getSession().getRoleInfo());
 		}

@@ -48,7 +48,7 @@ namespace com.hp.itsm.api.impl
 			// entityOpen and openNew use this class name to create record objects, so it has to
 			// name the class that implements IServicecallCode29.
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode29";
-			ayl = false;
+			Aggregated = false;
 			// Marks this code list as cached in the base home.
 			isCached = true;
 			// The session has to be set first, because getSession supplies the role info here.

@@ -44,7 +44,7 @@ namespace com.hp.itsm.api.impl
 			// Names the class that entityOpen and openNew create; it has to implement
 			// IServicecallCode2 for the casts to succeed.
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode2";
-			ayl = false;
+			Aggregated = false;
 			// Marks this list as cached in the base home.
 			isCached = true;
 			// Relies on the session set two lines above; the entitlement keeps the role that held

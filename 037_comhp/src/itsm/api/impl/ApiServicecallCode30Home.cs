@@ -41,7 +41,7 @@ namespace com.hp.itsm.api.impl
 			// Full type name of the entity class, which must stay in step with the real class
 			// name.
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode30";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Built last, because it needs the session that is assigned earlier in this
 			// constructor. The default constructor skips this step, so

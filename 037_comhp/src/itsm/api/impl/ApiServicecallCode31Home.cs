@@ -37,7 +37,7 @@ namespace com.hp.itsm.api.impl
 			// This must equal the entity number used in ApiServicecallCode31Entitlement.
 			entity = 633318799573092L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode31";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Needs the session assigned above. Instances built with the parameterless constructor
 			// have no entitlement.

@@ -67,7 +67,7 @@ namespace com.hp.itsm.api.impl
             // Must equal the entity number used by the entitlement checks.
             entity = 633318799573100L;
             sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode33";
-            ayl = false;
+            Aggregated = false;
             // Codes from this home are cached.
             isCached = true;
             entitlement = new ApiServicecallCode33Entitlement(getSession().getRoleInfo());

@@ -113,7 +113,7 @@ namespace com.hp.itsm.api.impl
 			// would be checked against another entity.
 			entity = 633318799573104L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode34";
-			ayl = false;
+			Aggregated = false;
 			// Marks this list as cached in the base home, so lookups may come from memory.
 			isCached = true;
 			// Runs last because it needs the session stored just above.

@@ -107,7 +107,7 @@ namespace com.hp.itsm.api.impl
 			// Must match the entity id in ApiServicecallCode35Entitlement.
 			entity = 633318799573108L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode35";
-			ayl = false;
+			Aggregated = false;
 			// Marks this list as cached in the base home.
 			isCached = true;
 			// Runs last because it needs the session stored above.

@@ -70,7 +70,7 @@ namespace com.hp.itsm.api.impl
 			// This is the class name of the entity this home produces, and it must match the type
 			// used in the casts below.
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode3";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// The entitlement is built once per home, so it keeps the session's role info as it
 			// stood at construction.

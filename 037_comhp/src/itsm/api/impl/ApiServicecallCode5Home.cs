@@ -98,7 +98,7 @@ namespace com.hp.itsm.api.impl
             // ApiServicecallCode5Entitlement, or its checks will ask about a different type.
             this.entity = 1079902224L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode5";
-            this.ayl = false;
+            this.Aggregated = false;
             // The home caches results. Every lookup in this class goes through the base class.
             this.isCached = true;
             this.entitlement = new ApiServicecallCode5Entitlement(this.getSession().getRoleInfo());

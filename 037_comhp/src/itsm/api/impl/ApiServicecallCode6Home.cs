@@ -96,7 +96,7 @@ namespace com.hp.itsm.api.impl
             // This must equal the entity number used in ApiServicecallCode6Entitlement.
             this.entity = 281481741664798L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode6";
-            this.ayl = false;
+            this.Aggregated = false;
             // The home caches results. Lookups go through the base class.
             this.isCached = true;
             this.entitlement = new ApiServicecallCode6Entitlement(this.getSession().getRoleInfo());

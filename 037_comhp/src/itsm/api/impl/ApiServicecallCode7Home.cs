@@ -35,7 +35,7 @@ namespace com.hp.itsm.api.impl
             // The record class named here is the one entityOpen is expected to produce. Each cast
             // to IServicecall code 7 in this home relies on that.
             sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode7";
-            ayl = false;
+            Aggregated = false;
             isCached = true;
             // Built only after session is assigned, because getSession() is used to reach the role
             // info. Moving this line above the session assignment would break it.

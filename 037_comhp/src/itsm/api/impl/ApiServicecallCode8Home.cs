@@ -28,7 +28,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 281481741664800L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode8";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Must come after the session assignment, because getSession() supplies the role info.
 			entitlement = new ApiServicecallCode8Entitlement(getSession().getRoleInfo());

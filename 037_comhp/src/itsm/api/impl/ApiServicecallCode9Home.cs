@@ -60,7 +60,7 @@ namespace com.hp.itsm.api.impl
 			// This must equal the first id used in every ApiServicecallCode9Entitlement call.
 			entity = 281481741664801L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiServicecallCode9";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// This is built only after the session is assigned, because it reads role info through
 			// getSession().

@@ -38,7 +38,7 @@ namespace com.hp.itsm.api.impl
 			this.entity = 563019801L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiServicecall";
 			// Both flags start false for every home built with a session.
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = false;
 			// This must stay the last step, because it calls getSession() and the session is only
 			// assigned at the top of this constructor. This is the only assignment of the field,

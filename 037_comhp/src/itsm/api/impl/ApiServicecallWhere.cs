@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using com.hp.ifc.serialization;
 using com.hp.ifc.types;
 
 namespace com.hp.itsm.api.impl {

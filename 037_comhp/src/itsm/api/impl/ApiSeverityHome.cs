@@ -52,7 +52,7 @@ namespace com.hp.itsm.api.impl
             this.entity = 281478593839115L;
             // Class name used to build entity objects, so it must name ApiSeverity exactly.
             this.sApiEntity = (string)"com.hp.itsm.api.impl.ApiSeverity";
-            this.ayl = false;
+            this.Aggregated = false;
             // Severity records are cached by the base home.
             this.isCached = true;
             this.entitlement = (com.hp.itsm.api.interfaces.ISeverityEntitlement)new com.hp.itsm.api.impl.ApiSeverityEntitlement((com.hp.ifc.api.ApiRoleInfo)this.getSession().getRoleInfo());

@@ -53,7 +53,7 @@ namespace com.hp.itsm.api.impl
             this.entity = 633318803702300L;
             // Must name ApiSortOrder exactly, since entity objects are built from it.
             this.sApiEntity = (string)"com.hp.itsm.api.impl.ApiSortOrder";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = true;
             this.entitlement = (com.hp.itsm.api.interfaces.ISortOrderEntitlement)new com.hp.itsm.api.impl.ApiSortOrderEntitlement((com.hp.ifc.api.ApiRoleInfo)this.getSession().getRoleInfo());
         }

@@ -119,7 +119,7 @@ namespace com.hp.itsm.api.impl {
             this.sApiEntity = "com.hp.itsm.api.impl.ApiState";
             // isCached true keeps opened states in the home's cache, so repeated opens may return
             // shared instances.
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = true;
             this.entitlement = new ApiStateEntitlement(this.getSession().getRoleInfo());
         }

@@ -66,7 +66,7 @@ namespace com.hp.itsm.api.impl
             // for this home.
             base.entity = 670760961L;
             base.sApiEntity = "com.hp.itsm.api.impl.ApiStatus";
-            base.ayl = false;
+            base.Aggregated = false;
             base.isCached = true;
         }
         

@@ -70,7 +70,7 @@ namespace com.hp.itsm.api.impl
             // The class name of the entity implementation, given as a string; renaming
             // ApiStatusChange without updating it breaks this link.
             sApiEntity = "com.hp.itsm.api.impl.ApiStatusChange";
-            ayl = false;
+            Aggregated = false;
             isCached = true;
             // Must come after session is assigned, because getSession is used to fetch the role
             // info.

@@ -1,4 +1,3 @@
-using ikvm.lang;
 using System;
 using System.Runtime;
 namespace com.hp.itsm.api.impl {

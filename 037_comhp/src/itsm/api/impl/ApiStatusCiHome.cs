@@ -60,7 +60,7 @@ namespace com.hp.itsm.api.impl
             // Must equal the entity id used in ApiStatusCiEntitlement.
             entity = 801767480L;
             sApiEntity = "com.hp.itsm.api.impl.ApiStatusCi";
-            ayl = false;
+            Aggregated = false;
             isCached = true;
             // Must come after session is set, because getSession supplies the role info.
             entitlement = new com.hp.itsm.api.impl.ApiStatusCiEntitlement(getSession().getRoleInfo());

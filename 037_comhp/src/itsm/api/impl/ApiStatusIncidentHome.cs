@@ -68,7 +68,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 743309330L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiStatusIncident";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Needs the session assigned first, because getSession supplies the role info.
 			entitlement = new ApiStatusIncidentEntitlement(getSession().getRoleInfo());

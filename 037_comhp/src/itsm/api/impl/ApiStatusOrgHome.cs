@@ -68,7 +68,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 555155469L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiStatusOrg";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Must follow the session assignment, since getSession supplies the role info.
 			entitlement = new ApiStatusOrgEntitlement(getSession().getRoleInfo());

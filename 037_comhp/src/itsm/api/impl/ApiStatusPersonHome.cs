@@ -54,7 +54,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 670761027L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiStatusPerson";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// getSession must already return the session assigned above, so this line has to stay
 			// after that assignment.

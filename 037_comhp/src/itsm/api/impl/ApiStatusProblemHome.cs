@@ -66,7 +66,7 @@ namespace com.hp.itsm.api.impl {
             this.sApiEntity = "com.hp.itsm.api.impl.ApiStatusProblem";
             // Caching is switched on for this home; the other flag is off, as it is for the
             // service status home.
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = true;
             // Entitlement answers reflect the role held when this home is constructed.
             this.entitlement = new ApiStatusProblemEntitlement(this.getSession().getRoleInfo());

@@ -60,7 +60,7 @@ namespace com.hp.itsm.api.impl {
             // Same entity id the entitlement methods pass when asking about fields.
             this.entity = 281478419251321L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiStatusService";
-            this.ayl = false;
+            this.Aggregated = false;
             // Caching is on for this home, as it is for the problem status home.
             this.isCached = true;
             // Role is read once here, so entitlement answers follow the role at construction.

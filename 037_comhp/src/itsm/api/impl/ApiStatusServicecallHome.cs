@@ -58,7 +58,7 @@ namespace com.hp.itsm.api.impl
 			entity = 606535725L;
 			// The class name of the entity class, given as a string.
 			sApiEntity = "com.hp.itsm.api.impl.ApiStatusServicecall";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new global::com.hp.itsm.api.impl.ApiStatusServicecallEntitlement(this.getSession().getRoleInfo());
 		}

@@ -51,7 +51,7 @@ namespace com.hp.itsm.api.impl
 			// Must equal the entity id used throughout ApiStatusWgEntitlement.
 			entity = 670761017L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiStatusWg";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new global::com.hp.itsm.api.impl.ApiStatusWgEntitlement(this.getSession().getRoleInfo());
 		}

@@ -35,7 +35,7 @@ namespace com.hp.itsm.api.impl
 			this.session = ias;
 			this.entity = 281484269453327L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiSubcontractRelation";
-			this.ayl = true;
+			this.Aggregated = true;
 			// Relations are not cached, unlike suffixes.
 			this.isCached = false;
 			// Built after the session is assigned, because it reads role info from that session.
@@ -87,7 +87,6 @@ namespace com.hp.itsm.api.impl
 		[HideFromJava]
 		static ApiSubcontractRelationHome()
 		{
-			ApiObjectHome.cel();
 		}
 	}
 }

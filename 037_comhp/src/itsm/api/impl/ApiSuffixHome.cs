@@ -52,7 +52,7 @@ namespace com.hp.itsm.api.impl
 			// Entity id must match the one in ApiSuffixEntitlement.
 			entity = 161273L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiSuffix";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new ApiSuffixEntitlement(this.getSession().getRoleInfo());
 		}

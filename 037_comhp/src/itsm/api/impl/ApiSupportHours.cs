@@ -32,7 +32,6 @@ namespace com.hp.itsm.api.impl
 			if (value is j.lang.Number)
 			{
 				// Java class initialization for Double before it is constructed.
-				j.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
 				return new j.lang.Double(((j.lang.Number)value).doubleValue());
 			}
 
@@ -85,7 +84,6 @@ namespace com.hp.itsm.api.impl
 
 			if (value is j.lang.Number)
 			{
-				j.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
 				return new j.lang.Double(((j.lang.Number)value).doubleValue());
 			}
 

@@ -52,7 +52,7 @@ namespace com.hp.itsm.api.impl
 				// ids below belong to it.
 				entity = 414429L;
 				sApiEntity = "com.hp.itsm.api.impl.ApiSupportHours";
-				ayl = false;
+				Aggregated = false;
 				// Support-hours homes are marked cached, while the telephone home sets this to
 				// false.
 				isCached = true;

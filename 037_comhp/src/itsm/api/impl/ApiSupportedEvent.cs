@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using com.hp.ifc.api;
-using com.hp.ifc.api.impl;
 using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 

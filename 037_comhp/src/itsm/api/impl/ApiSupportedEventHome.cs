@@ -48,7 +48,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 660930567L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiSupportedEvent";
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 		}
 
@@ -111,7 +111,6 @@ namespace com.hp.itsm.api.impl
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static ApiSupportedEventHome()
 		{
-			ApiServiceEventHome.cia();
 		}
 	}
 }

@@ -47,7 +47,7 @@ namespace com.hp.itsm.api.impl
 				// ApiTelephoneType's inverse lookup, or those will target a different entity.
 				entity = 76764L;
 				sApiEntity = "com.hp.itsm.api.impl.ApiTelephone";
-				ayl = false;
+				Aggregated = false;
 				// Telephones are not marked cached, unlike support hours.
 				isCached = false;
 				// The session must be assigned before this line, because getSession supplies the

@@ -44,7 +44,7 @@ namespace com.hp.itsm.api.impl
       entity = 81687L;
       sApiEntity = "com.hp.itsm.api.impl.ApiTemplate";
 
-      ayl = false;
+      Aggregated = false;
       isCached = false;
 
       // The entitlement is built once from the role info of the session current at construction;

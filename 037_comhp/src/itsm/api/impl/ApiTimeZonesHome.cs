@@ -54,7 +54,7 @@ namespace com.hp.itsm.api.impl
             this.session = ias;
             this.entity = 2690908176L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiTimeZones";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = false;
             // This runs after the session is assigned because getSession() reads it. Moving it
             // above line 257 would read an unset session.

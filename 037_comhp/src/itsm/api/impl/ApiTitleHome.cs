@@ -54,8 +54,8 @@ public class ApiTitleHome : ApiCodeHome, IApiHome, IObjectHome, ITopEntityHome, 
         session = ias;
         entity = 160759L;
         sApiEntity = "com.hp.itsm.api.impl.ApiTitle";
-        // The flag ayl is set to false as the base home expects.
-        ayl = false;
+        // The flag Aggregated is set to false as the base home expects.
+        Aggregated = false;
         isCached = true;
         // Needs the session above; a session without role info gives an entitlement whose checks
         // cannot run.

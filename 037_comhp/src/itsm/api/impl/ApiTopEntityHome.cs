@@ -3,7 +3,6 @@ using com.hp.ifc.api;
 using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
 using ikvm.@internal;
-using ikvm.lang;
 
 namespace com.hp.itsm.api.impl
 {
@@ -44,10 +43,10 @@ namespace com.hp.itsm.api.impl
             
             this.session = ias;
             // Entity type 2 and the ApiTopEntity class name tie this home to top-level entities;
-            // unlike the object home, the flag ayl is false here.
+            // unlike the object home, the flag Aggregated is false here.
             this.entity = 2L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiTopEntity";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = false;
         }
 

@@ -61,7 +61,7 @@ namespace com.hp.itsm.api.impl
 			// below belong to it.
 			entity = 281484155814212L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiUnderpinningServiceRelation";
-			ayl = false;
+			Aggregated = false;
 			// Relations are not cached, unlike user notification messages, so each open goes back
 			// to the data layer.
 			isCached = false;
@@ -160,7 +160,6 @@ namespace com.hp.itsm.api.impl
 		[global::IKVM.Attributes.HideFromJava]
 		static ApiUnderpinningServiceRelationHome()
 		{
-			global::com.hp.itsm.api.impl.ApiTopEntityHome.cem();
 		}
 	}
 }

@@ -54,7 +54,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 281478317736013L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiUserNotificationMessage";
-			ayl = false;
+			Aggregated = false;
 			// Messages are marked cached, unlike underpinning service relations.
 			isCached = true;
 			// Must follow the session assignment because getSession() is read here.

@@ -42,7 +42,7 @@ public class ApiValueMappingHome : ApiTopEntityHome, com.hp.ifc.api.IApiHome, co
         sApiEntity = "com.hp.itsm.api.impl.ApiValueMapping";
         // Both flags are cleared before the entitlement is built, so the home is fully set up
         // apart from entitlement when getSession is first called here.
-        ayl = false;
+        Aggregated = false;
         isCached = false;
         // Needs session assigned first, because getSession reads it; moving this above the
         // assignment would build the entitlement from a missing session.
@@ -138,7 +138,6 @@ public class ApiValueMappingHome : ApiTopEntityHome, com.hp.ifc.api.IApiHome, co
 	{
 		// Runs the base home's static setup before any member of this class is used;
 		// triggerStaticInit exists only to force this to run.
-		ApiTopEntityHome.cem();
 	}
 }
 

@@ -39,7 +39,7 @@ public class ApiViewInfoHome : ApiJavaHome, com.hp.ifc.api.IApiHome, com.hp.itsm
         // lookups refer to the same entity.
         entity = 476381185L;
         sApiEntity = "com.hp.itsm.api.impl.ApiViewInfo";
-        ayl = false;
+        Aggregated = false;
         isCached = false;
         // Needs session already set, since getSession reads it.
         entitlement = new com.hp.itsm.api.impl.ApiViewInfoEntitlement(getSession().getRoleInfo());

@@ -61,7 +61,7 @@ namespace com.hp.itsm.api.impl
 			// ApiWebApiApplicationEntitlement.
 			entity = 281479359431141L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiWebApiApplication";
-			ayl = false;
+			Aggregated = false;
 			// Application records are cached, unlike selections, whose home sets this to false.
 			isCached = true;
 			// This must run after session is assigned, because getSession supplies the role info.

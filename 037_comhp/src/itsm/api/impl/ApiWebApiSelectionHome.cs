@@ -56,7 +56,7 @@ namespace com.hp.itsm.api.impl
 			// ApiWebApiSelectionEntitlement.
 			entity = 281479359431145L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiWebApiSelection";
-			ayl = false;
+			Aggregated = false;
 			// Selections are not cached, whereas the application home sets this to true.
 			isCached = false;
 			// This depends on session being assigned above, because getSession supplies the role
@@ -175,7 +175,6 @@ namespace com.hp.itsm.api.impl
 		{
 			// The static constructor runs the base top-entity home's static setup before this type
 			// is first used.
-			com.hp.itsm.api.impl.ApiTopEntityHome.cem();
 		}
 	}
 }

@@ -54,7 +54,7 @@ public class ApiWeekDayHome : global::com.hp.itsm.api.impl.ApiKernelCodeOrderedH
         // This full class name must match ApiWeekDay's namespace and name, so renaming or moving
         // that class breaks entity creation.
         this.sApiEntity = "com.hp.itsm.api.impl.ApiWeekDay";
-        this.ayl = false;
+        this.Aggregated = false;
         this.isCached = true;
         this.entitlement = new ApiWeekDayEntitlement(this.getSession().getRoleInfo());
     }

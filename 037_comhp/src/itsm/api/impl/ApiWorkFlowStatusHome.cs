@@ -60,7 +60,7 @@ namespace com.hp.itsm.api.impl
 			// convertSearchResult.
 			entity = 281478799622248L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiWorkFlowStatus";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 		}
 

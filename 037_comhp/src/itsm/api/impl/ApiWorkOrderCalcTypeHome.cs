@@ -54,7 +54,7 @@ public class ApiWorkOrderCalcTypeHome : global::com.hp.itsm.api.impl.ApiCodeOrde
         // This full class name must match ApiWorkOrderCalcType's namespace and name, so renaming
         // or moving that class breaks entity creation.
         this.sApiEntity = "com.hp.itsm.api.impl.ApiWorkOrderCalcType";
-        this.ayl = false;
+        this.Aggregated = false;
         this.isCached = true;
         this.entitlement = new ApiWorkOrderCalcTypeEntitlement(this.getSession().getRoleInfo());
     }

@@ -30,7 +30,7 @@ namespace com.hp.itsm.api.impl
             // This must name a type implementing IWorkStructure, because convertSearchResult casts
             // every opened entity to that interface.
             sApiEntity = "com.hp.itsm.api.impl.ApiWorkStructure";
-            ayl = false;
+            Aggregated = false;
             isCached = false;
         }
 

@@ -54,7 +54,7 @@ namespace com.hp.itsm.api.impl
 			session = apiSession;
 			entity = 555679794L;
 			sApiEntity	 = "com.hp.itsm.api.impl.ApiWorkflow";
-			ayl = false;
+			Aggregated = false;
 			isCached = false;
 		}
 

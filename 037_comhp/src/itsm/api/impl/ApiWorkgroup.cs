@@ -177,7 +177,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IWorkgroup[] getChildWorkgroups()
         {
             com.hp.itsm.api.interfaces.IWorkgroupHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getWorkgroupHome();
-            java.util.Vector set = base.getRefSet(787874306L, 787874304L, (com.hp.ifc.api.IApiEntityHome)home);
+            java.util.Vector set = base.getRefSet(787874306L, 787874304L, (com.hp.ifc.api.IApiHome)home);
             // The array is sized from the vector first, so an empty relation gives a zero-length
             // array, never null.
             com.hp.itsm.api.interfaces.IWorkgroup[] arr = new com.hp.itsm.api.interfaces.IWorkgroup[set.size()];
@@ -194,7 +194,7 @@ namespace com.hp.itsm.api.impl
         public virtual void addChildWorkgroup(com.hp.itsm.api.interfaces.IWorkgroup iw)
         {
             com.hp.itsm.api.interfaces.IWorkgroupHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getWorkgroupHome();
-            base.addSetValue(787874306L, 787874304L, (com.hp.ifc.api.IApiEntityHome)home, (com.hp.ifc.api.IApiEntity)iw);
+            base.addSetValue(787874306L, 787874304L, (com.hp.ifc.api.IApiHome)home, (com.hp.ifc.api.IApiEntity)iw);
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IConfigurationItem[] getConfigurationItems()
         {
             com.hp.itsm.api.interfaces.IConfigurationItemHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getConfigurationItemHome();
-            java.util.Vector set = base.getRefSet(281481641198107L, 2850750479L, (com.hp.ifc.api.IApiEntityHome)home);
+            java.util.Vector set = base.getRefSet(281481641198107L, 2850750479L, (com.hp.ifc.api.IApiHome)home);
             com.hp.itsm.api.interfaces.IConfigurationItem[] arr = new com.hp.itsm.api.interfaces.IConfigurationItem[set.size()];
             set.copyInto((object[])arr);
             return arr;
@@ -213,7 +213,7 @@ namespace com.hp.itsm.api.impl
         public virtual void addConfigurationItem(com.hp.itsm.api.interfaces.IConfigurationItem ici)
         {
             com.hp.itsm.api.interfaces.IConfigurationItemHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getConfigurationItemHome();
-            base.addSetValue(281481641198107L, 2850750479L, (com.hp.ifc.api.IApiEntityHome)home, (com.hp.ifc.api.IApiEntity)ici);
+            base.addSetValue(281481641198107L, 2850750479L, (com.hp.ifc.api.IApiHome)home, (com.hp.ifc.api.IApiEntity)ici);
         }
 
         /// <summary>
@@ -223,7 +223,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IHistoryLineWorkgroup[] getHistoryLines()
         {
             com.hp.itsm.api.interfaces.IHistoryLineWorkgroupHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getHistoryLineWorkgroupHome();
-            java.util.Vector set = base.getRefSet(625541121L, 3060989964L, (com.hp.ifc.api.IApiEntityHome)home);
+            java.util.Vector set = base.getRefSet(625541121L, 3060989964L, (com.hp.ifc.api.IApiHome)home);
             com.hp.itsm.api.interfaces.IHistoryLineWorkgroup[] arr = new com.hp.itsm.api.interfaces.IHistoryLineWorkgroup[set.size()];
             set.copyInto((object[])arr);
             return arr;
@@ -232,7 +232,7 @@ namespace com.hp.itsm.api.impl
         public virtual void addHistoryLine(com.hp.itsm.api.interfaces.IHistoryLineWorkgroup ihlw)
         {
             com.hp.itsm.api.interfaces.IHistoryLineWorkgroupHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getHistoryLineWorkgroupHome();
-            base.addSetValue(625541121L, 3060989964L, (com.hp.ifc.api.IApiEntityHome)home, (com.hp.ifc.api.IApiEntity)ihlw);
+            base.addSetValue(625541121L, 3060989964L, (com.hp.ifc.api.IApiHome)home, (com.hp.ifc.api.IApiEntity)ihlw);
         }
 
         /// <summary>
@@ -242,7 +242,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IHolidayCalendar getHolidays()
         {
             com.hp.itsm.api.interfaces.IHolidayCalendarHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getHolidayCalendarHome();
-            return (com.hp.itsm.api.interfaces.IHolidayCalendar)base.getRefValue(281479046103149L, (com.hp.ifc.api.IApiEntityHome)home);
+            return (com.hp.itsm.api.interfaces.IHolidayCalendar)base.getRefValue(281479046103149L, (com.hp.ifc.api.IApiHome)home);
         }
 
         /// <summary>
@@ -261,7 +261,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IPerson[] getMember()
         {
             com.hp.itsm.api.interfaces.IPersonHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getPersonHome();
-            java.util.Vector set = base.getRefNMSet(689635329L, 797442116L, 787874299L, (com.hp.ifc.api.IApiEntityHome)home);
+            java.util.Vector set = base.getRefNMSet(689635329L, 797442116L, 787874299L, (com.hp.ifc.api.IApiHome)home);
             com.hp.itsm.api.interfaces.IPerson[] arr = new com.hp.itsm.api.interfaces.IPerson[set.size()];
             set.copyInto((object[])arr);
             return arr;
@@ -275,7 +275,7 @@ namespace com.hp.itsm.api.impl
         public virtual void addMember(com.hp.itsm.api.interfaces.IPerson ip)
         {
             com.hp.itsm.api.interfaces.IMemberHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getMemberHome();
-            base.addNMSetValue(689635329L, 787874299L, 627769345L, 797442116L, (com.hp.ifc.api.IApiEntityHome)home, (com.hp.ifc.api.IApiEntity)ip);
+            base.addNMSetValue(689635329L, 787874299L, 627769345L, 797442116L, (com.hp.ifc.api.IApiHome)home, (com.hp.ifc.api.IApiEntity)ip);
         }
 
         /// <summary>
@@ -287,7 +287,7 @@ namespace com.hp.itsm.api.impl
             com.hp.itsm.api.interfaces.IMemberHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getMemberHome();
             // The ids must match those in addMember exactly, or the link that was created would
             // not be found for removal.
-            base.deleteNMSetValue(689635329L, 787874299L, 627769345L, (com.hp.ifc.api.IApiEntityHome)home, (com.hp.ifc.api.IApiEntity)ip);
+            base.deleteNMSetValue(689635329L, 787874299L, 627769345L, (com.hp.ifc.api.IApiHome)home, (com.hp.ifc.api.IApiEntity)ip);
         }
 
         /// <summary>
@@ -307,7 +307,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IOpeningsSchedule getOpeningHours()
         {
             com.hp.itsm.api.interfaces.IOpeningsScheduleHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getOpeningsScheduleHome();
-            return (com.hp.itsm.api.interfaces.IOpeningsSchedule)base.getRefValue(281479046103150L, (com.hp.ifc.api.IApiEntityHome)home);
+            return (com.hp.itsm.api.interfaces.IOpeningsSchedule)base.getRefValue(281479046103150L, (com.hp.ifc.api.IApiHome)home);
         }
 
         public virtual void setOpeningHours(com.hp.itsm.api.interfaces.IOpeningsSchedule ios)
@@ -322,7 +322,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IWorkgroup getParentWorkgroup()
         {
             com.hp.itsm.api.interfaces.IWorkgroupHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getWorkgroupHome();
-            return (com.hp.itsm.api.interfaces.IWorkgroup)base.getRefValue(787874304L, (com.hp.ifc.api.IApiEntityHome)home);
+            return (com.hp.itsm.api.interfaces.IWorkgroup)base.getRefValue(787874304L, (com.hp.ifc.api.IApiHome)home);
         }
 
         public virtual void setParentWorkgroup(com.hp.itsm.api.interfaces.IWorkgroup iw)
@@ -347,7 +347,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IStatusWg getStatus()
         {
             com.hp.itsm.api.interfaces.IStatusWgHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getStatusWgHome();
-            return (com.hp.itsm.api.interfaces.IStatusWg)base.getRefValue(673775617L, (com.hp.ifc.api.IApiEntityHome)home);
+            return (com.hp.itsm.api.interfaces.IStatusWg)base.getRefValue(673775617L, (com.hp.ifc.api.IApiHome)home);
         }
 
         public virtual void setStatus(com.hp.itsm.api.interfaces.IStatusWg isw)
@@ -358,7 +358,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.ITimeZones getTimeZone()
         {
             com.hp.itsm.api.interfaces.ITimeZonesHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getTimeZonesHome();
-            return (com.hp.itsm.api.interfaces.ITimeZones)base.getRefValue(281479046103148L, (com.hp.ifc.api.IApiEntityHome)home);
+            return (com.hp.itsm.api.interfaces.ITimeZones)base.getRefValue(281479046103148L, (com.hp.ifc.api.IApiHome)home);
         }
 
         public virtual void setTimeZone(com.hp.itsm.api.interfaces.ITimeZones itz)
@@ -531,7 +531,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IConfigurationItem getWorkgroupCI1()
         {
             com.hp.itsm.api.interfaces.IConfigurationItemHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getConfigurationItemHome();
-            return (com.hp.itsm.api.interfaces.IConfigurationItem)base.getRefValue(281478357385239L, (com.hp.ifc.api.IApiEntityHome)home);
+            return (com.hp.itsm.api.interfaces.IConfigurationItem)base.getRefValue(281478357385239L, (com.hp.ifc.api.IApiHome)home);
         }
 
         public virtual void setWorkgroupCI1(com.hp.itsm.api.interfaces.IConfigurationItem ici)
@@ -546,7 +546,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IWorkgroupCode1 getWorkgroupCode1()
         {
             com.hp.itsm.api.interfaces.IWorkgroupCode1Home home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getWorkgroupCode1Home();
-            return (com.hp.itsm.api.interfaces.IWorkgroupCode1)base.getRefValue(281478354436226L, (com.hp.ifc.api.IApiEntityHome)home);
+            return (com.hp.itsm.api.interfaces.IWorkgroupCode1)base.getRefValue(281478354436226L, (com.hp.ifc.api.IApiHome)home);
         }
 
         public virtual void setWorkgroupCode1(com.hp.itsm.api.interfaces.IWorkgroupCode1 iwc)
@@ -557,7 +557,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IWorkgroupCode2 getWorkgroupCode2()
         {
             com.hp.itsm.api.interfaces.IWorkgroupCode2Home home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getWorkgroupCode2Home();
-            return (com.hp.itsm.api.interfaces.IWorkgroupCode2)base.getRefValue(281478354436224L, (com.hp.ifc.api.IApiEntityHome)home);
+            return (com.hp.itsm.api.interfaces.IWorkgroupCode2)base.getRefValue(281478354436224L, (com.hp.ifc.api.IApiHome)home);
         }
 
         public virtual void setWorkgroupCode2(com.hp.itsm.api.interfaces.IWorkgroupCode2 iwc)
@@ -568,7 +568,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IWorkgroupCode3 getWorkgroupCode3()
         {
             com.hp.itsm.api.interfaces.IWorkgroupCode3Home home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getWorkgroupCode3Home();
-            return (com.hp.itsm.api.interfaces.IWorkgroupCode3)base.getRefValue(281478354436228L, (com.hp.ifc.api.IApiEntityHome)home);
+            return (com.hp.itsm.api.interfaces.IWorkgroupCode3)base.getRefValue(281478354436228L, (com.hp.ifc.api.IApiHome)home);
         }
 
         public virtual void setWorkgroupCode3(com.hp.itsm.api.interfaces.IWorkgroupCode3 iwc)
@@ -579,7 +579,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IWorkgroupCode4 getWorkgroupCode4()
         {
             com.hp.itsm.api.interfaces.IWorkgroupCode4Home home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getWorkgroupCode4Home();
-            return (com.hp.itsm.api.interfaces.IWorkgroupCode4)base.getRefValue(281478354436230L, (com.hp.ifc.api.IApiEntityHome)home);
+            return (com.hp.itsm.api.interfaces.IWorkgroupCode4)base.getRefValue(281478354436230L, (com.hp.ifc.api.IApiHome)home);
         }
 
         public virtual void setWorkgroupCode4(com.hp.itsm.api.interfaces.IWorkgroupCode4 iwc)
@@ -590,7 +590,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IWorkgroupCode5 getWorkgroupCode5()
         {
             com.hp.itsm.api.interfaces.IWorkgroupCode5Home home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getWorkgroupCode5Home();
-            return (com.hp.itsm.api.interfaces.IWorkgroupCode5)base.getRefValue(281478354436232L, (com.hp.ifc.api.IApiEntityHome)home);
+            return (com.hp.itsm.api.interfaces.IWorkgroupCode5)base.getRefValue(281478354436232L, (com.hp.ifc.api.IApiHome)home);
         }
 
         public virtual void setWorkgroupCode5(com.hp.itsm.api.interfaces.IWorkgroupCode5 iwc)
@@ -859,7 +859,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IOrganization getWorkgroupOrganization1()
         {
             com.hp.itsm.api.interfaces.IOrganizationHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getOrganizationHome();
-            return (com.hp.itsm.api.interfaces.IOrganization)base.getRefValue(281478357385237L, (com.hp.ifc.api.IApiEntityHome)home);
+            return (com.hp.itsm.api.interfaces.IOrganization)base.getRefValue(281478357385237L, (com.hp.ifc.api.IApiHome)home);
         }
 
         public virtual void setWorkgroupOrganization1(com.hp.itsm.api.interfaces.IOrganization io)
@@ -870,7 +870,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IPerson getWorkgroupPerson1()
         {
             com.hp.itsm.api.interfaces.IPersonHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getPersonHome();
-            return (com.hp.itsm.api.interfaces.IPerson)base.getRefValue(281478235291651L, (com.hp.ifc.api.IApiEntityHome)home);
+            return (com.hp.itsm.api.interfaces.IPerson)base.getRefValue(281478235291651L, (com.hp.ifc.api.IApiHome)home);
         }
 
         public virtual void setWorkgroupPerson1(com.hp.itsm.api.interfaces.IPerson ip)
@@ -1002,7 +1002,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IProblem[] getProblem_ProblemWorkgroup1()
         {
             com.hp.itsm.api.interfaces.IProblemHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getProblemHome();
-            java.util.Vector set = base.getInverseRefSet(717488173L, 281479126057076L, (com.hp.ifc.api.IApiEntityHome)home);
+            java.util.Vector set = base.getInverseRefSet(717488173L, 281479126057076L, (com.hp.ifc.api.IApiHome)home);
             com.hp.itsm.api.interfaces.IProblem[] arr = new com.hp.itsm.api.interfaces.IProblem[set.size()];
             set.copyInto((object[])arr);
             return arr;
@@ -1015,7 +1015,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IConfigurationItem[] getConfigurationItem_CIWorkgroup1()
         {
             com.hp.itsm.api.interfaces.IConfigurationItemHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getConfigurationItemHome();
-            java.util.Vector set = base.getInverseRefSet(796000260L, 281479046627335L, (com.hp.ifc.api.IApiEntityHome)home);
+            java.util.Vector set = base.getInverseRefSet(796000260L, 281479046627335L, (com.hp.ifc.api.IApiHome)home);
             com.hp.itsm.api.interfaces.IConfigurationItem[] arr = new com.hp.itsm.api.interfaces.IConfigurationItem[set.size()];
             set.copyInto((object[])arr);
             return arr;
@@ -1024,7 +1024,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IAgreement[] getAgreement_AssWorkgroup()
         {
             com.hp.itsm.api.interfaces.IAgreementHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getAgreementHome();
-            java.util.Vector set = base.getInverseRefSet(281478432555117L, 281484379160899L, (com.hp.ifc.api.IApiEntityHome)home);
+            java.util.Vector set = base.getInverseRefSet(281478432555117L, 281484379160899L, (com.hp.ifc.api.IApiHome)home);
             com.hp.itsm.api.interfaces.IAgreement[] arr = new com.hp.itsm.api.interfaces.IAgreement[set.size()];
             set.copyInto((object[])arr);
             return arr;
@@ -1033,7 +1033,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IWorkorder[] getWorkorder_WorkorderWorkgroup1()
         {
             com.hp.itsm.api.interfaces.IWorkorderHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getWorkorderHome();
-            java.util.Vector set = base.getInverseRefSet(556859410L, 281479132938288L, (com.hp.ifc.api.IApiEntityHome)home);
+            java.util.Vector set = base.getInverseRefSet(556859410L, 281479132938288L, (com.hp.ifc.api.IApiHome)home);
             com.hp.itsm.api.interfaces.IWorkorder[] arr = new com.hp.itsm.api.interfaces.IWorkorder[set.size()];
             set.copyInto((object[])arr);
             return arr;
@@ -1042,7 +1042,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IServiceLevelAgreement[] getServiceLevelAgreement_SLAWorkgroup1()
         {
             com.hp.itsm.api.interfaces.IServiceLevelAgreementHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getServiceLevelAgreementHome();
-            java.util.Vector set = base.getInverseRefSet(281478453133419L, 281479132151827L, (com.hp.ifc.api.IApiEntityHome)home);
+            java.util.Vector set = base.getInverseRefSet(281478453133419L, 281479132151827L, (com.hp.ifc.api.IApiHome)home);
             com.hp.itsm.api.interfaces.IServiceLevelAgreement[] arr = new com.hp.itsm.api.interfaces.IServiceLevelAgreement[set.size()];
             set.copyInto((object[])arr);
             return arr;
@@ -1051,7 +1051,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IService[] getService_ServiceWorkgroup1()
         {
             com.hp.itsm.api.interfaces.IServiceHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getServiceHome();
-            java.util.Vector set = base.getInverseRefSet(281478419251378L, 281479130185812L, (com.hp.ifc.api.IApiEntityHome)home);
+            java.util.Vector set = base.getInverseRefSet(281478419251378L, 281479130185812L, (com.hp.ifc.api.IApiHome)home);
             com.hp.itsm.api.interfaces.IService[] arr = new com.hp.itsm.api.interfaces.IService[set.size()];
             set.copyInto((object[])arr);
             return arr;
@@ -1060,7 +1060,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IProject[] getProject_ProjectWorkgroup1()
         {
             com.hp.itsm.api.interfaces.IProjectHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getProjectHome();
-            java.util.Vector set = base.getInverseRefSet(281478598230022L, 281479125532774L, (com.hp.ifc.api.IApiEntityHome)home);
+            java.util.Vector set = base.getInverseRefSet(281478598230022L, 281479125532774L, (com.hp.ifc.api.IApiHome)home);
             com.hp.itsm.api.interfaces.IProject[] arr = new com.hp.itsm.api.interfaces.IProject[set.size()];
             set.copyInto((object[])arr);
             return arr;
@@ -1069,7 +1069,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IOrganization[] getOrganization_OrganizationWorkgroup1()
         {
             com.hp.itsm.api.interfaces.IOrganizationHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getOrganizationHome();
-            java.util.Vector set = base.getInverseRefSet(555155488L, 281479124746245L, (com.hp.ifc.api.IApiEntityHome)home);
+            java.util.Vector set = base.getInverseRefSet(555155488L, 281479124746245L, (com.hp.ifc.api.IApiHome)home);
             com.hp.itsm.api.interfaces.IOrganization[] arr = new com.hp.itsm.api.interfaces.IOrganization[set.size()];
             set.copyInto((object[])arr);
             return arr;
@@ -1078,7 +1078,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IChange[] getChange_ChangeWorkgroup1()
         {
             com.hp.itsm.api.interfaces.IChangeHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getChangeHome();
-            java.util.Vector set = base.getInverseRefSet(724041768L, 281479044923546L, (com.hp.ifc.api.IApiEntityHome)home);
+            java.util.Vector set = base.getInverseRefSet(724041768L, 281479044923546L, (com.hp.ifc.api.IApiHome)home);
             com.hp.itsm.api.interfaces.IChange[] arr = new com.hp.itsm.api.interfaces.IChange[set.size()];
             set.copyInto((object[])arr);
             return arr;
@@ -1087,7 +1087,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IServicecall[] getServicecall_ServiceCallWorkgroup1()
         {
             com.hp.itsm.api.interfaces.IServicecallHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getServicecallHome();
-            java.util.Vector set = base.getInverseRefSet(563019801L, 281479129333779L, (com.hp.ifc.api.IApiEntityHome)home);
+            java.util.Vector set = base.getInverseRefSet(563019801L, 281479129333779L, (com.hp.ifc.api.IApiHome)home);
             com.hp.itsm.api.interfaces.IServicecall[] arr = new com.hp.itsm.api.interfaces.IServicecall[set.size()];
             set.copyInto((object[])arr);
             return arr;
@@ -1100,7 +1100,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IPerson[] getPerson_PersonWorkgroup1()
         {
             com.hp.itsm.api.interfaces.IPersonHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getPersonHome();
-            java.util.Vector set = base.getInverseRefSet(555155484L, 281479125336162L, (com.hp.ifc.api.IApiEntityHome)home);
+            java.util.Vector set = base.getInverseRefSet(555155484L, 281479125336162L, (com.hp.ifc.api.IApiHome)home);
             com.hp.itsm.api.interfaces.IPerson[] arr = new com.hp.itsm.api.interfaces.IPerson[set.size()];
             set.copyInto((object[])arr);
             return arr;
@@ -1112,7 +1112,7 @@ namespace com.hp.itsm.api.impl
         public virtual com.hp.itsm.api.interfaces.IIncident[] getIncident_IncidentWorkgroup1()
         {
             com.hp.itsm.api.interfaces.IIncidentHome home = ((com.hp.itsm.api.impl.ApiLifeCycleObject)this).getSession().getIncidentHome();
-            java.util.Vector set = base.getInverseRefSet(743309320L, 281479047086624L, (com.hp.ifc.api.IApiEntityHome)home);
+            java.util.Vector set = base.getInverseRefSet(743309320L, 281479047086624L, (com.hp.ifc.api.IApiHome)home);
             com.hp.itsm.api.interfaces.IIncident[] arr = new com.hp.itsm.api.interfaces.IIncident[set.size()];
             set.copyInto((object[])arr);
             return arr;

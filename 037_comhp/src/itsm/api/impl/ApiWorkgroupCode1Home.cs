@@ -144,7 +144,7 @@ namespace com.hp.itsm.api.impl
 			sApiEntity = "com.hp.itsm.api.impl.ApiWorkgroupCode1";
 			// The second list's home sets the same flag values, so the two lists behave alike
 			// apart from their entity.
-			ayl = (false);
+			Aggregated = (false);
 			isCached = (true);
 			entitlement = new ApiWorkgroupCode1Entitlement(getSession().getRoleInfo());
 		}

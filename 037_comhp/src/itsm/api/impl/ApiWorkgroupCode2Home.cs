@@ -134,7 +134,7 @@ namespace com.hp.itsm.api.impl
 			// Must equal the entity number used throughout ApiWorkgroupCode2Entitlement.
 			entity = 281478354436220L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiWorkgroupCode2";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			entitlement = new ApiWorkgroupCode2Entitlement(getSession().getRoleInfo());
 		}

@@ -236,7 +236,7 @@ namespace com.hp.itsm.api.impl
             // Names the class entityOpen and openNew create; it must implement IWorkgroupCode3 or
             // the casts below fail.
             this.sApiEntity = "com.hp.itsm.api.impl.ApiWorkgroupCode3";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = true;
             // Built once per home, so every caller shares one entitlement object tied to this
             // session's role.

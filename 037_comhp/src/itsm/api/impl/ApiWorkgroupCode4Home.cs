@@ -57,7 +57,7 @@ namespace com.hp.itsm.api.impl
             // The class created by entityOpen and openNew; it must implement IWorkgroupCode4 for
             // the casts to hold.
             this.sApiEntity = "com.hp.itsm.api.impl.ApiWorkgroupCode4";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = true;
             this.entitlement = new ApiWorkgroupCode4Entitlement(getSession().getRoleInfo());
         }

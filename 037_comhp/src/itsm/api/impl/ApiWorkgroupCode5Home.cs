@@ -58,7 +58,7 @@ namespace com.hp.itsm.api.impl
 			// Names the class built for each opened entity; the cast in the open and find methods
 			// only holds if this names ApiWorkgroupCode5.
 			sApiEntity = "com.hp.itsm.api.impl.ApiWorkgroupCode5";
-			ayl = false;
+			Aggregated = false;
 			// Entities of this type are marked cacheable.
 			isCached = true;
 			// Built once from the session's role info, so getWorkgroupCode5Entitlement hands back

@@ -54,7 +54,7 @@ namespace com.hp.itsm.api.impl
             this.session = ias;
             this.entity = 555679840L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiWorkgroup";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = false;
 			  
             // The entitlement is built once, from the role info of the session at construction
@@ -1354,7 +1354,6 @@ namespace com.hp.itsm.api.impl
         {
             // This runs once, before the first use of this type, so the base-class setup it calls
             // is in place before any instance or static member of this home is used.
-            com.hp.itsm.api.impl.ApiLifeCycleServiceDeskHome.cet();
         }
     }
 }

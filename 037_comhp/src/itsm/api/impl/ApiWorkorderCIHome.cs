@@ -31,7 +31,6 @@ namespace com.hp.itsm.api.impl
 		[HideFromJava]
 		static ApiWorkorderCIHome()
 		{
-			ApiTopEntityHome.cem();
 		}
 
 		public virtual global::com.hp.itsm.api.interfaces.IWorkorderCIEntitlement getWorkorderCIEntitlement()
@@ -222,7 +221,7 @@ namespace com.hp.itsm.api.impl
 			// The home creates records from this class name, so it must match the record class if
 			// renamed.
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiWorkorderCI";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = false;
 			this.entitlement = (global::com.hp.itsm.api.interfaces.IWorkorderCIEntitlement)new global::com.hp.itsm.api.impl.ApiWorkorderCIEntitlement(this.getSession().getRoleInfo());
 		}

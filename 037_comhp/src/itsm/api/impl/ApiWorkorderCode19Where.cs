@@ -1,20 +1,12 @@
 using System;
 using System.Runtime.Serialization;
-using com.hp.ifc.core.util;
-using com.hp.ifc.core.xmlapi.bind;
-using com.hp.ifc.graph.@object;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using java.lang;
 using com.hp.itsm.api;
-using com.hp.itsm.api.ext;
-using com.hp.itsm.api.exception;
 using com.hp.itsm.api.impl;
 using com.hp.itsm.api.interfaces;
 using H = com.hp.ifc.graph.structure;
-using com.hp.ifc.old.util;
-using com.hp.ifc.core.tz;
-using com.hp.itsm.core.model;
 using com.hp.ifc.types;
 using IKVM.Attributes;
 

@@ -52,7 +52,7 @@ namespace com.hp.itsm.api.impl
 			this.entity = 1079902245L;
 			// The name of the entity class this home creates; it must name the code 2 class.
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiWorkorderCode2";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// Must come after the session is assigned, since getSession is read here.
 			this.entitlement = new ApiWorkorderCode2Entitlement(getSession().getRoleInfo());

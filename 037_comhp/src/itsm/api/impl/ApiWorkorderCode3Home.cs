@@ -49,7 +49,7 @@ namespace com.hp.itsm.api.impl
             // Entity id 1079902248 must match the code 3 entitlement checks.
             this.entity = 1079902248L;
             this.sApiEntity = "com.hp.itsm.api.impl.ApiWorkorderCode3";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = true;
             // Needs the session assigned on the line above, since it reads getSession.
             this.entitlement = new ApiWorkorderCode3Entitlement(getSession().getRoleInfo());

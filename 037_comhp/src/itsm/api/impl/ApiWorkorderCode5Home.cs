@@ -53,7 +53,7 @@ namespace com.hp.itsm.api.impl
 			// Fully qualified class name of the entity that opened rows are created as. The casts
 			// in this class depend on it.
 			sApiEntity = "com.hp.itsm.api.impl.ApiWorkorderCode5";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Must run after session is assigned, because getSession() supplies the role info. The
 			// role is captured here, once for the life of this home.

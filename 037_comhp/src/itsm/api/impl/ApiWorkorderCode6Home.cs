@@ -52,7 +52,7 @@ namespace com.hp.itsm.api.impl
             // This entity id must equal the one used in ApiWorkorderCode6Entitlement.
             entity = 281481741664793L;
             sApiEntity = "com.hp.itsm.api.impl.ApiWorkorderCode6";
-            ayl = false;
+            Aggregated = false;
             // With caching on, opened codes may come from a cache rather than a fresh read.
             isCached = true;
             entitlement = new ApiWorkorderCode6Entitlement(getSession().getRoleInfo());

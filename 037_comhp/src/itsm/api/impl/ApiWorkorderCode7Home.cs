@@ -53,7 +53,7 @@ namespace com.hp.itsm.api.impl
             // entityOpen and openNew build the class named by this string, and the casts in this
             // class rely on it.
             sApiEntity = "com.hp.itsm.api.impl.ApiWorkorderCode7";
-            ayl = false;
+            Aggregated = false;
             isCached = true;
             entitlement = new ApiWorkorderCode7Entitlement(getSession().getRoleInfo());
         }

@@ -55,7 +55,7 @@ namespace com.hp.itsm.api.impl
 			// that record access and field rights refer to the same entity.
 			entity = 281481741664795L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiWorkorderCode8";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// This must come after session is assigned, because getSession supplies the role info.
 			// Rights are fixed for this home's lifetime.
@@ -76,21 +76,21 @@ namespace com.hp.itsm.api.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IWorkorderCode8 openWorkorderCode8(global::java.lang.Long id)
 		{
-			global::com.hp.itsm.api.impl.ApiEntity apiEntity = entityOpen(id);
+			global::com.hp.ifc.api.ApiEntity apiEntity = entityOpen(id);
 			return (global::com.hp.itsm.api.interfaces.IWorkorderCode8)apiEntity;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IWorkorderCode8 openNewWorkorderCode8()
 		{
-			global::com.hp.itsm.api.impl.ApiEntity apiEntity = openNew();
+			global::com.hp.ifc.api.ApiEntity apiEntity = openNew();
 			return (global::com.hp.itsm.api.interfaces.IWorkorderCode8)apiEntity;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IWorkorderCode8 openNewWorkorderCode8(global::java.lang.Long baseObjectID)
 		{
-			global::com.hp.itsm.api.impl.ApiEntity apiEntity = openNew(baseObjectID);
+			global::com.hp.ifc.api.ApiEntity apiEntity = openNew(baseObjectID);
 			return (global::com.hp.itsm.api.interfaces.IWorkorderCode8)apiEntity;
 		}
 

@@ -50,7 +50,7 @@ namespace com.hp.itsm.api.impl
 			// Must match the first id used in ApiWorkorderCode9Entitlement.
 			entity = 281481741664796L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiWorkorderCode9";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// This must follow the session assignment, because getSession supplies the role info.
 			// Rights are captured once.
@@ -71,21 +71,21 @@ namespace com.hp.itsm.api.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IWorkorderCode9 openWorkorderCode9(global::java.lang.Long id)
 		{
-			global::com.hp.itsm.api.impl.ApiEntity apiEntity = entityOpen(id);
+			global::com.hp.ifc.api.ApiEntity apiEntity = entityOpen(id);
 			return (global::com.hp.itsm.api.interfaces.IWorkorderCode9)apiEntity;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IWorkorderCode9 openNewWorkorderCode9()
 		{
-			global::com.hp.itsm.api.impl.ApiEntity apiEntity = openNew();
+			global::com.hp.ifc.api.ApiEntity apiEntity = openNew();
 			return (global::com.hp.itsm.api.interfaces.IWorkorderCode9)apiEntity;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IWorkorderCode9 openNewWorkorderCode9(global::java.lang.Long baseObjectID)
 		{
-			global::com.hp.itsm.api.impl.ApiEntity apiEntity = openNew(baseObjectID);
+			global::com.hp.ifc.api.ApiEntity apiEntity = openNew(baseObjectID);
 			return (global::com.hp.itsm.api.interfaces.IWorkorderCode9)apiEntity;
 		}
 

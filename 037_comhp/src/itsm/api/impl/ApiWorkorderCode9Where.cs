@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
-using cli;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.types;

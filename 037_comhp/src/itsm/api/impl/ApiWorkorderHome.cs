@@ -61,7 +61,7 @@ namespace com.hp.itsm.api.impl {
             // Names the class that opened records are created as. convertSearchResult and the open
             // methods cast the result to IWorkorder, so this class must implement that interface.
             this.sApiEntity = "com.hp.itsm.api.impl.ApiWorkorder";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = false;
             // Entitlement is built once from the role info available at construction. The field is
             // never reassigned here, so later role changes on the session are not picked up by

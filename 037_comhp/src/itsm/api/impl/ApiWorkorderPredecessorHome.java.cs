@@ -3,7 +3,6 @@ using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 using ikvm.@internal;
-using ikvm.lang;
 using java.lang;
 using java.util;
 using System;
@@ -174,7 +173,7 @@ namespace com.hp.itsm.api.impl
 			// Class name the base home uses for the objects it opens; renaming
 			// ApiWorkorderPredecessor without changing it breaks opening.
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiWorkorderPredecessor";
-			this.ayl = false;
+			this.Aggregated = false;
 			this.isCached = false;
 			// Must come after session is set, since getSession() reads it.
 			this.entitlement = new global::com.hp.itsm.api.impl.ApiWorkorderPredecessorEntitlement(this.getSession().getRoleInfo());

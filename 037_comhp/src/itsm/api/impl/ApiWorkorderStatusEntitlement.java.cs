@@ -2,7 +2,6 @@ using com.hp.ifc.api;
 using com.hp.itsm.api.interfaces;
 using IKVM.Attributes;
 using ikvm.@internal;
-using ikvm.lang;
 using java.lang;
 using java.util;
 using System;

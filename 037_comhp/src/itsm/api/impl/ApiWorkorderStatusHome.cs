@@ -53,7 +53,7 @@ namespace com.hp.itsm.api.impl
 		{
 			session = ias;
 			sApiEntity = "com.hp.itsm.api.impl.ApiWorkorderStatus";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Entity key for this home; searches and opens in the base class run against it.
 			entity = 854589446L;

@@ -52,7 +52,7 @@ namespace com.hp.itsm.api.impl
 		{
 			session = ias;
 			sApiEntity = "com.hp.itsm.api.impl.ApiWorkordercode11";
-			ayl = false;
+			Aggregated = false;
 			this.isCached = true;
 			// Entity key for this list; it has to match the one hard-coded in
 			// ApiWorkordercode11Entitlement.

@@ -52,7 +52,7 @@ namespace com.hp.itsm.api.impl
             entity = 633318799573229L;
 			// Type name the base uses for the records it opens for this home.
 			sApiEntity="com.hp.itsm.api.impl.ApiWorkordercode12";
-			ayl=false;
+			Aggregated=false;
 			isCached=true;
 			// Built once per home from the session's role info. The getter returns this same
 			// instance every time.

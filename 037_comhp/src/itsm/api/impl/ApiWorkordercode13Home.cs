@@ -46,7 +46,7 @@ namespace com.hp.itsm.api.impl
 			entity=633318799573233L;
 			// Type name the base uses for the records it opens for this home.
 			sApiEntity="com.hp.itsm.api.impl.ApiWorkordercode13";
-			ayl=false;
+			Aggregated=false;
 			isCached=true;
 			// Created once here. The getter returns this instance unchanged.
 			entitlement=new ApiWorkordercode13Entitlement(getSession().getRoleInfo());

@@ -68,7 +68,7 @@ namespace com.hp.itsm.api.impl
 			// and find methods fail.
 			entity = 633318799573237L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiWorkordercode14";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Entitlement reads the role info once, when the home is built, so the home is tied to
 			// this session's role.

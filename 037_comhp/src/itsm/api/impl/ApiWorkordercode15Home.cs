@@ -67,7 +67,7 @@ namespace com.hp.itsm.api.impl
 			// checks would ask about another type.
 			entity = 633318799573241L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiWorkordercode15";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Built from the session's role at construction; a later role change is not seen by
 			// this home.

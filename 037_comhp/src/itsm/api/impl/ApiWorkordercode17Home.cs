@@ -50,7 +50,7 @@ namespace com.hp.itsm.api.impl
 			// to the role info; if they differ, those checks ask about another entity.
 			entity = 633318799573249L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiWorkordercode17";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// The role info is taken once, when the home is built, so the entitlement reflects the
 			// role of the session at that time.

@@ -60,7 +60,7 @@ namespace com.hp.itsm.api.impl
             // This is the fully qualified name of the class that entityOpen is expected to
             // produce. convertSearchResult casts to exactly this type, so the two must match.
             this.sApiEntity = "com.hp.itsm.api.impl.ApiWorkordercode18";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = true;
             // Role info is read once, here. The entitlement keeps that object for the life of this
             // home.

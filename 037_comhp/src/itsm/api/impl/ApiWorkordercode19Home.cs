@@ -53,7 +53,7 @@ namespace com.hp.itsm.api.impl
             // This names the class that entityOpen creates for this list, and it must match the
             // casts in this class.
             this.sApiEntity = "com.hp.itsm.api.impl.ApiWorkordercode19";
-            this.ayl = false;
+            this.Aggregated = false;
             this.isCached = true;
             // Role info is captured once, here, for the life of this home.
             this.entitlement = new global::com.hp.itsm.api.impl.ApiWorkordercode19Entitlement(getSession().getRoleInfo());

@@ -61,7 +61,7 @@ namespace com.hp.itsm.api.impl
 				// Entity type id used by the base class lookups; it is kept exactly as given.
 				entity = 633318799573261L;
 				sApiEntity = "com.hp.itsm.api.impl.ApiWorkordercode20";
-				ayl = false;
+				Aggregated = false;
 				// Marks this home as cached in the base class.
 				isCached = true;
 				entitlement = (new global::com.hp.itsm.api.impl.ApiWorkordercode20Entitlement(getSession().getRoleInfo()));

@@ -3,7 +3,6 @@ using com.hp.ifc.api;
 using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
 using ikvm.@internal;
-using ikvm.lang;
 using IKVM.Attributes;
 using java.lang;
 using java.util;
@@ -263,7 +262,7 @@ namespace com.hp.itsm.api.impl
 			// 625803273 is the same entity id the entitlement passes to every role check.
 			entity = 625803273L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiAssignmentStatus";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// The entitlement is built once for each home and keeps the role info that is current
 			// at this moment.

@@ -52,7 +52,7 @@ namespace com.hp.itsm.api.impl {
             // Entity id shared with the entitlement checks for this home.
             entity = 743309325L;
             sApiEntity = "com.hp.itsm.api.impl.ApiIncidentCategory";
-            ayl = false;
+            Aggregated = false;
             isCached = true;
             // The entitlement captures the session's role info here; later role changes in the
             // session are not picked up by this object.

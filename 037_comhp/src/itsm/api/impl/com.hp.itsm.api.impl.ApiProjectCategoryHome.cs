@@ -69,7 +69,7 @@ namespace com.hp.itsm.api.impl
 			this.entity = 281478602227740L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiProjectCategory";
 			// The session must be set before this line, because getSession supplies the role info.
-			this.ayl = false;
+			this.Aggregated = false;
 			// Entities of this home are marked as cached.
 			this.isCached = true;
 			// The session must be set before this line, because getSession supplies the role info.

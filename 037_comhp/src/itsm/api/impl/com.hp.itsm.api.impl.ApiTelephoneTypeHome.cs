@@ -58,7 +58,7 @@ namespace com.hp.itsm.api.impl
 			// Fully qualified name of the class that opened records are expected to be, which the
 			// casts in this home depend on.
 			sApiEntity = "com.hp.itsm.api.impl.ApiTelephoneType";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// Built last, after the session is set. The entitlement keeps this role info for its
 			// whole lifetime.

@@ -68,7 +68,7 @@ namespace com.hp.itsm.api.impl {
 			// This name must match the implementing class, because the cast in each open and find
 			// method depends on it.
 			sApiEntity = "com.hp.itsm.api.impl.ApiWorkorderCode10";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// This must run after session is assigned, because getSession supplies the role info.
 			// Reordering these lines would read a session that has not been set yet.

@@ -63,7 +63,7 @@ namespace com.hp.itsm.api.impl {
 			// This id must match the entity id used throughout ApiWorkorderCode1Entitlement.
 			entity = 1079902242L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiWorkorderCode1";
-			ayl = false;
+			Aggregated = false;
 			isCached = true;
 			// This must run after session is assigned, because getSession supplies the role info.
 			entitlement = new ApiWorkorderCode1Entitlement(getSession().getRoleInfo());

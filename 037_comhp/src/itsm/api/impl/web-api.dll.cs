@@ -268,7 +268,7 @@ namespace com.hp.itsm.api.impl
 			// Names the class the base home instantiates for this entity, and must match
 			// ApiEmailSC so that the casts to IEmailSC in the open and find methods succeed.
 			sApiEntity = "com.hp.itsm.api.impl.ApiEmailSC";
-			ayl = (false);
+			Aggregated = (false);
 			isCached = (false);
 			// Built last because it reads the role info through getSession(), which depends on the
 			// session assigned above; moving this line before that assignment would ask a session

@@ -2,9 +2,7 @@ namespace com.hp.itsm.api.interfaces;
 
 using IKVM.Attributes;
 using com.hp.ifc.types;
-using com.hp.ifc.data;
 using com.hp.ifc.api;
-using ikvm.lang;
 using ikvm.runtime;
 
 [Implements(new[] { "com.hp.itsm.api.interfaces.ITopEntityHome" })]

@@ -1,9 +1,7 @@
 namespace com.hp.itsm.api.interfaces;
 
-using com.hp.ifc.data;
 using com.hp.ifc.types;
 using IKVM.Attributes;
-using ikvm.lang;
 using ikvm.runtime;
 
 [Implements(new[] { "com.hp.itsm.api.interfaces.ITopEntityWhere" })]

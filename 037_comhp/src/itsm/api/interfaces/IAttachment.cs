@@ -3,7 +3,6 @@ namespace com.hp.itsm.api.interfaces;
 using System;
 using com.hp.ifc.api;
 using IKVM.Attributes;
-using ikvm.lang;
 using ikvm.runtime;
 
 /// <summary>

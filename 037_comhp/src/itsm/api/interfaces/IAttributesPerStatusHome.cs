@@ -1,10 +1,8 @@
 namespace com.hp.itsm.api.interfaces;
 
 using com.hp.ifc.types;
-using com.hp.ifc.data;
 using com.hp.ifc.api;
 using IKVM.Attributes;
-using ikvm.lang;
 using ikvm.runtime;
 
 /// <summary>

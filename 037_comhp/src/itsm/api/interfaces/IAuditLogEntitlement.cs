@@ -1,7 +1,6 @@
 namespace com.hp.itsm.api.interfaces;
 
 using IKVM.Attributes;
-using ikvm.lang;
 using ikvm.runtime;
 
 /// <summary>

@@ -2,7 +2,6 @@ namespace com.hp.itsm.api.interfaces;
 
 using com.hp.ifc.api;
 using IKVM.Attributes;
-using ikvm.lang;
 using ikvm.runtime;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using IKVM.Attributes;
 using com.hp.ifc.api;
-using com.hp.ifc.mf;
 using com.hp.ifc.types;
 
 namespace com.hp.itsm.api.interfaces {

@@ -3,7 +3,6 @@ using com.hp.ifc.api;
 using com.hp.itsm.api.interfaces;
 using java.util;
 using ikvm.@internal;
-using ikvm.lang;
 using ikvm.runtime;
 using IKVM.Attributes;
 namespace com.hp.itsm.api.interfaces {

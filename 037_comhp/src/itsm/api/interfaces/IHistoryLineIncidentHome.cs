@@ -4,7 +4,6 @@ using com.hp.itsm.api.interfaces;
 using System;
 using java.util;
 using ikvm.@internal;
-using ikvm.lang;
 using ikvm.runtime;
 using IKVM.Attributes;
 namespace com.hp.itsm.api.interfaces {

@@ -2,7 +2,6 @@ namespace com.hp.itsm.api.interfaces
 {
 	using System;
 
-	using com.hp.ifc.api.interfaces;
 
 	/// <summary>
 	/// Home interface for incidents. It opens, creates and finds incident records, hands out the
@@ -94,16 +93,16 @@ namespace com.hp.itsm.api.interfaces
 		/// Reference fields are searched by passing the related object itself, not its id or its
 		/// label.
 		/// </summary>
-		IIncident[] searchOnCategory(com.hp.ifc.api.interfaces.IIncidentCategory iqbe);
+		IIncident[] searchOnCategory(com.hp.itsm.api.interfaces.IIncidentCategory iqbe);
 
 		string getLabelClassification();
-		IIncident[] searchOnClassification(com.hp.ifc.api.interfaces.IIncidentClassification iqbe);
+		IIncident[] searchOnClassification(com.hp.itsm.api.interfaces.IIncidentClassification iqbe);
 
 		string getLabelClosureCode();
-		IIncident[] searchOnClosureCode(com.hp.ifc.api.interfaces.IIncidentClosureCode iqbe);
+		IIncident[] searchOnClosureCode(com.hp.itsm.api.interfaces.IIncidentClosureCode iqbe);
 
 		string getLabelIncidentCI1();
-		IIncident[] searchOnIncidentCI1(com.hp.ifc.api.interfaces.IConfigurationItem iqbe);
+		IIncident[] searchOnIncidentCI1(com.hp.itsm.api.interfaces.IConfigurationItem iqbe);
 
 		string getLabelIncidentDate1();
 		IIncident[] searchOnIncidentDate1(java.lang.Double iqbe);
@@ -155,7 +154,7 @@ namespace com.hp.itsm.api.interfaces
 		IIncident[] searchOnIncidentOrg1(IOrganization iqbe);
 
 		string getLabelIncPerson1();
-		IIncident[] searchOnIncPerson1(com.hp.ifc.api.interfaces.IPerson iqbe);
+		IIncident[] searchOnIncPerson1(com.hp.itsm.api.interfaces.IPerson iqbe);
 
 		string getLabelIncShorttext1();
 		IIncident[] searchOnIncShorttext1(string iqbe);

@@ -9,6 +9,6 @@ namespace com.hp.itsm.api.interfaces
 		/// <summary>
 		/// Returns the ApiSDSession behind this record.
 		/// </summary>
-		global::com.hp.itsm.api.interfaces.ApiSDSession getSession();
+		global::com.hp.itsm.api.ApiSDSession getSession();
 	}
 }

@@ -8,6 +8,6 @@ namespace com.hp.itsm.api.interfaces
 	public interface IObjectHome : global::com.hp.ifc.api.IApiHome
 	{
 		// Returns the ApiSDSession this home works in.
-		global::com.hp.itsm.api.interfaces.ApiSDSession getSession();
+		global::com.hp.itsm.api.ApiSDSession getSession();
 	}
 }

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using com.hp.ifc.api;
 using com.hp.itsm.api.interfaces;
-using ikvm.lang;
 using ikvm.@internal;
 using IKVM.Attributes;
 using java.lang;

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using com.hp.itsm.api.interfaces;
-using ikvm.lang;
 using ikvm.@internal;
 using java.lang;
 using java.util;

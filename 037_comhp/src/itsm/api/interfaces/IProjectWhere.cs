@@ -3,7 +3,6 @@ using com.hp.itsm.api.interfaces;
 
 namespace com.hp.itsm.api.interfaces
 {
-	using com.hp.ifc.api.exception;
 	using com.hp.ifc.types;
 
 	// Interface: IProjectWhere

@@ -2,8 +2,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.ev.ag.ps;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 using java.lang;
 
@@ -18,12 +16,11 @@ namespace com.hp.ifc.ev.ag.ps
         /// <summary>
         /// Must match the copy in __Fields.
         /// </summary>
-        public const string REVISION = "$Revision: 2 $";
         
         /// <summary>
         /// Runs one agent action.
         /// </summary>
-        void execute(com.hp.ifc.ev.ag.ps.AppAgentAction action);
+        void execute(com.hp.ifc.ev.ag.AppAgentAction action);
         
         [HideFromJava]
         public static class __Fields

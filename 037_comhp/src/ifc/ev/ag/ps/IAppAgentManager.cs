@@ -2,8 +2,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.ev.ag.ps;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 using java.lang;
 
@@ -18,7 +16,6 @@ namespace com.hp.ifc.ev.ag.ps
         /// <summary>
         /// Must match the copy in __Fields.
         /// </summary>
-        public const string REVISION = "$Revision: 3 $";
         
         /// <summary>
         /// Throws ClassNotFoundException when the class cannot be found.
@@ -29,7 +26,7 @@ namespace com.hp.ifc.ev.ag.ps
         /// <summary>
         /// Sends an action result back to the manager.
         /// </summary>
-        void actionResult(com.hp.ifc.ev.ag.ps.AppAgentActionResult result);
+        void actionResult(com.hp.ifc.ev.ag.AppAgentActionResult result);
         
         /// <summary>
         /// Lists the servers for the named agent.

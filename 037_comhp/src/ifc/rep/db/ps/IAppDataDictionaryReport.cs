@@ -3,8 +3,6 @@ using System.IO;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.rep.db.ps;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 using java.lang;
 

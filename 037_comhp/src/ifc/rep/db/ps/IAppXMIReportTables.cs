@@ -4,8 +4,6 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 using com.hp.ifc.rep.db.ps;
 using com.hp.ifc.types;
-using ikvm.io;
-using ikvm.lang;
 using java.io;
 using java.lang;
 

@@ -20,7 +20,7 @@ namespace com.hp.ifc.rep.rules.dbrules
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static string toString(int i, global::com.hp.ifc.types.AppOID aoid)
 		{
-			global::com.hp.ifc.rep.rules.uirules.AppDictionary appDictionary = global::com.hp.ifc.rep.rules.uirules.AppDictionary.getInstance();
+			global::com.hp.ifc.rep.AppDictionary appDictionary = global::com.hp.ifc.rep.AppDictionary.getInstance();
 			string entityText = appDictionary.getEntityText(aoid);
 			// The entity name is lowercased before being placed into the label, so it reads as a
 			// common noun inside the sentence.
@@ -54,11 +54,11 @@ namespace com.hp.ifc.rep.rules.dbrules
 			switch (i)
 			{
 			case 2:
-				return global::com.hp.ifc.rep.rules.uirules.AppDictionary.getInstance().getLabelText(4073127940L);
+				return global::com.hp.ifc.rep.AppDictionary.getInstance().getLabelText(4073127940L);
 			case 3:
-				return global::com.hp.ifc.rep.rules.uirules.AppDictionary.getInstance().getLabelText(4073127941L);
+				return global::com.hp.ifc.rep.AppDictionary.getInstance().getLabelText(4073127941L);
 			case 4:
-				return global::com.hp.ifc.rep.rules.uirules.AppDictionary.getInstance().getLabelText(4073127942L);
+				return global::com.hp.ifc.rep.AppDictionary.getInstance().getLabelText(4073127942L);
 			default:
 				return null;
 			}

@@ -23,13 +23,13 @@ namespace com.hp.ifc.rep.rules.uirules
 			switch (i)
 			{
 			case 0:
-				return global::com.hp.ifc.rep.rules.uirules.AppDictionary.getInstance().getLabelText(281478309281878L);
+				return global::com.hp.ifc.rep.AppDictionary.getInstance().getLabelText(281478309281878L);
 			case 2:
-				return global::com.hp.ifc.rep.rules.uirules.AppDictionary.getInstance().getLabelText(281478309281874L);
+				return global::com.hp.ifc.rep.AppDictionary.getInstance().getLabelText(281478309281874L);
 			case 3:
-				return global::com.hp.ifc.rep.rules.uirules.AppDictionary.getInstance().getLabelText(281478309281872L);
+				return global::com.hp.ifc.rep.AppDictionary.getInstance().getLabelText(281478309281872L);
 			case 4:
-				return global::com.hp.ifc.rep.rules.uirules.AppDictionary.getInstance().getLabelText(281478309281876L);
+				return global::com.hp.ifc.rep.AppDictionary.getInstance().getLabelText(281478309281876L);
 			default:
 				return null;
 			}
@@ -37,7 +37,7 @@ namespace com.hp.ifc.rep.rules.uirules
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static string toString(int i, global::com.hp.ifc.types.AppOID aoid)
 		{
-			global::com.hp.ifc.rep.rules.uirules.AppDictionary appDictionary = global::com.hp.ifc.rep.rules.uirules.AppDictionary.getInstance();
+			global::com.hp.ifc.rep.AppDictionary appDictionary = global::com.hp.ifc.rep.AppDictionary.getInstance();
 			string entityText = appDictionary.getEntityText(aoid);
 			// Lowercased so the entity name sits naturally inside the label text passed as its
 			// argument.

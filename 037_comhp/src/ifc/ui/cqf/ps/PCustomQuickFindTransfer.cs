@@ -1,5 +1,4 @@
 using System;
-using com.hp.ifc.client.transfer;
 using com.hp.ifc.net.itp;
 using com.hp.ifc.types;
 using com.hp.ifc.ui.cqf;

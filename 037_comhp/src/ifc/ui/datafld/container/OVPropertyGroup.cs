@@ -41,10 +41,10 @@ namespace com.hp.ifc.ui.datafld.container
         private void setGroupEnabled(bool b)
         {
             int i = b ? 1 : 0;
-            com.hp.ifc.ui.comp.IOVComponent[] iovcomponentArray = base.container.getComponents();
+            com.hp.ifc.ui.IOVComponent[] iovcomponentArray = base.container.getComponents();
             for (int i0 = 0; i0 < iovcomponentArray.Length; i0++)
             {
-                com.hp.ifc.ui.comp.IOVComponent iovcomponent = iovcomponentArray[i0];
+                com.hp.ifc.ui.IOVComponent iovcomponent = iovcomponentArray[i0];
                 // The title parts (icon, label, checkbox) keep their state, so the box can still
                 // be unticked to enable the fields again.
                 if ((((object)iovcomponent) != (object)icon) && (((object)iovcomponent) != (object)label) && (((object)iovcomponent) != (object)checkBox))
@@ -111,7 +111,7 @@ namespace com.hp.ifc.ui.datafld.container
 
         private void resetConstraints()
         {
-            foreach (global::com.hp.ifc.ui.comp.IOVComponent iovcomponent in container.getComponents())
+            foreach (global::com.hp.ifc.ui.IOVComponent iovcomponent in container.getComponents())
             {
                 if(iovcomponent == checkBox)
                 {
@@ -275,7 +275,7 @@ namespace com.hp.ifc.ui.datafld.container
             setLabelText(null);
         }
 
-        public virtual void addListener(com.hp.ifc.ui.datafld.container.IOVPropertyGroupListener iovpgl)
+        public virtual void addListener(com.hp.ifc.ui.IOVPropertyGroupListener iovpgl)
         {
             // A listener is held at most once, so adding it twice gives one notification per
             // change.
@@ -285,7 +285,7 @@ namespace com.hp.ifc.ui.datafld.container
             }
         }
 
-        public virtual void removeListener(com.hp.ifc.ui.datafld.container.IOVPropertyGroupListener iovpgl)
+        public virtual void removeListener(com.hp.ifc.ui.IOVPropertyGroupListener iovpgl)
         {
             if(listeners.contains(iovpgl))
             {

@@ -67,7 +67,6 @@ namespace com.hp.ifc.util.marshal.recordset
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override object getObjectValue()
 		{
-			java.lang.Integer.__n3f1040d18b54b1c2cd1e4b5e();
 			return new Integer(value);
 		}
 
@@ -103,7 +102,6 @@ namespace com.hp.ifc.util.marshal.recordset
 			string text2 = "Double";
 			string text3 = "Int";
 			string text4 = "Value out of range.";
-			Throwable.__n350b49d78442d68bfb57f494();
 			throw new AppValue.ConversionException(text, text2, text3, text4);
 		}
 
@@ -116,12 +114,10 @@ namespace com.hp.ifc.util.marshal.recordset
 			{
 				return value;
 			}
-			Integer.__n3f1040d18b54b1c2cd1e4b5e();
 			string text = new Integer(value).toString();
 			string text2 = "Integer";
 			string text3 = "Float";
 			string text4 = "Value out of range.";
-			Throwable.__n350b49d78442d68bfb57f494();
 			throw new AppValue.ConversionException(text, text2, text3, text4);
 		}
 
@@ -148,14 +144,12 @@ namespace com.hp.ifc.util.marshal.recordset
 			string text2 = "Long";
 			string text3 = "Int";
 			string text4 = "Value out of range.";
-			Throwable.__n350b49d78442d68bfb57f494();
 			throw new AppValue.ConversionException(text, text2, text3, text4);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override string getString()
 		{
-			Integer.__n3f1040d18b54b1c2cd1e4b5e();
 			return new Integer(value).toString();
 		}
 

@@ -63,7 +63,6 @@ namespace com.hp.ifc.util.marshal.recordset
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override object getObjectValue()
 		{
-			Long.__n3f1040d18b54b1c2cd1e4b5e();
 			return new Long(value);
 		}
 
@@ -84,19 +83,16 @@ namespace com.hp.ifc.util.marshal.recordset
 		public override double getDouble()
 		{
 			double num = value;
-			java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
 			// Every long lies inside the double range, so the exception path is never reached;
 			// values above 2^53 lose precision.
 			if (num >= -1.7976931348623157E+308 && value <= 1.7976931348623157E+308)
 			{
 				return value;
 			}
-			Long.__n3f1040d18b54b1c2cd1e4b5e();
 			string text = new Long(value).toString();
 			string text2 = "Long";
 			string text3 = "Double";
 			string text4 = "Value out of range.";
-			Throwable.__n350b49d78442d68bfb57f494();
 			throw new AppValue.ConversionException(text, text2, text3, text4);
 		}
 
@@ -116,12 +112,10 @@ namespace com.hp.ifc.util.marshal.recordset
 			{
 				return (int)value;
 			}
-			Long.__n3f1040d18b54b1c2cd1e4b5e();
 			string text = new Long(value).toString();
 			string text2 = "Long";
 			string text3 = "Integer";
 			string text4 = "Value out of range.";
-			Throwable.__n350b49d78442d68bfb57f494();
 			throw new AppValue.ConversionException(text, text2, text3, text4);
 		}
 
@@ -139,12 +133,10 @@ namespace com.hp.ifc.util.marshal.recordset
 			{
 				return value;
 			}
-			Long.__n3f1040d18b54b1c2cd1e4b5e();
 			string text = new Long(value).toString();
 			string text2 = "Long";
 			string text3 = "Float";
 			string text4 = "Value out of range.";
-			Throwable.__n350b49d78442d68bfb57f494();
 			throw new AppValue.ConversionException(text, text2, text3, text4);
 		}
 
@@ -156,7 +148,6 @@ namespace com.hp.ifc.util.marshal.recordset
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override string getString()
 		{
-			Long.__n3f1040d18b54b1c2cd1e4b5e();
 			return new Long(value).toString();
 		}
 

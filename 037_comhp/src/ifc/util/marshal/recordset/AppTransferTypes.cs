@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using com.hp.ifc.io;
 using IKVM.Attributes;
 using ikvm.@internal;
-using ikvm.lang;
 using ikvm.runtime;
 using java.lang;
 using java.util;

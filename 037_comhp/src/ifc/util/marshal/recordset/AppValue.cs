@@ -7,7 +7,6 @@ using com.hp.ifc.util;
 using java.lang;
 using java.util;
 using IKVM.Attributes;
-using ikvm.lang;
 using ikvm.runtime;
 namespace com.hp.ifc.util.marshal.recordset
 {

@@ -1,6 +1,6 @@
 namespace com.hp.ifc.net.itp.example.ps
 {
-    public sealed class PSrvExample : com.hp.ifc.net.appproto.AppItpProxy, ISrvExample
+    public sealed class PSrvExample : com.hp.ifc.net.itp.AppItpProxy, ISrvExample
     {
         public const string REVISION = "$Revision: 1 $";
 

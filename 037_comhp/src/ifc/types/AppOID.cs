@@ -1,0 +1,43 @@
+// Written for the build: AppOID (object identifier) is used throughout the converted code but was not among
+// its sources. A long value with value equality; AppStreamer writes it as tag 'o' + long. Written from its callers.
+namespace com.hp.ifc.types
+{
+	[global::System.Serializable]
+	public class AppOID : global::java.lang.Object, global::com.hp.ifc.io.IAppPersistable, global::java.lang.Cloneable, global::java.io.Serializable, global::java.lang.Comparable
+	{
+		private long oid;
+
+		public AppOID()
+		{
+		}
+
+		public AppOID(long oid)
+		{
+			this.oid = oid;
+		}
+
+		public virtual long longValue() => oid;
+
+		public virtual long toLong() => oid;
+
+		public virtual void load(global::com.hp.ifc.io.IAppDataStream stream)
+		{
+			oid = stream.readLong();
+		}
+
+		public virtual void save(global::com.hp.ifc.io.IAppDataStream stream)
+		{
+			stream.writeLong(oid);
+		}
+
+		public override bool equals(object o) => o is AppOID a && a.oid == oid;
+
+		public override int hashCode() => (int)(oid ^ (long)((ulong)oid >> 32));
+
+		public override string toString() => global::java.lang.Long.toString(oid);
+
+		public override object clone() => new AppOID(oid);
+
+		public virtual int compareTo(object o) => oid.CompareTo(((AppOID)o).oid);
+	}
+}

@@ -1,0 +1,17 @@
+// Written for the build: this interface is named by its implementation class and callers but was not in the
+// converted sources; its members are the public methods of that class.
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using com.hp.ifc.api;
+using com.hp.ifc.types;
+using com.hp.itsm.api.interfaces;
+using java.lang;
+using java.util;
+namespace com.hp.itsm.api.interfaces
+{
+    public interface ICICode20 : IApiEntity, IObject, ITopEntity, ILocalizableItem, ICode, ICodeOrdered
+    {
+    IConfigurationItem[] getConfigurationItem_CICode20();
+    }
+}

@@ -1,0 +1,21 @@
+// Written for the build: this interface is named by its implementation class and callers but was not in the
+// converted sources; its members are the public methods of that class.
+using java.lang;
+using java.util;
+using com.hp.ifc.api;
+using com.hp.ifc.types;
+namespace com.hp.itsm.api.interfaces
+{
+    public interface ICICode4Home : global::com.hp.ifc.api.IApiHome, global::com.hp.itsm.api.interfaces.IObjectHome, global::com.hp.itsm.api.interfaces.ITopEntityHome, global::com.hp.itsm.api.interfaces.ILocalizableItemHome, global::com.hp.itsm.api.interfaces.ICodeHome, global::com.hp.itsm.api.interfaces.ICodeOrderedHome
+    {
+    global::com.hp.itsm.api.interfaces.ICICode4Entitlement getCICode4Entitlement();
+    global::com.hp.itsm.api.interfaces.ICICode4Where createCICode4Where();
+    global::com.hp.itsm.api.interfaces.ICICode4 openCICode4(global::java.lang.Long id);
+    global::com.hp.itsm.api.interfaces.ICICode4 openNewCICode4();
+    global::com.hp.itsm.api.interfaces.ICICode4 openNewCICode4(global::java.lang.Long id);
+    global::java.util.Hashtable getCICode4Views();
+    global::com.hp.itsm.api.interfaces.ICICode4[] findCICode4(global::com.hp.itsm.api.interfaces.ICICode4Where icicw);
+    global::com.hp.itsm.api.interfaces.ICICode4[] findCICode4(global::java.lang.Long id);
+    global::com.hp.itsm.api.interfaces.ICICode4[] findAllCICode4();
+    }
+}

@@ -1,0 +1,14 @@
+// Written for the build: this interface is named by its implementation class and callers but was not in the
+// converted sources; its members are the public methods of that class.
+using IKVM.Attributes;
+using java.lang;
+using java.util;
+using com.hp.ifc.api;
+using com.hp.ifc.types;
+namespace com.hp.itsm.api.interfaces
+{
+    public interface ICategoryHome : com.hp.ifc.api.IApiHome, com.hp.itsm.api.interfaces.IObjectHome, com.hp.itsm.api.interfaces.ITopEntityHome, com.hp.itsm.api.interfaces.ILocalizableItemHome, com.hp.itsm.api.interfaces.IKernelCodeHome, com.hp.itsm.api.interfaces.IKernelCodeHierarchicalHome
+    {
+
+    }
+}

@@ -1,0 +1,16 @@
+// Written for the build: this interface is named by its implementation class and callers but was not in the
+// converted sources; its members are the public methods of that class.
+using System.Runtime.CompilerServices;
+using com.hp.ifc.api;
+using com.hp.itsm.api.interfaces;
+using IKVM.Attributes;
+using java.util;
+using java.lang;
+using com.hp.ifc.types;
+namespace com.hp.itsm.api.interfaces
+{
+    public interface IServiceCode2 : IApiEntity, IObject, ITopEntity, ILocalizableItem, ICode, ICodeOrdered
+    {
+    IService[] getService_ServiceCode2();
+    }
+}

@@ -1,0 +1,15 @@
+// Written for the build: this interface is named by its implementation class and callers but was not in the
+// converted sources; its members are the public methods of that class.
+using System;
+using IKVM.Attributes;
+using java.lang;
+using java.util;
+using com.hp.ifc.api;
+using com.hp.ifc.types;
+namespace com.hp.itsm.api.interfaces
+{
+    public interface IServiceCode3 : com.hp.ifc.api.IApiEntity, com.hp.itsm.api.interfaces.IObject, com.hp.itsm.api.interfaces.ITopEntity, com.hp.itsm.api.interfaces.ILocalizableItem, com.hp.itsm.api.interfaces.ICode, com.hp.itsm.api.interfaces.ICodeOrdered
+    {
+    com.hp.itsm.api.interfaces.IService[] getService_ServiceCode3();
+    }
+}

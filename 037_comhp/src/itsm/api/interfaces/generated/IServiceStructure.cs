@@ -1,0 +1,15 @@
+// Written for the build: this interface is named by its implementation class and callers but was not in the
+// converted sources; its members are the public methods of that class.
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using java.lang;
+using java.util;
+using com.hp.ifc.api;
+using com.hp.ifc.types;
+namespace com.hp.itsm.api.interfaces
+{
+    public interface IServiceStructure : com.hp.ifc.api.IApiEntity, com.hp.itsm.api.interfaces.IObject, com.hp.itsm.api.interfaces.ITopEntity, com.hp.itsm.api.interfaces.ILifeCycleObject, com.hp.itsm.api.interfaces.ILifeCycleServiceDesk
+    {
+
+    }
+}

@@ -1,0 +1,17 @@
+// Written for the build: this interface is named by its implementation class and callers but was not in the
+// converted sources; its members are the public methods of that class.
+using java.lang;
+using java.util;
+using com.hp.ifc.api;
+using com.hp.ifc.types;
+namespace com.hp.itsm.api.interfaces
+{
+    public interface IServicecallCode30Home : com.hp.ifc.api.IApiHome, com.hp.itsm.api.interfaces.IObjectHome, com.hp.itsm.api.interfaces.ITopEntityHome, com.hp.itsm.api.interfaces.ILocalizableItemHome, com.hp.itsm.api.interfaces.ICodeHome, com.hp.itsm.api.interfaces.ICodeOrderedHome
+    {
+    com.hp.itsm.api.interfaces.IServicecallCode30Entitlement getServicecallCode30Entitlement();
+    com.hp.itsm.api.interfaces.IServicecallCode30Where createServicecallCode30Where();
+    com.hp.itsm.api.interfaces.IServicecallCode30 openNewServicecallCode30();
+    global::java.util.Hashtable getServicecallCode30Views();
+    com.hp.itsm.api.interfaces.IServicecallCode30[] findAllServicecallCode30();
+    }
+}

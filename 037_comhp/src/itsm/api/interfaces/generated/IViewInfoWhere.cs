@@ -1,0 +1,18 @@
+// Written for the build: this interface is named by its implementation class and callers but was not in the
+// converted sources; its members are the public methods of that class.
+using System;
+using ikvm.@internal;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using com.hp.itsm.api.interfaces;
+using com.hp.ifc.types;
+using java.lang;
+using java.util;
+using com.hp.ifc.api;
+namespace com.hp.itsm.api.interfaces
+{
+    public interface IViewInfoWhere : IApiWhere, IObjectWhere, ITopEntityWhere, IJavaWhere
+    {
+
+    }
+}

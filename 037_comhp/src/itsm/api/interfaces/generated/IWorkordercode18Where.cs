@@ -1,0 +1,19 @@
+// Written for the build: this interface is named by its implementation class and callers but was not in the
+// converted sources; its members are the public methods of that class.
+using System;
+using System.Runtime.CompilerServices;
+using java.lang;
+using com.hp.itsm.api;
+using com.hp.itsm.api.impl;
+using com.hp.itsm.api.interfaces;
+using com.hp.ifc.types;
+using IKVM.Attributes;
+using java.util;
+using com.hp.ifc.api;
+namespace com.hp.itsm.api.interfaces
+{
+    public interface IWorkordercode18Where : IApiWhere, IObjectWhere, ITopEntityWhere, ILocalizableItemWhere, ICodeWhere, ICodeOrderedWhere
+    {
+
+    }
+}
