@@ -35,3 +35,4 @@ namespace ICM.Scripting { }
 namespace ICM.WinUI { }
 namespace ICM_Lib { }
 namespace SYVIVO.Trace.Utility { }
+namespace Microsoft.Win32.TaskSchedulerEditor { }

@@ -1043,7 +1043,7 @@ namespace ICM.GUILibrary
             col.VisibleIndex = tree.Columns.Count;
             if ((isReadonly))
             {
-                col.Options = ColumnOptions.ReadOnly;
+                col.Options = DevExpress.XtraTreeList.Columns.ColumnOptions.ReadOnly;
             }
 
             return col;

@@ -2,6 +2,7 @@
 // elements (the connector jigs). The canvas (SchemaDesigner with its Doohickey) draws them, tells them where the mouse
 // is and passes the mouse events to the sensed one.
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace ICM.GUILibrary
@@ -11,7 +12,7 @@ namespace ICM.GUILibrary
 		bool dirty;
 
 		/// <summary>The area in which the jig senses the mouse (canvas coordinates).</summary>
-		public Region SenseArea = new Region(Rectangle.Empty);
+		public GraphicsPath SenseArea = new GraphicsPath();
 
 		/// <summary>The mouse is over the jig.</summary>
 		public bool Sensed;

@@ -212,7 +212,7 @@ namespace ICM.Processing
         public Process Process { get; private set; }
 
         /// <summary>
-        /// The program that runs one job: appSettings "ICM.JobProgram" (default ICM.exe beside this program) with
+        /// The program that runs one job: appSettings "ICM.JobProgram" (default ICM.exe; relative to this program's folder) with
         /// the arguments "ICM.JobArguments" (default "{0}", the job ID); a value set here wins.
         /// </summary>
         public static string JobProgram
@@ -221,8 +221,12 @@ namespace ICM.Processing
             get
             {
                 string p = _jobProgram ?? ConfigurationManager.AppSettings["ICM.JobProgram"];
+                string folder = Path.GetDirectoryName(Assembly.GetEntryAssembly() != null ? Assembly.GetEntryAssembly().Location : typeof(ProcessJob).Assembly.Location);
                 if (string.IsNullOrEmpty(p))
-                    p = Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly() != null ? Assembly.GetEntryAssembly().Location : typeof(ProcessJob).Assembly.Location), "ICM.exe");
+                    p = "ICM.exe";
+                // A relative path is taken from this program's folder.
+                if (!Path.IsPathRooted(p) && File.Exists(Path.Combine(folder, p)))
+                    p = Path.GetFullPath(Path.Combine(folder, p));
                 return p;
             }
         }
