@@ -13,6 +13,7 @@ CREATE EXTENSION IF NOT EXISTS citext SCHEMA sys;
 
 CREATE OR REPLACE FUNCTION sys.newid() RETURNS uuid LANGUAGE sql VOLATILE AS 'SELECT gen_random_uuid()';
 CREATE OR REPLACE FUNCTION sys.getdate() RETURNS timestamp(3) LANGUAGE sql VOLATILE AS 'SELECT clock_timestamp()::timestamp(3)';
+CREATE OR REPLACE FUNCTION sys.scope_identity() RETURNS numeric LANGUAGE sql VOLATILE AS 'SELECT lastval()';
 CREATE OR REPLACE FUNCTION sys.object_id(name text, kind text DEFAULT NULL) RETURNS int LANGUAGE sql STABLE AS $f$
   WITH n AS (SELECT translate(name, '[]""', '') AS fullname),
        p AS (SELECT regexp_replace(fullname, '^.*\.', '') AS obj,

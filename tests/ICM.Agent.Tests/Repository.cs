@@ -52,14 +52,6 @@ namespace ICM.Agent.Tests
                 foreach (string t in tables)
                     new SqlCommand("DROP TABLE [" + t.Replace("]", "]]") + "]", cn).ExecuteNonQuery();
             }
-            // The stand-in does not translate SCOPE_IDENTITY() (read by the LLBLGen runtime): made in the catalogue's database.
-            NpgsqlConnectionStringBuilder b = new NpgsqlConnectionStringBuilder(pg);
-            b.Database = Catalog;
-            using (NpgsqlConnection cn = new NpgsqlConnection(b.ConnectionString))
-            {
-                cn.Open();
-                new NpgsqlCommand("CREATE OR REPLACE FUNCTION sys.scope_identity() RETURNS numeric LANGUAGE sql VOLATILE AS 'SELECT lastval()'", cn).ExecuteNonQuery();
-            }
             DbUtils.CreateRepository();
             DbUtils.ClearAllInstances();
         }

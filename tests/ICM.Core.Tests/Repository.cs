@@ -55,23 +55,7 @@ namespace ICM.Core.Tests
                 foreach (string t in tables)
                     new SqlCommand("DROP TABLE [" + t.Replace("]", "]]") + "]", cn).ExecuteNonQuery();
             }
-            ScopeIdentity(pg);
             DbUtils.CreateRepository();
-        }
-
-        /// <summary>
-        /// Work-around for the stand-in, which does not translate SCOPE_IDENTITY() yet (the LLBLGen runtime reads new
-        /// identity values with it): the function is made in the test catalogue's PostgreSQL database.
-        /// </summary>
-        static void ScopeIdentity(string pg)
-        {
-            NpgsqlConnectionStringBuilder b = new NpgsqlConnectionStringBuilder(pg);
-            b.Database = Catalog;
-            using (NpgsqlConnection cn = new NpgsqlConnection(b.ConnectionString))
-            {
-                cn.Open();
-                new NpgsqlCommand("CREATE OR REPLACE FUNCTION sys.scope_identity() RETURNS numeric LANGUAGE sql VOLATILE AS 'SELECT lastval()'", cn).ExecuteNonQuery();
-            }
         }
 
         public void Dispose()

@@ -422,7 +422,8 @@ namespace ICM
         /// </summary>
         static ContextHelpComponent()
         {
-            HtmlAgilityPack.HtmlDocument.PreParseDocument = PreParseDocument;
+            // The served HtmlAgilityPack runs a document's ParseExecuting before it parses; DefaultBuilder sets it on every new document.
+            HtmlAgilityPack.HtmlDocument.DefaultBuilder = document => document.ParseExecuting = PreParseDocument;
         }
 
         private HtmlDocument _htmlTTdoc; 
@@ -431,7 +432,7 @@ namespace ICM
 
         private static void PreParseDocument(HtmlDocument document)
         {
-            document._text = document._text.Replace("{base href}", Core.Settings.DocBaseUrl);
+            document.Text = document.Text.Replace("{base href}", Core.Settings.DocBaseUrl);
         }
 
         /// <summary>
@@ -493,7 +494,6 @@ namespace ICM
 
                 var docResults = new HtmlDocument();
                 docResults.OptionUseIdAttribute = true;
-                var nodes = docResults._nodesid;
 
                 HtmlNode htmlNode = docResults.DocumentNode.AppendChild(new HtmlNode(HtmlNodeType.Element, docResults, -1) { Name = "html" });
                 // Every tooltip reuses the source head so that its styles carry over, and gets an

@@ -91,10 +91,10 @@ namespace ICM
 			ScheduleLogEntity logEnt = new ScheduleLogEntity();
 			logEnt.Start = DateTime.Now;
 			logEnt.JobID = jobID;
-			logEnt.Save(true);
 			int result;
 			try
 			{
+				logEnt.Save(true);
 				Performer performer = new Performer(new Context(Context.DoProgress));
 				performer.VisualLog = delegate (string message, LogType type)
 				{
@@ -115,8 +115,12 @@ namespace ICM
 			}
 			finally
 			{
-				logEnt.Stop = DateTime.Now;
-				logEnt.Save(true);
+				// A log row that could not be written is not written again.
+				if (!logEnt.IsNew)
+				{
+					logEnt.Stop = DateTime.Now;
+					logEnt.Save(true);
+				}
 			}
 			return result;
 		}

@@ -651,6 +651,7 @@ namespace java.io
         public File(string path) { if (path == null) throw new NullPointerException(); this.path = Normalize(path); }
         public File(string parent, string child) : this(parent == null ? child : (parent.Length == 0 ? separator : Normalize(parent).TrimEnd(separatorChar) + separator) + child) { }
         public File(File parent, string child) : this(parent?.path, child) { }
+        protected File(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) { path = info.GetString("path"); }
         private static string Normalize(string p)
         {
             p = p.Replace(separatorChar == '/' ? '\\' : '/', separatorChar);

@@ -284,6 +284,7 @@ namespace java.lang
         public static readonly Class TYPE = Class.FromType(typeof(short));
         private readonly short value;
         public Short(short v) { value = v; }
+        public Short(string s) { value = parseShort(s); }
         public override int intValue() => value;
         public override long longValue() => value;
         public override float floatValue() => value;
@@ -300,6 +301,7 @@ namespace java.lang
         public static readonly Class TYPE = Class.FromType(typeof(byte));
         private readonly byte value;
         public Byte(byte v) { value = v; }
+        public Byte(string s) { value = (byte)checked((sbyte)Integer.parseInt(s)); }
         public override int intValue() => (sbyte)value;
         public override long longValue() => (sbyte)value;
         public override float floatValue() => (sbyte)value;
@@ -335,11 +337,21 @@ namespace java.lang
             double a = global::System.Math.Abs(d);
             if (a != 0 && (a < 1e-3 || a >= 1e7))
             {
-                string s = d.ToString("R", CultureInfo.InvariantCulture);
+                // Java form: one digit before the point, shortest digits, "E" and the exponent.
+                string s = a.ToString("R", CultureInfo.InvariantCulture);
                 int e = s.IndexOf('E');
-                string mant = e < 0 ? s : s.Substring(0, e), exp = e < 0 ? "0" : s.Substring(e + 1).TrimStart('+');
-                if (mant.IndexOf('.') < 0) mant += ".0";
-                return mant + "E" + exp;
+                string mant = e < 0 ? s : s.Substring(0, e);
+                int exp = e < 0 ? 0 : int.Parse(s.Substring(e + 1), CultureInfo.InvariantCulture);
+                int dot = mant.IndexOf('.');
+                string digits = dot < 0 ? mant : mant.Remove(dot, 1);
+                int pointPos = dot < 0 ? mant.Length : dot;
+                int lead = 0;
+                while (lead < digits.Length - 1 && digits[lead] == '0') lead++;
+                digits = digits.Substring(lead);
+                exp += pointPos - lead - 1;
+                digits = digits.TrimEnd('0');
+                if (digits.Length == 0) digits = "0";
+                return (d < 0 ? "-" : "") + digits[0] + "." + (digits.Length > 1 ? digits.Substring(1) : "0") + "E" + exp.ToString(CultureInfo.InvariantCulture);
             }
             string r = d.ToString("R", CultureInfo.InvariantCulture);
             return r.IndexOf('.') < 0 && r.IndexOf('E') < 0 ? r + ".0" : r;
@@ -368,6 +380,7 @@ namespace java.lang
         private readonly float value;
         public Float(float v) { value = v; }
         public Float(double v) { value = (float)v; }
+        public Float(string s) { value = parseFloat(s); }
         public override int intValue() => IKVM.Runtime.ByteCodeHelper.f2i(value);
         public override long longValue() => IKVM.Runtime.ByteCodeHelper.f2l(value);
         public override float floatValue() => value;

@@ -132,6 +132,7 @@ namespace java.util
         public Hashtable() { map = new Dictionary<object, object>(); }
         public Hashtable(int capacity) { if (capacity < 0) throw new IllegalArgumentException("Illegal Capacity: " + capacity); map = new Dictionary<object, object>(capacity); }
         public Hashtable(int capacity, float loadFactor) : this(capacity) { }
+        protected Hashtable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() { ikvm.@internal.Serialization.readObject(this, info); }
         public override int size() { lock (this) return map.Count; }
         public override bool isEmpty() { lock (this) return map.Count == 0; }
         public override object get(object key) { if (key == null) throw new NullPointerException(); lock (this) return map.TryGetValue(key, out var v) ? v : null; }

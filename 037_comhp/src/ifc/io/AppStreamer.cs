@@ -429,7 +429,7 @@ namespace com.hp.ifc.io
                     try
                     {
                         java.io.ByteArrayOutputStream stream1 = new java.io.ByteArrayOutputStream();
-                        kv stream2 = new kv((java.io.OutputStream)stream1);
+                        FilteringObjectOutputStream stream2 = new FilteringObjectOutputStream((java.io.OutputStream)stream1);
                         stream2.writeObject(obj);
                         stream2.flush();
                         iads.writeByte(76);

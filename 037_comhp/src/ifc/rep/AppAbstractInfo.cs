@@ -6,7 +6,7 @@ namespace com.hp.ifc.rep
 	[global::System.Serializable]
 	public abstract class AppAbstractInfo : global::java.lang.Object, IAppInfo
 	{
-		private global::com.hp.ifc.types.AppOID id;
+		protected internal global::com.hp.ifc.types.AppOID id;
 
 		protected AppAbstractInfo()
 		{

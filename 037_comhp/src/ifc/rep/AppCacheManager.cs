@@ -527,7 +527,6 @@ namespace com.hp.ifc.rep
 			}
 			try
 			{
-				com.hp.ifc.io.AppFile.afl();
 				string[] input = new com.hp.ifc.io.AppFile(com.hp.ifc.sys.AppSystem.getCacheFolder()).list();
 
 				if (input != null)

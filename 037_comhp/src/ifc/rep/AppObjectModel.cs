@@ -101,7 +101,7 @@ namespace com.hp.ifc.rep {
             // Locking the class object uses the same monitor as the synchronized helpers, so the
             // nested locks in bootstrap, initialize and setRedundantInfo re-enter rather than
             // block.
-            Class class1 = ClassLiteral < AppObjectModel > .Value;
+            Class class1 = IKVM.Runtime.ClassLiteral < AppObjectModel > .Value;
             lock (class1) {
                 // Attribute types load first, then the data-mapping model refreshes, and only then
                 // are entities and attributes rebuilt.
@@ -197,10 +197,9 @@ namespace com.hp.ifc.rep {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Modifiers(Modifiers.Static | Modifiers.Synchronized)]
         internal static void bootstrap() {
-            Class class1 = ClassLiteral < AppObjectModel > .Value;
+            Class class1 = IKVM.Runtime.ClassLiteral < AppObjectModel > .Value;
             lock (class1) {
                 attributeTypes = (AppAttributeTypeInfo[]) AppRepository.refresh(211, "attrtypes.rep", "com.hp.ifc.bus.AppSrvRepository", "loadAttributeTypes", null);
-                AppHashMap.bjg();
                 indexAttributeTypes = new AppHashMap((Hashtable) AppRepository.buildIndex(attributeTypes));
             }
         }
@@ -208,7 +207,7 @@ namespace com.hp.ifc.rep {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Modifiers(Modifiers.Static | Modifiers.Synchronized)]
         internal static void initialize() {
-            Class class1 = ClassLiteral < AppObjectModel > .Value;
+            Class class1 = IKVM.Runtime.ClassLiteral < AppObjectModel > .Value;
             lock (class1) {
                 cartridges = (AppCartridgeInfo[]) AppRepository.refresh(756350981, "cartridges.rep", "com.hp.ifc.bus.AppSrvRepository", "loadCartridges", null);
                 uiItems = (AppUIItemInfo[]) AppRepository.refresh(210, "uiitems.rep", "com.hp.ifc.bus.AppSrvRepository", "loadUIItems", null);
@@ -216,7 +215,6 @@ namespace com.hp.ifc.rep {
                 // Sorting must come before buildIndex, because the index stores array positions;
                 // sorting afterwards would leave every lookup pointing at the wrong entity.
                 AppArrays.sort(entities);
-                AppHashMap.bjg();
                 indexEntities = new AppHashMap((Hashtable) AppRepository.buildIndex(entities));
                 setRedundantInfo();
             }
@@ -225,7 +223,7 @@ namespace com.hp.ifc.rep {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Synchronized)]
         private static void setRedundantInfo() {
-            Class class1 = ClassLiteral < AppObjectModel > .Value;
+            Class class1 = IKVM.Runtime.ClassLiteral < AppObjectModel > .Value;
             lock (class1) {
                 // These locals shadow the static fields of the same names, which is why the fields
                 // below are qualified with the class name.
@@ -258,9 +256,7 @@ namespace com.hp.ifc.rep {
                 else
                     class4 = attributeInfoClass;
                 AppObjectModel.associations = (AppAttributeInfo[]) (object) hashTable1.getValueList(class4);
-                AppHashMap.bjg();
                 indexAttributes = new AppHashMap((Hashtable) AppRepository.buildIndex(AppObjectModel.attributes));
-                AppHashMap.bjg();
                 indexAssociations = new AppHashMap((Hashtable) AppRepository.buildIndex(AppObjectModel.associations));
             }
         }

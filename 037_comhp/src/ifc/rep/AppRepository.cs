@@ -21,6 +21,16 @@ namespace com.hp.ifc.rep
 			return index;
 		}
 
+		private static readonly global::java.util.Hashtable managers = new global::java.util.Hashtable();
+
+		/// <summary>Registers the info manager that keeps the repository of an entity.</summary>
+		public static void registerManager(global::com.hp.ifc.types.AppOID entityId, AppAbstractInfoManager manager)
+		{
+			if (entityId != null && manager != null) managers.put(entityId, manager);
+		}
+
+		public static AppAbstractInfoManager getManager(global::com.hp.ifc.types.AppOID entityId) => entityId == null ? null : (AppAbstractInfoManager)managers.get(entityId);
+
 		public static object refresh(long entityId, string fileName, string serverClass, string method, object[] args)
 		{
 			string path = global::com.hp.ifc.sys.AppSystem.getCacheFolder() + fileName;

@@ -63,9 +63,9 @@ namespace com.hp.ifc.sys
                 }
                 try
                 {
-                    AppClassManager.AppClassLoader newLoader;
-                    AppClassManager.currentLoader = newLoader = new AppClassManager.AppClassLoader();
-                    AppClassManager.AppClassLoader appClassLoader = newLoader;
+                    AppClassLoader newLoader;
+                    AppClassManager.currentLoader = newLoader = new AppClassLoader();
+                    AppClassLoader appClassLoader = newLoader;
                     return appClassLoader;
                 }
                 catch (Exception ex)
@@ -158,7 +158,7 @@ namespace com.hp.ifc.sys
         public static global::java.lang.Class getClass(string str1, string str2)
         {
             // Each call builds a new loader for str1, which is never cached in currentLoader.
-            AppClassManager.AppClassLoader appClassLoader = new AppClassManager.AppClassLoader(str1);
+            AppClassLoader appClassLoader = new AppClassLoader(str1);
             return appClassLoader.loadClass(str2);
         }
 

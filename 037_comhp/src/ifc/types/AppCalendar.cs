@@ -34,6 +34,30 @@ namespace com.hp.ifc.types
 		{
 		}
 
+		/// <summary>Parses text with the given date format, in the default zone.</summary>
+		public AppCalendar(string text, global::java.text.DateFormat format) : this()
+		{
+			cal.setTime(format.parse(text));
+		}
+
+		/// <summary>Parses text in one of the formats the converted code writes (dotted, ISO, then the locale's).</summary>
+		public AppCalendar(string text) : this()
+		{
+			string[] patterns = { "yyyy.MM.dd.HH.mm.ss", "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd" };
+			foreach (string p in patterns)
+			{
+				try
+				{
+					cal.setTime(new global::java.text.SimpleDateFormat(p).parse(text));
+					return;
+				}
+				catch (global::java.text.ParseException)
+				{
+				}
+			}
+			cal.setTime(global::java.text.DateFormat.getDateInstance().parse(text));
+		}
+
 		/// <summary>From .NET ticks of the wall-clock time in the default zone.</summary>
 		public AppCalendar(long ticks) : this()
 		{

@@ -18,7 +18,7 @@ namespace com.hp.ifc.types
 
 		public virtual long longValue() => oid;
 
-		public virtual long toLong() => oid;
+		public virtual global::java.lang.Long toLong() => new global::java.lang.Long(oid);
 
 		public virtual void load(global::com.hp.ifc.io.IAppDataStream stream)
 		{

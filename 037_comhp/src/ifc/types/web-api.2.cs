@@ -25,7 +25,6 @@ namespace com.hp.ifc.types
 		}
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static AppDate() {
-			global::com.hp.ifc.types.AppAbstractDate.aww();
 		}
 	}
 }

@@ -169,11 +169,43 @@ namespace com.hp.ifc.util
 
 		public static string getStackTraceText(global::System.Exception e) => getStackTrace(e);
 
+		/// <summary>The stack trace of the calling thread.</summary>
+		public static string getStackTraceText() => global::System.Environment.StackTrace;
+
+		/// <summary>Splits at the delimiters; with returnDelims the delimiters come back as tokens too.</summary>
+		public static string[] tokenize(string s, string delims, bool returnDelims)
+		{
+			global::java.util.StringTokenizer st = new global::java.util.StringTokenizer(s, delims, returnDelims);
+			string[] r = new string[st.countTokens()];
+			for (int i = 0; i < r.Length; i++) r[i] = st.nextToken();
+			return r;
+		}
+
+		public static string[] parseStringList(string s, string delims, bool returnDelims) => tokenize(s, delims, returnDelims);
+
+		/// <summary>A SAX input source reading the file.</summary>
+		public static global::org.xml.sax.InputSource toInputSource(global::java.io.File f) =>
+			new global::org.xml.sax.InputSource(new global::java.io.BufferedReader(new global::java.io.FileReader(f)));
+
 		public static int getByteSizeUTF8(string s) => s == null ? 0 : global::System.Text.Encoding.UTF8.GetByteCount(s);
 
 		/// <summary>Converts an OLE automation date (days since 1899-12-30) to a Date.</summary>
 		public static global::java.util.Date doubleToDate(double d) =>
 			new global::java.util.Date((long)global::System.Math.Round((d - 25569.0) * 86400000.0));
+
+		/// <summary>Writes the text to a file (platform encoding), replacing it.</summary>
+		public static void writeToFile(string fileName, global::java.lang.StringBuffer text)
+		{
+			global::java.io.FileWriter w = new global::java.io.FileWriter(fileName);
+			try
+			{
+				w.write(text.toString());
+			}
+			finally
+			{
+				w.close();
+			}
+		}
 
 		public static string[] tokenize(string s, string delims)
 		{

@@ -78,6 +78,20 @@ namespace com.hp.ifc.wf
 
 		public virtual global::com.hp.ifc.util.marshal.recordset.AppRecordset load(global::com.hp.ifc.util.marshal.AppAttributeSelection selection, global::com.hp.ifc.util.marshal.AppWhere where, bool useCache) => load(selection, where);
 
+		/// <summary>Reads records with a grouping selection and aggregate functions.</summary>
+		public virtual global::com.hp.ifc.util.marshal.recordset.AppRecordset load(global::com.hp.ifc.util.marshal.AppAttributeSelection selection, global::com.hp.ifc.util.marshal.AppWhere where,
+			global::com.hp.ifc.util.marshal.AppAttributeSelection groupBy, global::com.hp.ifc.util.marshal.AppMap functions, bool useCache)
+		{
+			global::com.hp.ifc.util.marshal.AppQuery query = new global::com.hp.ifc.util.marshal.AppQuery();
+			global::com.hp.ifc.util.marshal.AppAttributeSelection sel = (global::com.hp.ifc.util.marshal.AppAttributeSelection)selection.clone();
+			sel.merge(getInvisibleSelection());
+			query.setSelectQuery(getID(), sel, withAdded(where));
+			if (groupBy != null) query.setGroupBy(groupBy);
+			if (functions != null) query.setFunction(functions);
+			query.setLocale(session.getLocale());
+			return server().find(session.getID(), query);
+		}
+
 		/// <summary>Counts the records of this entity that match the condition.</summary>
 		public virtual int count(global::com.hp.ifc.util.marshal.AppWhere where, bool useCache)
 		{
@@ -92,6 +106,7 @@ namespace com.hp.ifc.wf
 
 		public virtual IAppEntity open(global::com.hp.ifc.types.AppOID id) => throw noLoader();
 		public virtual IAppEntity open(global::com.hp.ifc.types.AppOID id, global::com.hp.ifc.util.marshal.AppAttributeSelection selection) => throw noLoader();
+		public virtual IAppEntity open(global::com.hp.ifc.types.AppOID id, global::com.hp.ifc.util.marshal.AppAttributeSelection selection, bool copy) => throw noLoader();
 		public virtual IAppEntity open(global::com.hp.ifc.types.AppOID id, global::com.hp.ifc.util.marshal.AppWhere where, global::com.hp.ifc.util.marshal.AppAttributeSelection selection,
 			global::com.hp.ifc.util.marshal.AppAttributeSelection detailSelection, global::com.hp.ifc.util.marshal.AppAttributeValues values, object parent,
 			global::com.hp.ifc.types.AppOID parentAttribute, bool copy, bool locks) => throw noLoader();

@@ -169,7 +169,7 @@ namespace SYVIVO.OIP.Factory
 			List<T> l=new List<T>();
 			string[] objectIDsArr;
 			bool inclAC=objectIDs=="!*";
-			if(objectIDs=="*")
+			if(objectIDs=="*"||inclAC)
 			{
 				objectIDsArr=GetList(typeof(T).Name).ToArray();
 			}

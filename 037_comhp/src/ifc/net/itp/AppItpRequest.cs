@@ -155,7 +155,7 @@ namespace com.hp.ifc.net.itp
                     this.methodIndex = adsx.read();
                     this.args = (object[])adsx.readObject();
                     }
-                    catch (System.Exception ix) {
+                    catch (global::System.Exception ix) {
                         this.args = new object[1] { (object)new AppLoginArguments() };
                     }
                 }

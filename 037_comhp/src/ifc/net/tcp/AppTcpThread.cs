@@ -34,7 +34,7 @@ namespace com.hp.ifc.net.tcp
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void resetTransaction()
         {
-            this.transaction = new AppItpTransaction((java.lang.Thread)this);
+            this.transaction = new AppItpTransaction(this);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -82,7 +82,7 @@ namespace com.hp.ifc.net.tcp
             // A transaction object exists only when metrics are on; the metrics branch below
             // relies on it.
             if (AppTcpThreadPool.logMetrics())
-                this.transaction = new AppItpTransaction((java.lang.Thread)this);
+                this.transaction = new AppItpTransaction(this);
             while (AppTcpThread.keeponrunning)
             {
                 int num = 0;

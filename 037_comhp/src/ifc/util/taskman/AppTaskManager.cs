@@ -69,6 +69,11 @@ namespace com.hp.ifc.util.taskman
             GC.KeepAlive(this);
         }
 
+		// The form without thread-pool settings that the other constructor and the message reader call.
+		public AppTaskManager(global::java.lang.ThreadGroup tg, bool daemonTasks) : this(tg, daemonTasks, null)
+		{
+		}
+
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public AppTaskManager(global::java.lang.ThreadGroup tg, bool daemonTasks, global::java.util.Properties properties)
 		{
