@@ -228,6 +228,10 @@ CREATE TABLE [dbo].[Source] (
 	[Alias] nvarchar(255) NULL,
 	[Description] nvarchar(max) NULL,
 	[Owner] nvarchar(255) NULL,
+	[Left] int NOT NULL DEFAULT ((0)),
+	[Top] int NOT NULL DEFAULT ((0)),
+	[Width] int NOT NULL DEFAULT ((0)),
+	[Height] int NOT NULL DEFAULT ((0)),
 	CONSTRAINT [PK_Source] PRIMARY KEY CLUSTERED ([RowID])
 )
 GO
@@ -265,6 +269,7 @@ CREATE TABLE [dbo].[Functoid] (
 	[ClassName] nvarchar(255) NOT NULL DEFAULT (N''),
 	[Left] int NOT NULL DEFAULT ((0)),
 	[Top] int NOT NULL DEFAULT ((0)),
+	[Width] int NOT NULL DEFAULT ((0)),
 	[Height] int NOT NULL DEFAULT ((0)),
 	[BaseHeight] int NOT NULL DEFAULT ((0)),
 	[ItemHeight] int NOT NULL DEFAULT ((0)),
@@ -275,7 +280,7 @@ GO
 CREATE TABLE [dbo].[ParamValueLiteral] (
 	[RowID] int IDENTITY(1,1) NOT NULL,
 	[FunctoidID] int NOT NULL,
-	[ParamCode] nvarchar(100) NOT NULL DEFAULT (N''),
+	[ParamCode] int NOT NULL DEFAULT ((0)),
 	[Literal] nvarchar(max) NULL,
 	CONSTRAINT [PK_ParamValueLiteral] PRIMARY KEY CLUSTERED ([RowID])
 )
@@ -283,16 +288,16 @@ GO
 CREATE TABLE [dbo].[ParamValueFunctoid] (
 	[RowID] int IDENTITY(1,1) NOT NULL,
 	[FunctoidID] int NOT NULL,
-	[ParamCode] nvarchar(100) NOT NULL DEFAULT (N''),
+	[ParamCode] int NOT NULL DEFAULT ((0)),
 	[ValueFunctoidID] int NOT NULL,
-	[ValueParamCode] nvarchar(100) NULL,
+	[ValueParamCode] int NOT NULL DEFAULT ((0)),
 	CONSTRAINT [PK_ParamValueFunctoid] PRIMARY KEY CLUSTERED ([RowID])
 )
 GO
 CREATE TABLE [dbo].[ParamValueSourceItem] (
 	[RowID] int IDENTITY(1,1) NOT NULL,
 	[FunctoidID] int NOT NULL,
-	[ParamCode] nvarchar(100) NOT NULL DEFAULT (N''),
+	[ParamCode] int NOT NULL DEFAULT ((0)),
 	[SourceItemID] int NOT NULL,
 	CONSTRAINT [PK_ParamValueSourceItem] PRIMARY KEY CLUSTERED ([RowID])
 )

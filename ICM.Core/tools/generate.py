@@ -219,6 +219,8 @@ def main():
              '        protected override EntityBase CreateEntity() { return new %sEntity(); }' % n,
              '        protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }',
              '        public new %sEntity this[int index] { get { return (%sEntity)base[index]; } set { base[index] = value; } }' % (n, n),
+             '        /// <summary>The rows typed (foreach with var gives %sEntity).</summary>' % n,
+             '        public new System.Collections.Generic.IEnumerator<%sEntity> GetEnumerator() { foreach (%sEntity e in (System.Collections.IEnumerable)this) yield return e; }' % (n, n),
              '    }\n}\n']
         write(base + '/CollectionClasses/%sCollection.cs' % n, '\n'.join(c))
     # ---- DDL ----

@@ -138,7 +138,7 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public override string GetDisplayText(object editValue)
         {
-            return editValue == null || editValue == DBNull.Value ? NullText : DisplayFormat.Format(editValue);
+            return editValue == null || editValue == DBNull.Value ? NullText : DisplayFormat.FormatValue(editValue);
         }
     }
 
@@ -371,7 +371,7 @@ namespace DevExpress.XtraEditors
         }
         protected override void Show(object value)
         {
-            string t = value == null || value == DBNull.Value ? "" : Properties.DisplayFormat.Format(value);
+            string t = value == null || value == DBNull.Value ? "" : Properties.DisplayFormat.FormatValue(value);
             if (box.Text != t) box.Text = t;
         }
         public override string Text

@@ -46,8 +46,9 @@ namespace DevExpress.XtraGrid
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
         public bool UseEmbeddedNavigator { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
-        /// <summary>True when the data source is a server-side collection (XPO server mode).</summary>
-        public bool ServerMode { get { return dataSource is DevExpress.Xpo.XPServerCollectionSource; } }
+        bool serverMode;
+        /// <summary>True when set, or when the data source is a server-side collection (XPO server mode).</summary>
+        public bool ServerMode { get { return serverMode || dataSource is DevExpress.Xpo.XPServerCollectionSource; } set { serverMode = value; } }
 
         public BaseView MainView
         {
@@ -544,7 +545,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (c == null) return "";
             string text;
             if (c.ColumnEdit != null) text = c.ColumnEdit.GetDisplayText(value);
-            else text = value == null || value == DBNull.Value ? "" : c.DisplayFormat.Format(value);
+            else text = value == null || value == DBNull.Value ? "" : c.DisplayFormat.FormatValue(value);
             if (CustomColumnDisplayText != null)
             {
                 CustomColumnDisplayTextEventArgs e = new CustomColumnDisplayTextEventArgs(rowHandle, c, value == DBNull.Value ? null : value, text);

@@ -450,7 +450,7 @@ namespace DevExpress.XtraTreeList
             if (c == null) return "";
             object v = GetNodeValue(n, c);
             if (c.ColumnEdit != null) return c.ColumnEdit.GetDisplayText(v);
-            return v == null || v == DBNull.Value ? "" : c.Format.Format(v);
+            return v == null || v == DBNull.Value ? "" : c.Format.FormatValue(v);
         }
 
         List<TreeListColumn> VisibleColumns() { return Columns.Cast<TreeListColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList(); }

@@ -24,13 +24,18 @@ namespace DevExpress.Utils
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
 
-        public string Format(object value)
+        /// <summary>The provider that formats the values (a custom formatter is asked first).</summary>
+        public IFormatProvider Format { get; set; }
+
+        public string FormatValue(object value)
         {
             if (value == null || value == DBNull.Value) return "";
-            if (FormatType == FormatType.None || string.IsNullOrEmpty(FormatString)) return Convert.ToString(value);
+            ICustomFormatter cf = Format == null ? null : Format.GetFormat(typeof(ICustomFormatter)) as ICustomFormatter;
+            if (cf != null) return cf.Format(FormatString, value, Format);
+            if (FormatType == FormatType.None || string.IsNullOrEmpty(FormatString)) return Convert.ToString(value, Format);
             IFormattable f = value as IFormattable;
-            if (f == null) return Convert.ToString(value);
-            return FormatString.Contains("{") ? string.Format(FormatString, value) : f.ToString(FormatString, null);
+            if (f == null) return Convert.ToString(value, Format);
+            return FormatString.Contains("{") ? string.Format(Format, FormatString, value) : f.ToString(FormatString, Format);
         }
     }
 

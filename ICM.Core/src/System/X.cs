@@ -34,7 +34,7 @@ namespace System
         }
 
         /// <summary>Writes the values of the bound controls in the control (and its children) to their data sources.</summary>
-        public static void EndEdit(Control control)
+        public static void EndEdit(this Control control)
         {
             if (control == null) return;
             EndEdibriteTro(control);
@@ -47,6 +47,13 @@ namespace System
         {
             foreach (Binding b in control.DataBindings)
                 b.WriteValue();
+        }
+
+        /// <summary>The row object shown at the row handle in the grid's main view; null for no row.</summary>
+        public static object RowData(this GridControl grid, int rowHandle)
+        {
+            ColumnView view = grid.MainView as ColumnView;
+            return view == null ? null : view.GetRow(rowHandle);
         }
 
         /// <summary>Ends the edit in the grid's focused view (the edited value is posted to its row).</summary>

@@ -24,6 +24,7 @@ namespace ICM.GUILibrary
 		public DiagramDesigner(DiagramEntity diagram) : this()
 		{
 			Diagram = diagram;
+			diagram.Designer = this;
 		}
 
 		public override TaskEntity TaskObject

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new CategoryEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new CategoryEntity this[int index] { get { return (CategoryEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives CategoryEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<CategoryEntity> GetEnumerator() { foreach (CategoryEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

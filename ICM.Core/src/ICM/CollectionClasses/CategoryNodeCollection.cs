@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new CategoryNodeEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new CategoryNodeEntity this[int index] { get { return (CategoryNodeEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives CategoryNodeEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<CategoryNodeEntity> GetEnumerator() { foreach (CategoryNodeEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new CategoryTypeEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new CategoryTypeEntity this[int index] { get { return (CategoryTypeEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives CategoryTypeEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<CategoryTypeEntity> GetEnumerator() { foreach (CategoryTypeEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

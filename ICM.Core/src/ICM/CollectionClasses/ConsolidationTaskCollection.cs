@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new ConsolidationTaskEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new ConsolidationTaskEntity this[int index] { get { return (ConsolidationTaskEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives ConsolidationTaskEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<ConsolidationTaskEntity> GetEnumerator() { foreach (ConsolidationTaskEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new CustomActionEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new CustomActionEntity this[int index] { get { return (CustomActionEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives CustomActionEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<CustomActionEntity> GetEnumerator() { foreach (CustomActionEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new CustomImportFieldEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new CustomImportFieldEntity this[int index] { get { return (CustomImportFieldEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives CustomImportFieldEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<CustomImportFieldEntity> GetEnumerator() { foreach (CustomImportFieldEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

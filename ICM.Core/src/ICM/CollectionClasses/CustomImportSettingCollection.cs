@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new CustomImportSettingEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new CustomImportSettingEntity this[int index] { get { return (CustomImportSettingEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives CustomImportSettingEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<CustomImportSettingEntity> GetEnumerator() { foreach (CustomImportSettingEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

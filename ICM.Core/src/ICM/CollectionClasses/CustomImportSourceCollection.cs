@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new CustomImportSourceEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new CustomImportSourceEntity this[int index] { get { return (CustomImportSourceEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives CustomImportSourceEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<CustomImportSourceEntity> GetEnumerator() { foreach (CustomImportSourceEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new CustomSourceEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new CustomSourceEntity this[int index] { get { return (CustomSourceEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives CustomSourceEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<CustomSourceEntity> GetEnumerator() { foreach (CustomSourceEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new DataSourceEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new DataSourceEntity this[int index] { get { return (DataSourceEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives DataSourceEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<DataSourceEntity> GetEnumerator() { foreach (DataSourceEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

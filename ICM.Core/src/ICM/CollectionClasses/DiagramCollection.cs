@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new DiagramEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new DiagramEntity this[int index] { get { return (DiagramEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives DiagramEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<DiagramEntity> GetEnumerator() { foreach (DiagramEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

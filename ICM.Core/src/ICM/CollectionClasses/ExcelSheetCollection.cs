@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new ExcelSheetEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new ExcelSheetEntity this[int index] { get { return (ExcelSheetEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives ExcelSheetEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<ExcelSheetEntity> GetEnumerator() { foreach (ExcelSheetEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new ExcelSourceEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new ExcelSourceEntity this[int index] { get { return (ExcelSourceEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives ExcelSourceEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<ExcelSourceEntity> GetEnumerator() { foreach (ExcelSourceEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new FunctoidEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new FunctoidEntity this[int index] { get { return (FunctoidEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives FunctoidEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<FunctoidEntity> GetEnumerator() { foreach (FunctoidEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

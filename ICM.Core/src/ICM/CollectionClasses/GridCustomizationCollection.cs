@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new GridCustomizationEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new GridCustomizationEntity this[int index] { get { return (GridCustomizationEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives GridCustomizationEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<GridCustomizationEntity> GetEnumerator() { foreach (GridCustomizationEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

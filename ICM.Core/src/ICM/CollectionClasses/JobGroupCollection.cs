@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new JobGroupEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new JobGroupEntity this[int index] { get { return (JobGroupEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives JobGroupEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<JobGroupEntity> GetEnumerator() { foreach (JobGroupEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new JobGroupItemEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new JobGroupItemEntity this[int index] { get { return (JobGroupItemEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives JobGroupItemEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<JobGroupItemEntity> GetEnumerator() { foreach (JobGroupItemEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

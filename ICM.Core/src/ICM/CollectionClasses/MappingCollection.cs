@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new MappingEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new MappingEntity this[int index] { get { return (MappingEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives MappingEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<MappingEntity> GetEnumerator() { foreach (MappingEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new MappingLinkEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new MappingLinkEntity this[int index] { get { return (MappingLinkEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives MappingLinkEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<MappingLinkEntity> GetEnumerator() { foreach (MappingLinkEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new OutputEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new OutputEntity this[int index] { get { return (OutputEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives OutputEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<OutputEntity> GetEnumerator() { foreach (OutputEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

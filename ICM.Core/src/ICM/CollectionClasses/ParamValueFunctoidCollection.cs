@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new ParamValueFunctoidEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new ParamValueFunctoidEntity this[int index] { get { return (ParamValueFunctoidEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives ParamValueFunctoidEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<ParamValueFunctoidEntity> GetEnumerator() { foreach (ParamValueFunctoidEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new ParamValueLiteralEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new ParamValueLiteralEntity this[int index] { get { return (ParamValueLiteralEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives ParamValueLiteralEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<ParamValueLiteralEntity> GetEnumerator() { foreach (ParamValueLiteralEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

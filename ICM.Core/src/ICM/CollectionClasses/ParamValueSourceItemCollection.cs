@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new ParamValueSourceItemEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new ParamValueSourceItemEntity this[int index] { get { return (ParamValueSourceItemEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives ParamValueSourceItemEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<ParamValueSourceItemEntity> GetEnumerator() { foreach (ParamValueSourceItemEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new ScheduleJobEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new ScheduleJobEntity this[int index] { get { return (ScheduleJobEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives ScheduleJobEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<ScheduleJobEntity> GetEnumerator() { foreach (ScheduleJobEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new ScheduleLogEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new ScheduleLogEntity this[int index] { get { return (ScheduleLogEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives ScheduleLogEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<ScheduleLogEntity> GetEnumerator() { foreach (ScheduleLogEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new ScheduleLogItemEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new ScheduleLogItemEntity this[int index] { get { return (ScheduleLogItemEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives ScheduleLogItemEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<ScheduleLogItemEntity> GetEnumerator() { foreach (ScheduleLogItemEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

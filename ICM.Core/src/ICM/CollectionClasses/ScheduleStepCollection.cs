@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new ScheduleStepEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new ScheduleStepEntity this[int index] { get { return (ScheduleStepEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives ScheduleStepEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<ScheduleStepEntity> GetEnumerator() { foreach (ScheduleStepEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

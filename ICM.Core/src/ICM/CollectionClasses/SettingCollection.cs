@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new SettingEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new SettingEntity this[int index] { get { return (SettingEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives SettingEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<SettingEntity> GetEnumerator() { foreach (SettingEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new SettingGroupEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new SettingGroupEntity this[int index] { get { return (SettingGroupEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives SettingGroupEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<SettingGroupEntity> GetEnumerator() { foreach (SettingGroupEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new SolutionEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new SolutionEntity this[int index] { get { return (SolutionEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives SolutionEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<SolutionEntity> GetEnumerator() { foreach (SolutionEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new SourceEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new SourceEntity this[int index] { get { return (SourceEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives SourceEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<SourceEntity> GetEnumerator() { foreach (SourceEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

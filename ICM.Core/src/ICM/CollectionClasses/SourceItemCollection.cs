@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new SourceItemEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new SourceItemEntity this[int index] { get { return (SourceItemEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives SourceItemEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<SourceItemEntity> GetEnumerator() { foreach (SourceItemEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new SourceRelationEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new SourceRelationEntity this[int index] { get { return (SourceRelationEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives SourceRelationEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<SourceRelationEntity> GetEnumerator() { foreach (SourceRelationEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new SourceSourceEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new SourceSourceEntity this[int index] { get { return (SourceSourceEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives SourceSourceEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<SourceSourceEntity> GetEnumerator() { foreach (SourceSourceEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

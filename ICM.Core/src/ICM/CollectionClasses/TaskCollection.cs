@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new TaskEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new TaskEntity this[int index] { get { return (TaskEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives TaskEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<TaskEntity> GetEnumerator() { foreach (TaskEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new TaskOutputEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new TaskOutputEntity this[int index] { get { return (TaskOutputEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives TaskOutputEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<TaskOutputEntity> GetEnumerator() { foreach (TaskOutputEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new UnionEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new UnionEntity this[int index] { get { return (UnionEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives UnionEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<UnionEntity> GetEnumerator() { foreach (UnionEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new UnionItemEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new UnionItemEntity this[int index] { get { return (UnionItemEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives UnionItemEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<UnionItemEntity> GetEnumerator() { foreach (UnionItemEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

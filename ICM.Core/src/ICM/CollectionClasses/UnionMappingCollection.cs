@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new UnionMappingEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new UnionMappingEntity this[int index] { get { return (UnionMappingEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives UnionMappingEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<UnionMappingEntity> GetEnumerator() { foreach (UnionMappingEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

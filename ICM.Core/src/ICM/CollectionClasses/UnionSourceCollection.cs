@@ -16,5 +16,7 @@ namespace ICM.CollectionClasses
         protected override EntityBase CreateEntity() { return new UnionSourceEntity(); }
         protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
         public new UnionSourceEntity this[int index] { get { return (UnionSourceEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives UnionSourceEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<UnionSourceEntity> GetEnumerator() { foreach (UnionSourceEntity e in (System.Collections.IEnumerable)this) yield return e; }
     }
 }

@@ -89,4 +89,19 @@ namespace ICM.Core
         Byte,
         Guid
     }
+
+    /// <summary>One parameter of a functoid: its place (ParamCode) in the function's parameters.</summary>
+    public class FunctoidParam
+    {
+        public ICM.EntityClasses.FunctoidEntity Functoid;
+        public string GroupName;
+        public string Name;
+        public int ParamCode;
+    }
+
+    /// <summary>Something kept in order among its siblings (job groups and their items).</summary>
+    public interface IOrder
+    {
+        int OrderNr { get; set; }
+    }
 }

@@ -20,6 +20,22 @@ namespace ICM.Datasource
         ORACLE = 3,
         ORACLE_OPTIMIZED = 4
     }
+}
+
+namespace ICM
+{
+    /// <summary>The data source kinds the designer tests for (DataSourceEntity.DataSourceType values).</summary>
+    public static class DataSourceType
+    {
+        /// <summary>A task reading the tables other tasks of its solution imported (the ICM data source).</summary>
+        public const int Task = (int)ICM.Datasource.EnumDataSourceType.ICM_DATA;
+        /// <summary>HP Service Desk (no data source kind of it in this build: no data source has this value).</summary>
+        public const int ServiceDesk = 5;
+    }
+}
+
+namespace ICM.Datasource
+{
 
     /// <summary>The options of a data source: a connection string of Name=Value pairs.</summary>
     public class ConnectionStringHelper : DbConnectionStringBuilder

@@ -65,7 +65,7 @@ namespace ICM.EntityClasses
                 else
                 {
                     if (!value.IsNew) ExcelSourceID = value.RowID;
-                    if (!value.ExcelSheet.Contains(this)) value.ExcelSheet.Add(this);
+                    if (!value.Sheets.Contains(this)) value.Sheets.Add(this);
                 }
             }
         }

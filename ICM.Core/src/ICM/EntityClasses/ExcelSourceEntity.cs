@@ -18,7 +18,7 @@ namespace ICM.EntityClasses
     public abstract partial class ExcelSourceEntityBase : EntityBase
     {
         TaskEntity _task;
-        ExcelSheetCollection _excelSheet;
+        ExcelSheetCollection _sheets;
 
         protected ExcelSourceEntityBase() : base("ExcelSourceEntity", EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ExcelSourceEntity)) { }
         public static ExcelSourceRelations Relations { get { return new ExcelSourceRelations(); } }
@@ -66,16 +66,16 @@ namespace ICM.EntityClasses
             }
         }
         [Browsable(false)]
-        public virtual ExcelSheetCollection ExcelSheet
+        public virtual ExcelSheetCollection Sheets
         {
             get
             {
-                if (_excelSheet == null)
+                if (_sheets == null)
                 {
-                    _excelSheet = new ExcelSheetCollection();
-                    if (!IsNew) _excelSheet.GetMulti(PredicateFactory.CompareValue(ExcelSheetFieldIndex.ExcelSourceID, ComparisonOperator.Equal, RowID));
+                    _sheets = new ExcelSheetCollection();
+                    if (!IsNew) _sheets.GetMulti(PredicateFactory.CompareValue(ExcelSheetFieldIndex.ExcelSourceID, ComparisonOperator.Equal, RowID));
                 }
-                return _excelSheet;
+                return _sheets;
             }
         }
 
@@ -92,14 +92,14 @@ namespace ICM.EntityClasses
 
         protected override IEnumerable<IEntity> GetDependentRelatedEntities()
         {
-            if (_excelSheet != null) foreach (ExcelSheetEntity related in _excelSheet) { related.ExcelSourceID = RowID; yield return related; }
+            if (_sheets != null) foreach (ExcelSheetEntity related in _sheets) { related.ExcelSourceID = RowID; yield return related; }
             yield break;
         }
 
         public override List<IEntityCollection> GetMemberEntityCollections()
         {
             List<IEntityCollection> list = new List<IEntityCollection>();
-            list.Add(ExcelSheet);
+            list.Add(Sheets);
             return list;
         }
     }

@@ -59,6 +59,11 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<int>(GetCurrentFieldValue((int)FunctoidFieldIndex.Top)); }
             set { SetNewFieldValue((int)FunctoidFieldIndex.Top, value); }
         }
+        public virtual int Width
+        {
+            get { return FieldValue.Get<int>(GetCurrentFieldValue((int)FunctoidFieldIndex.Width)); }
+            set { SetNewFieldValue((int)FunctoidFieldIndex.Width, value); }
+        }
         public virtual int Height
         {
             get { return FieldValue.Get<int>(GetCurrentFieldValue((int)FunctoidFieldIndex.Height)); }

@@ -36,9 +36,9 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<int>(GetCurrentFieldValue((int)ParamValueFunctoidFieldIndex.FunctoidID)); }
             set { SetNewFieldValue((int)ParamValueFunctoidFieldIndex.FunctoidID, value); }
         }
-        public virtual string ParamCode
+        public virtual int ParamCode
         {
-            get { return FieldValue.Get<string>(GetCurrentFieldValue((int)ParamValueFunctoidFieldIndex.ParamCode)); }
+            get { return FieldValue.Get<int>(GetCurrentFieldValue((int)ParamValueFunctoidFieldIndex.ParamCode)); }
             set { SetNewFieldValue((int)ParamValueFunctoidFieldIndex.ParamCode, value); }
         }
         public virtual int ValueFunctoidID
@@ -46,9 +46,9 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<int>(GetCurrentFieldValue((int)ParamValueFunctoidFieldIndex.ValueFunctoidID)); }
             set { SetNewFieldValue((int)ParamValueFunctoidFieldIndex.ValueFunctoidID, value); }
         }
-        public virtual string ValueParamCode
+        public virtual int ValueParamCode
         {
-            get { return FieldValue.Get<string>(GetCurrentFieldValue((int)ParamValueFunctoidFieldIndex.ValueParamCode)); }
+            get { return FieldValue.Get<int>(GetCurrentFieldValue((int)ParamValueFunctoidFieldIndex.ValueParamCode)); }
             set { SetNewFieldValue((int)ParamValueFunctoidFieldIndex.ValueParamCode, value); }
         }
         [Browsable(false)]

@@ -35,9 +35,9 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<int>(GetCurrentFieldValue((int)ParamValueLiteralFieldIndex.FunctoidID)); }
             set { SetNewFieldValue((int)ParamValueLiteralFieldIndex.FunctoidID, value); }
         }
-        public virtual string ParamCode
+        public virtual int ParamCode
         {
-            get { return FieldValue.Get<string>(GetCurrentFieldValue((int)ParamValueLiteralFieldIndex.ParamCode)); }
+            get { return FieldValue.Get<int>(GetCurrentFieldValue((int)ParamValueLiteralFieldIndex.ParamCode)); }
             set { SetNewFieldValue((int)ParamValueLiteralFieldIndex.ParamCode, value); }
         }
         public virtual string Literal

@@ -36,9 +36,9 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<int>(GetCurrentFieldValue((int)ParamValueSourceItemFieldIndex.FunctoidID)); }
             set { SetNewFieldValue((int)ParamValueSourceItemFieldIndex.FunctoidID, value); }
         }
-        public virtual string ParamCode
+        public virtual int ParamCode
         {
-            get { return FieldValue.Get<string>(GetCurrentFieldValue((int)ParamValueSourceItemFieldIndex.ParamCode)); }
+            get { return FieldValue.Get<int>(GetCurrentFieldValue((int)ParamValueSourceItemFieldIndex.ParamCode)); }
             set { SetNewFieldValue((int)ParamValueSourceItemFieldIndex.ParamCode, value); }
         }
         public virtual int SourceItemID

@@ -63,6 +63,26 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<string>(GetCurrentFieldValue((int)SourceFieldIndex.Owner)); }
             set { SetNewFieldValue((int)SourceFieldIndex.Owner, value); }
         }
+        public virtual int Left
+        {
+            get { return FieldValue.Get<int>(GetCurrentFieldValue((int)SourceFieldIndex.Left)); }
+            set { SetNewFieldValue((int)SourceFieldIndex.Left, value); }
+        }
+        public virtual int Top
+        {
+            get { return FieldValue.Get<int>(GetCurrentFieldValue((int)SourceFieldIndex.Top)); }
+            set { SetNewFieldValue((int)SourceFieldIndex.Top, value); }
+        }
+        public virtual int Width
+        {
+            get { return FieldValue.Get<int>(GetCurrentFieldValue((int)SourceFieldIndex.Width)); }
+            set { SetNewFieldValue((int)SourceFieldIndex.Width, value); }
+        }
+        public virtual int Height
+        {
+            get { return FieldValue.Get<int>(GetCurrentFieldValue((int)SourceFieldIndex.Height)); }
+            set { SetNewFieldValue((int)SourceFieldIndex.Height, value); }
+        }
         [Browsable(false)]
         public virtual DiagramEntity Diagram
         {

@@ -323,6 +323,10 @@ namespace ICM.FactoryClasses
                 case SourceFieldIndex.Alias: return new EntityField("Alias", "Source", "Alias", typeof(string), false, false, 4);
                 case SourceFieldIndex.Description: return new EntityField("Description", "Source", "Description", typeof(string), false, false, 5);
                 case SourceFieldIndex.Owner: return new EntityField("Owner", "Source", "Owner", typeof(string), false, false, 6);
+                case SourceFieldIndex.Left: return new EntityField("Left", "Source", "Left", typeof(int), false, false, 7);
+                case SourceFieldIndex.Top: return new EntityField("Top", "Source", "Top", typeof(int), false, false, 8);
+                case SourceFieldIndex.Width: return new EntityField("Width", "Source", "Width", typeof(int), false, false, 9);
+                case SourceFieldIndex.Height: return new EntityField("Height", "Source", "Height", typeof(int), false, false, 10);
             }
             throw new ArgumentOutOfRangeException("fieldIndex");
         }
@@ -376,10 +380,11 @@ namespace ICM.FactoryClasses
                 case FunctoidFieldIndex.ClassName: return new EntityField("ClassName", "Functoid", "ClassName", typeof(string), false, false, 3);
                 case FunctoidFieldIndex.Left: return new EntityField("Left", "Functoid", "Left", typeof(int), false, false, 4);
                 case FunctoidFieldIndex.Top: return new EntityField("Top", "Functoid", "Top", typeof(int), false, false, 5);
-                case FunctoidFieldIndex.Height: return new EntityField("Height", "Functoid", "Height", typeof(int), false, false, 6);
-                case FunctoidFieldIndex.BaseHeight: return new EntityField("BaseHeight", "Functoid", "BaseHeight", typeof(int), false, false, 7);
-                case FunctoidFieldIndex.ItemHeight: return new EntityField("ItemHeight", "Functoid", "ItemHeight", typeof(int), false, false, 8);
-                case FunctoidFieldIndex.MaxParam: return new EntityField("MaxParam", "Functoid", "MaxParam", typeof(int), false, false, 9);
+                case FunctoidFieldIndex.Width: return new EntityField("Width", "Functoid", "Width", typeof(int), false, false, 6);
+                case FunctoidFieldIndex.Height: return new EntityField("Height", "Functoid", "Height", typeof(int), false, false, 7);
+                case FunctoidFieldIndex.BaseHeight: return new EntityField("BaseHeight", "Functoid", "BaseHeight", typeof(int), false, false, 8);
+                case FunctoidFieldIndex.ItemHeight: return new EntityField("ItemHeight", "Functoid", "ItemHeight", typeof(int), false, false, 9);
+                case FunctoidFieldIndex.MaxParam: return new EntityField("MaxParam", "Functoid", "MaxParam", typeof(int), false, false, 10);
             }
             throw new ArgumentOutOfRangeException("fieldIndex");
         }
@@ -390,7 +395,7 @@ namespace ICM.FactoryClasses
             {
                 case ParamValueLiteralFieldIndex.RowID: return new EntityField("RowID", "ParamValueLiteral", "RowID", typeof(int), true, true, 0);
                 case ParamValueLiteralFieldIndex.FunctoidID: return new EntityField("FunctoidID", "ParamValueLiteral", "FunctoidID", typeof(int), false, false, 1);
-                case ParamValueLiteralFieldIndex.ParamCode: return new EntityField("ParamCode", "ParamValueLiteral", "ParamCode", typeof(string), false, false, 2);
+                case ParamValueLiteralFieldIndex.ParamCode: return new EntityField("ParamCode", "ParamValueLiteral", "ParamCode", typeof(int), false, false, 2);
                 case ParamValueLiteralFieldIndex.Literal: return new EntityField("Literal", "ParamValueLiteral", "Literal", typeof(string), false, false, 3);
             }
             throw new ArgumentOutOfRangeException("fieldIndex");
@@ -402,9 +407,9 @@ namespace ICM.FactoryClasses
             {
                 case ParamValueFunctoidFieldIndex.RowID: return new EntityField("RowID", "ParamValueFunctoid", "RowID", typeof(int), true, true, 0);
                 case ParamValueFunctoidFieldIndex.FunctoidID: return new EntityField("FunctoidID", "ParamValueFunctoid", "FunctoidID", typeof(int), false, false, 1);
-                case ParamValueFunctoidFieldIndex.ParamCode: return new EntityField("ParamCode", "ParamValueFunctoid", "ParamCode", typeof(string), false, false, 2);
+                case ParamValueFunctoidFieldIndex.ParamCode: return new EntityField("ParamCode", "ParamValueFunctoid", "ParamCode", typeof(int), false, false, 2);
                 case ParamValueFunctoidFieldIndex.ValueFunctoidID: return new EntityField("ValueFunctoidID", "ParamValueFunctoid", "ValueFunctoidID", typeof(int), false, false, 3);
-                case ParamValueFunctoidFieldIndex.ValueParamCode: return new EntityField("ValueParamCode", "ParamValueFunctoid", "ValueParamCode", typeof(string), false, false, 4);
+                case ParamValueFunctoidFieldIndex.ValueParamCode: return new EntityField("ValueParamCode", "ParamValueFunctoid", "ValueParamCode", typeof(int), false, false, 4);
             }
             throw new ArgumentOutOfRangeException("fieldIndex");
         }
@@ -415,7 +420,7 @@ namespace ICM.FactoryClasses
             {
                 case ParamValueSourceItemFieldIndex.RowID: return new EntityField("RowID", "ParamValueSourceItem", "RowID", typeof(int), true, true, 0);
                 case ParamValueSourceItemFieldIndex.FunctoidID: return new EntityField("FunctoidID", "ParamValueSourceItem", "FunctoidID", typeof(int), false, false, 1);
-                case ParamValueSourceItemFieldIndex.ParamCode: return new EntityField("ParamCode", "ParamValueSourceItem", "ParamCode", typeof(string), false, false, 2);
+                case ParamValueSourceItemFieldIndex.ParamCode: return new EntityField("ParamCode", "ParamValueSourceItem", "ParamCode", typeof(int), false, false, 2);
                 case ParamValueSourceItemFieldIndex.SourceItemID: return new EntityField("SourceItemID", "ParamValueSourceItem", "SourceItemID", typeof(int), false, false, 3);
             }
             throw new ArgumentOutOfRangeException("fieldIndex");

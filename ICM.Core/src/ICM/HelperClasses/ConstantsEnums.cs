@@ -297,6 +297,10 @@ namespace ICM
         Alias,
         Description,
         Owner,
+        Left,
+        Top,
+        Width,
+        Height,
         AmountOfFields
     }
 
@@ -338,6 +342,7 @@ namespace ICM
         ClassName,
         Left,
         Top,
+        Width,
         Height,
         BaseHeight,
         ItemHeight,
