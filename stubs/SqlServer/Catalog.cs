@@ -4,6 +4,10 @@
 namespace SqlServer.StandIn {
 
     static class Catalog {
+        // marks a database that holds this very script's catalogue (kept as the comment of schema sys)
+        public static readonly string Stamp = System.BitConverter.ToString(
+            System.Security.Cryptography.MD5.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes(Script))).Replace("-", "");
+
         public const string Script = @"
 SELECT pg_advisory_xact_lock(7314001);
 CREATE SCHEMA IF NOT EXISTS dbo;

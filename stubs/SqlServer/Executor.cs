@@ -34,13 +34,21 @@ namespace SqlServer.StandIn {
                 c.Open();
                 lock (installed) {
                     if (!installed.Contains(csb.Database)) {
-                        using (var t = c.BeginTransaction())
-                        using (var cmd = new NpgsqlCommand(Catalog.Script, c, t)) {
-                            cmd.ExecuteNonQuery();
+                        // one stand-in at a time, and only where the database lacks this very catalogue: other stand-ins on
+                        // the same database may be reading the catalogue that the script would drop and make again
+                        bool made = false;
+                        using (var t = c.BeginTransaction()) {
+                            new NpgsqlCommand("SELECT pg_advisory_xact_lock(7314001)", c, t).ExecuteNonQuery();
+                            var have = new NpgsqlCommand("SELECT obj_description(oid, 'pg_namespace') FROM pg_namespace WHERE nspname = 'sys'", c, t).ExecuteScalar() as string;
+                            if (have != Catalog.Stamp) {
+                                new NpgsqlCommand(Catalog.Script, c, t).ExecuteNonQuery();
+                                new NpgsqlCommand("COMMENT ON SCHEMA sys IS '" + Catalog.Stamp + "'", c, t).ExecuteNonQuery();
+                                made = true;
+                            }
                             t.Commit();
                         }
                         // the connection knew the types before the script added citext
-                        c.ReloadTypes();
+                        if (made) c.ReloadTypes();
                         installed.Add(csb.Database);
                     }
                 }
