@@ -57,9 +57,9 @@ namespace LicenseManagementTool.Tests
             earlier = new HashSet<Form>(OpenForms());
             var form = new Form1("s");
             form.Show();
-            // Mono may run Load from the message loop: pump until its tabs are there.
+            // Mono may run Load from the message loop: pump until its tab pages are there.
             var end = DateTime.Now.AddSeconds(20);
-            do Application.DoEvents(); while (!form.Controls.OfType<TabControl>().Any() && DateTime.Now < end);
+            do Application.DoEvents(); while (!form.Controls.OfType<TabControl>().Any(t => t.TabPages.Count > 0) && DateTime.Now < end);
             return form;
         }
 
