@@ -39,9 +39,6 @@ namespace SYVIVO.Service.Tests
                     File.Copy(file, to);
                 }
                 SYS.Factory.Init();
-                // SYS's notification thread reads the OIPServer setting once Init has run; the store's cache is not
-                // made for readers and writers at once, so the tests begin after that read.
-                WaitFor(() => SYS.Notifications.LongPollInterval != 0);
                 done = true;
             }
         }
