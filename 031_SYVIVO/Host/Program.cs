@@ -15,7 +15,6 @@ namespace SYVIVO.OIP.Server
 		static int Main(string[] args)
 		{
 			var url = ConfigurationManager.AppSettings["OIPServerUrl"];
-			SYS.Factory.Init();
 			try
 			{
 				SYS.Start();

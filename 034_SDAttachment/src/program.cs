@@ -3,7 +3,7 @@ using System.Collections;
 using System.Linq;
 using System.Reflection;
 using System.IO;
-using LORBEFEN.Core;
+using SYVIVO.Common;
 
 namespace SDAttachment
 {

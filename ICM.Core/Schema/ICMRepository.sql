@@ -138,7 +138,7 @@ GO
 CREATE TABLE [dbo].[Category] (
 	[RowID] int IDENTITY(1,1) NOT NULL,
 	[TaskID] int NOT NULL,
-	[GID] uniqueidentifier NOT NULL DEFAULT (newid()),
+	[GID] nvarchar(34) NOT NULL DEFAULT (N''),
 	[TableNr] int NOT NULL DEFAULT ((0)),
 	[Options] nvarchar(max) NULL,
 	CONSTRAINT [PK_Category] PRIMARY KEY CLUSTERED ([RowID])
@@ -205,7 +205,7 @@ CREATE TABLE [dbo].[MappingLink] (
 	[TargetColumn] nvarchar(255) NULL,
 	[ConditionalColumn] nvarchar(255) NULL,
 	[IsKey] bit NOT NULL DEFAULT ((0)),
-	[Automatic] int NOT NULL DEFAULT ((0)),
+	[Automatic] bit NOT NULL DEFAULT ((0)),
 	[OrderNr] int NOT NULL DEFAULT ((0)),
 	[ShowSource] bit NOT NULL DEFAULT ((0)),
 	[ShowTarget] bit NOT NULL DEFAULT ((0)),
@@ -228,6 +228,9 @@ CREATE TABLE [dbo].[Source] (
 	[Alias] nvarchar(255) NULL,
 	[Description] nvarchar(max) NULL,
 	[Owner] nvarchar(255) NULL,
+	[Filter] nvarchar(max) NULL,
+	[Distinct] bit NOT NULL DEFAULT ((0)),
+	[ServerFilter] bit NOT NULL DEFAULT ((0)),
 	[Left] int NOT NULL DEFAULT ((0)),
 	[Top] int NOT NULL DEFAULT ((0)),
 	[Width] int NOT NULL DEFAULT ((0)),
@@ -250,6 +253,7 @@ CREATE TABLE [dbo].[SourceSource] (
 	[ParentID] int NOT NULL,
 	[ChildID] int NOT NULL,
 	[PrioJoinInd] bit NOT NULL DEFAULT ((0)),
+	[RelationType] int NOT NULL DEFAULT ((0)),
 	CONSTRAINT [PK_SourceSource] PRIMARY KEY CLUSTERED ([RowID])
 )
 GO
@@ -259,6 +263,7 @@ CREATE TABLE [dbo].[SourceRelation] (
 	[ParentItemID] int NOT NULL DEFAULT ((0)),
 	[ChildItemID] int NOT NULL DEFAULT ((0)),
 	[Prio] int NOT NULL DEFAULT ((0)),
+	[Operator] int NOT NULL DEFAULT ((0)),
 	CONSTRAINT [PK_SourceRelation] PRIMARY KEY CLUSTERED ([RowID])
 )
 GO
@@ -388,6 +393,36 @@ CREATE TABLE [dbo].[TaskOutput] (
 	[TaskID] int NOT NULL,
 	[OutputID] int NOT NULL,
 	CONSTRAINT [PK_TaskOutput] PRIMARY KEY CLUSTERED ([RowID])
+)
+GO
+CREATE TABLE [dbo].[MappingAction] (
+	[RowID] int IDENTITY(1,1) NOT NULL,
+	[MappingID] int NOT NULL,
+	CONSTRAINT [PK_MappingAction] PRIMARY KEY CLUSTERED ([RowID])
+)
+GO
+CREATE TABLE [dbo].[ActiveDirectorySource] (
+	[RowID] int IDENTITY(1,1) NOT NULL,
+	[TaskID] int NOT NULL,
+	CONSTRAINT [PK_ActiveDirectorySource] PRIMARY KEY CLUSTERED ([RowID])
+)
+GO
+CREATE TABLE [dbo].[LDAPTask] (
+	[RowID] int IDENTITY(1,1) NOT NULL,
+	[TaskID] int NOT NULL,
+	CONSTRAINT [PK_LDAPTask] PRIMARY KEY CLUSTERED ([RowID])
+)
+GO
+CREATE TABLE [dbo].[LDAPField] (
+	[RowID] int IDENTITY(1,1) NOT NULL,
+	[LDAPTaskID] int NOT NULL,
+	CONSTRAINT [PK_LDAPField] PRIMARY KEY CLUSTERED ([RowID])
+)
+GO
+CREATE TABLE [dbo].[LDAPEntry] (
+	[RowID] int IDENTITY(1,1) NOT NULL,
+	[LDAPTaskID] int NOT NULL,
+	CONSTRAINT [PK_LDAPEntry] PRIMARY KEY CLUSTERED ([RowID])
 )
 GO
 ALTER TABLE [dbo].[ScheduleLogItem] ADD CONSTRAINT [FK_ScheduleLogItem_ScheduleLog] FOREIGN KEY ([LogID]) REFERENCES [dbo].[ScheduleLog] ([JobLogID]) ON DELETE CASCADE

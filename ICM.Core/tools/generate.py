@@ -17,10 +17,12 @@ def parse(path):
             continue
         p = line.split()
         if p[0] == 'entity':
-            cur = {'name': p[1], 'fields': [], 'm1': [], '1n': [], '11': []}
+            cur = {'name': p[1], 'fields': [], 'm1': [], '1n': [], '11': [], 'single': set()}
             ents.append(cur)
         elif p[0] == 'm:1':
             cur['m1'].append((p[1], p[2], p[3]))
+            if 'getsingle' in p[4:]:
+                cur['single'].add(p[1])
         elif p[0] == '1:n':
             cur['1n'].append((p[1], p[2], p[3]))
         elif p[0] == '1:1':
@@ -32,6 +34,8 @@ def parse(path):
     return ents
 
 def cstype(f):
+    if f['type'].startswith('enum:'):
+        return 'ICM.Processing.' + f['type'][5:]
     t = CS[f['type']]
     if f['null'] and f['type'] == 'datetime':
         t = 'DateTime?'
@@ -62,7 +66,7 @@ def main():
         n = e['name']
         s.append('        public static IEntityField Create(%sFieldIndex fieldIndex)\n        {\n            switch (fieldIndex)\n            {' % n)
         for i, f in enumerate(e['fields']):
-            t = cstype(f)
+            t = 'int' if f['type'].startswith('enum:') else cstype(f)
             s.append('                case %sFieldIndex.%s: return new EntityField("%s", "%s", "%s", typeof(%s), %s, %s, %d);' % (
                 n, f['name'], f['name'], n, f['name'], t, 'true' if f['pk'] else 'false', 'true' if f['pk'] else 'false', i))
         s.append('            }\n            throw new ArgumentOutOfRangeException("fieldIndex");\n        }\n')
@@ -126,7 +130,7 @@ def main():
         s.append('        public bool FetchUsingPK(int %s) { return FetchUsingFilter(PredicateFactory.CompareValue(%sFieldIndex.%s, ComparisonOperator.Equal, %s)); }\n' % (k[0].lower() + k[1:], n, k, k[0].lower() + k[1:]))
         for f in e['fields']:
             t = cstype(f)
-            s.append('        public virtual %s %s\n        {\n            get { return FieldValue.Get<%s>(GetCurrentFieldValue((int)%sFieldIndex.%s)); }\n            set { SetNewFieldValue((int)%sFieldIndex.%s, value); }\n        }' % (t, f['name'], t, n, f['name'], n, f['name']))
+            s.append('        public virtual %s %s\n        {\n            get { return FieldValue.Get<%s>(GetCurrentFieldValue((int)%sFieldIndex.%s)); }\n            set { SetNewFieldValue((int)%sFieldIndex.%s, %svalue); }\n        }' % (t, f['name'], t, n, f['name'], n, f['name'], '(int)' if f['type'].startswith('enum:') else ''))
         for prop, tgt, fk in e['m1']:
             v = '_' + prop[0].lower() + prop[1:]
             fkf = next(f for f in e['fields'] if f['name'] == fk)
@@ -158,6 +162,8 @@ def main():
                     clear=('%s = null;' % fk) if fkf['type'] == 'int?' else '',
                     sync=''.join('\n                    if (!value.%s.Contains(this)) value.%s.Add(this);' % (p2, p2)
                                  for p2, t2, fk2 in by[tgt]['1n'] if t2 == n and fk2 == fk)))
+            if prop in e['single']:
+                s.append('        /// <summary>The related %(tgt)sEntity; forceFetch reads it again for the current %(fk)s.</summary>\n        public %(tgt)sEntity GetSingle%(prop)s(bool forceFetch) { if (forceFetch) %(v)s = null; return %(prop)s; }' % dict(tgt=tgt, prop=prop, v=v, fk=fk))
         for prop, tgt, fk in e['1n']:
             v = '_' + prop[0].lower() + prop[1:]
             s.append('''        [Browsable(false)]
@@ -233,14 +239,14 @@ def main():
             if f['pk']:
                 cols.append('\t[%s] int IDENTITY(1,1) NOT NULL' % f['name'])
                 continue
-            t = 'nvarchar(%s)' % f['len'] if f['type'] == 'string' else SQL[f['type']]
+            t = 'nvarchar(%s)' % f['len'] if f['type'] == 'string' else SQL.get(f['type'], 'int')
             fk = any(fk == f['name'] for _, _, fk in e['m1'])
             if f['null']:
                 cols.append('\t[%s] %s NULL' % (f['name'], t))
             elif fk:
                 cols.append('\t[%s] %s NOT NULL' % (f['name'], t))
             else:
-                cols.append('\t[%s] %s NOT NULL DEFAULT %s' % (f['name'], t, '((%s))' % f['default'] if f['default'] else DEF[f['type']]))
+                cols.append('\t[%s] %s NOT NULL DEFAULT %s' % (f['name'], t, '((%s))' % f['default'] if f['default'] else DEF.get(f['type'], '((0))')))
         cols.append('\tCONSTRAINT [PK_%s] PRIMARY KEY CLUSTERED ([%s])' % (n, pk[n]))
         d.append('CREATE TABLE [dbo].[%s] (\n%s\n)\nGO' % (n, ',\n'.join(cols)))
     d.append('ALTER TABLE [dbo].[ScheduleLogItem] ADD CONSTRAINT [FK_ScheduleLogItem_ScheduleLog] FOREIGN KEY ([LogID]) REFERENCES [dbo].[ScheduleLog] ([JobLogID]) ON DELETE CASCADE\nGO')

@@ -399,6 +399,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
         protected override void ApplyProperties() { base.ApplyProperties(); box.ScrollBars = Properties.ScrollBars; box.WordWrap = Properties.WordWrap; }
         public void ScrollToCaret() { box.ScrollToCaret(); }
+        public void Select(int start, int length) { box.Select(start, length); }
     }
 
     /// <summary>A drop-down list over Properties.Items; typing is allowed unless TextEditStyle says otherwise.</summary>

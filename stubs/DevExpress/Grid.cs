@@ -438,11 +438,11 @@ namespace DevExpress.XtraGrid.Views.Base
             object r = GetRow(rowHandle);
             return r is DataRowView ? ((DataRowView)r).Row : r as DataRow;
         }
-        /// <summary>The index of the row in the data source as given (before sorting and filtering).</summary>
+        /// <summary>The index of the row in the data source as given (before sorting and filtering); InvalidRowHandle for no row.</summary>
         public int GetDataSourceRowIndex(int rowHandle)
         {
             object r = GetRow(rowHandle);
-            if (r == null) return -1;
+            if (r == null) return GridControl.InvalidRowHandle;
             if (r is DataRowView) return ((DataRowView)r).Row.Table.Rows.IndexOf(((DataRowView)r).Row);
             return rows.IndexOf(r);
         }

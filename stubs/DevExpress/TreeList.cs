@@ -82,7 +82,9 @@ namespace DevExpress.XtraTreeList.Nodes
         internal object Record { get; }
         public TreeListNode ParentNode { get; internal set; }
         public TreeListNodes Nodes { get; }
-        public bool HasChildren { get { return Nodes.Count > 0; } }
+        bool hasChildren;
+        /// <summary>Whether the node has (or is said to have, when set before its children are added) child nodes.</summary>
+        public bool HasChildren { get { return hasChildren || Nodes.Count > 0; } set { hasChildren = value; } }
         public int Level { get { return ParentNode == null ? 0 : ParentNode.Level + 1; } }
         public object Tag { get; set; }
         public bool Expanded { get { return view.IsExpanded; } set { if (value) view.Expand(); else view.Collapse(); } }

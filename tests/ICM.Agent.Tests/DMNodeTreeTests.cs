@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using Base.Model.ServiceContracts;
 using Base.Service.Services;
+using ICM.Core.Tests;
 using ICM.EntityClasses;
 using ICM_WS.Service.Services;
 using Xunit;

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Net;
+using ICM.Core.Tests;
 using ICM.EntityClasses;
 using Newtonsoft.Json.Linq;
 using ServiceStack.Logging;

@@ -100,7 +100,7 @@ namespace ICM.Core.Tests
             throw new ArgumentException(name);
         }
 
-        /// <summary>A consolidation mapping source → target; links "col" (key "!col", kind "col:2").</summary>
+        /// <summary>A consolidation mapping source → target; links "col" (key "!col", a manual link "col:2").</summary>
         public static MappingEntity Mapping(TaskEntity task, string source, string target, params string[] links)
         {
             ConsolidationTaskEntity ct = task.ConsolidationTask.Count > 0 ? task.ConsolidationTask[0] : null;
@@ -124,7 +124,7 @@ namespace ICM.Core.Tests
                 link.SourceColumn = name;
                 link.TargetColumn = name;
                 link.IsKey = l.StartsWith("!");
-                link.Automatic = l.Contains(":") ? int.Parse(l.Split(':')[1]) : 1;
+                link.Automatic = !l.EndsWith(":2");
                 link.OrderNr = order++;
                 link.Save();
             }

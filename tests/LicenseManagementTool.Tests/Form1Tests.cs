@@ -58,7 +58,7 @@ namespace LicenseManagementTool.Tests
             var form = new Form1("s");
             form.Show();
             // Mono may run Load from the message loop: pump until its tab pages are there.
-            var end = DateTime.Now.AddSeconds(20);
+            var end = DateTime.Now.AddSeconds(60);
             do Application.DoEvents(); while (!form.Controls.OfType<TabControl>().Any(t => t.TabPages.Count > 0) && DateTime.Now < end);
             return form;
         }

@@ -3,6 +3,7 @@ using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using SYVIVO.Service;
 using Xunit;
@@ -38,7 +39,9 @@ namespace SYVIVO.Service.Tests
                     Directory.CreateDirectory(Path.GetDirectoryName(to));
                     File.Copy(file, to);
                 }
-                SYS.Factory.Init();
+                // SYS's type initializer loads the store (its Factory's constructor runs Init()); nothing here
+                // may touch SYS before the copy, as the runtime may run that initializer when it compiles this method.
+                RuntimeHelpers.RunClassConstructor(typeof(SYS).TypeHandle);
                 done = true;
             }
         }

@@ -8,6 +8,7 @@ using System.ServiceModel.Description;
 using System.Text;
 using System.Threading;
 using SYVIVO.ProxyGenerator;
+using SYVIVO.Trigger.Model;
 
 namespace SYVIVO.GenericWS
 {

@@ -27,6 +27,7 @@ using SYVIVO.ExternalWS.Model;
 using SYVIVO.Model;
 using SYVIVO.ProxyGenerator;
 using SYVIVO.Trace;
+using SYVIVO.Trigger.Model;
 
 namespace SYVIVO.GenericWS
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 
-using LORBEFEN.Core;
+using SYVIVO.Common;
 
 namespace SDAttachment.Actions
 {

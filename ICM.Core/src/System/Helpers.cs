@@ -65,14 +65,29 @@ namespace System
             ShowError(ex, "");
         }
 
-        public static void ShowError(Exception ex, string caption)
+        public static void ShowError(this Exception ex, string caption)
         {
             MessageBox.Show(Form.ActiveForm, Procedures.ExceptionInfo(ex), caption == "" ? "Error" : caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>Shows the formatted message for the error (the message already tells what went wrong).</summary>
+        public static void ShowError(Exception ex, string format, params object[] args)
+        {
+            MessageBox.Show(Form.ActiveForm, string.Format(format, args), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         public static void ShowWarning(IWin32Window owner, string message)
         {
             MessageBox.Show(owner, message, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+    }
+
+    /// <summary>Debug output of the designer (trace lines).</summary>
+    public static class d
+    {
+        public static void w(string message)
+        {
+            Trace.WriteLine(message);
         }
     }
 }

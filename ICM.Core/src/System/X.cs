@@ -14,11 +14,15 @@ namespace System
             control.DataBindings.Add(propertyName, dataSource, dataMember, true, DataSourceUpdateMode.OnPropertyChanged);
         }
 
-        /// <summary>Binds control properties to members of one data source: { property, member, property, member ... }.</summary>
-        public static void Bind(object dataSource, Control control, object[] propertiesAndMembers)
+        /// <summary>Binds control properties to members of one data source: { property, member, property, member ... }
+        /// (an empty member is the member of the property's name).</summary>
+        public static void Bind(object dataSource, Control control, params object[] propertiesAndMembers)
         {
             for (int i = 0; i + 1 < propertiesAndMembers.Length; i += 2)
-                control.Bind((string)propertiesAndMembers[i], dataSource, (string)propertiesAndMembers[i + 1]);
+            {
+                string member = (string)propertiesAndMembers[i + 1];
+                control.Bind((string)propertiesAndMembers[i], dataSource, member == "" ? (string)propertiesAndMembers[i] : member);
+            }
         }
 
         /// <summary>Binds control properties: { property, data source, member, property, data source, member ... }.</summary>
@@ -49,6 +53,14 @@ namespace System
                 b.WriteValue();
         }
 
+        /// <summary>Sets a bound property of the control and writes it through its binding to the data source.</summary>
+        public static void SetBoundProp(this Control control, string propertyName, object value)
+        {
+            ComponentModel.TypeDescriptor.GetProperties(control)[propertyName].SetValue(control, value);
+            Binding b = control.DataBindings[propertyName];
+            if (b != null) b.WriteValue();
+        }
+
         /// <summary>The row object shown at the row handle in the grid's main view; null for no row.</summary>
         public static object RowData(this GridControl grid, int rowHandle)
         {
@@ -59,8 +71,16 @@ namespace System
         /// <summary>Ends the edit in the grid's focused view (the edited value is posted to its row).</summary>
         public static void EndGridEdit(this GridControl grid)
         {
+            EndGridEdit(grid, false);
+        }
+
+        /// <summary>Ends the edit in the grid's focused view; closeEditor also closes the open cell editor.</summary>
+        public static void EndGridEdit(this GridControl grid, bool closeEditor)
+        {
             ColumnView view = grid.FocusedView as ColumnView;
-            if (view != null) view.UpdateCurrentRow();
+            if (view == null) return;
+            if (closeEditor) view.CloseEditor();
+            view.UpdateCurrentRow();
         }
     }
 }

@@ -9,6 +9,7 @@ using ICM.DataViewer;
 using ICM.EntityClasses;
 using ICM.NavigationContents;
 using ICM.Processing;
+using ICM.Datasource;
 using ICM.Scripting;
 using SYVIVO.Trace;
 

@@ -48,9 +48,58 @@ namespace ICM.GUILibrary
 		}
 	}
 
-	/// <summary>Opens a task's diagram (its first; a new one when it has none) in a DiagramDesigner.</summary>
-	public class DiagramCreator
+	/// <summary>
+	/// The toolbox entry of the import diagram; opens a task's diagram (its first; a new one when it has none) in a
+	/// DiagramDesigner.
+	/// </summary>
+	public class DiagramCreator : PluginBaseDesignerCreator, ICreator
 	{
+		/// <summary>No part gates the import diagram with a licence module.</summary>
+		public bool IsLicensed()
+		{
+			return true;
+		}
+
+		protected override bool getIsPluginAbstract()
+		{
+			return false;
+		}
+
+		protected override string getDescription()
+		{
+			return "Import from a data source";
+		}
+
+		protected override string getCaption()
+		{
+			return "Diagram";
+		}
+
+		protected override string getInternalName()
+		{
+			return "Diagram";
+		}
+
+		protected override string getCategory()
+		{
+			return cImport;
+		}
+
+		public IPlugin CreatePlugin()
+		{
+			return null;
+		}
+
+		public Type PluginType()
+		{
+			return typeof(IGUIPlugin);
+		}
+
+		public System.Collections.ArrayList Outputs()
+		{
+			return new System.Collections.ArrayList();
+		}
+
 		/// <summary>The task whose diagram is being designed.</summary>
 		public static TaskEntity TaskToEdit;
 

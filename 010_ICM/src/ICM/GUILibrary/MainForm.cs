@@ -63,6 +63,7 @@ namespace ICM.GUILibrary
 			barAdditional = new Bar { BarName = "barAdditional", Text = "Additional", DockCol = 1, DockRow = 0, DockStyle = BarDockStyle.Top };
 			barManager.Bars.Add(barMain);
 			barManager.Bars.Add(barAdditional);
+			AddButton(barMain, "btnNewSolution", "New Solution", NewSolution_ItemClick);
 			AddButton(barMain, "btnOpenSolution", "Open Solution", OpenSolution_ItemClick);
 			AddButton(barMain, "btnSolution", "Solution", (s, e) => GotoSolution());
 			AddButton(barMain, "btnScheduler", "Scheduler", Scheduler_ItemClick);
@@ -78,6 +79,8 @@ namespace ICM.GUILibrary
 				Icon = PartnerIcon;
 			KeyPreview = true;
 			KeyUp += MainForm_KeyUp;
+			// The start: the solution to work on is picked (or, in an empty repository, made) first.
+			Shown += (s, e) => OpenSolution_ItemClick(this, null);
 			ResumeLayout(false);
 		}
 
@@ -150,13 +153,43 @@ namespace ICM.GUILibrary
 			}
 		}
 
+		/// <summary>A new solution: its name (SolutionName), saved in the repository and opened.</summary>
+		void NewSolution_ItemClick(object sender, ItemClickEventArgs e)
+		{
+			SolutionEntity solution = new SolutionEntity();
+			using (SolutionName f = new SolutionName())
+			{
+				if (!f.GetName(solution) || string.IsNullOrEmpty(solution.Name))
+					return;
+			}
+			if (!solution.IsNameAvailable(solution.Name, false))
+			{
+				MessageBox.Show(this, "A solution with this name exists already.", baseCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
+			solution.Save(true);
+			SolutionEntity.ClearSolutions();
+			OpenSolution(solution);
+		}
+
 		void OpenSolution_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			// An empty repository: a new solution at once (Mono disposes a dialog that closes itself in its Load).
+			if (SolutionEntity.Solutions.Count == 0)
+			{
+				NewSolution_ItemClick(sender, e);
+				return;
+			}
+			DialogResult result;
 			using (OpenSolutionsForm f = new OpenSolutionsForm())
 			{
-				if (f.ShowDialog(this) == DialogResult.OK && f.Solution != null)
+				result = f.ShowDialog(this);
+				if (result == DialogResult.OK && f.Solution != null)
 					OpenSolution(f.Solution);
 			}
+			// No: the repository has no solution yet (OpenSolutionsForm_Load), so a new one is made.
+			if (result == DialogResult.No)
+				NewSolution_ItemClick(sender, e);
 		}
 
 		void Scheduler_ItemClick(object sender, ItemClickEventArgs e)

@@ -19,7 +19,10 @@ namespace ICM.GUILibrary
 		{
 		}
 
-		/// <summary>The creators (one instance each) whose PluginType() is the given type.</summary>
+		/// <summary>
+		/// The creators (one instance each) whose PluginType() is the given type and whose licence check (IsLicensed)
+		/// passes: an unlicensed designer is not offered.
+		/// </summary>
 		public List<ICreator> GetPlugins(Type pluginType)
 		{
 			if (creators == null)
@@ -36,7 +39,7 @@ namespace ICM.GUILibrary
 			}
 			List<ICreator> result = new List<ICreator>();
 			foreach (ICreator c in creators)
-				if (c.PluginType() == pluginType)
+				if (c.PluginType() == pluginType && c.IsLicensed())
 					result.Add(c);
 			return result;
 		}

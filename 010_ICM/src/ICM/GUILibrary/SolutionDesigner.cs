@@ -463,7 +463,7 @@ namespace ICM.GUILibrary
                 X.EndEdibriteTro(se.luDataSource);
 
                 TaskEntity task = se.Task;
-                int dataSourceID = task.DataSourceID;
+                int dataSourceID = Convert.ToInt32(task.DataSourceID);
 
                 if (task.DataSource == null || task.DataSource.ConnectionString == "")
                 {

@@ -163,7 +163,7 @@ namespace ICM.GUILibrary
 		const int baseHeight = 4;	// height of half ellipse
 		const int baseLength = 10;	// length of caption-midpoint to line
 
-      private ArrayList m_Regions = new ArrayList();
+      private List<PathTag> m_Regions = new List<PathTag>();
 
       private int _oldDatasourceID;
 
@@ -242,7 +242,7 @@ namespace ICM.GUILibrary
       /// The cache stays valid until the next Move or Resize clears it. Because it is not cleared
       /// when outputs are added or removed, the count can be stale until the element moves.
       /// </summary>
-      public ArrayList Regions()
+      public List<PathTag> Regions()
       {
          // we'll store the regions to memory instead of re-computing them every time we scroll, move,
          // zoom ect... this will use more memory but will make things much faster.
@@ -840,7 +840,7 @@ namespace ICM.GUILibrary
 
 		private void luDataSource_Click(object sender, EventArgs e)
 		{
-            _oldDatasourceID = Task.DataSourceID;
+            _oldDatasourceID = Convert.ToInt32(Task.DataSourceID);
 		}
 
 		public override void GuiClose()

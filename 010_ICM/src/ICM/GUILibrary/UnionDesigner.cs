@@ -341,7 +341,7 @@ namespace ICM.GUILibrary
 				SQLBuilder imp = new SQLBuilder(null);
 				// The generated SQL is shown as text only. On failure the message and any inner
 				// message are logged with whatever text was built.
-				SQLCompleet = imp.RawImportUnion(_union);
+				SQLCompleet = SQLBuilder.RawImportUnion(_union);
 
 				this._feedbackControl.LogText = SQLCompleet;
 			}

@@ -341,7 +341,7 @@ namespace ICM.DataViewer
 
 		public enum Action
 		{
-			Update, Insert, Delete, Exception
+			Update, Insert, Delete, Exception, None
 		}
 	}
 }

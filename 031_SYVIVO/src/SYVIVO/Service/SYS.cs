@@ -330,8 +330,6 @@ namespace SYVIVO.Service
             }
             void NotificationHandler()
             {
-                // This thread starts with SYS itself: the store's types are there only once Factory.Init() has run.
-                Factory.Initialized.WaitOne();
                 var longPollIntervalObj = Factory.LoadObject("Setting", "OIPServer", forceLoad: false);
                 LongPollInterval = longPollIntervalObj.V["Settings"].V["LongPollInterval"].Get<int>("Value");
 
@@ -1855,10 +1853,7 @@ namespace SYVIVO.Service
 
                 LoadAllObjects("SYSType");
                 CheckWorkflowData();
-                Initialized.Set();
             }
-
-            public readonly ManualResetEvent Initialized = new ManualResetEvent(false);
 
             public void Cleanup()
             {

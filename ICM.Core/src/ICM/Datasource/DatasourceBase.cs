@@ -52,6 +52,18 @@ namespace ICM.Datasource
             return ContainsKey(key);
         }
 
+        /// <summary>The option of a key given as an object (the dialogs key options by their controls' Tag).</summary>
+        public object this[object key]
+        {
+            get { return base[key.ToString()]; }
+            set { base[key.ToString()] = value; }
+        }
+
+        public bool Remove(object key)
+        {
+            return base.Remove(key.ToString());
+        }
+
         public ConnectionStringHelper Clone()
         {
             return new ConnectionStringHelper(ConnectionString);
@@ -103,7 +115,7 @@ namespace ICM.Datasource
     }
 
     /// <summary>The fields of a source.</summary>
-    public class DSFields : List<DSField>
+    public class Fields : List<DSField>
     {
         /// <summary>The field of this name (compared without regard to case), or null.</summary>
         public DSField FindField(string name)
@@ -112,19 +124,19 @@ namespace ICM.Datasource
         }
 
         /// <summary>The hierarchical field with this full path, searched through the child fields too, or null.</summary>
-        public DSField FindFullPathField(string fullPath)
+        public HierarchicalField FindFullPathField(string fullPath)
         {
             return Find(this, fullPath);
         }
 
-        static DSField Find(IEnumerable<DSField> fields, string fullPath)
+        static HierarchicalField Find(IEnumerable<DSField> fields, string fullPath)
         {
             foreach (DSField f in fields)
             {
                 HierarchicalField h = f as HierarchicalField;
                 if (h == null) continue;
                 if (string.Compare(h.FullPath, fullPath, true) == 0) return h;
-                DSField found = Find(h.ChildFields, fullPath);
+                HierarchicalField found = Find(h.ChildFields, fullPath);
                 if (found != null) return found;
             }
             return null;
@@ -187,13 +199,13 @@ namespace ICM.Datasource
             Owner = owner;
             Name = name;
             Group = group;
-            Fields = new DSFields();
+            Fields = new Fields();
         }
 
         public string Owner { get; set; }
         public string Name { get; set; }
         public string Group { get; set; }
-        public DSFields Fields { get; private set; }
+        public Fields Fields { get; private set; }
         /// <summary>The catalogue the source comes from.</summary>
         public DSCatalog Catalog { get; set; }
 
@@ -343,6 +355,7 @@ namespace ICM.Datasource
                 if (Info(t).DatasourceTypeID != entity.DataSourceType) continue;
                 DatasourceBase ds = (DatasourceBase)Activator.CreateInstance(t);
                 ds.Entity = entity;
+                ds.SequenceChangeNumber = entity.SequenceChangeNumber;
                 ds.OptionsString = entity.ConnectionString;
                 return ds;
             }
@@ -370,13 +383,26 @@ namespace ICM.Datasource
             return FindDSSource(name, null);
         }
 
-        /// <summary>Keeps the owner of a source when it is one of the allowed owners, else the first allowed one.</summary>
-        public static string FixOwner(DSSource source, DatasourceBase ds, IList allowedOwners)
+        /// <summary>
+        /// Fills allowedOwners with the owners of the data source that hold a source of the diagram source's name; true
+        /// when the source's own owner is not one of them (so it must be changed to one of those).
+        /// </summary>
+        public static bool FixOwner(SourceEntity source, DatasourceBase ds, IList allowedOwners)
         {
-            if (allowedOwners == null || allowedOwners.Count == 0 || allowedOwners.Contains(source.Owner))
-                return source.Owner;
-            return allowedOwners[0].ToString();
+            bool found = false;
+            foreach (string group in ds.SourceGroups)
+                foreach (DSSource s in ds.GetSources(group, null))
+                {
+                    if (string.Compare(s.Name, source.Name, true) != 0) continue;
+                    if (string.Compare(s.Owner ?? "", source.Owner ?? "", true) == 0) found = true;
+                    if (!allowedOwners.Contains(s.Owner)) allowedOwners.Add(s.Owner);
+                }
+            return !found && allowedOwners.Count > 0;
         }
+
+        /// <summary>The SequenceChangeNumber of the data source row this object was made from (a cached object is made
+        /// again when the row's number is higher).</summary>
+        public int SequenceChangeNumber { get; set; }
 
         /// <summary>Writes an entry of the import log (trace output of the program).</summary>
         public static void WriteLog(int eventID, string message, string user, string source)
@@ -480,6 +506,20 @@ namespace ICM.Datasource
             return servers;
         }
 
+        /// <summary>The databases of a server, signed in with the user and password or (integrated) the Windows account.</summary>
+        public static ArrayList GetDatabases(string server, string user, string password, bool integratedSecurity, bool encrypt, bool trustServerCertificate)
+        {
+            SqlConnectionStringBuilder cs = new SqlConnectionStringBuilder { DataSource = server, InitialCatalog = "master", IntegratedSecurity = integratedSecurity };
+            if (!integratedSecurity)
+            {
+                cs.UserID = user ?? "";
+                cs.Password = password ?? "";
+            }
+            if (encrypt) cs.Encrypt = true;
+            if (trustServerCertificate) cs.TrustServerCertificate = true;
+            return GetDatabases(cs.ConnectionString);
+        }
+
         /// <summary>The databases of the server the connection string names.</summary>
         public static ArrayList GetDatabases(string sqlClientConnectionString)
         {
@@ -514,5 +554,102 @@ namespace ICM.Datasource
         public static void PreStartRegisteredActiveXObjects()
         {
         }
+    }
+}
+
+namespace ICM.Datasource
+{
+    /// <summary>A source of a Syllabus Plus data source (this build has no Syllabus Plus data source kind that makes one).</summary>
+    public class SyllabusPlusSource : DSSource
+    {
+        public SyllabusPlusSource(string owner, string name, string group) : base(owner, name, group) { }
+    }
+
+    /// <summary>
+    /// A mail box as a data source, which keeps a session to its server open until Disconnect. This build has no e-mail
+    /// data source kind (no mail connector in the parts), so no data source object is one.
+    /// </summary>
+    public abstract class EmailDatasource : DatasourceBase
+    {
+        public abstract void Disconnect();
+    }
+}
+
+namespace ICM.Datasource.Connector
+{
+    /// <summary>
+    /// A target written through a connector plug-in: it has no catalogue for the designer to read. This build has no
+    /// connector kinds, so no data source object is one.
+    /// </summary>
+    public abstract class CustomTargetConnector : DatasourceBase
+    {
+    }
+}
+
+namespace ICM.Datasource
+{
+    /// <summary>A linked server of the import database's SQL Server: its OLE DB provider.</summary>
+    public class LinkedServerItem
+    {
+        public LinkedServerItem(string name, string provider)
+        {
+            Name = name;
+            Provider = provider;
+        }
+
+        public string Name { get; private set; }
+        public string Provider { get; private set; }
+        public override string ToString() { return Name; }
+    }
+
+    /// <summary>The linked servers defined on the SQL Server of the import database.</summary>
+    public static class LinkedServer
+    {
+        /// <summary>Name → LinkedServerItem, read from the server at each call.</summary>
+        public static Hashtable LinkedServerList
+        {
+            get
+            {
+                Hashtable list = new Hashtable(StringComparer.OrdinalIgnoreCase);
+                using (SqlConnection cn = DataSourceEntity.SqlClientImportConnection)
+                    foreach (DataRow r in ICM.Processing.Job.ExecuteDirectDT(cn, "SELECT name, provider FROM sys.servers WHERE is_linked = 1").Rows)
+                        list[r[0].ToString()] = new LinkedServerItem(r[0].ToString(), r[1].ToString());
+                return list;
+            }
+        }
+    }
+
+    /// <summary>
+    /// An HP Service Desk data source (its catalogue and relations come from the Service Desk web API through a Java
+    /// helper). This build has no Service Desk data source kind, so no data source object is one.
+    /// </summary>
+    public abstract class SDDataSource : DatasourceBase
+    {
+    }
+
+    /// <summary>An HP uCMDB data source. This build has no uCMDB data source kind, so no data source object is one.</summary>
+    public abstract class UCMDBDataSource : DatasourceBase
+    {
+    }
+
+    /// <summary>A relation type of Service Desk: its name, the entities it joins and whether it carries an annotation.</summary>
+    public class SDRelationType
+    {
+        public SDRelationType(string name, string leftEntity, string rightEntity, bool hasGeometry, string annotation)
+        {
+            Name = name;
+            LeftEntity = leftEntity;
+            RightEntity = rightEntity;
+            HasGeometry = hasGeometry;
+            Annotation = annotation;
+        }
+
+        public string Name { get; private set; }
+        public string LeftEntity { get; private set; }
+        public string RightEntity { get; private set; }
+        public bool HasGeometry { get; private set; }
+        public string Annotation { get; private set; }
+        public bool HasAnnotation { get { return !string.IsNullOrEmpty(Annotation) && Annotation != "null"; } }
+        public override string ToString() { return Name; }
     }
 }

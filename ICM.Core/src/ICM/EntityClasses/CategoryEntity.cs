@@ -36,9 +36,9 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<int>(GetCurrentFieldValue((int)CategoryFieldIndex.TaskID)); }
             set { SetNewFieldValue((int)CategoryFieldIndex.TaskID, value); }
         }
-        public virtual Guid GID
+        public virtual string GID
         {
-            get { return FieldValue.Get<Guid>(GetCurrentFieldValue((int)CategoryFieldIndex.GID)); }
+            get { return FieldValue.Get<string>(GetCurrentFieldValue((int)CategoryFieldIndex.GID)); }
             set { SetNewFieldValue((int)CategoryFieldIndex.GID, value); }
         }
         public virtual int TableNr

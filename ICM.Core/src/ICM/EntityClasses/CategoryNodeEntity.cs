@@ -106,6 +106,8 @@ namespace ICM.EntityClasses
                 }
             }
         }
+        /// <summary>The related CategoryNodeEntity; forceFetch reads it again for the current ParentID.</summary>
+        public CategoryNodeEntity GetSingleParent(bool forceFetch) { if (forceFetch) _parent = null; return Parent; }
         [Browsable(false)]
         public virtual CategoryTypeEntity CategoryType
         {

@@ -49,6 +49,13 @@ namespace ICM.EntityClasses
             return DatasourceBase.Create(this);
         }
 
+        /// <summary>Marks the row as being edited: its SequenceChangeNumber goes up, so data source objects cached from
+        /// it (ServiceDesk/uCMDB views) are made again once it is saved.</summary>
+        public void SetDataChecked()
+        {
+            SequenceChangeNumber++;
+        }
+
         public string TypeName
         {
             get { DSCatalogInfoAttribute i = DatasourceBase.InfoOf(DataSourceType); return i == null ? "" : i.TypeName; }

@@ -19,6 +19,7 @@ namespace ICM.EntityClasses
     {
         ConsolidationTaskEntity _consolidationTask;
         MappingLinkCollection _mappingLink;
+        MappingActionCollection _mappingAction;
 
         protected MappingEntityBase() : base("MappingEntity", EntityFieldsFactory.CreateEntityFieldsObject(EntityType.MappingEntity)) { }
         public static MappingRelations Relations { get { return new MappingRelations(); } }
@@ -51,10 +52,10 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<bool>(GetCurrentFieldValue((int)MappingFieldIndex.DiffNullAndEmpty)); }
             set { SetNewFieldValue((int)MappingFieldIndex.DiffNullAndEmpty, value); }
         }
-        public virtual int EmptyHandling
+        public virtual ICM.Processing.ConsEmptyFieldHandling EmptyHandling
         {
-            get { return FieldValue.Get<int>(GetCurrentFieldValue((int)MappingFieldIndex.EmptyHandling)); }
-            set { SetNewFieldValue((int)MappingFieldIndex.EmptyHandling, value); }
+            get { return FieldValue.Get<ICM.Processing.ConsEmptyFieldHandling>(GetCurrentFieldValue((int)MappingFieldIndex.EmptyHandling)); }
+            set { SetNewFieldValue((int)MappingFieldIndex.EmptyHandling, (int)value); }
         }
         public virtual bool OptimizedCompare
         {
@@ -107,6 +108,19 @@ namespace ICM.EntityClasses
                 return _mappingLink;
             }
         }
+        [Browsable(false)]
+        public virtual MappingActionCollection MappingAction
+        {
+            get
+            {
+                if (_mappingAction == null)
+                {
+                    _mappingAction = new MappingActionCollection();
+                    if (!IsNew) _mappingAction.GetMulti(PredicateFactory.CompareValue(MappingActionFieldIndex.MappingID, ComparisonOperator.Equal, RowID));
+                }
+                return _mappingAction;
+            }
+        }
 
         protected override IEnumerable<IEntity> GetDependingRelatedEntities()
         {
@@ -122,6 +136,7 @@ namespace ICM.EntityClasses
         protected override IEnumerable<IEntity> GetDependentRelatedEntities()
         {
             if (_mappingLink != null) foreach (MappingLinkEntity related in _mappingLink) { related.MappingID = RowID; yield return related; }
+            if (_mappingAction != null) foreach (MappingActionEntity related in _mappingAction) { related.MappingID = RowID; yield return related; }
             yield break;
         }
 
@@ -129,6 +144,7 @@ namespace ICM.EntityClasses
         {
             List<IEntityCollection> list = new List<IEntityCollection>();
             list.Add(MappingLink);
+            list.Add(MappingAction);
             return list;
         }
     }

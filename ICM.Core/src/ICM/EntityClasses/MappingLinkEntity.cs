@@ -60,9 +60,9 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<bool>(GetCurrentFieldValue((int)MappingLinkFieldIndex.IsKey)); }
             set { SetNewFieldValue((int)MappingLinkFieldIndex.IsKey, value); }
         }
-        public virtual int Automatic
+        public virtual bool Automatic
         {
-            get { return FieldValue.Get<int>(GetCurrentFieldValue((int)MappingLinkFieldIndex.Automatic)); }
+            get { return FieldValue.Get<bool>(GetCurrentFieldValue((int)MappingLinkFieldIndex.Automatic)); }
             set { SetNewFieldValue((int)MappingLinkFieldIndex.Automatic, value); }
         }
         public virtual int OrderNr

@@ -63,6 +63,21 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<string>(GetCurrentFieldValue((int)SourceFieldIndex.Owner)); }
             set { SetNewFieldValue((int)SourceFieldIndex.Owner, value); }
         }
+        public virtual string Filter
+        {
+            get { return FieldValue.Get<string>(GetCurrentFieldValue((int)SourceFieldIndex.Filter)); }
+            set { SetNewFieldValue((int)SourceFieldIndex.Filter, value); }
+        }
+        public virtual bool Distinct
+        {
+            get { return FieldValue.Get<bool>(GetCurrentFieldValue((int)SourceFieldIndex.Distinct)); }
+            set { SetNewFieldValue((int)SourceFieldIndex.Distinct, value); }
+        }
+        public virtual bool ServerFilter
+        {
+            get { return FieldValue.Get<bool>(GetCurrentFieldValue((int)SourceFieldIndex.ServerFilter)); }
+            set { SetNewFieldValue((int)SourceFieldIndex.ServerFilter, value); }
+        }
         public virtual int Left
         {
             get { return FieldValue.Get<int>(GetCurrentFieldValue((int)SourceFieldIndex.Left)); }

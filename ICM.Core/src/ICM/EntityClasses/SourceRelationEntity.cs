@@ -50,6 +50,11 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<int>(GetCurrentFieldValue((int)SourceRelationFieldIndex.Prio)); }
             set { SetNewFieldValue((int)SourceRelationFieldIndex.Prio, value); }
         }
+        public virtual int Operator
+        {
+            get { return FieldValue.Get<int>(GetCurrentFieldValue((int)SourceRelationFieldIndex.Operator)); }
+            set { SetNewFieldValue((int)SourceRelationFieldIndex.Operator, value); }
+        }
         [Browsable(false)]
         public virtual SourceSourceEntity SourceSource
         {

@@ -47,6 +47,11 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<bool>(GetCurrentFieldValue((int)SourceSourceFieldIndex.PrioJoinInd)); }
             set { SetNewFieldValue((int)SourceSourceFieldIndex.PrioJoinInd, value); }
         }
+        public virtual int RelationType
+        {
+            get { return FieldValue.Get<int>(GetCurrentFieldValue((int)SourceSourceFieldIndex.RelationType)); }
+            set { SetNewFieldValue((int)SourceSourceFieldIndex.RelationType, value); }
+        }
         [Browsable(false)]
         public virtual SourceEntity Parent
         {

@@ -7,6 +7,31 @@ namespace ICM.EntityClasses
 {
     public partial class TaskEntity : IComparable
     {
+        /// <summary>
+        /// Whether this build may design the task's kind: its creator (ICM.GUILibrary.{ClassName}Creator, an ICreator in a
+        /// loaded assembly) is there and licensed. The solution canvas marks the other tasks with a warning.
+        /// </summary>
+        public bool IsAuthorized
+        {
+            get
+            {
+                foreach (System.Reflection.Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+                {
+                    Type t = a.GetType("ICM.GUILibrary." + ClassName + "Creator", false, true);
+                    if (t != null && typeof(ICM.Core.ICreator).IsAssignableFrom(t) && !t.IsAbstract)
+                        return ((ICM.Core.ICreator)Activator.CreateInstance(t)).IsLicensed();
+                }
+                return false;
+            }
+        }
+
+        /// <summary>Takes a related entity (one of GetMemberEntityCollections) out of this task's collection of it.</summary>
+        public void UnsetRelatedEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity, string fieldName)
+        {
+            foreach (SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection col in GetMemberEntityCollections())
+                if (col.Contains(relatedEntity)) col.Remove(relatedEntity);
+        }
+
         /// <summary>The name the task's imported table has now (kept by the designer for renames).</summary>
         public string OldName { get; set; }
 
@@ -181,6 +206,15 @@ namespace ICM.EntityClasses
 
         static bool Bool(string v) { bool b; return bool.TryParse(v, out b) && b; }
 
+        /// <summary>The output file of a text consolidation: the file name given (relative to the folder of the target's
+        /// import file), or the import file itself when none is given.</summary>
+        public string OutputFilename(string importReference, string outputFilename)
+        {
+            if (string.IsNullOrEmpty(outputFilename)) return importReference;
+            if (System.IO.Path.IsPathRooted(outputFilename) || string.IsNullOrEmpty(importReference)) return outputFilename;
+            return System.IO.Path.Combine(System.IO.Path.GetDirectoryName(importReference) ?? "", outputFilename);
+        }
+
         /// <summary>Text-file output options.</summary>
         public void GetTextOptions(out bool createNew, out string outputFilename, out string actionColumn, out string addText, out string deleteText,
             out string updateText, out string noneText, out bool onlyChanged, out int exportFieldsChoice, out bool exportEmpty,
@@ -291,6 +325,44 @@ namespace ICM.EntityClasses
         /// <summary>The catalogue source this diagram source stands for (set when the diagram is loaded).</summary>
         [System.ComponentModel.Browsable(false)]
         public ICM.Datasource.DSSource DSSource { get; set; }
+
+        /// <summary>The alias (else the name) without the import-table prefix ({Prefix}IMPORTED_): the table's own name.</summary>
+        public string AliasStripped
+        {
+            get
+            {
+                string prefix = Prefix.Value + "IMPORTED_";
+                string name = string.IsNullOrEmpty(Alias) ? Name ?? "" : Alias;
+                return name.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) ? name.Substring(prefix.Length) : name;
+            }
+        }
+
+        /// <summary>AliasStripped after the owner ("owner.table"), as the canvas shows it.</summary>
+        public string AliasStrippedWithOwner
+        {
+            get { return string.IsNullOrEmpty(Owner) ? AliasStripped : Owner + "." + AliasStripped; }
+        }
+
+        /// <summary>Raised when the user asks for the custom source manager of this source.</summary>
+        public event EventHandler SelectManager;
+
+        public void OnSelectManager()
+        {
+            if (SelectManager != null) SelectManager(this, EventArgs.Empty);
+        }
+    }
+
+    public partial class CustomSourceEntity
+    {
+        int? _sysIDSet;
+
+        /// <summary>The value a custom source list keys on: the RowID, or the value set for an entry that is no row
+        /// (-2 "none", -1 "Custom Source Manager...").</summary>
+        public int _sysID
+        {
+            get { return _sysIDSet ?? RowID; }
+            set { _sysIDSet = value; }
+        }
     }
 
     public partial class SourceItemEntity
@@ -307,6 +379,55 @@ namespace ICM.EntityClasses
         public ICM.Datasource.DatasourceBase DSB
         {
             get { return Task == null || Task.DataSource == null ? null : Task.DataSource.GetDatasource(); }
+        }
+    }
+}
+
+namespace ICM.EntityClasses
+{
+    public partial class SourceSourceEntity
+    {
+        /// <summary>The relation's kind as the relation dialog lists it: 0 parent to child 1:n, 1 one to one, 2 child to parent 1:n.</summary>
+        public int RelationTypeAsIndex
+        {
+            get { return RelationType; }
+            set { RelationType = value; }
+        }
+    }
+
+    public partial class MappingLinkEntity
+    {
+        /// <summary>How the values of a link are compared when an ordered consolidation sorts by it.</summary>
+        public enum ConsolidationOrderDataType { String, Number, DateTime }
+    }
+}
+
+namespace ICM
+{
+    /// <summary>The comparison operators of the field pairs of a relation (SourceRelationEntity.Operator).</summary>
+    public static class OperatorNaming
+    {
+        static readonly string[] Operators = { "=", "<>", "<", "<=", ">", ">=" };
+
+        /// <summary>The SQL text of an operator code.</summary>
+        public static string GetOperator(int code)
+        {
+            return code >= 0 && code < Operators.Length ? Operators[code] : Operators[0];
+        }
+
+        /// <summary>The operators as items with Name (the shown text) and Operator (the code).</summary>
+        public static ArrayList GetOperatorTuples()
+        {
+            ArrayList list = new ArrayList();
+            for (int i = 0; i < Operators.Length; i++)
+                list.Add(new OperatorTuple { Name = Operators[i], Operator = i });
+            return list;
+        }
+
+        public class OperatorTuple
+        {
+            public string Name { get; set; }
+            public int Operator { get; set; }
         }
     }
 }

@@ -29,6 +29,8 @@ namespace ICM.EntityClasses
         OutputCollection _outputs;
         TaskOutputCollection _taskOutputs;
         UnionCollection _union;
+        ActiveDirectorySourceCollection _activeDirectorySource;
+        LDAPTaskCollection _lDAPTask;
 
         protected TaskEntityBase() : base("TaskEntity", EntityFieldsFactory.CreateEntityFieldsObject(EntityType.TaskEntity)) { }
         public static TaskRelations Relations { get { return new TaskRelations(); } }
@@ -269,6 +271,32 @@ namespace ICM.EntityClasses
                 return _union;
             }
         }
+        [Browsable(false)]
+        public virtual ActiveDirectorySourceCollection ActiveDirectorySource
+        {
+            get
+            {
+                if (_activeDirectorySource == null)
+                {
+                    _activeDirectorySource = new ActiveDirectorySourceCollection();
+                    if (!IsNew) _activeDirectorySource.GetMulti(PredicateFactory.CompareValue(ActiveDirectorySourceFieldIndex.TaskID, ComparisonOperator.Equal, RowID));
+                }
+                return _activeDirectorySource;
+            }
+        }
+        [Browsable(false)]
+        public virtual LDAPTaskCollection LDAPTask
+        {
+            get
+            {
+                if (_lDAPTask == null)
+                {
+                    _lDAPTask = new LDAPTaskCollection();
+                    if (!IsNew) _lDAPTask.GetMulti(PredicateFactory.CompareValue(LDAPTaskFieldIndex.TaskID, ComparisonOperator.Equal, RowID));
+                }
+                return _lDAPTask;
+            }
+        }
 
         protected override IEnumerable<IEntity> GetDependingRelatedEntities()
         {
@@ -295,6 +323,8 @@ namespace ICM.EntityClasses
             if (_outputs != null) foreach (OutputEntity related in _outputs) { related.TaskID = RowID; yield return related; }
             if (_taskOutputs != null) foreach (TaskOutputEntity related in _taskOutputs) { related.TaskID = RowID; yield return related; }
             if (_union != null) foreach (UnionEntity related in _union) { related.TaskID = RowID; yield return related; }
+            if (_activeDirectorySource != null) foreach (ActiveDirectorySourceEntity related in _activeDirectorySource) { related.TaskID = RowID; yield return related; }
+            if (_lDAPTask != null) foreach (LDAPTaskEntity related in _lDAPTask) { related.TaskID = RowID; yield return related; }
             yield break;
         }
 
@@ -311,6 +341,8 @@ namespace ICM.EntityClasses
             list.Add(Outputs);
             list.Add(TaskOutputs);
             list.Add(Union);
+            list.Add(ActiveDirectorySource);
+            list.Add(LDAPTask);
             return list;
         }
     }

@@ -5,6 +5,18 @@ namespace ICM.EntityClasses
 {
     public partial class UnionSourceEntity
     {
+        /// <summary>The union items this source is mapped to (through its union mappings), read at each call.</summary>
+        public ICM.CollectionClasses.UnionItemCollection UnionItem
+        {
+            get
+            {
+                ICM.CollectionClasses.UnionItemCollection items = new ICM.CollectionClasses.UnionItemCollection();
+                foreach (UnionMappingEntity m in UnionMapping)
+                    if (m.UnionItem != null && !items.Contains(m.UnionItem)) items.Add(m.UnionItem);
+                return items;
+            }
+        }
+
         /// <summary>The source's name without the import-table prefix ({Prefix}IMPORTED_), i.e. the task's name.</summary>
         public string DisplayName
         {

@@ -201,7 +201,7 @@ namespace ICM.FactoryClasses
             {
                 case CategoryFieldIndex.RowID: return new EntityField("RowID", "Category", "RowID", typeof(int), true, true, 0);
                 case CategoryFieldIndex.TaskID: return new EntityField("TaskID", "Category", "TaskID", typeof(int), false, false, 1);
-                case CategoryFieldIndex.GID: return new EntityField("GID", "Category", "GID", typeof(Guid), false, false, 2);
+                case CategoryFieldIndex.GID: return new EntityField("GID", "Category", "GID", typeof(string), false, false, 2);
                 case CategoryFieldIndex.TableNr: return new EntityField("TableNr", "Category", "TableNr", typeof(int), false, false, 3);
                 case CategoryFieldIndex.Options: return new EntityField("Options", "Category", "Options", typeof(string), false, false, 4);
             }
@@ -292,7 +292,7 @@ namespace ICM.FactoryClasses
                 case MappingLinkFieldIndex.TargetColumn: return new EntityField("TargetColumn", "MappingLink", "TargetColumn", typeof(string), false, false, 4);
                 case MappingLinkFieldIndex.ConditionalColumn: return new EntityField("ConditionalColumn", "MappingLink", "ConditionalColumn", typeof(string), false, false, 5);
                 case MappingLinkFieldIndex.IsKey: return new EntityField("IsKey", "MappingLink", "IsKey", typeof(bool), false, false, 6);
-                case MappingLinkFieldIndex.Automatic: return new EntityField("Automatic", "MappingLink", "Automatic", typeof(int), false, false, 7);
+                case MappingLinkFieldIndex.Automatic: return new EntityField("Automatic", "MappingLink", "Automatic", typeof(bool), false, false, 7);
                 case MappingLinkFieldIndex.OrderNr: return new EntityField("OrderNr", "MappingLink", "OrderNr", typeof(int), false, false, 8);
                 case MappingLinkFieldIndex.ShowSource: return new EntityField("ShowSource", "MappingLink", "ShowSource", typeof(bool), false, false, 9);
                 case MappingLinkFieldIndex.ShowTarget: return new EntityField("ShowTarget", "MappingLink", "ShowTarget", typeof(bool), false, false, 10);
@@ -323,10 +323,13 @@ namespace ICM.FactoryClasses
                 case SourceFieldIndex.Alias: return new EntityField("Alias", "Source", "Alias", typeof(string), false, false, 4);
                 case SourceFieldIndex.Description: return new EntityField("Description", "Source", "Description", typeof(string), false, false, 5);
                 case SourceFieldIndex.Owner: return new EntityField("Owner", "Source", "Owner", typeof(string), false, false, 6);
-                case SourceFieldIndex.Left: return new EntityField("Left", "Source", "Left", typeof(int), false, false, 7);
-                case SourceFieldIndex.Top: return new EntityField("Top", "Source", "Top", typeof(int), false, false, 8);
-                case SourceFieldIndex.Width: return new EntityField("Width", "Source", "Width", typeof(int), false, false, 9);
-                case SourceFieldIndex.Height: return new EntityField("Height", "Source", "Height", typeof(int), false, false, 10);
+                case SourceFieldIndex.Filter: return new EntityField("Filter", "Source", "Filter", typeof(string), false, false, 7);
+                case SourceFieldIndex.Distinct: return new EntityField("Distinct", "Source", "Distinct", typeof(bool), false, false, 8);
+                case SourceFieldIndex.ServerFilter: return new EntityField("ServerFilter", "Source", "ServerFilter", typeof(bool), false, false, 9);
+                case SourceFieldIndex.Left: return new EntityField("Left", "Source", "Left", typeof(int), false, false, 10);
+                case SourceFieldIndex.Top: return new EntityField("Top", "Source", "Top", typeof(int), false, false, 11);
+                case SourceFieldIndex.Width: return new EntityField("Width", "Source", "Width", typeof(int), false, false, 12);
+                case SourceFieldIndex.Height: return new EntityField("Height", "Source", "Height", typeof(int), false, false, 13);
             }
             throw new ArgumentOutOfRangeException("fieldIndex");
         }
@@ -353,6 +356,7 @@ namespace ICM.FactoryClasses
                 case SourceSourceFieldIndex.ParentID: return new EntityField("ParentID", "SourceSource", "ParentID", typeof(int), false, false, 1);
                 case SourceSourceFieldIndex.ChildID: return new EntityField("ChildID", "SourceSource", "ChildID", typeof(int), false, false, 2);
                 case SourceSourceFieldIndex.PrioJoinInd: return new EntityField("PrioJoinInd", "SourceSource", "PrioJoinInd", typeof(bool), false, false, 3);
+                case SourceSourceFieldIndex.RelationType: return new EntityField("RelationType", "SourceSource", "RelationType", typeof(int), false, false, 4);
             }
             throw new ArgumentOutOfRangeException("fieldIndex");
         }
@@ -366,6 +370,7 @@ namespace ICM.FactoryClasses
                 case SourceRelationFieldIndex.ParentItemID: return new EntityField("ParentItemID", "SourceRelation", "ParentItemID", typeof(int), false, false, 2);
                 case SourceRelationFieldIndex.ChildItemID: return new EntityField("ChildItemID", "SourceRelation", "ChildItemID", typeof(int), false, false, 3);
                 case SourceRelationFieldIndex.Prio: return new EntityField("Prio", "SourceRelation", "Prio", typeof(int), false, false, 4);
+                case SourceRelationFieldIndex.Operator: return new EntityField("Operator", "SourceRelation", "Operator", typeof(int), false, false, 5);
             }
             throw new ArgumentOutOfRangeException("fieldIndex");
         }
@@ -558,6 +563,56 @@ namespace ICM.FactoryClasses
             throw new ArgumentOutOfRangeException("fieldIndex");
         }
 
+        public static IEntityField Create(MappingActionFieldIndex fieldIndex)
+        {
+            switch (fieldIndex)
+            {
+                case MappingActionFieldIndex.RowID: return new EntityField("RowID", "MappingAction", "RowID", typeof(int), true, true, 0);
+                case MappingActionFieldIndex.MappingID: return new EntityField("MappingID", "MappingAction", "MappingID", typeof(int), false, false, 1);
+            }
+            throw new ArgumentOutOfRangeException("fieldIndex");
+        }
+
+        public static IEntityField Create(ActiveDirectorySourceFieldIndex fieldIndex)
+        {
+            switch (fieldIndex)
+            {
+                case ActiveDirectorySourceFieldIndex.RowID: return new EntityField("RowID", "ActiveDirectorySource", "RowID", typeof(int), true, true, 0);
+                case ActiveDirectorySourceFieldIndex.TaskID: return new EntityField("TaskID", "ActiveDirectorySource", "TaskID", typeof(int), false, false, 1);
+            }
+            throw new ArgumentOutOfRangeException("fieldIndex");
+        }
+
+        public static IEntityField Create(LDAPTaskFieldIndex fieldIndex)
+        {
+            switch (fieldIndex)
+            {
+                case LDAPTaskFieldIndex.RowID: return new EntityField("RowID", "LDAPTask", "RowID", typeof(int), true, true, 0);
+                case LDAPTaskFieldIndex.TaskID: return new EntityField("TaskID", "LDAPTask", "TaskID", typeof(int), false, false, 1);
+            }
+            throw new ArgumentOutOfRangeException("fieldIndex");
+        }
+
+        public static IEntityField Create(LDAPFieldFieldIndex fieldIndex)
+        {
+            switch (fieldIndex)
+            {
+                case LDAPFieldFieldIndex.RowID: return new EntityField("RowID", "LDAPField", "RowID", typeof(int), true, true, 0);
+                case LDAPFieldFieldIndex.LDAPTaskID: return new EntityField("LDAPTaskID", "LDAPField", "LDAPTaskID", typeof(int), false, false, 1);
+            }
+            throw new ArgumentOutOfRangeException("fieldIndex");
+        }
+
+        public static IEntityField Create(LDAPEntryFieldIndex fieldIndex)
+        {
+            switch (fieldIndex)
+            {
+                case LDAPEntryFieldIndex.RowID: return new EntityField("RowID", "LDAPEntry", "RowID", typeof(int), true, true, 0);
+                case LDAPEntryFieldIndex.LDAPTaskID: return new EntityField("LDAPTaskID", "LDAPEntry", "LDAPTaskID", typeof(int), false, false, 1);
+            }
+            throw new ArgumentOutOfRangeException("fieldIndex");
+        }
+
     }
 
     /// <summary>Makes the complete field set of an entity.</summary>
@@ -607,6 +662,11 @@ namespace ICM.FactoryClasses
                 case EntityType.ExcelSheetEntity: return Fields<ExcelSheetFieldIndex>((int)ExcelSheetFieldIndex.AmountOfFields, i => EntityFieldFactory.Create((ExcelSheetFieldIndex)i));
                 case EntityType.OutputEntity: return Fields<OutputFieldIndex>((int)OutputFieldIndex.AmountOfFields, i => EntityFieldFactory.Create((OutputFieldIndex)i));
                 case EntityType.TaskOutputEntity: return Fields<TaskOutputFieldIndex>((int)TaskOutputFieldIndex.AmountOfFields, i => EntityFieldFactory.Create((TaskOutputFieldIndex)i));
+                case EntityType.MappingActionEntity: return Fields<MappingActionFieldIndex>((int)MappingActionFieldIndex.AmountOfFields, i => EntityFieldFactory.Create((MappingActionFieldIndex)i));
+                case EntityType.ActiveDirectorySourceEntity: return Fields<ActiveDirectorySourceFieldIndex>((int)ActiveDirectorySourceFieldIndex.AmountOfFields, i => EntityFieldFactory.Create((ActiveDirectorySourceFieldIndex)i));
+                case EntityType.LDAPTaskEntity: return Fields<LDAPTaskFieldIndex>((int)LDAPTaskFieldIndex.AmountOfFields, i => EntityFieldFactory.Create((LDAPTaskFieldIndex)i));
+                case EntityType.LDAPFieldEntity: return Fields<LDAPFieldFieldIndex>((int)LDAPFieldFieldIndex.AmountOfFields, i => EntityFieldFactory.Create((LDAPFieldFieldIndex)i));
+                case EntityType.LDAPEntryEntity: return Fields<LDAPEntryFieldIndex>((int)LDAPEntryFieldIndex.AmountOfFields, i => EntityFieldFactory.Create((LDAPEntryFieldIndex)i));
             }
             throw new ArgumentOutOfRangeException("relatedEntityType");
         }
@@ -742,6 +802,21 @@ namespace ICM.FactoryClasses
         public static FieldCompareValuePredicate CompareValue(TaskOutputFieldIndex indexOfField, ComparisonOperator operatorToUse, object value) { return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), operatorToUse, value); }
         public static FieldBetweenPredicate Between(TaskOutputFieldIndex indexOfField, object valueBegin, object valueEnd) { return new FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), valueBegin, valueEnd); }
         public static FieldCompareNullPredicate CompareNull(TaskOutputFieldIndex indexOfField) { return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField)); }
+        public static FieldCompareValuePredicate CompareValue(MappingActionFieldIndex indexOfField, ComparisonOperator operatorToUse, object value) { return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), operatorToUse, value); }
+        public static FieldBetweenPredicate Between(MappingActionFieldIndex indexOfField, object valueBegin, object valueEnd) { return new FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), valueBegin, valueEnd); }
+        public static FieldCompareNullPredicate CompareNull(MappingActionFieldIndex indexOfField) { return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField)); }
+        public static FieldCompareValuePredicate CompareValue(ActiveDirectorySourceFieldIndex indexOfField, ComparisonOperator operatorToUse, object value) { return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), operatorToUse, value); }
+        public static FieldBetweenPredicate Between(ActiveDirectorySourceFieldIndex indexOfField, object valueBegin, object valueEnd) { return new FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), valueBegin, valueEnd); }
+        public static FieldCompareNullPredicate CompareNull(ActiveDirectorySourceFieldIndex indexOfField) { return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField)); }
+        public static FieldCompareValuePredicate CompareValue(LDAPTaskFieldIndex indexOfField, ComparisonOperator operatorToUse, object value) { return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), operatorToUse, value); }
+        public static FieldBetweenPredicate Between(LDAPTaskFieldIndex indexOfField, object valueBegin, object valueEnd) { return new FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), valueBegin, valueEnd); }
+        public static FieldCompareNullPredicate CompareNull(LDAPTaskFieldIndex indexOfField) { return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField)); }
+        public static FieldCompareValuePredicate CompareValue(LDAPFieldFieldIndex indexOfField, ComparisonOperator operatorToUse, object value) { return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), operatorToUse, value); }
+        public static FieldBetweenPredicate Between(LDAPFieldFieldIndex indexOfField, object valueBegin, object valueEnd) { return new FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), valueBegin, valueEnd); }
+        public static FieldCompareNullPredicate CompareNull(LDAPFieldFieldIndex indexOfField) { return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField)); }
+        public static FieldCompareValuePredicate CompareValue(LDAPEntryFieldIndex indexOfField, ComparisonOperator operatorToUse, object value) { return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), operatorToUse, value); }
+        public static FieldBetweenPredicate Between(LDAPEntryFieldIndex indexOfField, object valueBegin, object valueEnd) { return new FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), valueBegin, valueEnd); }
+        public static FieldCompareNullPredicate CompareNull(LDAPEntryFieldIndex indexOfField) { return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField)); }
     }
 
     /// <summary>Sort clauses on entity fields, by field index.</summary>
@@ -787,5 +862,10 @@ namespace ICM.FactoryClasses
         public static ISortClause Create(ExcelSheetFieldIndex fieldToSort, SortOperator operatorToUse) { return new SortClause(EntityFieldFactory.Create(fieldToSort), operatorToUse); }
         public static ISortClause Create(OutputFieldIndex fieldToSort, SortOperator operatorToUse) { return new SortClause(EntityFieldFactory.Create(fieldToSort), operatorToUse); }
         public static ISortClause Create(TaskOutputFieldIndex fieldToSort, SortOperator operatorToUse) { return new SortClause(EntityFieldFactory.Create(fieldToSort), operatorToUse); }
+        public static ISortClause Create(MappingActionFieldIndex fieldToSort, SortOperator operatorToUse) { return new SortClause(EntityFieldFactory.Create(fieldToSort), operatorToUse); }
+        public static ISortClause Create(ActiveDirectorySourceFieldIndex fieldToSort, SortOperator operatorToUse) { return new SortClause(EntityFieldFactory.Create(fieldToSort), operatorToUse); }
+        public static ISortClause Create(LDAPTaskFieldIndex fieldToSort, SortOperator operatorToUse) { return new SortClause(EntityFieldFactory.Create(fieldToSort), operatorToUse); }
+        public static ISortClause Create(LDAPFieldFieldIndex fieldToSort, SortOperator operatorToUse) { return new SortClause(EntityFieldFactory.Create(fieldToSort), operatorToUse); }
+        public static ISortClause Create(LDAPEntryFieldIndex fieldToSort, SortOperator operatorToUse) { return new SortClause(EntityFieldFactory.Create(fieldToSort), operatorToUse); }
     }
 }

@@ -45,7 +45,12 @@ namespace ICM
         ExcelSourceEntity,
         ExcelSheetEntity,
         OutputEntity,
-        TaskOutputEntity
+        TaskOutputEntity,
+        MappingActionEntity,
+        ActiveDirectorySourceEntity,
+        LDAPTaskEntity,
+        LDAPFieldEntity,
+        LDAPEntryEntity
     }
 
     public enum SolutionFieldIndex
@@ -297,6 +302,9 @@ namespace ICM
         Alias,
         Description,
         Owner,
+        Filter,
+        Distinct,
+        ServerFilter,
         Left,
         Top,
         Width,
@@ -321,6 +329,7 @@ namespace ICM
         ParentID,
         ChildID,
         PrioJoinInd,
+        RelationType,
         AmountOfFields
     }
 
@@ -331,6 +340,7 @@ namespace ICM
         ParentItemID,
         ChildItemID,
         Prio,
+        Operator,
         AmountOfFields
     }
 
@@ -474,6 +484,41 @@ namespace ICM
         RowID,
         TaskID,
         OutputID,
+        AmountOfFields
+    }
+
+    public enum MappingActionFieldIndex
+    {
+        RowID,
+        MappingID,
+        AmountOfFields
+    }
+
+    public enum ActiveDirectorySourceFieldIndex
+    {
+        RowID,
+        TaskID,
+        AmountOfFields
+    }
+
+    public enum LDAPTaskFieldIndex
+    {
+        RowID,
+        TaskID,
+        AmountOfFields
+    }
+
+    public enum LDAPFieldFieldIndex
+    {
+        RowID,
+        LDAPTaskID,
+        AmountOfFields
+    }
+
+    public enum LDAPEntryFieldIndex
+    {
+        RowID,
+        LDAPTaskID,
         AmountOfFields
     }
 

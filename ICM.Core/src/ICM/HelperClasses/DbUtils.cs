@@ -79,6 +79,7 @@ namespace ICM.HelperClasses
             if (value == null || value == DBNull.Value) return default(T);
             if (value is T) return (T)value;
             Type t = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+            if (t.IsEnum) return (T)Enum.ToObject(t, value);
             if (t == typeof(Guid)) return (T)(object)(value is string ? new Guid((string)value) : (Guid)value);
             return (T)Convert.ChangeType(value, t);
         }

@@ -90,5 +90,15 @@ namespace ICM.HelperClasses
         public void DefineField(OutputFieldIndex fieldToDefine, int indexInResultset) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset); }
         public void DefineField(TaskOutputFieldIndex fieldToDefine, int indexInResultset, string alias) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset, alias); }
         public void DefineField(TaskOutputFieldIndex fieldToDefine, int indexInResultset) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset); }
+        public void DefineField(MappingActionFieldIndex fieldToDefine, int indexInResultset, string alias) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset, alias); }
+        public void DefineField(MappingActionFieldIndex fieldToDefine, int indexInResultset) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset); }
+        public void DefineField(ActiveDirectorySourceFieldIndex fieldToDefine, int indexInResultset, string alias) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset, alias); }
+        public void DefineField(ActiveDirectorySourceFieldIndex fieldToDefine, int indexInResultset) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset); }
+        public void DefineField(LDAPTaskFieldIndex fieldToDefine, int indexInResultset, string alias) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset, alias); }
+        public void DefineField(LDAPTaskFieldIndex fieldToDefine, int indexInResultset) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset); }
+        public void DefineField(LDAPFieldFieldIndex fieldToDefine, int indexInResultset, string alias) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset, alias); }
+        public void DefineField(LDAPFieldFieldIndex fieldToDefine, int indexInResultset) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset); }
+        public void DefineField(LDAPEntryFieldIndex fieldToDefine, int indexInResultset, string alias) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset, alias); }
+        public void DefineField(LDAPEntryFieldIndex fieldToDefine, int indexInResultset) { DefineField(EntityFieldFactory.Create(fieldToDefine), indexInResultset); }
     }
 }

@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.Linq;
+using System.Text;
 using ICM.CollectionClasses;
 using ICM.Datasource;
 using ICM.EntityClasses;
@@ -14,7 +15,7 @@ namespace ICM.Processing
 {
     public enum ModificationType { Insert, Update, Delete }
 
-    /// <summary>The kinds of attributes an update writes (MappingLinkEntity.Automatic holds the kind of a link).</summary>
+    /// <summary>The kinds of attributes an update writes (a link is Automatic or Manual by MappingLinkEntity.Automatic).</summary>
     [Flags]
     public enum ConsolidateType
     {
@@ -27,6 +28,9 @@ namespace ICM.Processing
     }
 
     public enum UpdateAction { Default, ExecuteNow }
+
+    /// <summary>How a mapping treats empty values (MappingEntity.EmptyHandling; the designer lists them from 1 on).</summary>
+    public enum ConsEmptyFieldHandling { AllowEmpty = 1, Ignore = 2, SourceMandatory = 3, SourceOrTargetMandatory = 4 }
 
     public enum StatisticsKey { BatchIdentification, CalledBy }
 
@@ -112,6 +116,13 @@ namespace ICM.Processing
         void Import(bool dependentOnly, int maxLevel);
         void CheckStatisticsInstance();
         List<string> GetMessages();
+        void AddMsg(string msg);
+        /// <summary>"" when the target can be written, else why not.</summary>
+        string CheckTargetAvailability();
+        /// <summary>"" when the source has been imported, else why not.</summary>
+        string CheckSourceAvailability();
+        /// <summary>"" when every link's columns are there in source and target, else the links that are not.</summary>
+        string CheckMappingsAvailability();
     }
 
     /// <summary>What the mapping designer needs to know of a consolidation: its sources, targets and their columns.</summary>
@@ -162,7 +173,7 @@ namespace ICM.Processing
             get { return Mappings == null ? null : Mappings.ConsolidationTask.Task; }
         }
 
-        public void AddMessage(string msg)
+        public void AddMsg(string msg)
         {
             lock (_messages) _messages.Add(msg);
             if (TheContext != null) TheContext.Progress(msg, -1);
@@ -196,7 +207,7 @@ namespace ICM.Processing
                     Imports imp = new Imports(target, TheContext);
                     imp.MaxLevel = maxLevel;
                     imp.RecursiveImport(t, true, RecurseFlags.Parent);
-                    AddMessage(imp.ImportedRows + " rows imported for task '" + t.Name + "'");
+                    AddMsg(imp.ImportedRows + " rows imported for task '" + t.Name + "'");
                 }
         }
 
@@ -231,6 +242,37 @@ namespace ICM.Processing
                         if (f.Name != Imports.RowIDColumn) list.Add(f.Name);
                 return list;
             }
+        }
+
+        public virtual string CheckTargetAvailability()
+        {
+            try
+            {
+                foreach (string t in Targets)
+                    if (string.Compare(t, Mappings.Target, true) == 0) return "";
+                return "The target '" + Mappings.Target + "' does not exist.";
+            }
+            catch (Exception ex) { return ex.Message; }
+        }
+
+        public virtual string CheckSourceAvailability()
+        {
+            try { return SourceColumns.Count > 0 ? "" : "The source '" + Mappings.Source + "' has not been imported."; }
+            catch (Exception ex) { return ex.Message; }
+        }
+
+        public virtual string CheckMappingsAvailability()
+        {
+            List<string> sources = SourceColumns, targets = TargetColumns;
+            StringBuilder sb = new StringBuilder();
+            foreach (MappingLinkEntity l in Mappings.MappingLink)
+            {
+                if (!string.IsNullOrEmpty(l.SourceColumn) && !sources.Any(c => string.Compare(c, l.SourceColumn, true) == 0))
+                    sb.AppendLine("Source column '" + l.SourceColumn + "' is not available.");
+                if (!string.IsNullOrEmpty(l.TargetColumn) && !targets.Any(c => string.Compare(c, l.TargetColumn, true) == 0))
+                    sb.AppendLine("Target column '" + l.TargetColumn + "' is not available.");
+            }
+            return sb.Length == 0 ? "" : sb + "Continue?";
         }
 
         /// <summary>The tables the consolidation can write to.</summary>
@@ -283,6 +325,8 @@ namespace ICM.Processing
         readonly ConsolidationServiceBase _service;
         readonly bool _audit, _continueOnFailedBatch, _continueBatchPerItem;
         readonly Dictionary<MappingEntity, List<Change>> _differences = new Dictionary<MappingEntity, List<Change>>();
+
+        public ConsolidationEngine(IConsolidationService service, bool auditInd) : this(service, auditInd, false, false, false) { }
 
         public ConsolidationEngine(IConsolidationService service, bool auditInd, bool logOnly, bool continueOnFailedBatch, bool continueBatchPerItem)
         {
@@ -418,7 +462,7 @@ namespace ICM.Processing
                     if (Text(r[i + 1], m.DiffNullAndEmpty) == Text(t[i], m.DiffNullAndEmpty)) continue;
                     u.Values[links[i].TargetColumn] = r[i + 1];
                     u.OldValues[links[i].TargetColumn] = t[i];
-                    u.Kinds[links[i].TargetColumn] = (ConsolidateType)links[i].Automatic;
+                    u.Kinds[links[i].TargetColumn] = links[i].Automatic ? ConsolidateType.Automatic : ConsolidateType.Manual;
                 }
                 for (int i = 0; i < links.Count; i++)
                 {
@@ -437,7 +481,7 @@ namespace ICM.Processing
                 }
             _differences[m] = changes;
             FillTables(m, links, changes);
-            _service.AddMessage(string.Format("{0} -> {1}: {2} inserts, {3} updates, {4} deletes", m.Source, m.Target,
+            _service.AddMsg(string.Format("{0} -> {1}: {2} inserts, {3} updates, {4} deletes", m.Source, m.Target,
                 changes.Count(c => c.Type == ModificationType.Insert), changes.Count(c => c.Type == ModificationType.Update), changes.Count(c => c.Type == ModificationType.Delete)));
         }
 
@@ -472,7 +516,7 @@ namespace ICM.Processing
                     }
                     if (batch.Count == 0) continue;
                     if (_audit || LogOnly)
-                        foreach (Change c in batch) _service.AddMessage((LogOnly ? "[log only] " : "") + c);
+                        foreach (Change c in batch) _service.AddMsg((LogOnly ? "[log only] " : "") + c);
                     if (LogOnly) continue;
                     Apply(m.Key, type, batch);
                 }
@@ -484,21 +528,21 @@ namespace ICM.Processing
             {
                 _service.ApplyChanges(mapping, batch);
                 if (_service.TheContext != null) _service.TheContext.Statistics.Add(type.ToString(), batch.Count);
-                _service.AddMessage(string.Format("{0}: {1} rows {2}", mapping.Target, batch.Count, Past(type)));
+                _service.AddMsg(string.Format("{0}: {1} rows {2}", mapping.Target, batch.Count, Past(type)));
             }
             catch (Exception ex)
             {
                 AddException(null, ex);
-                _service.AddMessage(string.Format("{0}: the batch of {1} {2}s failed: {3}", mapping.Target, batch.Count, type.ToString().ToLower(), ex.Message));
+                _service.AddMsg(string.Format("{0}: the batch of {1} {2}s failed: {3}", mapping.Target, batch.Count, type.ToString().ToLower(), ex.Message));
                 if (!_continueOnFailedBatch) throw;
                 if (!_continueBatchPerItem) return;
                 int done = 0;
                 foreach (Change c in batch)
                 {
                     try { _service.ApplyChanges(mapping, new[] { c }); done++; }
-                    catch (Exception item) { AddException(c, item); _service.AddMessage("Failed: " + c + ": " + item.Message); }
+                    catch (Exception item) { AddException(c, item); _service.AddMsg("Failed: " + c + ": " + item.Message); }
                 }
-                _service.AddMessage(string.Format("{0}: {1} rows {2} one by one", mapping.Target, done, Past(type)));
+                _service.AddMsg(string.Format("{0}: {1} rows {2} one by one", mapping.Target, done, Past(type)));
             }
         }
 

@@ -155,7 +155,7 @@ namespace ICM.Processing
                 object s = Value(values, grouping, "S" + k), t = Value(values, grouping, "T" + k);
                 AttributeState state = link.IsKey ? AttributeState.Key : Text(s) == Text(t) ? AttributeState.Unchanged : AttributeState.Changed;
                 changed |= state == AttributeState.Changed;
-                _rows.Add(new object[] { link.Name, link.SourceColumn, link.TargetColumn, s, t, link.IsKey, (ConsolidateType)link.Automatic, link.OrderNr, k, state });
+                _rows.Add(new object[] { link.Name, link.SourceColumn, link.TargetColumn, s, t, link.IsKey, link.Automatic ? ConsolidateType.Automatic : ConsolidateType.Manual, link.OrderNr, k, state });
                 Add(_rows.Count - 1);
                 k++;
             }

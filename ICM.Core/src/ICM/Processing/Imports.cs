@@ -78,6 +78,11 @@ namespace ICM.Processing
         /// Imports the task; with recursive and RecurseFlags.Parent the tasks it reads (sources of the import database
         /// named {Prefix}IMPORTED_{task}) are imported first, down to MaxLevel. False when the task has no source.
         /// </summary>
+        public bool RecursiveImport(TaskEntity task)
+        {
+            return RecursiveImport(task, true, RecurseFlags.Parent);
+        }
+
         public bool RecursiveImport(TaskEntity task, bool recursive, RecurseFlags flags)
         {
             _done.Clear();
@@ -91,6 +96,49 @@ namespace ICM.Processing
                 foreach (TaskEntity parent in GetConsumedTasks(task))
                     Import(parent, true, flags, level + 1);
             return ImportTask(task);
+        }
+
+        /// <summary>
+        /// Makes the category's folders (IconIndex 5) under rootNode agree with the distinct non-blank values of a column of
+        /// an imported table: a value without a folder gets one (a folder of that caption in the recycle bin comes back),
+        /// and a folder whose caption is no longer a value is moved, with its items, into the recycle bin.
+        /// </summary>
+        public void ImportCategoryNodes(CategoryEntity category, string tableName, string sourceField, CategoryNodeEntity rootNode, CategoryNodeEntity recycleBin)
+        {
+            HashSet<string> values = new HashSet<string>();
+            using (SqlConnection cn = DataSourceEntity.SqlClientImportConnection)
+                foreach (DataRow r in Job.ExecuteDirectDT(cn, "SELECT DISTINCT " + Q(sourceField) + " FROM " + Q(tableName)
+                    + " WHERE RTRIM(ISNULL(" + Q(sourceField) + ", '')) <> ''").Rows)
+                    values.Add(r[0].ToString());
+            Log(values.Count + " category values in " + tableName + "." + sourceField);
+            foreach (CategoryNodeEntity node in Folders(rootNode).Where(n => !values.Contains(n.Caption)))
+            {
+                rootNode.Childs.Remove(node);
+                node.Parent = recycleBin;
+                node.Save();
+            }
+            foreach (string value in values)
+            {
+                if (Folders(rootNode).Any(n => n.Caption == value)) continue;
+                CategoryNodeEntity node = Folders(recycleBin).FirstOrDefault(n => n.Caption == value);
+                if (node != null)
+                    recycleBin.Childs.Remove(node);
+                else
+                {
+                    node = new CategoryNodeEntity { Caption = value, IconIndex = 5 };
+                    node.Category = category;
+                }
+                node.Parent = rootNode;
+                node.Save();
+            }
+        }
+
+        static List<CategoryNodeEntity> Folders(CategoryNodeEntity node)
+        {
+            List<CategoryNodeEntity> folders = new List<CategoryNodeEntity>();
+            foreach (CategoryNodeEntity child in node.Childs)
+                if (child.IconIndex == 5) folders.Add(child);
+            return folders;
         }
 
         /// <summary>The tasks of the same solution whose imported tables are sources of this task.</summary>
@@ -137,7 +185,7 @@ namespace ICM.Processing
                         foreach (SourceRelationEntity rel in ss.RelationItems)
                         {
                             SourceItemEntity pi = new SourceItemEntity(rel.ParentItemID), ci = new SourceItemEntity(rel.ChildItemID);
-                            on.Add(Q(Alias(pi.Source)) + "." + Q(pi.FieldName ?? pi.Name) + " = " + Q(Alias(ci.Source)) + "." + Q(ci.FieldName ?? ci.Name));
+                            on.Add(Q(Alias(pi.Source)) + "." + Q(pi.FieldName ?? pi.Name) + " " + OperatorNaming.GetOperator(rel.Operator) + " " + Q(Alias(ci.Source)) + "." + Q(ci.FieldName ?? ci.Name));
                         }
                         sb.Append(ss.PrioJoinInd ? " LEFT JOIN " : " INNER JOIN ").Append(Table(s)).Append(" ON ").Append(string.Join(" AND ", on.ToArray()));
                         joined.Add(s.RowID);

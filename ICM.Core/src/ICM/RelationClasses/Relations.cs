@@ -28,6 +28,8 @@ namespace ICM.RelationClasses
         public virtual IEntityRelation OutputEntityUsingTaskID { get { return new EntityRelation(EntityFieldFactory.Create(TaskFieldIndex.RowID), EntityFieldFactory.Create(OutputFieldIndex.TaskID), RelationType.OneToMany); } }
         public virtual IEntityRelation TaskOutputEntityUsingTaskID { get { return new EntityRelation(EntityFieldFactory.Create(TaskFieldIndex.RowID), EntityFieldFactory.Create(TaskOutputFieldIndex.TaskID), RelationType.OneToMany); } }
         public virtual IEntityRelation UnionEntityUsingTaskID { get { return new EntityRelation(EntityFieldFactory.Create(TaskFieldIndex.RowID), EntityFieldFactory.Create(UnionFieldIndex.TaskID), RelationType.OneToMany); } }
+        public virtual IEntityRelation ActiveDirectorySourceEntityUsingTaskID { get { return new EntityRelation(EntityFieldFactory.Create(TaskFieldIndex.RowID), EntityFieldFactory.Create(ActiveDirectorySourceFieldIndex.TaskID), RelationType.OneToMany); } }
+        public virtual IEntityRelation LDAPTaskEntityUsingTaskID { get { return new EntityRelation(EntityFieldFactory.Create(TaskFieldIndex.RowID), EntityFieldFactory.Create(LDAPTaskFieldIndex.TaskID), RelationType.OneToMany); } }
     }
 
     /// <summary>The relations of DataSourceEntity, for joins in fetches.</summary>
@@ -140,6 +142,7 @@ namespace ICM.RelationClasses
     {
         public virtual IEntityRelation ConsolidationTaskEntityUsingConsolidationTaskID { get { return new EntityRelation(EntityFieldFactory.Create(ConsolidationTaskFieldIndex.RowID), EntityFieldFactory.Create(MappingFieldIndex.ConsolidationTaskID), RelationType.ManyToOne); } }
         public virtual IEntityRelation MappingLinkEntityUsingMappingID { get { return new EntityRelation(EntityFieldFactory.Create(MappingFieldIndex.RowID), EntityFieldFactory.Create(MappingLinkFieldIndex.MappingID), RelationType.OneToMany); } }
+        public virtual IEntityRelation MappingActionEntityUsingMappingID { get { return new EntityRelation(EntityFieldFactory.Create(MappingFieldIndex.RowID), EntityFieldFactory.Create(MappingActionFieldIndex.MappingID), RelationType.OneToMany); } }
     }
 
     /// <summary>The relations of MappingLinkEntity, for joins in fetches.</summary>
@@ -291,6 +294,38 @@ namespace ICM.RelationClasses
     {
         public virtual IEntityRelation TaskEntityUsingTaskID { get { return new EntityRelation(EntityFieldFactory.Create(TaskFieldIndex.RowID), EntityFieldFactory.Create(TaskOutputFieldIndex.TaskID), RelationType.ManyToOne); } }
         public virtual IEntityRelation OutputEntityUsingOutputID { get { return new EntityRelation(EntityFieldFactory.Create(OutputFieldIndex.RowID), EntityFieldFactory.Create(TaskOutputFieldIndex.OutputID), RelationType.ManyToOne); } }
+    }
+
+    /// <summary>The relations of MappingActionEntity, for joins in fetches.</summary>
+    public partial class MappingActionRelations
+    {
+        public virtual IEntityRelation MappingEntityUsingMappingID { get { return new EntityRelation(EntityFieldFactory.Create(MappingFieldIndex.RowID), EntityFieldFactory.Create(MappingActionFieldIndex.MappingID), RelationType.ManyToOne); } }
+    }
+
+    /// <summary>The relations of ActiveDirectorySourceEntity, for joins in fetches.</summary>
+    public partial class ActiveDirectorySourceRelations
+    {
+        public virtual IEntityRelation TaskEntityUsingTaskID { get { return new EntityRelation(EntityFieldFactory.Create(TaskFieldIndex.RowID), EntityFieldFactory.Create(ActiveDirectorySourceFieldIndex.TaskID), RelationType.ManyToOne); } }
+    }
+
+    /// <summary>The relations of LDAPTaskEntity, for joins in fetches.</summary>
+    public partial class LDAPTaskRelations
+    {
+        public virtual IEntityRelation TaskEntityUsingTaskID { get { return new EntityRelation(EntityFieldFactory.Create(TaskFieldIndex.RowID), EntityFieldFactory.Create(LDAPTaskFieldIndex.TaskID), RelationType.ManyToOne); } }
+        public virtual IEntityRelation LDAPFieldEntityUsingLDAPTaskID { get { return new EntityRelation(EntityFieldFactory.Create(LDAPTaskFieldIndex.RowID), EntityFieldFactory.Create(LDAPFieldFieldIndex.LDAPTaskID), RelationType.OneToMany); } }
+        public virtual IEntityRelation LDAPEntryEntityUsingLDAPTaskID { get { return new EntityRelation(EntityFieldFactory.Create(LDAPTaskFieldIndex.RowID), EntityFieldFactory.Create(LDAPEntryFieldIndex.LDAPTaskID), RelationType.OneToMany); } }
+    }
+
+    /// <summary>The relations of LDAPFieldEntity, for joins in fetches.</summary>
+    public partial class LDAPFieldRelations
+    {
+        public virtual IEntityRelation LDAPTaskEntityUsingLDAPTaskID { get { return new EntityRelation(EntityFieldFactory.Create(LDAPTaskFieldIndex.RowID), EntityFieldFactory.Create(LDAPFieldFieldIndex.LDAPTaskID), RelationType.ManyToOne); } }
+    }
+
+    /// <summary>The relations of LDAPEntryEntity, for joins in fetches.</summary>
+    public partial class LDAPEntryRelations
+    {
+        public virtual IEntityRelation LDAPTaskEntityUsingLDAPTaskID { get { return new EntityRelation(EntityFieldFactory.Create(LDAPTaskFieldIndex.RowID), EntityFieldFactory.Create(LDAPEntryFieldIndex.LDAPTaskID), RelationType.ManyToOne); } }
     }
 
 }

@@ -1,0 +1,22 @@
+// Generated from tools/entities.txt by tools/generate.py: the ICM repository data layer (LLBLGen SelfServicing
+// layout) on the LLBLGen replacement runtime. Business logic lives in the hand-written partial classes.
+
+using System;
+using System.Data;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using ICM.EntityClasses;
+using ICM.HelperClasses;
+
+namespace ICM.CollectionClasses
+{
+    /// <summary>A list of ActiveDirectorySourceEntity rows.</summary>
+    [Serializable]
+    public partial class ActiveDirectorySourceCollection : EntityCollectionBase
+    {
+        protected override EntityBase CreateEntity() { return new ActiveDirectorySourceEntity(); }
+        protected override IDbConnection CreateConnection() { return DbUtils.CreateConnection(); }
+        public new ActiveDirectorySourceEntity this[int index] { get { return (ActiveDirectorySourceEntity)base[index]; } set { base[index] = value; } }
+        /// <summary>The rows typed (foreach with var gives ActiveDirectorySourceEntity).</summary>
+        public new System.Collections.Generic.IEnumerator<ActiveDirectorySourceEntity> GetEnumerator() { foreach (ActiveDirectorySourceEntity e in (System.Collections.IEnumerable)this) yield return e; }
+    }
+}
