@@ -425,13 +425,46 @@ namespace java.io
         {
             if (replace) obj = replaceObject(obj);
             var ms = new global::System.IO.MemoryStream();
-            try { new global::System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(ms, obj); }
+            try { new global::System.Runtime.Serialization.Formatters.Binary.BinaryFormatter { SurrogateSelector = ThrowableSurrogate.Selector }.Serialize(ms, obj); }
             catch (global::System.Runtime.Serialization.SerializationException e) { throw new NotSerializableException(e.Message); }
             writeInt((int)ms.Length);
             write(ms.GetBuffer(), 0, (int)ms.Length);
         }
         public void defaultWriteObject() { }
         public void reset() { }
+    }
+
+    /// <summary>Java throwables are serializable; here they go over the wire as their class, message and cause.</summary>
+    internal sealed class ThrowableSurrogate : global::System.Runtime.Serialization.ISerializationSurrogate, global::System.Runtime.Serialization.ISurrogateSelector
+    {
+        internal static readonly ThrowableSurrogate Selector = new ThrowableSurrogate();
+        public void GetObjectData(object obj, global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        {
+            var t = (java.lang.Throwable)obj;
+            info.AddValue("message", t.getMessage());
+            info.AddValue("cause", t.getCause(), typeof(java.lang.Throwable));
+        }
+        public object SetObjectData(object obj, global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context, global::System.Runtime.Serialization.ISurrogateSelector selector)
+        {
+            string message = info.GetString("message");
+            var cause = (java.lang.Throwable)info.GetValue("cause", typeof(java.lang.Throwable));
+            var ctor = obj.GetType().GetConstructor(new[] { typeof(string) });
+            if (ctor != null) obj = ctor.Invoke(new object[] { message });
+            else
+            {
+                var field = typeof(global::System.Exception).GetField("_message", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic);
+                field?.SetValue(obj, message);
+            }
+            if (cause != null) ((java.lang.Throwable)obj).setCause(cause);
+            return obj;
+        }
+        public void ChainSelector(global::System.Runtime.Serialization.ISurrogateSelector selector) => throw new NotSupportedException();
+        public global::System.Runtime.Serialization.ISurrogateSelector GetNextSelector() => null;
+        public global::System.Runtime.Serialization.ISerializationSurrogate GetSurrogate(Type type, global::System.Runtime.Serialization.StreamingContext context, out global::System.Runtime.Serialization.ISurrogateSelector selector)
+        {
+            selector = typeof(java.lang.Throwable).IsAssignableFrom(type) ? this : null;
+            return selector != null ? this : null;
+        }
     }
 
     public class ObjectInputStream : DataInputStream
@@ -442,7 +475,7 @@ namespace java.io
         {
             int len = readInt();
             var b = new byte[len]; readFully(b);
-            var f = new global::System.Runtime.Serialization.Formatters.Binary.BinaryFormatter { Binder = new Resolver(this) };
+            var f = new global::System.Runtime.Serialization.Formatters.Binary.BinaryFormatter { Binder = new Resolver(this), SurrogateSelector = ThrowableSurrogate.Selector };
             try { return f.Deserialize(new global::System.IO.MemoryStream(b)); }
             catch (global::System.Runtime.Serialization.SerializationException e) { throw new StreamCorruptedException(e.Message); }
         }
@@ -837,5 +870,35 @@ namespace java.io
             return ttype = c;
         }
         public override string toString() => "Token[" + (ttype == TT_WORD ? sval : ttype == TT_NUMBER ? "n=" + nval : ((char)ttype).ToString()) + "], line " + lineno;
+    }
+}
+
+namespace sun.io
+{
+    /// <summary>The JDK's byte-to-char converter by Java encoding name (Cp1252, ISO8859_1, UTF8 ...), over System.Text.Encoding.</summary>
+    public class ByteToCharConverter : java.lang.Object
+    {
+        private readonly global::System.Text.Encoding encoding;
+        private ByteToCharConverter(global::System.Text.Encoding encoding) { this.encoding = encoding; }
+
+        public static ByteToCharConverter getConverter(string name)
+        {
+            string net = name;
+            if (name.StartsWith("Cp", StringComparison.OrdinalIgnoreCase) && int.TryParse(name.Substring(2), out int page)) net = null;
+            else if (name.StartsWith("ISO8859_", StringComparison.OrdinalIgnoreCase)) net = "iso-8859-" + name.Substring(8);
+            else if (name.Equals("UTF8", StringComparison.OrdinalIgnoreCase)) net = "utf-8";
+            else if (name.Equals("ASCII", StringComparison.OrdinalIgnoreCase)) net = "us-ascii";
+            else net = name.Replace('_', '-');
+            try
+            {
+                return new ByteToCharConverter(net == null ? global::System.Text.Encoding.GetEncoding(int.Parse(name.Substring(2))) : global::System.Text.Encoding.GetEncoding(net));
+            }
+            catch (global::System.Exception e) when (e is ArgumentException || e is NotSupportedException)
+            {
+                throw new java.io.UnsupportedEncodingException(name);
+            }
+        }
+
+        public virtual char[] convertAll(byte[] input) => encoding.GetChars(input);
     }
 }

@@ -7,6 +7,7 @@ using global::System.Text;
 
 namespace java.lang
 {
+    [Serializable]
     public class Object
     {
         public Object() { }
@@ -146,6 +147,7 @@ namespace java.lang
         }
     }
 
+    [Serializable]
     public sealed class StringBuffer : Object
     {
         private readonly global::System.Text.StringBuilder sb;
@@ -180,6 +182,7 @@ namespace java.lang
         public override string toString() => sb.ToString();
     }
 
+    [Serializable]
     public sealed class StringBuilder : Object
     {
         private readonly global::System.Text.StringBuilder sb = new global::System.Text.StringBuilder();
@@ -196,6 +199,7 @@ namespace java.lang
         public override string toString() => sb.ToString();
     }
 
+    [Serializable]
     public abstract class Number : Object
     {
         public abstract int intValue();
@@ -206,6 +210,7 @@ namespace java.lang
         public virtual short shortValue() => (short)intValue();
     }
 
+    [Serializable]
     public sealed class Long : Number, Comparable
     {
         public static readonly Class TYPE = Class.FromType(typeof(long));
@@ -235,6 +240,7 @@ namespace java.lang
         public static Long valueOf(string s) => new Long(parseLong(s));
     }
 
+    [Serializable]
     public sealed class Integer : Number, Comparable
     {
         public static readonly Class TYPE = Class.FromType(typeof(int));
@@ -279,6 +285,7 @@ namespace java.lang
         }
     }
 
+    [Serializable]
     public sealed class Short : Number
     {
         public static readonly Class TYPE = Class.FromType(typeof(short));
@@ -296,6 +303,7 @@ namespace java.lang
         public static short parseShort(string s) => checked((short)Integer.parseInt(s));
     }
 
+    [Serializable]
     public sealed class Byte : Number
     {
         public static readonly Class TYPE = Class.FromType(typeof(byte));
@@ -312,6 +320,7 @@ namespace java.lang
         public override string toString() => ((sbyte)value).ToString(CultureInfo.InvariantCulture);
     }
 
+    [Serializable]
     public sealed class Double : Number, Comparable
     {
         public static readonly Class TYPE = Class.FromType(typeof(double));
@@ -374,6 +383,7 @@ namespace java.lang
         public static double longBitsToDouble(long l) => BitConverter.Int64BitsToDouble(l);
     }
 
+    [Serializable]
     public sealed class Float : Number
     {
         public static readonly Class TYPE = Class.FromType(typeof(float));
@@ -398,6 +408,7 @@ namespace java.lang
         public static Float valueOf(string s) => new Float(parseFloat(s));
     }
 
+    [Serializable]
     public sealed class Boolean : Object
     {
         public static readonly Class TYPE = Class.FromType(typeof(bool));
@@ -415,6 +426,7 @@ namespace java.lang
         public static bool getBoolean(string name) => "true".Equals(System.getProperty(name), StringComparison.OrdinalIgnoreCase);
     }
 
+    [Serializable]
     public sealed class Character : Object
     {
         public static readonly Class TYPE = Class.FromType(typeof(char));
@@ -605,6 +617,7 @@ namespace java.lang
                     try { run(); }
                     catch (ThreadDeath) { }
                     catch (global::System.Threading.ThreadInterruptedException) { }
+                    catch (global::System.Threading.ThreadAbortException) { }
                     catch (global::System.Exception e) { System.err.println("Exception in thread \"" + name + "\" "); Throwable.instancehelper_printStackTrace(e); }
                 }) { IsBackground = daemon, Name = name };
                 thread.Start();
@@ -628,7 +641,7 @@ namespace java.lang
     }
 
     // ---- exceptions ----
-    public class Throwable : global::System.Exception
+    public class Throwable : global::System.Exception, java.io.Serializable
     {
         private Throwable cause;
         public Throwable() { }
@@ -640,6 +653,7 @@ namespace java.lang
         public virtual string getLocalizedMessage() => getMessage();
         public override string Message => getMessage();
         public virtual Throwable getCause() => cause ?? InnerException as Throwable;
+        internal void setCause(Throwable c) { cause = c; }
         public virtual string toString()
         {
             string m = getLocalizedMessage();

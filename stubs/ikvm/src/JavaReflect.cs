@@ -53,6 +53,19 @@ namespace java.lang
                 Type t = asm.GetType(net, false);
                 if (t != null) return t;
             }
+            // Like a Java class path: the assemblies beside the program that are not loaded yet are looked in too.
+            var loaded = new global::System.Collections.Generic.HashSet<string>(AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).Select(a => a.GetName().Name), StringComparer.OrdinalIgnoreCase);
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            foreach (string file in global::System.IO.Directory.GetFiles(dir, "*.dll"))
+            {
+                if (loaded.Contains(global::System.IO.Path.GetFileNameWithoutExtension(file))) continue;
+                try
+                {
+                    Type t = global::System.Reflection.Assembly.LoadFrom(file).GetType(net, false);
+                    if (t != null) return t;
+                }
+                catch (global::System.Exception) { }
+            }
             return null;
         }
 
@@ -326,9 +339,11 @@ namespace java.lang.reflect
 
     public static class Array
     {
-        public static object newInstance(java.lang.Class type, int length) => global::System.Array.CreateInstance(type.type, length);
+        // A Java Object[] holds any value (strings and throwables too), as System.Object[] does.
+        private static Type Element(java.lang.Class type) => type.type == typeof(java.lang.Object) ? typeof(object) : type.type;
+        public static object newInstance(java.lang.Class type, int length) => global::System.Array.CreateInstance(Element(type), length);
         public static object newInstance(java.lang.Class type, int[] dims) =>
-            dims.Length == 1 ? global::System.Array.CreateInstance(type.type, dims[0]) : NewMulti(type.type, dims, 0);
+            dims.Length == 1 ? global::System.Array.CreateInstance(Element(type), dims[0]) : NewMulti(Element(type), dims, 0);
         private static global::System.Array NewMulti(Type t, int[] dims, int i)
         {
             Type at = t; for (int k = i + 1; k < dims.Length; k++) at = at.MakeArrayType();

@@ -342,6 +342,18 @@ namespace java.util
         private long time;
         public Date() { time = java.lang.System.currentTimeMillis(); }
         public Date(long t) { time = t; }
+        /// <summary>Java's Date(String): the form toString() and toGMTString() give, else any date .NET reads; other text is refused.</summary>
+        public Date(string s)
+        {
+            foreach (var f in new[] { "EEE MMM dd HH:mm:ss zzz yyyy", "d MMM yyyy HH:mm:ss 'GMT'" })
+            {
+                try { var df = new java.text.SimpleDateFormat(f, Locale.US); if (f.EndsWith("'GMT'")) df.setTimeZone(TimeZone.getTimeZone("GMT")); time = df.parse(s).getTime(); return; }
+                catch (System.Exception) { }
+            }
+            if (s == null || !DateTime.TryParse(s, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeLocal, out var d))
+                throw new java.lang.IllegalArgumentException();
+            time = new DateTimeOffset(d).ToUnixTimeMilliseconds();
+        }
         public Date(int year, int month, int day) : this(year, month, day, 0, 0, 0) { }
         public Date(int year, int month, int day, int h, int m, int s)
         {

@@ -64,6 +64,7 @@ namespace javax.swing
     {
         private string text;
         public JLabel() { } public JLabel(string t) { text = t; } public JLabel(string t, int align) { text = t; } public JLabel(Icon i) { }
+        protected JLabel(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) { }
         public virtual void setText(string t) { text = t; } public virtual string getText() => text; public virtual void setIcon(Icon i) { }
     }
     public class AbstractButton : JComponent
@@ -71,6 +72,7 @@ namespace javax.swing
         private string text; private bool selected;
         public virtual void addActionListener(java.awt.@event.ActionListener l) { }
         public virtual void removeActionListener(java.awt.@event.ActionListener l) { }
+        public virtual void addItemListener(java.awt.@event.ItemListener l) { }
         public virtual void setText(string t) { text = t; } public virtual string getText() => text;
         public virtual void setMargin(Insets i) { } public virtual void setIcon(Icon i) { }
         public virtual void setSelected(bool b) { selected = b; } public virtual bool isSelected() => selected;
@@ -163,7 +165,7 @@ namespace javax.swing
     public class JTextArea : text.JTextComponent
     {
         private int rows;
-        public JTextArea() { } public JTextArea(int rows, int cols) { this.rows = rows; } public JTextArea(string t) { setText(t); }
+        public JTextArea() { } public JTextArea(int rows, int cols) { this.rows = rows; } public JTextArea(string t) { setText(t); } public JTextArea(string t, int rows, int cols) { setText(t); this.rows = rows; }
         public void setWrapStyleWord(bool b) { } public void setLineWrap(bool b) { } public void append(string s) => setText(getText() + s);
         public int getLineCount() => (getText() ?? "").Split('\n').Length; public void setRows(int r) { rows = r; }
     }
@@ -243,7 +245,7 @@ namespace javax.swing.filechooser
 namespace org.xml.sax
 {
     public interface AttributeList { int getLength(); string getName(int i); string getValue(int i); string getValue(string name); }
-    public interface DocumentHandler { }
+    public interface DocumentHandler { void startDocument(); void endDocument(); void startElement(string name, AttributeList atts); void endElement(string name); void characters(char[] ch, int start, int length); }
     public interface EntityResolver { InputSource resolveEntity(string publicId, string systemId); }
     public class SAXException : java.lang.Exception { public SAXException(string m) : base(m) { } }
     public class InputSource : java.lang.Object

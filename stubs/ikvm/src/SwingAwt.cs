@@ -129,11 +129,11 @@ namespace java.awt
     public class Dialog : Window
     {
         public Dialog(Frame owner) { } public Dialog(Frame owner, bool modal) { } public Dialog(Frame owner, string title, bool modal) { }
-        public virtual void setTitle(string t) { } public virtual void setModal(bool m) { }
+        public virtual void setTitle(string t) { } public virtual void setModal(bool m) { } public virtual void setResizable(bool b) { }
     }
     public class Button : Component { public Button() { } public Button(string label) { } }
     public class TextComponent : Component { public virtual void setEditable(bool b) { } public virtual string getText() => ""; public virtual void setText(string s) { } }
-    public class TextArea : TextComponent { public TextArea() { } public TextArea(string t) { } }
+    public class TextArea : TextComponent { public const int SCROLLBARS_BOTH = 0, SCROLLBARS_VERTICAL_ONLY = 1, SCROLLBARS_HORIZONTAL_ONLY = 2, SCROLLBARS_NONE = 3; public TextArea() { } public TextArea(string t) { } public TextArea(string t, int rows, int cols, int scrollbars) { } }
 }
 
 

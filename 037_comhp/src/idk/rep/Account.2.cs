@@ -907,7 +907,6 @@ namespace com.hp.idk.rep
 			// update run this, after their base hooks.
 			if (isChanged(com.hp.ifc.util.AppOIDPool.getOID(2013L)))
 			{
-				java.lang.Double.
 				java.lang.Double b 
 								= new java.lang.Double(com.hp.ifc.sys.AppTimeZone.getCurrentUTC().toDouble());
 				setValue(281483615010818L, (object)b);
@@ -937,7 +936,6 @@ namespace com.hp.idk.rep
 			{
 				try
 				{
-					java.text.SimpleDateFormat.
 					java.text.SimpleDateFormat d = new java.text.SimpleDateFormat((string)c);
 					com.hp.ifc.types.AppCalendar e 
 						= new com.hp.ifc.types.AppCalendar();
@@ -1238,7 +1236,6 @@ namespace com.hp.idk.rep
 					}
 				}
 			}
-			java.lang.Double.
 			java.lang.Double e = new java.lang.Double
 							(com.hp.ifc.sys.AppTimeZone.getCurrentUTC().toDouble());
 			// A new account starts its password-expiry clock at creation time, in UTC like the
@@ -1251,7 +1248,6 @@ namespace com.hp.idk.rep
 				setValue(281479141720547L, (object)getSession().getApplAccount().
 							getCurrencyDecimalSymbol());
 				long i = 281479141720538L;
-				java.lang.Boolean.
 				setValue(i, (object)new java.lang.Boolean(getSession().getApplAccount().
 									getCurrencyDisplayLeadingZero()));
 				setValue(281479141720551L, (object)getSession().getApplAccount().
@@ -1261,11 +1257,9 @@ namespace com.hp.idk.rep
 				setValue(281479141720566L, (object)getSession().getApplAccount().
 							getCurrencyNegativeSuffix());
 				long n = 281479141720548L;
-				java.lang.Integer.
 				setValue(n,
 				(object)new java.lang.Integer(getSession().getApplAccount().getCurrencyNoOfDigitsAfterDecimal()));
 				long p = 281479141720554L;
-				java.lang.Integer.
 				setValue(p,
 				(object)new java.lang.Integer(getSession().getApplAccount().getCurrencyNoOfDigitsInGroup()));
 				setValue(281479141720557L, (object)getSession().getApplAccount().
@@ -1282,7 +1276,6 @@ namespace com.hp.idk.rep
 				setValue(281479141720591L, (object)getSession().getApplAccount().
 							getNumberDecimalSymbol());
 				long s = 281479141720587L;
-				java.lang.Boolean.
 				setValue(s, (object)new java.lang.Boolean(getSession().getApplAccount().
 									getNumberDisplayLeadingZero()));
 				setValue(281479141720597L, (object)getSession().getApplAccount().
@@ -1292,11 +1285,9 @@ namespace com.hp.idk.rep
 				setValue(281479141720612L, (object)getSession().getApplAccount().
 							getNumberNegativeSuffix());
 				long v = 281479141720594L;
-				java.lang.Integer.
 				setValue(v,
 				(object)new java.lang.Integer(getSession().getApplAccount().getNumberNoOfDigitsAfterDecimal()));
 				long x = 281479141720600L;
-				java.lang.Integer.
 				setValue(x,
 				(object)new java.lang.Integer(getSession().getApplAccount().getNumberNoOfDigitsInGroup()));
 				setValue(281479141720603L, (object)getSession().getApplAccount().

@@ -62,10 +62,10 @@ namespace com.hp.idk.rep {
             if (getValueAsBoolean(field)) {
                 var attsToFind = new AppAttributeSelection(field);
                 var whereClause = new AppWhere();
-                whereClause.putValue((int)AppWhereOperator.AND, new AppCriterium(field, new java.lang.Boolean(true)));
+                whereClause.putValue(com.hp.ifc.util.marshal.AppWhereOperatorEnum.AND, new AppCriterium(field, new java.lang.Boolean(true)));
                 var states = new AppCriterium(getEntityInfo().getPrimaryKeyID().longValue(), getID());
                 states.setNegator(true);
-                whereClause.putValue((int)AppWhereOperator.AND, states);
+                whereClause.putValue(com.hp.ifc.util.marshal.AppWhereOperatorEnum.AND, states);
                 var entityList = getHome().find(attsToFind, whereClause);
                 if (entityList.getEntityCount() > 0) {
                     var idList = entityList.getIdList();

@@ -45,7 +45,6 @@ namespace com.hp.idk.rep
 
         static AttachedItem()
         {
-            AppEntity.InitializeStatics();
             FTP_MOD_FORMAT = new java.text.SimpleDateFormat("yyyyMMddHHmmss");
             LAST_MODIFIED_FORMAT = new java.text.SimpleDateFormat("dd/MM/yy HH:mm z");
             counter = 0;
@@ -57,8 +56,8 @@ namespace com.hp.idk.rep
         public AttachedItem()
         {
             retrieveVersion = true;
-            webApiAuditorForAdding = new AddingWebApiAuditor(this);
-            webApiAuditorForDeleting = new DeletingWebApiAuditor(this);
+            webApiAuditorForAdding = new CommentedAttachedItemWebApiAuditor(this);
+            webApiAuditorForDeleting = new PlainAttachedItemWebApiAuditor(this);
             oldAttLocator = null;
             toBeRenamed = false;
         }
@@ -475,7 +474,7 @@ namespace com.hp.idk.rep
 
         private static bool fileExistsOnAttachmentServer(AttachmentServer server, string parentEntityName, AppOID parentEntityId, AppOID attachedItemId)
         {
-            Attachment attachment = server.openAttachment(parentEntityName, parentEntityId);
+            com.hp.ifc.attachments.Attachment attachment = server.openAttachment(parentEntityName, parentEntityId);
             com.hp.ifc.attachments.AttachedItem item = attachment.openAttachedItem(attachedItemId);
             return item.exists();
         }
@@ -511,7 +510,7 @@ namespace com.hp.idk.rep
         private static void getFileFromAttachmentServer(string parentEntityName, AppOID parentEntityId, AppOID attachedItemId, string target)
         {
             AttachmentServer server = openAttachmentServer();
-            Attachment attachment = server.openAttachment(parentEntityName, parentEntityId);
+            com.hp.ifc.attachments.Attachment attachment = server.openAttachment(parentEntityName, parentEntityId);
             com.hp.ifc.attachments.AttachedItem item = attachment.openAttachedItem(attachedItemId);
             java.io.File file = new java.io.File(target);
             // An existing file at the target is deleted first; if it cannot be deleted, nothing is
@@ -792,6 +791,63 @@ namespace com.hp.idk.rep
             if (webApiAuditorForDeleting.readyToAudit())
             {
                 webApiAuditorForDeleting.audit();
+            }
+        }
+
+        // Written for the build (these members were not in the sources): the file of the item is stored, removed and
+        // dated through the attachment server, as getFileFromAttachmentServer reads it.
+        private void putFileToAttachmentServer(string fileName, string parentEntityName, AppOID parentEntityId, AppOID attachedItemId)
+        {
+            AttachmentServer server = openAttachmentServer();
+            try
+            {
+                server.openAttachment(parentEntityName, parentEntityId).createAttachedItem(fileName, attachedItemId);
+            }
+            finally
+            {
+                server.close();
+            }
+        }
+
+        private static void removeFileFromAttachmentServer(string parentEntityName, AppOID parentEntityId, AppOID attachedItemId)
+        {
+            AttachmentServer server = openAttachmentServer();
+            try
+            {
+                server.openAttachment(parentEntityName, parentEntityId).openAttachedItem(attachedItemId).delete();
+            }
+            finally
+            {
+                server.close();
+            }
+        }
+
+        /// <summary>When the file on the attachment server was last changed.</summary>
+        public virtual string getLastModified()
+        {
+            string parentEntityName = AppObjectModel.getEntityInfo(getParentID()).getName();
+            AttachmentServer server = openAttachmentServer();
+            try
+            {
+                return server.openAttachment(parentEntityName, getParentEntityID()).openAttachedItem(getID()).getLastModified();
+            }
+            finally
+            {
+                server.close();
+            }
+        }
+
+        /// <summary>Classifications whose code no longer exists are taken off the item.</summary>
+        private void removeClassificationIfDeleted()
+        {
+            AppOID[] classifications = getAllClassifications();
+            AppAttributeInfo classificationInfo = AppObjectModel.getAttributeInfo(633318783189087L);
+            for (int i = 0; classifications != null && i < classifications.Length; i++)
+            {
+                if (AppCodes.getCode(getSession(), classificationInfo, classifications[i]) == null)
+                {
+                    removeClassification(classifications[i]);
+                }
             }
         }
 

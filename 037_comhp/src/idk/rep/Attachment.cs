@@ -8,6 +8,12 @@ namespace com.hp.idk.rep
     /// </summary>
     public class Attachment : com.hp.ifc.wf.AppEntity
     {
+        /// <summary>Written for the build (AttachedItemSetAuditor writes it to the history line): the size in bytes of a local file.</summary>
+        public static string getSize(string fileName)
+        {
+            return java.lang.String.valueOf(new java.io.File(fileName).length());
+        }
+
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static java.lang.Boolean accessAttachmentExists(Attachment attachment)
         {

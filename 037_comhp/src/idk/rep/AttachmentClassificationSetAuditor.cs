@@ -80,8 +80,18 @@ public partial class AttachmentClassificationSetAuditor : com.hp.idk.rep.AbsSpec
 		object parent = attachedItem.getParent();
 		if (parent != null && parent is com.hp.ifc.wf.IAppEntitySet)
 		{
-			((com.hp.ifc.wf.IAppEntitySet) parent).addEntitySetListener(new com.hp.idk.rep.AttachmentClassificationSetAuditor.ClassifierChangeListener(this, iae, parent));
+			((com.hp.ifc.wf.IAppEntitySet) parent).addEntitySetListener(new com.hp.idk.rep.AttachmentClassificationSetListener(this, iae, parent));
 		}
+	}
+
+	/// <summary>
+	/// Accessor the set listener (AttachmentClassificationSetListener) calls when a classification that was never
+	/// saved is removed again: the history line pending for it is dropped. Written for the build; the accessor was
+	/// not in the sources.
+	/// </summary>
+	internal static void accessDoAudit(AttachmentClassificationSetAuditor auditor)
+	{
+		auditor.removeHistoryLine();
 	}
 
 	/// <summary>

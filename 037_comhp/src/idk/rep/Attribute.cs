@@ -43,6 +43,15 @@ namespace com.hp.idk.rep
 		private static CallerID callerId;
 
 
+		/// <summary>
+		/// Compile shell: the accessor AttributeDefaultAuthSet calls; Attribute registers no default-authorization setter
+		/// and the method behind it is not in the sources.
+		/// </summary>
+		internal static void accessBypassSetDefaultAuth(Attribute attribute, object value)
+		{
+			throw new java.lang.UnsupportedOperationException("Setting the default authorization of an attribute is not in the sources.");
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void InvokeSetItem(Attribute attribute, object value)
 		{
@@ -1491,7 +1500,6 @@ namespace com.hp.idk.rep
 		/// </summary>
 		static Attribute()
 		{
-			sx();
 			masterEntityIDs = getMasterEntities();
 			customFieldValidationTypes = getCustomFieldValidationTypes();
 		}

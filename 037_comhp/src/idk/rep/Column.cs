@@ -332,7 +332,7 @@ namespace com.hp.idk.rep
 			base.register();
 			// Each hook routes a lookup filter or a setter for one attribute to the private
 			// methods above through the static call helpers.
-			registerSpecificGetWhere(1055L, new com.hp.idk.rep.ColumnEntityReferenceGetWhere(this));
+			registerSpecificGetWhere(1055L, new com.hp.idk.rep.ColumnWhereGetter(this));
 			registerSpecificGetWhere(1081L, new com.hp.idk.rep.ColumnColumnToGetWhere(this));
 			registerSpecificGetWhere(1054L, new com.hp.idk.rep.ColumnAttributeGetWhere(this));
 			registerSpecificSet(1081L, new com.hp.idk.rep.ColumnColumnToSet(this));

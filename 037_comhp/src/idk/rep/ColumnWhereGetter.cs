@@ -18,7 +18,7 @@ namespace com.hp.idk.rep {
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void get(com.hp.ifc.util.marshal.AppWhere where) { 
-			com.hp.idk.rep.Column.applyWhere(column, where);
+			com.hp.idk.rep.Column.callGetWhereEntityReference(column, where);
 		} 
 	}
 } 

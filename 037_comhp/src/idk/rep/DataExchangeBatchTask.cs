@@ -30,7 +30,7 @@ namespace com.hp.idk.rep
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override object get()
 		{
-			return com.hp.idk.rep.EmailCommand.akw(command);
+			return com.hp.idk.rep.EmailCommand.accessSendConfirmation(command);
 		}
 	}
 

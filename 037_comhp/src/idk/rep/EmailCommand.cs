@@ -181,7 +181,7 @@ public static void initializeClass()
             base.register();
             // Each getter override is bound to the attribute ID it serves. Attribute
             // 281484285050885 also gets a where-filter used when choosing its value.
-            this.registerSpecificGet(281484302352387L, new ek(this));
+            this.registerSpecificGet(281484302352387L, new EmailCommandDataExport(this));
             this.registerSpecificGet(281484296913213L, new EmailCommandAddHistorylineGet(this));
             this.registerSpecificGet(281484285050885L, new EmailCommandAccessLevelGet(this));
             this.registerSpecificGetWhere(281484285050885L, new EmailCommandAccessLevelGetWhere(this));

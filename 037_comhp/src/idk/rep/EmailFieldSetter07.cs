@@ -4,7 +4,7 @@ using com.hp.ifc.wf;
 namespace com.hp.idk.rep
 {
 	/// <summary>
-	/// Unlike the atv setters, this one stores through atw, under key 633318790267007.
+	/// Unlike the SetAddressValue setters, this one stores through InvokeStandardSetValueLength, under key 633318790267007.
 	/// </summary>
 	internal sealed class EmailFieldSetter07 : SpecificSet
 	{
@@ -19,9 +19,9 @@ namespace com.hp.idk.rep
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void set(object value)
 		{
-			// Switching this call to atv would change which store routine receives key
+			// Switching this call to SetAddressValue would change which store routine receives key
 			// 633318790267007.
-			WFEmail.atw(email, 633318790267007L, value);
+			WFEmail.InvokeStandardSetValueLength(email, 633318790267007L, value);
 		}
 	}
 }

@@ -4,7 +4,7 @@ using com.hp.ifc.wf;
 namespace com.hp.idk.rep
 {
 	/// <summary>
-	/// Same pattern as its siblings, but bound to key 633318790267011 and written through atv.
+	/// Same pattern as its siblings, but bound to key 633318790267011 and written through SetAddressValue.
 	/// </summary>
 	internal sealed class EmailFieldSetter11 : SpecificSet
 	{
@@ -19,9 +19,9 @@ namespace com.hp.idk.rep
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void set(object value)
 		{
-			// Each call overwrites whatever atv previously stored under this key for the same
+			// Each call overwrites whatever SetAddressValue previously stored under this key for the same
 			// email step.
-			WFEmail.atv(email, 633318790267011L, value);
+			WFEmail.SetAddressValue(email, 633318790267011L, value);
 		}
 	}
 }

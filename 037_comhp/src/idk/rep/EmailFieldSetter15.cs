@@ -5,7 +5,7 @@ namespace com.hp.idk.rep
 {
 	/// <summary>
 	/// Stores every value under the fixed key 633318790267015 on the bound email step, through the
-	/// atv routine.
+	/// SetAddressValue routine.
 	/// </summary>
 	internal sealed class EmailFieldSetter15 : SpecificSet
 	{
@@ -22,7 +22,7 @@ namespace com.hp.idk.rep
 		{
 			// The key is hard-coded, so two setters sharing one email step never collide unless
 			// their keys match.
-			WFEmail.atv(email, 633318790267015L, value);
+			WFEmail.SetAddressValue(email, 633318790267015L, value);
 		}
 	}
 }

@@ -4,7 +4,7 @@ using com.hp.ifc.wf;
 namespace com.hp.idk.rep
 {
 	/// <summary>
-	/// Writes to key 633318790267023 through atv; the email step is fixed at construction and never
+	/// Writes to key 633318790267023 through SetAddressValue; the email step is fixed at construction and never
 	/// reassigned.
 	/// </summary>
 	internal sealed class EmailFieldSetter23 : SpecificSet
@@ -20,8 +20,8 @@ namespace com.hp.idk.rep
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void set(object value)
 		{
-			// The value is passed on unchanged; any null or type handling is left to atv.
-			WFEmail.atv(email, 633318790267023L, value);
+			// The value is passed on unchanged; any null or type handling is left to SetAddressValue.
+			WFEmail.SetAddressValue(email, 633318790267023L, value);
 		}
 	}
 }

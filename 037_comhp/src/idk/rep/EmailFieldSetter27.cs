@@ -4,8 +4,8 @@ using com.hp.ifc.wf;
 namespace com.hp.idk.rep
 {
 	/// <summary>
-	/// Stores through atw under key 633318790267027, the other setter besides the one for
-	/// 633318790267007 that uses atw.
+	/// Stores through InvokeStandardSetValueLength under key 633318790267027, the other setter besides the one for
+	/// 633318790267007 that uses InvokeStandardSetValueLength.
 	/// </summary>
 	internal sealed class EmailFieldSetter27 : SpecificSet
 	{
@@ -22,7 +22,7 @@ namespace com.hp.idk.rep
 		{
 			// The email reference was captured once in the constructor, so every call targets that
 			// same step.
-			WFEmail.atw(email, 633318790267027L, value);
+			WFEmail.InvokeStandardSetValueLength(email, 633318790267027L, value);
 		}
 	}
 }

@@ -18,7 +18,7 @@ namespace com.hp.idk.rep {
         public override void @set(object value) {
             // The id is fixed here, so this adapter always targets the same field whatever value
             // arrives.
-            WFEmail.atv(owner, 633318790267019L, value);
+            WFEmail.SetAddressValue(owner, 633318790267019L, value);
         }
     }
 }

@@ -16,7 +16,6 @@
 
         static FormInfo()
         {
-            global::com.hp.idk.rep.LocalizableItem.adt();
         }
 
         public const string REVISION = "$Revision: 9 $";

@@ -3,7 +3,7 @@ namespace com.hp.idk.rep
 	using System;
 	
 	/// <summary>
-	/// Forwards where-clause requests to the owning GeneralSettings through its static aok hook;
+	/// Forwards where-clause requests to the owning GeneralSettings through its static InvokeWhereLabel hook;
 	/// the owner is fixed at construction and never changes.
 	/// </summary>
 	internal sealed class GeneralSettingsGetWhere:com.hp.ifc.wf.SpecificGetWhere
@@ -19,12 +19,12 @@ namespace com.hp.idk.rep
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void  get(com.hp.ifc.util.marshal.AppWhere aValue)
 		{
-			GeneralSettings.aok(this.owner, aValue);
+			GeneralSettings.InvokeWhereLabel(this.owner, aValue);
 		}
 	}
 	
 	/// <summary>
-	/// Forwards set requests to the owning GeneralSettings through its static aol hook instead of
+	/// Forwards set requests to the owning GeneralSettings through its static InvokeSetLabel hook instead of
 	/// the standard setter.
 	/// </summary>
 	internal sealed class GeneralSettingsSet:com.hp.ifc.wf.SpecificSet
@@ -40,7 +40,7 @@ namespace com.hp.idk.rep
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void  set(System.Object aValue)
 		{
-			GeneralSettings.aol(this.owner, aValue);
+			GeneralSettings.InvokeSetLabel(this.owner, aValue);
 		}
 	}
 }

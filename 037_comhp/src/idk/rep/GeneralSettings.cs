@@ -67,11 +67,11 @@ namespace com.hp.idk.rep
             // The label field gets both a where-hook and a set-hook, so framework writes to it go
             // through setLabel and its uniqueness check.
             this.registerSpecificGetWhere(281478377112020L,
-                                          (global::com.hp.ifc.wf.SpecificGetWhere)new global::com.hp.idk.rep.fu(this));
+                                          (global::com.hp.ifc.wf.SpecificGetWhere)new global::com.hp.idk.rep.SettingsWhereProvider(this));
             this.registerSpecificGetWhere(155819L,
-                                          (global::com.hp.ifc.wf.SpecificGetWhere)new global::com.hp.idk.rep.fv(this));
+                                          (global::com.hp.ifc.wf.SpecificGetWhere)new global::com.hp.idk.rep.GeneralSettingsGetWhere(this));
             this.registerSpecificSet(155819L,
-                                     (global::com.hp.ifc.wf.SpecificSet)new global::com.hp.idk.rep.fw(this));
+                                     (global::com.hp.ifc.wf.SpecificSet)new global::com.hp.idk.rep.GeneralSettingsSet(this));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

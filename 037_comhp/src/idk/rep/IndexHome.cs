@@ -4,15 +4,10 @@ namespace com.hp.idk.rep
 	
 	using AppInteger = com.hp.ifc.types.AppInteger;
 	using AppOID = com.hp.ifc.types.AppOID;
-	using AppString = com.hp.ifc.types.AppString;
 	using AppAttributeSelection = com.hp.ifc.util.marshal.AppAttributeSelection;
-	using ApplicationException = com.hp.ifc.util.types.ApplicationException;
 	using AppOIDPool = com.hp.ifc.util.AppOIDPool;
 	using AppRoleInfo = com.hp.ifc.rep.AppRoleInfo;
-	using AppContext = com.hp.ifc.wf.AppContext;
 	using Entity = com.hp.idk.rep.Entity;
-	using IAppContextOther = com.hp.ifc.wf.IAppContextOther;
-	using AppObject = com.hp.ifc.wf.AppObject;
 	using EntityHome = com.hp.idk.rep.EntityHome;
 	
 	/// <summary>

@@ -5,11 +5,7 @@ namespace com.hp.idk.rep
 	using AppInteger = com.hp.ifc.types.AppInteger;
 	using AppOID = com.hp.ifc.types.AppOID;
 	using AppRoleInfo = com.hp.ifc.rep.AppRoleInfo;
-	using AppAttributeValue = com.hp.ifc.util.marshal.AppAttributeValue;
 	using AppCacheManager = com.hp.ifc.rep.AppCacheManager;
-	using AppException = com.hp.ifc.util.types.AppException;
-	using IGeneralNameConfig = com.hp.ifc.util.config.IGeneralNameConfig;
-	using AppConfiguration = com.hp.ifc.rep.AppConfiguration;
 	using AppOIDPool = com.hp.ifc.util.AppOIDPool;
 	using LocalizableItem = com.hp.idk.rep.LocalizableItem;
 	

@@ -3,7 +3,6 @@ namespace com.hp.idk.rep
 	using System;
 	
 	using AppOID = com.hp.ifc.types.AppOID;
-	using AppAttributeValue = com.hp.ifc.util.marshal.AppAttributeValue;
 	using ApplicationText = com.hp.idk.rep.ApplicationText;
 	
 	/// <summary>

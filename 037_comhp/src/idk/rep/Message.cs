@@ -95,7 +95,6 @@ namespace com.hp.idk.rep
 		[HideFromJava]
 		static Message()
 		{
-			LocalizableItem.adt();
 		}
 	}
 }

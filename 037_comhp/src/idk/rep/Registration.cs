@@ -92,7 +92,6 @@ namespace com.hp.idk.rep
         [IKVM.Attributes.HideFromJavaAttribute()]
         static Registration()
         {
-            com.hp.ifc.wf.AppEntity.sv();
         }
     }
 }

@@ -36,7 +36,7 @@ namespace com.hp.idk.rep
     }
     
     /// <summary>
-    /// Delegates the where-clause to RolesInclude.aqj with the owning instance.
+    /// Delegates the where-clause to RolesInclude.InvokeGetWhereRole with the owning instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, 0)]
     [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Super)]
@@ -56,12 +56,12 @@ namespace com.hp.idk.rep
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void get(com.hp.ifc.util.marshal.AppWhere b)
         {
-            com.hp.idk.rep.RolesInclude.aqj(this.rolesInclude, b);
+            com.hp.idk.rep.RolesInclude.InvokeGetWhereRole(this.rolesInclude, b);
         }
     }
     
     /// <summary>
-    /// Delegates the where-clause to RolesPerAccount.aqr with the owning instance.
+    /// Delegates the where-clause to RolesPerAccount.InvokeGetWhereRole with the owning instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, 0)]
     [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Super)]
@@ -81,7 +81,7 @@ namespace com.hp.idk.rep
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void get(com.hp.ifc.util.marshal.AppWhere b)
         {
-            com.hp.idk.rep.RolesPerAccount.aqr(this.rolesPerAccount, b);
+            com.hp.idk.rep.RolesPerAccount.InvokeGetWhereRole(this.rolesPerAccount, b);
         }
     }
 }

@@ -70,7 +70,7 @@ namespace com.hp.idk.rep
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal override void register() {
             base.register();
-            this.registerSpecificGetWhere(2233, new RolesIncludeSpecificGetWhere(this));
+            this.registerSpecificGetWhere(2233, new RolesIncludeWhereGet(this));
         }
         
         /// <summary>

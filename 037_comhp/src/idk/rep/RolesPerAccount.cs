@@ -70,7 +70,7 @@ namespace com.hp.idk.rep
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal override void register() {
             base.register();
-            this.registerSpecificGetWhere(2223, new RolesPerAccountSpecificGetWhere(this));
+            this.registerSpecificGetWhere(2223, new RolesPerAccountWhereGet(this));
         }
         
         /// <summary>

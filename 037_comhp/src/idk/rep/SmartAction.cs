@@ -129,7 +129,6 @@ namespace com.hp.idk.rep
 		protected internal override void  afterInsert()
 		{
 			base.afterInsert();
-			AppSmartLinkActionInfo.aqy();
 			AppSmartLinkActionInfo info = new AppSmartLinkActionInfo(getID().longValue(), getDisabled(), getEntityID().longValue(), getText(), getApplicationID().longValue(), getParameters(), isUseURLEncoding());
 			AppActions.addAction(info);
 		}

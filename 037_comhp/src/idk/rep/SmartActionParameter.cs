@@ -2,7 +2,7 @@ using com.hp.ifc.rep;
 using com.hp.ifc.util;
 using com.hp.ifc.wf;
 using java.lang;
-using Class = ikvm.@internal.ClassLiteral;
+using IKVM.Attributes;
 
 namespace com.hp.idk.rep
 {
@@ -17,7 +17,7 @@ namespace com.hp.idk.rep
 		protected internal override void afterUpdate()
 		{
 			base.afterUpdate();
-			if (!ObjectUtil.equals(getParent(), null) && getParent() is IAppEntitySet)
+			if (!global::System.Object.ReferenceEquals(getParent(), null) && getParent() is IAppEntitySet)
 			{
 				((SmartAction)((IAppEntitySet)getParent()).getParent()).afterUpdate();
 			}

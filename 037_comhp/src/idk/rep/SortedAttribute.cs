@@ -2,7 +2,7 @@ using System;
 using com.hp.ifc.types;
 using com.hp.ifc.util;
 using java.lang;
-using Class = ikvm.@internal.ClassLiteral;
+using IKVM.Attributes;
 
 namespace com.hp.idk.rep
 {
@@ -10,7 +10,6 @@ namespace com.hp.idk.rep
 	/// Compares only by ordering, so two attributes with equal ordering count as equal whatever
 	/// attribute they hold.
 	/// </summary>
-	[JavaFlags(0)]
 	[SourceFile("SortedAttribute.java")]
 	internal sealed class SortedAttribute : java.lang.Object, IAppComparator
 	{

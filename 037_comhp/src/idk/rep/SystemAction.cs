@@ -1,7 +1,7 @@
 using System;
 using com.hp.ifc.util;
 using java.lang;
-using Class = ikvm.@internal.ClassLiteral;
+using IKVM.Attributes;
 
 namespace com.hp.idk.rep
 {

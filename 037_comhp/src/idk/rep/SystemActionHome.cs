@@ -1,3 +1,4 @@
+using IKVM.Attributes;
 using com.hp.ifc.rep;
 
 namespace com.hp.idk.rep

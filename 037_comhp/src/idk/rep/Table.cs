@@ -5,7 +5,7 @@ using com.hp.ifc.util;
 using com.hp.ifc.util.marshal;
 using com.hp.ifc.wf;
 using java.lang;
-using Class = ikvm.@internal.ClassLiteral;
+using IKVM.Attributes;
 
 namespace com.hp.idk.rep
 {
@@ -94,7 +94,7 @@ namespace com.hp.idk.rep
 		// Constants
 		public const string REVISION = "$Revision: 23 $";
 
-		[Modifiers(32), InnerClass(AccessFlags = 0)]
+		[Modifiers((Modifiers)32), InnerClass(null, (Modifiers)0)]
 		internal sealed class AcronymSetter : SpecificSet
 		{
 			internal AcronymSetter(Table outerInstance)
@@ -107,11 +107,11 @@ namespace com.hp.idk.rep
 			{
 				Table.setAcronym(outerInstance, obj1Param);
 			}
-			[Modifiers(18)]
+			[Modifiers((Modifiers)18)]
 			private Table outerInstance;
 		}
 
-		[Modifiers(32), InnerClass(AccessFlags = 0)]
+		[Modifiers((Modifiers)32), InnerClass(null, (Modifiers)0)]
 		internal sealed class NameSetter : SpecificSet
 		{
 			internal NameSetter(Table outerInstance)
@@ -124,7 +124,7 @@ namespace com.hp.idk.rep
 			{
 				Table.setName(outerInstance, obj1Param);
 			}
-			[Modifiers(18)]
+			[Modifiers((Modifiers)18)]
 			private Table outerInstance;
 		}
 	}

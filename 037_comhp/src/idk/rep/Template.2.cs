@@ -347,7 +347,7 @@ namespace com.hp.idk.rep
 		protected internal override void register()
 		{
 			base.register();
-			registerSpecificSet(81694L, new gp(this));
+			registerSpecificSet(81694L, new SpecificValueSetter(this));
 			registerSpecificGetWhere(633318810911259L, new TemplateFolderGetWhere(this));
 		}
 		

@@ -1,3 +1,4 @@
+using IKVM.Attributes;
 using com.hp.ifc.wf;
 
 namespace com.hp.idk.rep
@@ -5,9 +6,9 @@ namespace com.hp.idk.rep
 	public partial class Template
 	{
 		/// <summary>
-		/// Sends value writes for this setter to Template.setSpecificValue on the owning template.
+		/// Sends value writes for this setter to Template.arl on the owning template.
 		/// </summary>
-		[Modifiers(32), InnerClass(AccessFlags = 0)]
+		[Modifiers((Modifiers)32), InnerClass(null, (Modifiers)0)]
 		internal sealed class SpecificValueSetter : SpecificSet
 		{
 			internal SpecificValueSetter(Template outerInstance)
@@ -17,9 +18,9 @@ namespace com.hp.idk.rep
 
 			public override void @set(object obj1Param)
 			{
-				Template.setSpecificValue(outerInstance, obj1Param);
+				Template.arl(outerInstance, obj1Param);
 			}
-			[Modifiers(18)]
+			[Modifiers((Modifiers)18)]
 			private Template outerInstance;
 		}
 	}

@@ -401,18 +401,18 @@ namespace com.hp.idk.rep
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public TemplateValues()
 		{
-			System.GC.KeepAlive(this);
+			global::System.GC.KeepAlive(this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override void register()
 		{
 			base.register();
-			base.registerSpecificSet(81776L, new gs(this));
-			base.registerSpecificSet(281478711672833L, new gt(this));
-			base.registerSpecificSet(151676L, new gu(this));
-			base.registerSpecificSet(81771L, new gv(this));
-			base.registerSpecificSet(281478300958846L, new gw(this));
+			base.registerSpecificSet(81776L, new TemplateValuesSetter1(this));
+			base.registerSpecificSet(281478711672833L, new TemplateValuesSetter2(this));
+			base.registerSpecificSet(151676L, new TemplateValuesSetter3(this));
+			base.registerSpecificSet(81771L, new TemplateValuesSetter4(this));
+			base.registerSpecificSet(281478300958846L, new TemplateValuesSetter5(this));
 		}
 
 		// Listens to the set in field 152793 so changes to it are mirrored into the value field.

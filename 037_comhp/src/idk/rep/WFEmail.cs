@@ -385,12 +385,12 @@ namespace com.hp.idk.rep
 		protected internal override void register()
 		{
 			base.register();
-			registerSpecificSet(633318790267019L, (SpecificSet)new gy(this));
-			registerSpecificSet(633318790267015L, (SpecificSet)new gz(this));
-			registerSpecificSet(633318790267011L, (SpecificSet)new ha(this));
-			registerSpecificSet(633318790267023L, (SpecificSet)new hb(this));
-			registerSpecificSet(633318790267007L, (SpecificSet)new hc(this));
-			registerSpecificSet(633318790267027L, (SpecificSet)new hd(this));
+			registerSpecificSet(633318790267019L, (SpecificSet)new EmailSpecificSet(this));
+			registerSpecificSet(633318790267015L, (SpecificSet)new EmailFieldSetter15(this));
+			registerSpecificSet(633318790267011L, (SpecificSet)new EmailFieldSetter11(this));
+			registerSpecificSet(633318790267023L, (SpecificSet)new EmailFieldSetter23(this));
+			registerSpecificSet(633318790267007L, (SpecificSet)new EmailFieldSetter07(this));
+			registerSpecificSet(633318790267027L, (SpecificSet)new EmailFieldSetter27(this));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

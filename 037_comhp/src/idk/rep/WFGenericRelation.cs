@@ -264,7 +264,7 @@ namespace com.hp.idk.rep
 		protected internal override void  register()
 		{
 			base.register();
-			registerSpecificSet(atTo, new hm(this));
+			registerSpecificSet(atTo, new GenericRelationSetter(this));
 			registerSpecificGetWhere(atTo, new GenericRelationToWhere(this));
 			registerSpecificGet(atToDescription, new GenericRelationToDescription(this));
 			registerSpecificSet(atFrom, new GenericRelationFromSet(this));

@@ -129,6 +129,11 @@ namespace com.hp.idk.rep {
       }
     }
 
+    /// <summary>Accessor of SetSystem for the set handler of attribute 555155505 (ij); written for the build.</summary>
+    internal static void tc(WFHistoryLine historyLine, object value) {
+      historyLine.SetSystem(value);
+    }
+
     private class SpecificSetAnonymousInnerClassHelper : com.hp.ifc.wf.SpecificSet {
       private readonly WFHistoryLine outerInstance;
 

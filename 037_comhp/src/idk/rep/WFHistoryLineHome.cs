@@ -29,7 +29,7 @@ namespace com.hp.idk.rep
 			global::com.hp.ifc.util.marshal.AppAttributeSelection sttt = base.getInvisibleSelection();
 			// Attaching an empty nested selection under this ID hides the attribute as a
 			// reference, with no sub-attributes chosen.
-			sttt.putValue(555155514L, (global::System.Object)new global::com.hp.ifc.util.marshal.AppAttributeSelection());
+			sttt.putValue(555155514L, new global::com.hp.ifc.util.marshal.AppAttributeSelection());
 			sttt.putValue(555155505L);
 			sttt.putValue(69338L);
 			global::com.hp.ifc.util.marshal.AppAttributeSelection sttt2 = new global::com.hp.ifc.util.marshal.AppAttributeSelection();
@@ -40,8 +40,8 @@ namespace com.hp.idk.rep
 			sttt3.putValue(281485924696141L);
 			// Builds a nested path: the IDs in sttt3 sit under 906297345 inside sttt2, which is
 			// then placed under 633318815629861.
-			sttt2.putValue(906297345L, (global::System.Object)sttt3);
-			sttt.putValue(633318815629861L, (global::System.Object)sttt2);
+			sttt2.putValue(906297345L, sttt3);
+			sttt.putValue(633318815629861L, sttt2);
 			return sttt;
 		}
 	}

@@ -27,7 +27,6 @@ namespace com.hp.idk.rep
 		[HideFromJava]
 		static WFKernelCode()
 		{
-			LocalizableItem.adt();
 		}
 
 		public const string REVISION = "$Revision: 1 $";

@@ -56,7 +56,7 @@ namespace com.hp.idk.rep
             c.putValue(281480895201284L, (object)java.lang.Boolean.FALSE);
             // The criterion goes in under key 1 of the base clause; any entry the base had placed
             // under the same key is replaced by this one.
-            b.putValue(1, (object)c);
+            b.putValue(1, c);
 
             return b;
         }

@@ -21,7 +21,6 @@ namespace com.hp.idk.rep
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static WFKernelCodeText()
 		{
-			global::com.hp.idk.rep.ApplicationText.aec();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

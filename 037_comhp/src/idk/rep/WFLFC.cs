@@ -16,6 +16,17 @@ public partial class WFLFC : com.hp.idk.rep.Entity
 	/// <summary>
 	/// Permissions are recomputed after every folder change, so access follows the new folder.
 	/// </summary>
+	/// <summary>Accessors of the folder handlers (iu, ik) registered for attribute 1032388614.</summary>
+	internal static void agk(WFLFC lfc, object value)
+	{
+		lfc.setFolder(value);
+	}
+
+	internal static void agj(WFLFC lfc, com.hp.ifc.util.marshal.AppWhere where)
+	{
+		lfc.getWhereFolder(where);
+	}
+
 	private void setFolder(object aobj)
 	{
 		this.standardSetValue(1032388614L, aobj);
@@ -37,8 +48,8 @@ public partial class WFLFC : com.hp.idk.rep.Entity
 	protected internal override void register()
 	{
 		base.register();
-		this.registerSpecificGetWhere(1032388614L, new com.hp.idk.rep.WFLFC.FolderGetWhere(this));
-		this.registerSpecificSet(1032388614L, new com.hp.idk.rep.WFLFC.FolderSet(this));
+		this.registerSpecificGetWhere(1032388614L, new com.hp.idk.rep.ik(this));
+		this.registerSpecificSet(1032388614L, new com.hp.idk.rep.iu(this));
 	}
 
 	public override void initialize()

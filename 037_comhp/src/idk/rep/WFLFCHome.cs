@@ -20,7 +20,7 @@ namespace com.hp.idk.rep
 			global::com.hp.ifc.util.marshal.AppAttributeSelection sttt2 = new global::com.hp.ifc.util.marshal.AppAttributeSelection();
 			// An empty nested selection hides this reference attribute without hiding any of its
 			// sub-attributes.
-			sttt.putValue(555679750L, (global::System.Object)sttt2);
+			sttt.putValue(555679750L, sttt2);
 
 			global::com.hp.ifc.util.marshal.AppAttributeSelection sttt3 = new global::com.hp.ifc.util.marshal.AppAttributeSelection();
 			sttt3.putValue(899743755L);
@@ -31,8 +31,8 @@ namespace com.hp.idk.rep
 			sttt4.putValue(899743748L);
 			// Same nested shape as the history line home: three IDs under 906297345, the whole
 			// placed under 68465.
-			sttt4.putValue(906297345L, (global::System.Object)sttt3);
-			sttt.putValue(68465L, (global::System.Object)sttt4);
+			sttt4.putValue(906297345L, sttt3);
+			sttt.putValue(68465L, sttt4);
 			sttt.putValue(1032388614L);
 			global::com.hp.ifc.types.AppOID apppOID = ((global::com.hp.idk.rep.EntityHome)this).getEntityInfo().getHistoryLineAttributeID();
 			// Not every entity defines a history line attribute; without this check a null ID
@@ -41,7 +41,7 @@ namespace com.hp.idk.rep
 			{
 				// IfNotExists keeps any entry already present for this ID, so an earlier nested
 				// selection is not replaced.
-				sttt.putValueIfNotExists(apppOID, (global::System.Object)new global::com.hp.ifc.util.marshal.AppAttributeSelection());
+				sttt.putValueIfNotExists(apppOID, new global::com.hp.ifc.util.marshal.AppAttributeSelection());
 			}
 
 			return sttt;

@@ -51,26 +51,26 @@ namespace com.hp.idk.rep
 			// Base registration runs first so that this specific setter takes the place of any
 			// default one for 2044.
 			base.register();
-			((global::com.hp.ifc.wf.PersistentObject)this).registerSpecificSet(2044L, (global::com.hp.ifc.wf.SpecificSet)new global::com.hp.idk.rep.WFLocaleLocIdSet(this));
+			this.registerSpecificSet(2044L, (global::com.hp.ifc.wf.SpecificSet)new global::com.hp.idk.rep.WFLocaleLocIdSet(this));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void initialize()
 		{
 			base.initialize();
-			((global::com.hp.ifc.wf.PersistentObject)this).setReadOnly(2044L, ((((global::com.hp.ifc.wf.PersistentObject)this).getEntityState() == 0) ? 0 : 1) != 0);
+			this.setReadOnly(2044L, ((this.getEntityState() == 0) ? 0 : 1) != 0);
 			// Defaults are skipped in state 2; in other states the number defaults to null and the
 			// description to a single space.
-			if (((global::com.hp.ifc.wf.PersistentObject)this).getEntityState() != 2)
+			if (this.getEntityState() != 2)
 			{
-				((global::com.hp.ifc.wf.PersistentObject)this).setDefault(2044L, (object)null);
-				((global::com.hp.ifc.wf.PersistentObject)this).setDefault(2042L, (global::System.Object)" ");
+				this.setDefault(2044L, (object)null);
+				this.setDefault(2042L, (global::System.Object)" ");
 			}
 			// The record with ID 1033, the default English locale, may never be deleted; a null ID
 			// skips the check.
-			if ((object)((global::com.hp.ifc.wf.PersistentObject)this).getID() != null && ((global::com.hp.ifc.wf.PersistentObject)this).getID().longValue() == 1033L)
+			if ((object)this.getID() != null && this.getID().longValue() == 1033L)
 			{
-				((global::com.hp.ifc.wf.PersistentObject)this).getProperties().setDeleteAllowed(false);
+				this.getProperties().setDeleteAllowed(false);
 			}
 		}
 
@@ -80,9 +80,9 @@ namespace com.hp.idk.rep
 			base.afterInsert();
 			// Refresh happens only when the parent is an entity set, so that the list shows the
 			// inserted locale.
-			if (((global::com.hp.ifc.wf.PersistentObject)this).getParent() is global::com.hp.ifc.wf.IAppEntitySet)
+			if (this.getParent() is global::com.hp.ifc.wf.IAppEntitySet)
 			{
-				global::com.hp.ifc.wf.IAppEntitySet ifc_wf_IAppEntitySet = (global::com.hp.ifc.wf.IAppEntitySet)((global::com.hp.ifc.wf.PersistentObject)this).getParent();
+				global::com.hp.ifc.wf.IAppEntitySet ifc_wf_IAppEntitySet = (global::com.hp.ifc.wf.IAppEntitySet)this.getParent();
 				ifc_wf_IAppEntitySet.refresh();
 			}
 		}

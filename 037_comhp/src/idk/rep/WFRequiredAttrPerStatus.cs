@@ -235,7 +235,7 @@ namespace com.hp.idk.rep
         protected internal override void register()
         {
             base.register();
-            this.registerSpecificGetWhere(231633L, new jh(this));
+            this.registerSpecificGetWhere(231633L, new RequiredAttrPerStatusGetWhere(this));
         }
         
         public virtual void cacheUpdate(AppOID entityOID, object obj)

@@ -145,7 +145,7 @@ namespace com.hp.idk.rep
             // The four ids here must match the keys registered as computed-field dependencies in
             // WFScheduledTasksHome, or those fields will not pull in the stored task attribute.
             base.register();
-            this.registerSpecificGet(281479052722651L, new global::com.hp.idk.rep.jj(this));
+            this.registerSpecificGet(281479052722651L, new global::com.hp.idk.rep.ScheduledTasksGet(this));
             this.registerSpecificGet(281479052722649L, new global::com.hp.idk.rep.DescriptionGetter(this));
             this.registerSpecificGet(281479052722650L, new global::com.hp.idk.rep.ServerGetter(this));
             this.registerSpecificGet(281479052722652L, new global::com.hp.idk.rep.TypeGetter(this));
@@ -154,7 +154,6 @@ namespace com.hp.idk.rep
         [global::IKVM.Attributes.HideFromJava]
         static WFScheduledTasks()
         {
-            global::com.hp.ifc.wf.AppEntity.sv();
         }
 	}
 }

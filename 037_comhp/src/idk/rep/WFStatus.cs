@@ -141,7 +141,6 @@ namespace com.hp.idk.rep
 		[global::IKVM.Attributes.HideFromJava]
 		static WFStatus()
 		{
-			global::com.hp.idk.rep.WFKernelCodeOrdered.Initialize();
 		}
 		private sealed class DefaultCallerId : ikvm.@internal.CallerID
 		{

@@ -326,7 +326,7 @@ namespace com.hp.idk.rep
 	{
 	
 		/// <summary>
-		/// Keeps the instance so that get can pass it to acb later.
+		/// Keeps the instance so that get can pass it to ApplyWhereAttribute later.
 		/// </summary>
 		internal RequiredAttrPerStatusGetWhere(WFRequiredAttrPerStatus requiredAttrPerStatus)
 		{
@@ -336,11 +336,11 @@ namespace com.hp.idk.rep
 		private WFRequiredAttrPerStatus requiredAttrPerStatus;
 	
 		/// <summary>
-		/// Hands the held instance and the caller's where clause to acb.
+		/// Hands the held instance and the caller's where clause to ApplyWhereAttribute.
 		/// </summary>
 		public override void get(AppWhere where)
 		{
-			WFRequiredAttrPerStatus.acb(requiredAttrPerStatus, where);
+			WFRequiredAttrPerStatus.ApplyWhereAttribute(requiredAttrPerStatus, where);
 		}
 	}
 	

@@ -32,7 +32,7 @@ namespace com.hp.idk.rep
         /// </summary>
         public override void get(com.hp.ifc.util.marshal.AppWhere appWhere1)
         {
-            GeneralSettings.aoj(settings, appWhere1);
+            GeneralSettings.InvokeWhereValidationType(settings, appWhere1);
         }
     }
 }

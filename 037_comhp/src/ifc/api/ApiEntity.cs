@@ -12,7 +12,7 @@ namespace com.hp.ifc.api
 	@see ApiHome
 */
 
-public class ApiEntity : Object, IUnique
+public class ApiEntity : Object, IUnique, IApiEntity
 {
 	internal ApiEntityData	entityData;		//storage for temporary entity data
 	internal IApiHome		home;			//home that created this entity

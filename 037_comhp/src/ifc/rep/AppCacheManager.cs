@@ -199,7 +199,7 @@ namespace com.hp.ifc.rep
 			// and OIDs missing from the new table raise none.
 			while (!aai.atEnd())
 			{
-				java.lang.Object o = com.hp.ifc.rep.AppCacheManager.serverVersions.get(aai.key());
+				object o = com.hp.ifc.rep.AppCacheManager.serverVersions.get(aai.key());
 				// A CACHE_PURGED entry held locally differs from any incoming version, so it also
 				// sends an update.
 				if (o != null && !aai.value().Equals(o))

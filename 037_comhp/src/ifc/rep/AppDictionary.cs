@@ -156,6 +156,17 @@ namespace com.hp.ifc.rep
 		    return getAttributeText(aoidarr, flag, flag1, false);
 		}
 
+	    /// <summary>
+	    /// Written for the build (the method was not in the sources): reads the dictionary of a locale from the
+	    /// repository cache, as the other info managers read theirs, and keeps it for later getInstance calls.
+	    /// </summary>
+	    private static AppDictionary initialize(int i)
+	    {
+	        AppDictionary adictionary = (AppDictionary)AppRepository.refresh(205L, "dictionary" + i + ".rep", "com.hp.ifc.bus.AppSrvRepository", "loadDictionary", new object[] { new java.lang.Integer(i) });
+	        dictionaries.put(new java.lang.Integer(i), adictionary);
+	        return adictionary;
+	    }
+
 	    private AppDictionary(int i)
 	    {
 	    	lcid = i;
@@ -385,7 +396,7 @@ namespace com.hp.ifc.rep
 		public bool showHelpForMessage (long l){
 			AppMessage appmessage = (AppMessage)messages.get(new AppOID(l));
 			// A missing message gives false.
-			return appmessage != null ? appmessage.bic : false;
+			return appmessage != null ? appmessage.help : false;
 		}
 		public int getMessageSeverity (long l){
 			AppMessage appmessage = (AppMessage)messages.get(new AppOID(l));

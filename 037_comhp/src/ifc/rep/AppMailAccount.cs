@@ -2,7 +2,6 @@ namespace com.hp.ifc.rep
 {
 	using System.Runtime.CompilerServices;
 
-	using AppGeneralSettings = com.hp.ifc.util.AppGeneralSettings;
 	using AppSmtpCharacterEncoding = com.hp.ifc.net.smtp.AppSmtpCharacterEncoding;
 	using SMTPAuthenticationData = com.hp.ifc.net.smtp.SMTPAuthenticationData;
 	using SMTPAuth = com.hp.ifc.net.smtp.SMTPAuth;
@@ -117,6 +116,16 @@ namespace com.hp.ifc.rep
 			// Server, port and auth are read from the settings on each call, so a change takes
 			// effect on the next send.
 			sendMailEx(getSMTPServer(), getSMTPPort(), SMTPAuthenticationData.getSMTPauthenticationData(), SMTPAuth.getEnabledAuthMechanisms(), from, fromDisplayName, replyTo, to, cc, bcc, subject, body, attachments, priority);
+		}
+
+		/// <summary>
+		/// Compile shell (the method was not in the sources): the message, with its MIME attachments and priority, would
+		/// be sent through AppSmtpClient; that composition is not in the sources, so the call raises
+		/// UnsupportedOperationException.
+		/// </summary>
+		public void sendMailEx(string smtpServer, int smtpPort, SMTPAuthenticationData authData, SMTPAuth[] authMechanisms, string from, string fromDisplayName, string replyTo, string to, string cc, string bcc, string subject, string body, AttachedItem[] attachments, int priority)
+		{
+			throw new java.lang.UnsupportedOperationException("Composing and sending the mail through " + smtpServer + " is not in the sources.");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -33,7 +33,6 @@ namespace com.hp.ifc.rep
 
 		static AppSettingsGroupRoot()
 		{
-			AppSettingsGroup.bez();
 			SETTINGS = "SETTINGS".ToUpper();
 			PROPERTY = "PROPERTY".ToUpper();
 			GROUP = "GROUP".ToUpper();

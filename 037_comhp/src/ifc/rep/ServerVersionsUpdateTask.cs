@@ -20,7 +20,7 @@ namespace com.hp.ifc.rep
 			com.hp.ifc.rep.AppCacheManager.setServerVersionsImmediate(bht);
 		}
 		
-		[IKVM.Attributes.Modifiers(Modifiers = IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Final)]
+		[IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Final)]
 		private com.hp.ifc.util.AppHashTable bht;
 	}
 }

@@ -13,7 +13,6 @@ namespace com.hp.ifc.sys
 	using AppRecordset = com.hp.ifc.util.marshal.recordset.AppRecordset;
 	using AppGeneralSettings = com.hp.ifc.rep.AppGeneralSettings;
 	using AppCalendar = com.hp.ifc.types.AppCalendar;
-	using AppEntitySet = com.hp.ifc.util.corba.AppEntitySet;
 	using AppSession = com.hp.ifc.wf.AppSession;
 	using AppEntityHome = com.hp.ifc.wf.AppEntityHome;
 	using AppOID = com.hp.ifc.types.AppOID;

@@ -40,6 +40,13 @@ namespace com.hp.ifc.types
 			cal.setTime(format.parse(text));
 		}
 
+		/// <summary>Parses text with the given date format as a time in the named zone (AppDateTime gives the account's zone).</summary>
+		public AppCalendar(string text, global::java.text.DateFormat format, string timeZone) : this(global::java.util.TimeZone.getTimeZone(timeZone))
+		{
+			format.setTimeZone(cal.getTimeZone());
+			cal.setTime(format.parse(text));
+		}
+
 		/// <summary>Parses text in one of the formats the converted code writes (dotted, ISO, then the locale's).</summary>
 		public AppCalendar(string text) : this()
 		{

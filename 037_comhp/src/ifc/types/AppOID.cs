@@ -16,7 +16,21 @@ namespace com.hp.ifc.types
 			this.oid = oid;
 		}
 
+		/// <summary>The id written as a decimal string.</summary>
+		public AppOID(string oid)
+		{
+			this.oid = global::java.lang.Long.parseLong(oid);
+		}
+
 		public virtual long longValue() => oid;
+
+		/// <summary>The data-type conversion AppEntityRef and AppGender call: a value given as an OID, a number or a decimal string.</summary>
+		public virtual object toObject(object session, object attributeInfo, object value)
+		{
+			if (value == null || value is AppOID) return value;
+			if (value is global::java.lang.Number n) return new AppOID(n.longValue());
+			return new AppOID(global::java.lang.String.instancehelper_trim(value.ToString()));
+		}
 
 		public virtual global::java.lang.Long toLong() => new global::java.lang.Long(oid);
 

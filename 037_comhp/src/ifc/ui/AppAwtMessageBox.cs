@@ -254,6 +254,31 @@ namespace com.hp.ifc.ui
                     this.owner = owner;
                     addFocusListener(new AwtMessageBoxTextAreaFocusListener(this));
                 }
+
+                internal AppAwtMessage getOwnerMessage() => owner;
+            }
+
+            /// <summary>
+            /// Written for the build (the class was not in the sources): the read-only message text does not keep the
+            /// focus; the dialog takes it back, so its buttons answer the keyboard.
+            /// </summary>
+            internal sealed class AwtMessageBoxTextAreaFocusListener : java.lang.Object, java.awt.@event.FocusListener
+            {
+                private readonly AwtMessageBoxTextArea textArea;
+
+                internal AwtMessageBoxTextAreaFocusListener(AwtMessageBoxTextArea textArea)
+                {
+                    this.textArea = textArea;
+                }
+
+                public void focusGained(java.awt.@event.FocusEvent e)
+                {
+                    textArea.getOwnerMessage().requestFocus();
+                }
+
+                public void focusLost(java.awt.@event.FocusEvent e)
+                {
+                }
             }
         }
     }

@@ -10,6 +10,9 @@ namespace com.hp.ifc.util
 
 		public static string encode(byte[] data) => global::System.Convert.ToBase64String(data);
 
+		/// <summary>Base64 text given as its (ASCII) bytes.</summary>
+		public static byte[] decode(byte[] text) => decode(global::System.Text.Encoding.ASCII.GetString(text));
+
 		public static byte[] decode(string text)
 		{
 			try

@@ -173,9 +173,9 @@ public class AppHashMap : java.util.Dictionary, com.hp.ifc.io.IAppPersistable {
   java.util.Dictionary c = testGetPutPerformance(new AppHashTable());
   for(int d = 0;d < 5;d++) {
    java.lang.Thread.@yield();
-   new java.lang.Thread(new qo(c)).start();
+   new java.lang.Thread(new DictionaryRefreshTask(c)).start();
    java.lang.Thread.@yield();
-   new java.lang.Thread(new qp(b)).start();
+   new java.lang.Thread(new HashMapMaintenanceTask(b)).start();
   }
  }
  [MethodImpl(MethodImplOptions.NoInlining)]

@@ -16,6 +16,11 @@ namespace com.hp.ifc.util
 			items = new global::java.util.Vector(size);
 		}
 
+		public AppList(int size, int increment)
+		{
+			items = new global::java.util.Vector(size, increment);
+		}
+
 		public AppList(object[] objs) : this(objs == null ? 0 : objs.Length)
 		{
 			addItems(objs);

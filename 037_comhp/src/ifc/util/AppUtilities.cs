@@ -59,6 +59,48 @@ namespace com.hp.ifc.util
 		}
 
 		public static int hash(int seed, int value) => seed * 31 + value;
+		public static int hash(int seed, int value1, int value2, int value3) => hash(hash(hash(seed, value1), value2), value3);
+		/// <summary>The hash of a long as Java's Long.hashCode gives it.</summary>
+		public static int hash(long value) => (int)(value ^ (long)((ulong)value >> 32));
+
+		/// <summary>The Java system properties and, over them, the operating system's environment variables.</summary>
+		public static global::java.util.Properties getOSandJavaVariables(bool b)
+		{
+			global::java.util.Properties props = new global::java.util.Properties();
+			global::java.util.Enumeration e = global::java.lang.System.getProperties().keys();
+			while (e.hasMoreElements())
+			{
+				object k = e.nextElement();
+				props.put(k, global::java.lang.System.getProperties().get(k));
+			}
+			foreach (global::System.Collections.DictionaryEntry v in global::System.Environment.GetEnvironmentVariables())
+				props.setProperty((string)v.Key, (string)v.Value);
+			return props;
+		}
+
+		/// <summary>
+		/// Replaces each %NAME% in the text with the variable of that name (getOSandJavaVariables); unknown names are
+		/// left as they are. The entity and session are passed by the callers for entity variables, which are not in
+		/// the sources.
+		/// </summary>
+		public static string replaceVariables(string text, global::com.hp.ifc.rep.AppEntityInfo aei, global::com.hp.ifc.wf.AppSession session)
+		{
+			if (text == null || text.IndexOf('%') < 0) return text;
+			global::java.util.Properties vars = getOSandJavaVariables(false);
+			global::System.Text.StringBuilder sb = new global::System.Text.StringBuilder();
+			int i = 0;
+			while (i < text.Length)
+			{
+				int start = text.IndexOf('%', i);
+				int end = start < 0 ? -1 : text.IndexOf('%', start + 1);
+				if (end < 0) { sb.Append(text, i, text.Length - i); break; }
+				string value = vars.getProperty(text.Substring(start + 1, end - start - 1));
+				sb.Append(text, i, start - i);
+				if (value != null) { sb.Append(value); i = end + 1; }
+				else { sb.Append('%'); i = start + 1; }
+			}
+			return sb.ToString();
+		}
 
 		public static string capitalize(string s) => string.IsNullOrEmpty(s) ? s : char.ToUpper(s[0]) + s.Substring(1);
 

@@ -26,7 +26,7 @@ namespace com.hp.ifc.util
 			// Runs until the process ends; refresh happens before each 200 ms wait.
 			while (true)
 			{
-				AppHashMap.bjh(this.dictionary);
+				AppHashMap.accessTestGetPerformance(this.dictionary);
 				try
 				{
 					java.lang.Thread.sleep(200L);

@@ -27,7 +27,7 @@ namespace com.hp.ifc.util {
             // The loop has no exit condition; the task ends only when a non-Java exception escapes
             // or the thread is torn down.
             for (;;) {
-                global::com.hp.ifc.util.AppHashMap.bjh(dictionary);
+                global::com.hp.ifc.util.AppHashMap.accessTestGetPerformance(dictionary);
                 try {
                     global::java.lang.Thread.sleep(200L);
                 }

@@ -287,6 +287,15 @@ namespace com.hp.ifc.wf {
 			aggregatedChilds.removeAllElements();
 		}
 
+		/// <summary>
+		/// Compile shell: the long initialize overload loads the entity's record and children through the
+		/// workflow entity loader, which is not in the sources; calling it raises UnsupportedOperationException.
+		/// </summary>
+		internal void  initialize(AppSession appsession, AppEntityHome aentityhome, com.hp.ifc.types.AppOID aoid, com.hp.ifc.util.marshal.AppWhere appwhere, com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection, com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection1, com.hp.ifc.util.marshal.AppAttributeValues appattributevalues, bool b1, System.Object obj, com.hp.ifc.types.AppOID aoid1, bool b2, bool b3, bool b4, bool b5, System.Object obj1, bool b6)
+		{
+			throw new java.lang.UnsupportedOperationException("Loading an entity needs the workflow entity loader, which is not in the sources.");
+		}
+
 		protected internal virtual void  beforeQuery()
 		{
 		}
@@ -687,6 +696,12 @@ namespace com.hp.ifc.wf {
 		{
 			System.Object obj = getValue(com.hp.ifc.util.AppOIDPool.getOID(l), appattributeselection);
 			return !(obj is IAppEntitySet)?null:(IAppEntitySet) obj;
+		}
+
+		/// <summary>Attachment asks with a flag whose use is not in the sources; the set is read as getValueAsSet(l) reads it.</summary>
+		public virtual IAppEntitySet getValueAsSet(long l, bool b)
+		{
+			return getValueAsSet(l);
 		}
 
 		public virtual IAppEntitySet getValueAsSet(long l)

@@ -142,10 +142,9 @@ namespace com.hp.ifc.wf {
         /// <summary> returns a string representation of this data-set</summary>
         [MethodImpl(MethodImplOptions.NoInlining)] public override string toString() {
             java.lang.StringBuffer buffer = new java.lang.StringBuffer();
-            // The casts pick AppMap's text form for each set.
-            buffer.append(new java.lang.StringBuffer().append("Original values: ").append(((com.hp.ifc.util.@marshal.AppMap)originalValues).toString()).toString());
+            buffer.append(new java.lang.StringBuffer().append("Original values: ").append(originalValues.toString()).toString());
             buffer.append(", ");
-            buffer.append(new java.lang.StringBuffer().append("Current values: ").append(((com.hp.ifc.util.@marshal.AppMap)currentValues).toString()).toString());
+            buffer.append(new java.lang.StringBuffer().append("Current values: ").append(currentValues.toString()).toString());
             return buffer.toString();
         }
         /// <summary> Sets the current elements to the given collection.</summary>

@@ -43,11 +43,21 @@ namespace com.hp.ifc.wf
 		public virtual global::com.hp.ifc.util.marshal.AppAttributeSelection getInvisibleSelection() => new global::com.hp.ifc.util.marshal.AppAttributeSelection();
 		public virtual global::com.hp.ifc.util.marshal.AppAttributeSelection getInvisibleDetailSelection() => getInvisibleSelection();
 		public virtual global::com.hp.ifc.util.marshal.AppAttributeSelection getCachedSelection() => getInvisibleSelection();
+		public virtual global::com.hp.ifc.util.marshal.AppAttributeSelection getInvisibleViewSelection() => getInvisibleSelection();
 		/// <summary>A condition added to every query of this entity (none by default).</summary>
 		public virtual global::com.hp.ifc.util.marshal.AppWhere getAddedWhere() => null;
 		protected internal virtual global::java.util.Hashtable getComputedFieldDependencies() => new global::java.util.Hashtable();
 		public virtual bool isAttributeForTemplate(long attribute) => true;
 		public virtual bool createTemplatesAllowed() => true;
+		public virtual bool isAttributeForRequired(long attribute) => true;
+		/// <summary>The attributes of this entity that hold e-mail addresses, for rule e-mails; none by default (null).</summary>
+		public virtual long[] getAttributesForEmail() => null;
+		/// <summary>Whether the session's role may see records of this entity.</summary>
+		public virtual bool viewAllowed() => session == null || session.getRoleInfo() == null || session.getRoleInfo().viewAllowed(entityInfo);
+		private bool insertAllowed = true;
+		/// <summary>Whether new records of this entity may be created here (homes of system entities turn it off).</summary>
+		public virtual void setInsertAllowed(bool allowed) { insertAllowed = allowed; }
+		public virtual bool isInsertAllowed() => insertAllowed;
 
 		private global::com.hp.ifc.bus.ps.IAppServerEntity server()
 		{
@@ -92,6 +102,14 @@ namespace com.hp.ifc.wf
 			return server().find(session.getID(), query);
 		}
 
+		public virtual int count(global::com.hp.ifc.util.marshal.AppWhere where) => count(where, false);
+
+		/// <summary>Saves the data of one commit and runs its queries on the server, in one transaction.</summary>
+		public virtual void save(global::com.hp.ifc.util.marshal.AppQuery[] queries, object data)
+		{
+			server().save(session.getID(), getID().longValue(), data, queries);
+		}
+
 		/// <summary>Counts the records of this entity that match the condition.</summary>
 		public virtual int count(global::com.hp.ifc.util.marshal.AppWhere where, bool useCache)
 		{
@@ -122,6 +140,10 @@ namespace com.hp.ifc.wf
 
 		/// <summary>Reads the records of this entity that match the condition, as an entity set.</summary>
 		public virtual IAppEntitySet find(global::com.hp.ifc.util.marshal.AppAttributeSelection selection, global::com.hp.ifc.util.marshal.AppWhere where) => throw noLoader();
+		public virtual IAppEntitySet find(global::com.hp.ifc.util.marshal.AppAttributeSelection selection, global::com.hp.ifc.util.marshal.AppWhere where, bool useCache) => throw noLoader();
+		public virtual IAppEntitySet find(global::com.hp.ifc.util.marshal.AppAttributeSelection selection, global::com.hp.ifc.util.marshal.AppWhere where, bool useCache, bool locks) => throw noLoader();
+		/// <summary>Reads the records themselves (no entities are opened).</summary>
+		public virtual global::com.hp.ifc.util.marshal.recordset.AppRecordset find(global::com.hp.ifc.util.marshal.AppAttributeSelection selection, global::com.hp.ifc.util.marshal.AppWhere where, bool b1, bool b2, bool useCache) => load(selection, where, useCache);
 
 		/// <summary>The next functional id of this entity (a server-side sequence).</summary>
 		public virtual global::java.lang.Long getNewFunctionalID() => throw noLoader();

@@ -268,7 +268,7 @@ namespace com.hp.ifc.wf {
                 }
             }
 
-            currentValue.setFilter(sk.getFilter());
+            currentValue.setFilter(currentFilter.getFilter());
             bool flag9 = val == 0;
             if (flag9) {
                 // Notification 64 goes out only if a row was actually removed from the result set.

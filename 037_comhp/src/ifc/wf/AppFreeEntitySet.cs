@@ -163,7 +163,7 @@ namespace com.hp.ifc.wf
 			{
 				// Puts the filter back after the search; this happens only when refresh is
 				// allowed, otherwise the recordset stays unfiltered.
-				currentValue.setFilter(sk.getFilter());
+				currentValue.setFilter(currentFilter.getFilter());
 				if (num2 == 0)
 				{
 					notifyListeners((IAppEntitySet)this, 64, (object)null);

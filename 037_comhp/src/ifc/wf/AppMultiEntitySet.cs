@@ -555,7 +555,7 @@ namespace com.hp.ifc.wf
 						currentValue.moveNext();
 					}
 				}
-				currentValue.setFilter(sk.getFilter());
+				currentValue.setFilter(currentFilter.getFilter());
 				if (removed)
 				{
 					notifyListeners(this, 64, null);

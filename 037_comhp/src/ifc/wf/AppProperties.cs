@@ -36,6 +36,8 @@ namespace com.hp.ifc.wf
 		public virtual void setEnabled(global::com.hp.ifc.types.AppOID attr, bool b) { enabled.put(attr, global::java.lang.Boolean.valueOf(b)); }
 		public virtual bool isReadOnly(global::com.hp.ifc.types.AppOID attr) => !modifyAllowed() || flag(readOnly, attr, false);
 		public virtual void setReadOnly(global::com.hp.ifc.types.AppOID attr, bool b) { readOnly.put(attr, global::java.lang.Boolean.valueOf(b)); }
+		/// <summary>AppEntity.setReadOnly(attr, b, b1); what the second flag adds is not in the sources, so it sets the flag alone.</summary>
+		public virtual void setReadOnly(global::com.hp.ifc.types.AppOID attr, bool b, bool b1) { setReadOnly(attr, b); }
 		public virtual bool isRequired(global::com.hp.ifc.types.AppOID attr) => flag(required, attr, false);
 		public virtual void setRequired(global::com.hp.ifc.types.AppOID attr, bool b) { required.put(attr, global::java.lang.Boolean.valueOf(b)); }
 	}

@@ -529,7 +529,6 @@ namespace com.hp.ifc.wf
 		[IKVM.Attributes.ThrowsAttribute(new string[] { "com.hp.ifc.rep.AppException" })]
 		public static AppSession begin(bool validate, AppApplAccount aaa, int sessionID, string licenseKey, string licenseAnnotation)
 		{
-			AppSession.InitializeTypeHook();
 			// Integration accounts pass false to AppSession and all others pass true.
 			AppSession appSession = (!aaa.getIntegration()) ? new AppSession(aaa, sessionID, true) : new AppSession(aaa, sessionID, false);
 			// The license pair is held until connect() reads and removes it.
@@ -653,7 +652,7 @@ namespace com.hp.ifc.wf
 
 		public static void setMaxIdleSessionTime(long mins)
 		{
-			AppWorkflowManager.sessions.setDelayTime(mins);
+			AppWorkflowManager.sessions.setDelayTime((int)mins);
 		}
 
 		public static object localLogout(int sessionID)
@@ -838,7 +837,7 @@ namespace com.hp.ifc.wf
 			// This holds milliseconds despite its name. It stays 5 minutes (300000) off a 3-tier
 			// server, and is 7200000 for a 120-minute timeout.
 			long mins = sessionTimeout * 60 * 1000L;
-			java.lang.Thread thread = new java.lang.Thread(new rw(mins));
+			java.lang.Thread thread = new java.lang.Thread(new PeriodicWorkflowTask(mins));
 			thread.setDaemon(true);
 			thread.start();
 		}
@@ -880,6 +879,15 @@ namespace com.hp.ifc.wf
 
 			public static void InitializeRoleStatics()
 			{
+			}
+
+			/// <summary>
+			/// Compile shell: the role info of an account is built by the server's role loader, which is not in the
+			/// sources; calling it raises UnsupportedOperationException.
+			/// </summary>
+			public static AppRoleInfo getRoleInfo(AppOID accountID)
+			{
+				throw new java.lang.UnsupportedOperationException("Loading the role info of an account needs the server's role loader, which is not in the sources.");
 			}
 
 			internal static java.lang.Class LoadRoleClass(string className)

@@ -21,7 +21,7 @@ namespace com.hp.ifc.wf
                 {
                     // The sleep comes before the work, so the first call waits one full interval.
                     global::java.lang.Thread.sleep(this.intervalMillis);
-                    com.hp.ifc.wf.AppWorkflowManager.aft();
+                    com.hp.ifc.wf.AppWorkflowManager.RetryFailedLogouts();
                 }
                 catch (global::System.Exception x_4)
                 {

@@ -222,6 +222,13 @@ namespace com.hp.ifc.attachments.ftp
 				return new FTP.AttachmentFTP(this, this.rootdir, str1, oid);
 			}
 
+			// close() was not among the converted members; like the rest of this class it needs the FTP client
+			// library, which the conversion did not carry over.
+			public override void close()
+			{
+				throw new global::java.lang.NoClassDefFoundError("com.hp.ftpclient.FtpClient");
+			}
+
 			/// <summary>
 			/// The random "test" name is built and discarded. The method never returns normally.
 			/// </summary>

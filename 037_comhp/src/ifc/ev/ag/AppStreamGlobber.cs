@@ -16,7 +16,7 @@ namespace com.hp.ifc.ev.ag
 		private bool toBeClosed;
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public AppStreamGlobber(System.String str, InputStream inputstream) : this(str, inputstream, true)
+		public AppStreamGlobber(System.String str, InputStream inputstream) : this(str, inputstream, null, true)
 		{
 		}
 		

@@ -789,7 +789,7 @@ namespace com.hp.ifc.ev.rules {
 			if (b != null) {
 				// Only the date part of b is compared, truncated to a whole value, so its time of
 				// day cannot push it across a boundary.
-				long e = IKVM.Runtime.ByteCodeHelper.d2l(b.getDate().toDouble());
+				long e = IKVM.Runtime.ByteCodeHelper.d2l(b.toDouble());
 				long f = getDate(c);
 				long g = getDate(d);
 				return e >= f && e < g;

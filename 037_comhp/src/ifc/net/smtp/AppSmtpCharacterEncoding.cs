@@ -4,6 +4,7 @@ using com.hp.ifc.util;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;
+using sun.io;
 
 namespace com.hp.ifc.net.smtp
 {

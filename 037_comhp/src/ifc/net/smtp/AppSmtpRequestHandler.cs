@@ -51,6 +51,13 @@ namespace com.hp.ifc.net.smtp
       }
     }
 
+    // process was not among the converted members: the SMTP server's request handling is not in the sources. Nothing
+    // in them starts this handler; a shell that says so when called.
+    public override void process(AppTcpConnection atc)
+    {
+      throw new UnsupportedOperationException("The SMTP request handling is not part of this build.");
+    }
+
     public override int getDefaultPort()
     {
       return 25;

@@ -79,6 +79,44 @@ namespace com.hp.ifc.net.smtp
             return tokens;
         }
 
+        // doAuth was not among the converted members; written for the build (RFC 2831, qop=auth): the answer to the
+        // server's challenge, then an empty line after the server's rspauth.
+        protected internal override void doAuth(AppSmtpClient asc, SMTPAuthenticationData smtpad)
+        {
+            string line = (string)asc.serverResponse.elementAt(0);
+            Hashtable tokens = tokenize(java.lang.String.instancehelper_trim(java.lang.String.instancehelper_substring(line, 4)));
+            string realm = (string)tokens.get("realm");
+            if (realm == null) realm = "";
+            else if (realm.IndexOf(',') >= 0) realm = realm.Substring(0, realm.IndexOf(','));
+            string nonce = (string)tokens.get("nonce");
+            byte[] random = new byte[16];
+            new System.Random().NextBytes(random);
+            string cnonce = SMTPAuthCramMD5.toHex(random);
+            const string nc = "00000001";
+            string digestUri = "smtp/" + asc.getSmtpServerName();
+            string account = smtpad.getAccount();
+            java.security.MessageDigest md5 = java.security.MessageDigest.getInstance("MD5");
+            byte[] userRealm = System.Text.Encoding.UTF8.GetBytes(account + ":" + realm + ":");
+            byte[] secret = new byte[userRealm.Length + smtpad.getPasswd().Length];
+            System.Array.Copy(userRealm, secret, userRealm.Length);
+            System.Array.Copy(smtpad.getPasswd(), 0, secret, userRealm.Length, smtpad.getPasswd().Length);
+            byte[] hash = md5.digest(secret);
+            byte[] tail = System.Text.Encoding.UTF8.GetBytes(":" + nonce + ":" + cnonce);
+            byte[] a1 = new byte[hash.Length + tail.Length];
+            System.Array.Copy(hash, a1, hash.Length);
+            System.Array.Copy(tail, 0, a1, hash.Length, tail.Length);
+            md5.reset();
+            string ha1 = SMTPAuthCramMD5.toHex(md5.digest(a1));
+            md5.reset();
+            string ha2 = SMTPAuthCramMD5.toHex(md5.digest(System.Text.Encoding.UTF8.GetBytes("AUTHENTICATE:" + digestUri)));
+            md5.reset();
+            string response = SMTPAuthCramMD5.toHex(md5.digest(System.Text.Encoding.UTF8.GetBytes(ha1 + ":" + nonce + ":" + nc + ":" + cnonce + ":auth:" + ha2)));
+            string answer = "username=\"" + account + "\",realm=\"" + realm + "\",nonce=\"" + nonce + "\",cnonce=\"" + cnonce
+                + "\",nc=" + nc + ",qop=auth,digest-uri=\"" + digestUri + "\",response=" + response;
+            asc.issueCommand(System.Text.Encoding.ASCII.GetBytes(AppBase64.encode(System.Text.Encoding.UTF8.GetBytes(answer))), 334);
+            asc.issueCommand(new byte[0], 235);
+        }
+
         protected internal SMTPAuthDigestMD5() : base("DIGEST-MD5")
         {
         }

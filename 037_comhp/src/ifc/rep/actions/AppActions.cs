@@ -130,7 +130,7 @@ namespace com.hp.ifc.rep.actions
 				int locale = @as.getLocale();
 				// The session locale goes to the server-side loadActions as an Integer, so the
 				// names held here follow the last refreshing session's locale.
-				base.setInfos((com.hp.ifc.util.AppHashTable)AppRepository.refresh(base.getEntityID().longValue(), this.getFilename(), "com.hp.ifc.bus.AppSrvRepository", "loadActions", new object[]
+				base.setInfos((com.hp.ifc.util.AppHashTable)AppRepository.refresh(getEntityID().longValue(), this.getFilename(), "com.hp.ifc.bus.AppSrvRepository", "loadActions", new object[]
 				{
 					new global::java.lang.Integer(locale)
 				}));

@@ -30,6 +30,15 @@ namespace com.hp.ifc.rep.actions
         /// A new instance defaults to read-only even though the field initializer says false; the
         /// constructor body runs after field initializers.
         /// </summary>
+        /// <summary>The action of an overview action record.</summary>
+        public AppOverviewActionInfo(long id, bool disabled, long entityID, global::System.String name, long viewID, bool readOnly, global::com.hp.ifc.rep.actions.AppOverviewConditionInfo[] conditions)
+            : base(id, disabled, entityID, name)
+        {
+            this.viewID = new global::com.hp.ifc.types.AppOID(viewID);
+            this.readOnly = readOnly;
+            this.conditions = conditions;
+        }
+
         public AppOverviewActionInfo()
         {
             {

@@ -13,7 +13,7 @@ using java.lang;
 using java.net;
 using java.text;
 using java.util;
-using Class = ikvm.@internal.ClassLiteral;
+using IKVM.Attributes;
 using Object = java.lang.Object;
 
 namespace com.hp.ifc.rep.actions
@@ -22,7 +22,6 @@ namespace com.hp.ifc.rep.actions
 	/// Describes a link action: an application id plus an ordered parameter list that is turned
 	/// into one parameter string, optionally URL-encoded, from the values of an entity.
 	/// </summary>
-	[JavaFlags(0)]
 	[SourceFile("AppSmartLinkActionInfo.java")]
 	public class AppSmartLinkActionInfo : AppAbstractActionInfo
 	{
@@ -89,10 +88,10 @@ namespace com.hp.ifc.rep.actions
 				if (aoidarr.Length > 1)
 				{
 					AppAttributeInfo aai = AppObjectModel.getAttributeInfo(aoidarr[0]);
-					if (!ObjectUtil.equals(aai, null) && !ObjectUtil.equals(aai.getEntityToInfo(), null))
+					if (!global::System.Object.ReferenceEquals(aai, null) && !global::System.Object.ReferenceEquals(aai.getEntityToInfo(), null))
 					{
 						AppOID aoid = iae.getSubOID(aoidarr[0].longValue());
-						if (!ObjectUtil.equals(aoid, null))
+						if (!global::System.Object.ReferenceEquals(aoid, null))
 						{
 							// The path is split into its first link and the rest. For example,
 							// path [a,b,c] follows a, then resolves [b,c] on the linked entity.
@@ -150,10 +149,10 @@ namespace com.hp.ifc.rep.actions
 					if (aoidarr.Length > 1)
 					{
 						AppAttributeInfo aai = AppObjectModel.getAttributeInfo(aoidarr[0]);
-						if (!ObjectUtil.equals(aai, null) && !ObjectUtil.equals(aai.getEntityToInfo(), null))
+						if (!global::System.Object.ReferenceEquals(aai, null) && !global::System.Object.ReferenceEquals(aai.getEntityToInfo(), null))
 						{
 							AppOID aoid = iae.getSubOID(aoidarr[0].longValue());
-							if (!ObjectUtil.equals(aoid, null))
+							if (!global::System.Object.ReferenceEquals(aoid, null))
 							{
 								AppOID[] remainingAOID = new AppOID[aoidarr.Length - 1];
 								int count;
@@ -264,10 +263,10 @@ namespace com.hp.ifc.rep.actions
 							// For this system type and for numeric data types, the raw value's
 							// toString is used rather than the display format, so locale
 							// formatting does not enter the string.
-							if (aai.getSystemType() == 372965382L || (!ObjectUtil.equals(aai.getAttributeTypeInfo(), null) && aai.getAttributeTypeInfo().getAppDataType() is AppAbstractNumber))
+							if (aai.getSystemType() == 372965382L || (!global::System.Object.ReferenceEquals(aai.getAttributeTypeInfo(), null) && aai.getAttributeTypeInfo().getAppDataType() is AppAbstractNumber))
 							{
 								object obj = getValue(iae, attribute);
-								text2 = (ObjectUtil.equals(obj, null) ? null : Object.instancehelper_toString(obj));
+								text2 = (global::System.Object.ReferenceEquals(obj, null) ? null : Object.instancehelper_toString(obj));
 							}
 							else
 							{
@@ -333,6 +332,15 @@ namespace com.hp.ifc.rep.actions
 				}
 			}
 			return iae;
+		}
+
+		/// <summary>The action of a smart link action record.</summary>
+		public AppSmartLinkActionInfo(long id, bool disabled, long entityID, string name, long applicationID, AppSmartLinkParameterInfo[] parameters, bool useURLEncoding)
+			: base(id, disabled, entityID, name)
+		{
+			this.applicationID = new AppOID(applicationID);
+			this.parameters = parameters;
+			this.useURLEncoding = useURLEncoding;
 		}
 
 		[LineNumberTable(53)]
@@ -406,7 +414,7 @@ namespace com.hp.ifc.rep.actions
 		public override bool isEnabled(IAppEntity iae)
 		{
 			// Enabled only for a stored entity (one with an id) whose home allows viewing.
-			return ((iae != null && !ObjectUtil.equals(iae.getID(), null) && iae.getHome().viewAllowed()) ? true : false);
+			return ((iae != null && !global::System.Object.ReferenceEquals(iae.getID(), null) && iae.getHome().viewAllowed()) ? true : false);
 		}
 
 		[LineNumberTable(409)]
@@ -458,9 +466,9 @@ namespace com.hp.ifc.rep.actions
 		private const string commandID = "ActionsSmartLink";
 		private const string iconName = "SmartAction";
 		private const string actionClassName = "com.hp.ifc.ui.cmd.ActionsSmartLink";
-		[Modifiers(26)]
+		[Modifiers((Modifiers)26)]
 		private static AppResourceManager rsApplications;
-		[Modifiers(26)]
+		[Modifiers((Modifiers)26)]
 		private static SimpleDateFormat sdfDotted;
 		private AppOID applicationID;
 		private AppSmartLinkParameterInfo[] parameters;

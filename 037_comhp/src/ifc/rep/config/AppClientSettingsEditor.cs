@@ -324,7 +324,7 @@ namespace com.hp.ifc.rep.config
                 Class @class = Class.forName("com.hp.ifc.util.AppPureJavaClient", AppClientSettingsEditor.GetCallerId());
                 @class.getMethod("initialize", null, AppClientSettingsEditor.GetCallerId()).invoke(@class, null, AppClientSettingsEditor.GetCallerId());
             }
-            catch (System.Exception)
+            catch (global::System.Exception)
             {
             }
 
@@ -355,7 +355,7 @@ namespace com.hp.ifc.rep.config
                 // line replaces it below. A failure leaves the current one in place.
                 javax.swing.UIManager.setLookAndFeel(javax.swing.UIManager.getSystemLookAndFeelClassName());
             }
-            catch (System.Exception)
+            catch (global::System.Exception)
             {
             }
 

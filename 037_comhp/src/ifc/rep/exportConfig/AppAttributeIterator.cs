@@ -45,7 +45,7 @@ namespace com.hp.ifc.rep.exportConfig
 				{
 					global::com.hp.ifc.types.AppOID appOID = (global::com.hp.ifc.types.AppOID)this.curKey;
 					this.curObject = this.entity.getValue(appOID);
-					global::com.hp.ifc.rep.AppAttributeInfo attributeInfo = global::com.hp.ifc.rep.exportConfig.AppObjectModel.getAttributeInfo(appOID);
+					global::com.hp.ifc.rep.AppAttributeInfo attributeInfo = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(appOID);
 					// An independent reference to another entity is given as its ID, not the
 					// entity object.
 					if (attributeInfo.getSystemType() == 372965377L && !attributeInfo.isDependent() && this.curObject is global::com.hp.ifc.wf.IAppEntity)

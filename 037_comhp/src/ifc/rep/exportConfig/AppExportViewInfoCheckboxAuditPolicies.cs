@@ -91,8 +91,6 @@ namespace com.hp.ifc.rep.exportConfig
 		
 		static AppExportViewInfoCheckboxAuditPolicies()
 		{
-			// The base class statics are set up before this class assigns its own.
-			com.hp.ifc.rep.exportConfig.AppExportViewInfoCheckboxMasterEntities.InitializeStatics();
 			entityInfoID = new com.hp.ifc.types.AppOID(102L);
 		}
 		

@@ -108,8 +108,6 @@ namespace com.hp.ifc.rep.exportConfig
 		
 		static AppExportViewInfoCheckboxCopyFields()
 		{
-			// The base class statics are set up before this class assigns its own.
-			com.hp.ifc.rep.exportConfig.AppExportViewInfoCheckboxMasterEntities.InitializeStatics();
 			entityInfoID = new com.hp.ifc.types.AppOID(102L);
 		}
 		

@@ -41,7 +41,7 @@ namespace com.hp.ifc.rep.exportConfig {
                 // entity info is found; a null would throw here.
                 if ((icon_name == null)) {
                     com.hp.ifc.types.AppOID ent_id = com.hp.ifc.util.AppOIDPool.getOID(rs.getField(3).getLong());
-                    icon_name = com.hp.ifc.rep.exportConfig.AppObjectModel.getEntityInfo(ent_id).getIconName();
+                    icon_name = com.hp.ifc.rep.AppObjectModel.getEntityInfo(ent_id).getIconName();
                 }
                 items.addItem(new com.hp.ifc.rep.exportConfig.AppExportViewCheckboxItem(item_id, name, icon_name));
                 // The recordset is moved forward by hand. Without this every item would repeat the

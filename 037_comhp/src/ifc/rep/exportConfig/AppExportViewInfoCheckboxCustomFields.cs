@@ -10,7 +10,7 @@ namespace com.hp.ifc.rep.exportConfig {
         
         static AppExportViewInfoCheckboxCustomFields() {
             com.hp.ifc.rep.exportConfig.AppExportViewInfoCheckboxMasterEntities.initMasterEntitiesStatics();
-            localizableItemEntInfo = com.hp.ifc.rep.exportConfig.AppObjectModel.getEntityInfo(281478465519707L);
+            localizableItemEntInfo = com.hp.ifc.rep.AppObjectModel.getEntityInfo(281478465519707L);
         }
         
         [SpecialName()]
@@ -37,7 +37,6 @@ namespace com.hp.ifc.rep.exportConfig {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override com.hp.ifc.rep.exportConfig.AppAbstractExtractionVisitor getExtractionVisitor() {
             // Called before creating the visitor, which is built from the selected IDs.
-            com.hp.ifc.rep.exportConfig.AppExtractionVisitorCustomFields.bnl();
             return new com.hp.ifc.rep.exportConfig.AppExtractionVisitorCustomFields(this.selectedIDs);
         }
     }

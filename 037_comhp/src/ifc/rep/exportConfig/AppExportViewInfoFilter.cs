@@ -18,7 +18,7 @@ public class AppExportViewInfoFilter : global::com.hp.ifc.rep.exportConfig.AppAb
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public virtual global::com.hp.ifc.rep.AppEntityInfo getEntityInfo() {
+    public override global::com.hp.ifc.rep.AppEntityInfo getEntityInfo() {
         if (filter == null) {
             return null;
         }
@@ -292,6 +292,9 @@ public class AppExportViewInfoFilter : global::com.hp.ifc.rep.exportConfig.AppAb
     
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public AppExportViewInfoFilter() {
+    }
+
+    public AppExportViewInfoFilter(global::com.hp.ifc.types.AppOID id, bool disabled, global::com.hp.ifc.types.AppOID[] itemID) : base(id, disabled, itemID) {
     }
     
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -18,7 +18,7 @@ namespace com.hp.ifc.rep.exportConfig {
                 if ((rule != null)) {
                     com.hp.ifc.types.AppOID ent_id = rule.getEntityID();
                     if ((ent_id != null)) {
-                        com.hp.ifc.rep.AppEntityInfo ent_info = com.hp.ifc.rep.exportConfig.AppObjectModel.getEntityInfo(ent_id);
+                        com.hp.ifc.rep.AppEntityInfo ent_info = com.hp.ifc.rep.AppObjectModel.getEntityInfo(ent_id);
                         if ((ent_info != null)) {
                             txt = (new java.lang.StringBuffer("Audit rules for ").append(com.hp.ifc.rep.exportConfig.AppAcesUtilities.getName(ent_info)).toString());
                         }

@@ -62,7 +62,7 @@ namespace com.hp.ifc.rep.exportConfig
 			}
 
 
-			global::java.util.Vector attributes = ei.getAttributes();
+			global::com.hp.ifc.rep.AppAttributeInfo[] attributes = ei.getAttributes();
 			foreach (object o in attributes)
 			{
 				global::com.hp.ifc.rep.AppAttributeInfo ai = (global::com.hp.ifc.rep.AppAttributeInfo)o;
@@ -232,7 +232,7 @@ namespace com.hp.ifc.rep.exportConfig
 			{
 				global::com.hp.ifc.wf.IAppEntitySet aes = (global::com.hp.ifc.wf.IAppEntitySet)p0;
 				p0 = aes.getParent();
-				parentai = global::com.hp.ifc.rep.exportConfig.AppObjectModel.getAttributeInfo(aes.getParentAttribute());
+				parentai = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aes.getParentAttribute());
 			}
 
 
@@ -260,7 +260,7 @@ namespace com.hp.ifc.rep.exportConfig
 			{
 				global::com.hp.ifc.wf.IAppEntity pei = (global::com.hp.ifc.wf.IAppEntity)p0;
 				parentei = pei.getEntityInfo();
-				parentai = global::com.hp.ifc.rep.exportConfig.AppObjectModel.getAttributeInfo(iaes.getParentAttribute());
+				parentai = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(iaes.getParentAttribute());
 			}
 
 

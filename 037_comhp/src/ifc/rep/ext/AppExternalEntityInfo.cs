@@ -74,7 +74,7 @@ namespace com.hp.ifc.rep.ext
 				return aAttribs[index.intValue()];
 			}
 			// Unknown ids are reported as an error, never as a null result.
-			throw (System.Exception) com.hp.ifc.util.AppMsg.create(2715353091L, aoid.toString());
+			throw (System.Exception) com.hp.ifc.rep.AppMsg.create(2715353091L, aoid.toString());
 		}
 		
 		public AppExternalEntityInfo(com.hp.ifc.types.AppOID aoid1, string str, com.hp.ifc.types.AppOID aoid2, com.hp.ifc.types.AppOID aoid3):this()
@@ -316,7 +316,7 @@ namespace com.hp.ifc.rep.ext
 			{
 				return aAttribs[index.intValue()];
 			}
-			throw (System.Exception) com.hp.ifc.util.AppMsg.create(2715353091L, str);
+			throw (System.Exception) com.hp.ifc.rep.AppMsg.create(2715353091L, str);
 		}
 	}
 }

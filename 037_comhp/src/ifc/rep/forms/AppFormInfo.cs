@@ -76,7 +76,7 @@ namespace com.hp.ifc.rep.forms {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void setEntityInfoID(com.hp.ifc.types.AppOID aoid) {
             this.entityInfoID = aoid;
-            this.entityInfo = com.hp.ifc.rep.forms.AppObjectModel.getEntityInfo(this.entityInfoID);
+            this.entityInfo = com.hp.ifc.rep.AppObjectModel.getEntityInfo(this.entityInfoID);
         }
         
         public void setName(string str) {

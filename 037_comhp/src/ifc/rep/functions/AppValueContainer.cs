@@ -54,7 +54,7 @@ namespace com.hp.ifc.rep.functions
 			{
 				// Attribute info is taken from the last step of the path. It is fetched before the
 				// related-item check even though that branch does not use it.
-				global::com.hp.ifc.rep.AppAttributeInfo attributeInfo = com.hp.ifc.rep.functions.AppObjectModel.getAttributeInfo(attribute[attribute.Length - 1]);
+				global::com.hp.ifc.rep.AppAttributeInfo attributeInfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(attribute[attribute.Length - 1]);
 				if (getUseRelatedItemValues())
 				{
 					// With related-item values on, a path of two or more steps drops its first
@@ -162,7 +162,7 @@ namespace com.hp.ifc.rep.functions
 			if (objectValue is global::com.hp.ifc.types.AppOID && appSession != null)
 			{
 				global::com.hp.ifc.types.AppOID appOID = (global::com.hp.ifc.types.AppOID)objectValue;
-				global::com.hp.ifc.rep.AppAttributeInfo attributeInfo = com.hp.ifc.rep.functions.AppObjectModel.getAttributeInfo(attributeID);
+				global::com.hp.ifc.rep.AppAttributeInfo attributeInfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(attributeID);
 				string text = attributeInfo.valueToString(appSession, appOID);
 				result = text;
 			}
@@ -259,7 +259,7 @@ namespace com.hp.ifc.rep.functions
 			attributeID = aoid;
 			// The value type is derived from the target attribute's primitive type; aoid must name
 			// a known attribute.
-			global::com.hp.ifc.rep.AppAttributeInfo attributeInfo = com.hp.ifc.rep.functions.AppObjectModel.getAttributeInfo(aoid);
+			global::com.hp.ifc.rep.AppAttributeInfo attributeInfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid);
 			iObjectValueType = attributeInfo.getPrimitiveType();
 		}
 
@@ -276,7 +276,7 @@ namespace com.hp.ifc.rep.functions
 
 			attribute = aoidarr;
 			attributeID = aoid;
-			global::com.hp.ifc.rep.AppAttributeInfo attributeInfo = com.hp.ifc.rep.functions.AppObjectModel.getAttributeInfo(aoid);
+			global::com.hp.ifc.rep.AppAttributeInfo attributeInfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid);
 			iObjectValueType = attributeInfo.getPrimitiveType();
 		}
 

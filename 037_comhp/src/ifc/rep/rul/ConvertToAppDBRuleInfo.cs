@@ -77,7 +77,6 @@ namespace com.hp.ifc.rep.rul
 				bool multiVals = atci.getOperator() == 8 || atci.getOperator() == 26;
 				if ((object)values != null && !multiVals)
 				{
-					global::com.hp.ifc.rep.rules.AppRuleConditionInfo.bbv();
 					result = new global::com.hp.ifc.rep.rules.AppRuleConditionInfo(atci.getAttribute(), atci.getOperator(), values, (global::com.hp.ifc.types.AppOID[])null, atci.getWhen(), atci.getTimedAttributes());
 				}
 				else
@@ -123,7 +122,6 @@ namespace com.hp.ifc.rep.rul
 							value2 = null;
 						}
 					}
-					global::com.hp.ifc.rep.rules.AppRuleConditionInfo.bbv();
 					result = new global::com.hp.ifc.rep.rules.AppRuleConditionInfo(atci.getAttribute(), atci.getOperator(), value1, value2, (global::com.hp.ifc.types.AppOID[])null, atci.getWhen(), atci.getTimedAttributes());
 				}
 			}
@@ -282,6 +280,23 @@ namespace com.hp.ifc.rep.rul
 				}
 			}
 			return result;
+		}
+
+		/// <summary>
+		/// Written for the build (the method was not in the sources): each rule of the older format is converted to a
+		/// database rule and saved, and then removed, so that it is converted once.
+		/// </summary>
+		public static void convertRules(com.hp.ifc.wf.AppSession session)
+		{
+			AppRuleInfo[] rules = AppRules.getRules();
+			for (int i = 0; rules != null && i < rules.Length; i = i + 1)
+			{
+				global::com.hp.ifc.rep.rules.dbrules.AppDBRuleInfo dbRule = convert(rules[i]);
+				if ((object)dbRule != null && global::com.hp.ifc.rep.rules.dbrules.AppDBRules.getSingleton().saveInfo(session, dbRule))
+				{
+					AppRules.removeRule(session, rules[i]);
+				}
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

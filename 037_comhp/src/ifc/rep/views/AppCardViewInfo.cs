@@ -71,7 +71,6 @@ namespace com.hp.ifc.rep.views
                 {
                     java.lang.System.@out.println("<===================> The method AppTableViewInfo.getHeaderFont may not be called on the server!");
                 }
-                AppFont.beg();
                 this.headerFont = new AppFont(this.headerFontDef);
             }
             return headerFont;
@@ -87,7 +86,6 @@ namespace com.hp.ifc.rep.views
                 {
                     java.lang.System.@out.println("<===================> The method AppTableViewInfo.getRowFont may not be called on the server!");
                 }
-                AppFont.beg();
                 this.rowFont = new AppFont(this.rowFontDef);
             }
             return rowFont;
@@ -153,9 +151,7 @@ namespace com.hp.ifc.rep.views
                 // layout.
                 if (num == 1)
                 {
-                    AppFont.beg();
                     this.rowFont = new AppFont(iads, AppFont.MsStyle);
-                    AppFont.beg();
                     this.headerFont = new AppFont(iads, AppFont.MsStyle);
                     this.rowFontDef = this.rowFont.toString();
                     this.headerFontDef = this.headerFont.toString();

@@ -1,7 +1,6 @@
 using System;
 using ikvm.@internal;
 using IKVM.Attributes;
-using java = global::java;
 
 namespace com.hp.ifc.rep.views
 {

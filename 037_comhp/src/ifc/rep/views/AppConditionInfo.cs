@@ -24,6 +24,8 @@ namespace com.hp.ifc.rep.views
 		public virtual global::com.hp.ifc.types.AppOID[] getAttribute() => attribute;
 		public virtual int getOperator() => @operator;
 		public virtual object getValue() => value;
+		/// <summary>Bound i of a range value (0 lower, 1 upper); for a single value, the value itself at 0.</summary>
+		public virtual object getValue(int i) => value is object[] range ? (i >= 0 && i < range.Length ? range[i] : null) : (i == 0 ? value : null);
 		/// <summary>The value alone, without a range's upper bound.</summary>
 		public virtual object getValueOnly() => value is object[] range && range.Length > 0 ? range[0] : value;
 
@@ -62,6 +64,8 @@ namespace com.hp.ifc.rep.views
 			global::com.hp.ifc.io.AppStreamer.writeValue(iads, value);
 		}
 
+		/// <summary>The text of the condition (the session and flag select the wording of the original display text, which is not in the sources).</summary>
+		public virtual string toString(global::com.hp.ifc.wf.AppSession session, bool b) => toString();
 		public override string toString() => global::com.hp.ifc.util.AppUtilities.toString(attribute) + " op" + @operator + " " + global::java.lang.String.valueOf(value);
 	}
 }

@@ -25,7 +25,7 @@ namespace com.hp.ifc.rep.views
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.ifc.rep.AppEntityInfo getEntityInfo()
 		{
-			return global::com.hp.ifc.rep.views.AppObjectModel.getEntityInfo(entityID);
+			return global::com.hp.ifc.rep.AppObjectModel.getEntityInfo(entityID);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -56,14 +56,14 @@ namespace com.hp.ifc.rep.views
 				global::com.hp.ifc.rep.views.AppConditionInfo appConditionInfo = (global::com.hp.ifc.rep.views.AppConditionInfo)itemEnumerator.nextElement();
 				// Each condition becomes its own criterion, built against the entity info looked
 				// up from entityID.
-				appWhere.putValue(1, (object)appConditionInfo.toCriterium(getEntityInfo(), @as));
+				appWhere.putValue(1, appConditionInfo.toCriterium(getEntityInfo(), @as));
 			}
 			global::com.hp.ifc.util.marshal.AppWhere where = compound.getWhere(getEntityInfo(), @as);
 			// The compound is added only when it yields a non-empty clause. It is wrapped as one
 			// nested criterion.
 			if ((object)where != null && !where.isEmpty())
 			{
-				appWhere.putValue(1, (object)new global::com.hp.ifc.util.marshal.AppCriterium(where));
+				appWhere.putValue(1, new global::com.hp.ifc.util.marshal.AppCriterium(where));
 			}
 			appWhere.setMatchCase(getMatchCase());
 			return appWhere;
@@ -217,7 +217,7 @@ namespace com.hp.ifc.rep.views
 			// A null condition or an index that AppFilterPageEnum rejects is ignored, and any
 			// earlier entry is left unchanged. Entries are keyed by condition ID, so conditions
 			// with equal IDs share one page.
-			if (global::com.hp.ifc.rep.views.AppFilterPageEnum.valid(pageIndex) && (object)aci != null)
+			if (global::com.hp.ifc.rep.AppFilterPageEnum.valid(pageIndex) && (object)aci != null)
 			{
 				htPages.put((object)aci.getID(), (object)new global::java.lang.Integer(pageIndex));
 			}

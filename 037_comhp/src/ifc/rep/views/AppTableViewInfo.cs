@@ -46,8 +46,8 @@ namespace com.hp.ifc.rep.views
             allowDelete = false;
             useOddEvenColor = false;
             columnAutoResize = true;
-            setRowFont(AppFont.bef);
-            setHeaderFont(AppFont.bef);
+            setRowFont(AppFont.defaultGuiFont);
+            setHeaderFont(AppFont.defaultGuiFont);
             shadingColor = AppColor.CONTROL;
             gridLinesColor = AppColor.CONTROL;
             oddRowColor = new AppColor(255, 255, 191);
@@ -122,7 +122,6 @@ namespace com.hp.ifc.rep.views
                     java.lang.System.@out.println("<===================> The method AppTableViewInfo.getHeaderFont may not be called on the server!");
                 }
                 AppTableViewInfo appTableViewInfo = this;
-                AppFont.beg();
                 appTableViewInfo.headerFont = new AppFont(headerFontDef);
             }
             return headerFont;
@@ -140,7 +139,6 @@ namespace com.hp.ifc.rep.views
                     java.lang.System.@out.println("<===================> The method AppTableViewInfo.getRowFont may not be called on the server!");
                 }
                 AppTableViewInfo appTableViewInfo = this;
-                AppFont.beg();
                 appTableViewInfo.rowFont = new AppFont(rowFontDef);
             }
             return rowFont;
@@ -187,16 +185,12 @@ namespace com.hp.ifc.rep.views
                 allowDelete = iads.readBoolean();
                 useOddEvenColor = iads.readBoolean();
                 AppTableViewInfo appTableViewInfo = this;
-                AppColor.bee();
                 appTableViewInfo.shadingColor = new AppColor(iads.readInt());
                 AppTableViewInfo appTableViewInfo2 = this;
-                AppColor.bee();
                 appTableViewInfo2.gridLinesColor = new AppColor(iads.readInt());
                 AppTableViewInfo appTableViewInfo3 = this;
-                AppColor.bee();
                 appTableViewInfo3.oddRowColor = new AppColor(iads.readInt());
                 AppTableViewInfo appTableViewInfo4 = this;
-                AppColor.bee();
                 appTableViewInfo4.evenRowColor = new AppColor(iads.readInt());
                 // Version 1 stored fonts as serialized font objects in MsStyle. The string
                 // definitions are built from those objects so that save, which writes strings
@@ -204,10 +198,8 @@ namespace com.hp.ifc.rep.views
                 if (i == 1)
                 {
                     AppTableViewInfo appTableViewInfo5 = this;
-                    AppFont.beg();
                     appTableViewInfo5.rowFont = new AppFont(iads, AppFont.MsStyle);
                     AppTableViewInfo appTableViewInfo6 = this;
-                    AppFont.beg();
                     appTableViewInfo6.headerFont = new AppFont(iads, AppFont.MsStyle);
                     rowFontDef = rowFont.toString();
                     headerFontDef = headerFont.toString();

@@ -34,9 +34,5 @@ namespace com.hp.ifc.ui.comp
 		{
 		}
 
-		[HideFromJava]
-		protected NonFocusTextArea(System.Runtime.Serialization.SerializationInfo b, System.Runtime.Serialization.StreamingContext c): base(b, c)
-		{
-		}
 	}
 }

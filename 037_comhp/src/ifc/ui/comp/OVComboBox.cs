@@ -40,7 +40,7 @@ namespace com.hp.ifc.ui.comp
 			this.setEditable(false);
 			// The listener is added last, so filling the initial items does not fire change events
 			// during construction.
-			this.box.addItemListener((java.awt.@event.ItemListener)new pu(this));
+			this.box.addItemListener((java.awt.@event.ItemListener)new OVComboBox_1(this));
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -24,7 +24,7 @@ namespace com.hp.ifc.ui.comp
 		{
 			// Swing sends an item event both for the item that was deselected and for the one that
 			// was selected, so a single selection change can reach this line twice.
-			OVComboBox.fireChange(_outerThis);
+			_outerThis.fireChange(_outerThis);
 		}
 	}
 }

@@ -245,7 +245,6 @@ namespace com.hp.ifc.ui.comp
 
 		static OVFileSelector()
 		{
-			OVButton.blc();
 			lastGlobalDirectory = new java.io.File(java.lang.System.getProperty("user.dir"));
 		}
 

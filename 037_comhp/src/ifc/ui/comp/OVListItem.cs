@@ -247,11 +247,6 @@ namespace com.hp.ifc.ui.comp
 				return this;
 			}
 
-			[HideFromJava]
-			protected IconCellRenderer(SerializationInfo info, StreamingContext context)
-				: base(info, context)
-			{
-			}
 		}
 	}
 }

@@ -28,7 +28,7 @@ namespace com.hp.ifc.ui.comp
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public OVMultiLineEdit(global::System.String str, int i)
-			: base(new OVMultiLineEdit_1())
+			: base(new NonFocusTextArea())
 		{
 			// The component built for the base class is cast back to keep typed access to the text
 			// area.

@@ -82,10 +82,6 @@ namespace com.hp.ifc.ui.comp
 			{
 			}
 
-			[HideFromJava]
-			protected JLabelArea(System.Runtime.Serialization.SerializationInfo b, System.Runtime.Serialization.StreamingContext c): base(b, c)
-			{
-			}
 		}
 	}
 }

@@ -532,12 +532,12 @@ namespace com.hp.ifc.ui.datafld
             updateLayout();
         }
 
-        protected internal virtual void userChange(global::com.hp.ifc.ui.@event.OVChangeEvent ovce)
+        public virtual void userChange(global::com.hp.ifc.ui.@event.OVChangeEvent ovce)
         {
             
         }
 
-        protected internal virtual void mouseClicked(global::com.hp.ifc.ui.@event.OVMouseEvent ovme)
+        public virtual void mouseClicked(global::com.hp.ifc.ui.@event.OVMouseEvent ovme)
         {
             
         }

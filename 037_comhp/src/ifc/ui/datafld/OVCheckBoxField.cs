@@ -39,7 +39,7 @@ using com.hp.ifc.ui.@event;
                 }
                 else
                 {
-                    this.conversionException(getClass().getName(), obj, "Boolean");
+                    this.conversionException(java.lang.Object.instancehelper_getClass(this).getName(), obj, "Boolean");
                 }
             }
 

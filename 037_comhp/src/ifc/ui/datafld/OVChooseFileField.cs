@@ -100,7 +100,6 @@ namespace com.hp.ifc.ui.datafld
 		[HideFromJava]
 		static OVChooseFileField()
 		{
-			OVEditField.bkw();
 		}
 	}
 }

@@ -55,7 +55,7 @@ namespace com.hp.ifc.ui.datafld
             }
         }
 
-        protected internal override void mouseClicked(com.hp.ifc.ui.@event.OVMouseEvent ovme)
+        public override void mouseClicked(com.hp.ifc.ui.@event.OVMouseEvent ovme)
         {
             // Only a left double-click fires the button of type 64; when there are no buttons or
             // no such button, the click is ignored.

@@ -46,7 +46,7 @@ namespace com.hp.ifc.ui.frame
 					this.window = (Window)this.frame;
 					this.frame.setContentPane(this.getJComponent());
 				}
-				this.window.addWindowListener(new OVAbstractFrameWindowListener(this));
+				this.window.addWindowListener(new FrameCloseAdapter(this));
 			}
 			catch (Exception e)
 			{

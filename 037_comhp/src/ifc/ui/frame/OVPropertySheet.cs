@@ -1,9 +1,9 @@
-// Written for the build: OVPropertySheet (a settings sheet: its property set, an Apply state and the listeners
-// that apply the changes) is used by the settings editors but was not among the converted sources. Written from
-// its callers; there is no windowing here.
+// Written for the build: OVPropertySheet (a settings sheet: a frame with a tab group of sheets, its property set, an
+// Apply state and the listeners that apply the changes) is used by the settings editors but was not among the
+// converted sources. Written from its callers; the Swing underneath is the compile-only replacement.
 namespace com.hp.ifc.ui.frame
 {
-	public class OVPropertySheet : global::java.lang.Object
+	public class OVPropertySheet : OVAbstractFrame
 	{
 		private readonly global::java.util.Vector listeners = new global::java.util.Vector();
 		private OVPropertySet properties;
@@ -15,6 +15,19 @@ namespace com.hp.ifc.ui.frame
 		}
 
 		public virtual OVPropertySet getProperties() => properties;
+
+		private global::com.hp.ifc.ui.datafld.container.OVTabbedGroup tabGroup;
+
+		/// <summary>The tab group the sheets are added to; made and placed on the frame on first use.</summary>
+		public virtual global::com.hp.ifc.ui.datafld.container.OVTabbedGroup getTabGroup()
+		{
+			if (tabGroup == null)
+			{
+				tabGroup = new global::com.hp.ifc.ui.datafld.container.OVTabbedGroup();
+				add(tabGroup);
+			}
+			return tabGroup;
+		}
 
 		public virtual void setApplyEnabled(bool b) { applyEnabled = b; }
 
@@ -37,10 +50,6 @@ namespace com.hp.ifc.ui.frame
 				((global::com.hp.ifc.ui.IOVPropertySheetListener)listeners.elementAt(i)).applyChanges(this, properties);
 			properties.setChanged(false);
 			setApplyEnabled(false);
-		}
-
-		public virtual void show()
-		{
 		}
 	}
 }

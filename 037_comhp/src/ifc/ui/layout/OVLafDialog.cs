@@ -332,7 +332,6 @@ namespace com.hp.ifc.ui.layout
 
         static OVLafDialog()
         {
-            OVAbstractFrame.bkd();
             frames = new Vector();
             lafs = new OVComboBoxField("Select Look & Feel");
             labelWidth = new OVEditField("Set label width:");

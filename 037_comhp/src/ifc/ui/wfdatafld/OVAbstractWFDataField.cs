@@ -135,7 +135,6 @@ namespace com.hp.ifc.ui.wfdatafld
 		[HideFromJava]
 		static OVAbstractWFDataField()
 		{
-			com.hp.ifc.ui.datafld.OVAbstractDataField.bku();
 		}
 	}
 }

@@ -336,6 +336,16 @@ namespace com.hp.ifc.util.marshal
 			selection = new AppList(i1, i2);
 		}
 
+		[global::System.NonSerialized]
+		private AppVectorAttributeSelection vectorAttributeSelection;
+
+		/// <summary>The value attributes asked for besides the attributes (see AppVectorAttributeSelection).</summary>
+		public virtual AppVectorAttributeSelection getVectorAttributeSelection()
+		{
+			if (vectorAttributeSelection == null) vectorAttributeSelection = new AppVectorAttributeSelection();
+			return vectorAttributeSelection;
+		}
+
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void  putValue(long l)
 		{
@@ -373,7 +383,7 @@ namespace com.hp.ifc.util.marshal
 					if (!(selection.getItem(i) is AppAttributeSelection))
 						continue;
 					AppAttributeSelection tmp = (AppAttributeSelection) selection.getItem(i);
-					if (!com.hp.ifc.util.marshal.AppUtilities.equals((System.Object) aas.parentId, (System.Object) tmp.parentId))
+					if (!com.hp.ifc.util.AppUtilities.equals((System.Object) aas.parentId, (System.Object) tmp.parentId))
 						continue;
 					// A candidate with fewer items cannot hold every item of obj, so it is
 					// skipped.
@@ -982,7 +992,7 @@ namespace com.hp.ifc.util.marshal
 			com.hp.ifc.types.AppOID[][] aoidarrarr = getAttribsSet();
 			for (int i = 0; i < aoidarrarr.Length; i++)
 			{
-				if (com.hp.ifc.util.marshal.AppUtilities.equals(aoidarr, aoidarrarr[i]))
+				if (com.hp.ifc.util.AppUtilities.equals(aoidarr, aoidarrarr[i]))
 				{
 					return i;
 				}
@@ -1020,7 +1030,7 @@ namespace com.hp.ifc.util.marshal
 			AppAttributeSelection aasobj = (AppAttributeSelection) obj;
 			if (aasobj.getSize() != getSize())
 				return false;
-			if (!com.hp.ifc.util.marshal.AppUtilities.equals((System.Object) parentId, (System.Object) aasobj.getParentId()))
+			if (!com.hp.ifc.util.AppUtilities.equals((System.Object) parentId, (System.Object) aasobj.getParentId()))
 				return false;
 			for (int i = 0; i < getSize(); i++)
 			{
@@ -1406,7 +1416,7 @@ namespace com.hp.ifc.util.marshal
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void  main(System.String[] strarr)
 		{
-			if (com.hp.ifc.util.marshal.AppCompilerDirectives.DEBUG)
+			if (com.hp.ifc.util.AppCompilerDirectives.DEBUG)
 			{
 				AppAttributeSelection aas = new AppAttributeSelection();
 				aas.putValue(new com.hp.ifc.types.AppOID[]{AppOIDPool.getOID(1), AppOIDPool.getOID(2), AppOIDPool.getOID(3)});

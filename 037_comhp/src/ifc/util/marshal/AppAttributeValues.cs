@@ -1,13 +1,13 @@
 // Written for the build: AppAttributeValues (attribute id -> value, the record form the workflow engine and the
 // ITP layer pass around) is used by the converted code but was not among its sources. Written from its callers.
-// Keys are attribute OIDs (long ids are turned into AppOIDs); a key may hold null; the key order is kept.
+// It is an AppMap whose keys are attribute OIDs (long ids are turned into AppOIDs); a key may hold null; the key order is kept.
 namespace com.hp.ifc.util.marshal
 {
 	[global::System.Serializable]
-	public class AppAttributeValues : AppMarshal
+	public class AppAttributeValues : AppMap
 	{
 		private static readonly object NULL = new object();
-		private global::java.util.Vector keys = new global::java.util.Vector();
+		private global::java.util.Vector order = new global::java.util.Vector();
 		private global::java.util.Hashtable values = new global::java.util.Hashtable();
 
 		public AppAttributeValues()
@@ -26,11 +26,14 @@ namespace com.hp.ifc.util.marshal
 
 		public virtual void setValue(global::com.hp.ifc.types.AppOID id, object value)
 		{
-			if (!values.containsKey(id)) keys.addElement(id);
+			if (!values.containsKey(id)) order.addElement(id);
 			values.put(id, value ?? NULL);
 		}
 
 		public virtual void setValue(long id, object value) => setValue(key(id), value);
+		/// <summary>By the key an iterator over the values gives (an AppOID).</summary>
+		public override object getValue(object id) => getValue((global::com.hp.ifc.types.AppOID)id);
+		public override void setValue(object id, object value) => setValue((global::com.hp.ifc.types.AppOID)id, value);
 
 		public virtual bool containsKey(global::com.hp.ifc.types.AppOID id) => values.containsKey(id);
 
@@ -38,17 +41,19 @@ namespace com.hp.ifc.util.marshal
 
 		public virtual object removeValue(global::com.hp.ifc.types.AppOID id)
 		{
-			keys.removeElement(id);
+			order.removeElement(id);
 			object v = values.remove(id);
 			return v == NULL ? null : v;
 		}
 
-		public virtual int getSize() => keys.size();
+		public override int getSize() => order.size();
+
+		public override global::java.util.Enumeration keys() => order.elements();
 
 		public virtual global::com.hp.ifc.types.AppOID[] getKeys()
 		{
-			global::com.hp.ifc.types.AppOID[] arr = new global::com.hp.ifc.types.AppOID[keys.size()];
-			keys.copyInto(arr);
+			global::com.hp.ifc.types.AppOID[] arr = new global::com.hp.ifc.types.AppOID[order.size()];
+			order.copyInto(arr);
 			return arr;
 		}
 
@@ -58,9 +63,9 @@ namespace com.hp.ifc.util.marshal
 		/// <summary>Takes over every value of the other set.</summary>
 		public virtual void merge(AppAttributeValues other)
 		{
-			for (int i = 0; i < other.keys.size(); i++)
+			for (int i = 0; i < other.order.size(); i++)
 			{
-				global::com.hp.ifc.types.AppOID k = (global::com.hp.ifc.types.AppOID)other.keys.elementAt(i);
+				global::com.hp.ifc.types.AppOID k = (global::com.hp.ifc.types.AppOID)other.order.elementAt(i);
 				setValue(k, other.getValue(k));
 			}
 		}
@@ -70,17 +75,17 @@ namespace com.hp.ifc.util.marshal
 		public override object clone()
 		{
 			AppAttributeValues c = (AppAttributeValues)base.clone();
-			c.keys = (global::java.util.Vector)keys.clone();
+			c.order = (global::java.util.Vector)order.clone();
 			c.values = (global::java.util.Hashtable)values.clone();
 			return c;
 		}
 
 		public override void marshal(global::com.hp.ifc.io.IAppDataStream iads)
 		{
-			iads.writeInt(keys.size());
-			for (int i = 0; i < keys.size(); i++)
+			iads.writeInt(order.size());
+			for (int i = 0; i < order.size(); i++)
 			{
-				global::com.hp.ifc.types.AppOID k = (global::com.hp.ifc.types.AppOID)keys.elementAt(i);
+				global::com.hp.ifc.types.AppOID k = (global::com.hp.ifc.types.AppOID)order.elementAt(i);
 				global::com.hp.ifc.io.AppStreamer.writeOID(iads, k);
 				global::com.hp.ifc.io.AppStreamer.writeValue(iads, getValue(k));
 			}
@@ -88,7 +93,7 @@ namespace com.hp.ifc.util.marshal
 
 		public override void unmarshal(global::com.hp.ifc.io.IAppDataStream iads)
 		{
-			keys = new global::java.util.Vector();
+			order = new global::java.util.Vector();
 			values = new global::java.util.Hashtable();
 			int n = iads.readInt();
 			for (int i = 0; i < n; i++)
@@ -101,9 +106,9 @@ namespace com.hp.ifc.util.marshal
 		public override bool equals(object o)
 		{
 			if (!(o is AppAttributeValues other) || other.getSize() != getSize()) return false;
-			for (int i = 0; i < keys.size(); i++)
+			for (int i = 0; i < order.size(); i++)
 			{
-				global::com.hp.ifc.types.AppOID k = (global::com.hp.ifc.types.AppOID)keys.elementAt(i);
+				global::com.hp.ifc.types.AppOID k = (global::com.hp.ifc.types.AppOID)order.elementAt(i);
 				if (!other.containsKey(k) || !global::com.hp.ifc.util.AppUtilities.equals(getValue(k), other.getValue(k))) return false;
 			}
 			return true;
@@ -114,10 +119,10 @@ namespace com.hp.ifc.util.marshal
 		public override string toString()
 		{
 			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer("{");
-			for (int i = 0; i < keys.size(); i++)
+			for (int i = 0; i < order.size(); i++)
 			{
 				if (i > 0) sb.append(", ");
-				global::com.hp.ifc.types.AppOID k = (global::com.hp.ifc.types.AppOID)keys.elementAt(i);
+				global::com.hp.ifc.types.AppOID k = (global::com.hp.ifc.types.AppOID)order.elementAt(i);
 				sb.append(k).append("=").append(getValue(k));
 			}
 			return sb.append("}").toString();
@@ -129,10 +134,10 @@ namespace com.hp.ifc.util.marshal
 			private int index;
 
 			internal Iterator(AppAttributeValues owner) { this.owner = owner; }
-			public object key() => owner.keys.elementAt(index);
-			public object value() => owner.getValue((global::com.hp.ifc.types.AppOID)owner.keys.elementAt(index));
+			public object key() => owner.order.elementAt(index);
+			public object value() => owner.getValue((global::com.hp.ifc.types.AppOID)owner.order.elementAt(index));
 			public void advance() { index++; }
-			public bool atEnd() => index >= owner.keys.size();
+			public bool atEnd() => index >= owner.order.size();
 		}
 	}
 }

@@ -28,6 +28,11 @@ namespace com.hp.ifc.util.marshal
 			putValue(attribute, value);
 		}
 
+		public AppCriterium(long[] attributePath, object value)
+		{
+			putValue(attributePath, value);
+		}
+
 		public AppCriterium(global::com.hp.ifc.types.AppOID[] attribute, object value)
 		{
 			this.attribute = attribute;
@@ -62,6 +67,21 @@ namespace com.hp.ifc.util.marshal
 		}
 
 		public virtual void setValue(object value) { fromValue = value; }
+		/// <summary>
+		/// The whole condition at once: attribute path, operator, value (and upper bound of a range). The time zone
+		/// names the zone date values were entered in; it is kept with the condition but not sent with it.
+		/// </summary>
+		public virtual void setValue(global::com.hp.ifc.types.AppOID[] attribute, int op, object fromValue, object toValue, string timeZoneID)
+		{
+			this.attribute = attribute;
+			criteriumOperator = op;
+			this.fromValue = fromValue;
+			this.toValue = toValue;
+			this.timeZoneID = timeZoneID;
+		}
+		[global::System.NonSerialized]
+		private string timeZoneID;
+		public virtual string getTimeZoneID() => timeZoneID;
 		public virtual global::com.hp.ifc.types.AppOID[] getAttribute() => attribute;
 		public virtual void setAttribute(global::com.hp.ifc.types.AppOID[] attribute) { this.attribute = attribute; }
 		public virtual object getFromValue() => fromValue;
@@ -125,6 +145,19 @@ namespace com.hp.ifc.util.marshal
 		}
 
 		public virtual string toStringEx() => toStringEx("\n");
+
+		/// <summary>Ids per chunk when a long id list is split over several IN conditions.</summary>
+		private const int CHUNK_SIZE = 1000;
+
+		/// <summary>Part n (from 0) of the ids, CHUNK_SIZE at a time; null once the list is used up.</summary>
+		public static global::com.hp.ifc.types.AppOID[] getChunk(global::com.hp.ifc.types.AppOID[] oids, int n)
+		{
+			int from = n * CHUNK_SIZE;
+			if (oids == null || from >= oids.Length) return null;
+			global::com.hp.ifc.types.AppOID[] chunk = new global::com.hp.ifc.types.AppOID[global::System.Math.Min(CHUNK_SIZE, oids.Length - from)];
+			global::System.Array.Copy(oids, from, chunk, 0, chunk.Length);
+			return chunk;
+		}
 
 		public override string toString() => toStringEx("");
 	}

@@ -29,6 +29,13 @@ namespace com.hp.ifc.util.marshal
 		public virtual void removeValueAt(int i) { items.removeElementAt(i); }
 		public virtual bool contains(object o) => items.contains(o);
 		public virtual void clear() { items.removeAllElements(); }
+		/// <summary>The values in an array of the given element class.</summary>
+		public virtual global::System.Array getAllItems(global::java.lang.Class c)
+		{
+			global::System.Array arr = (global::System.Array)global::java.lang.reflect.Array.newInstance(c, items.size());
+			for (int i = 0; i < items.size(); i++) arr.SetValue(items.elementAt(i), i);
+			return arr;
+		}
 		public virtual int getSize() => items.size();
 		public virtual global::java.util.Enumeration elements() => items.elements();
 

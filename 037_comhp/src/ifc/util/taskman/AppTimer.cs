@@ -76,6 +76,8 @@ namespace com.hp.ifc.util.taskman
 
 		public virtual void schedule(AppTimerTask task, long delay) => start(task, delay, 0);
 		public virtual void schedule(AppTimerTask task, global::java.util.Date when) => start(task, when.getTime() - global::java.lang.System.currentTimeMillis(), 0);
+		public virtual void schedule(AppTimerTask task, long delay, long period) => start(task, delay, period);
+		public virtual void schedule(AppTimerTask task, global::java.util.Date first, long period) => start(task, first.getTime() - global::java.lang.System.currentTimeMillis(), period);
 		public virtual void scheduleAtFixedRate(AppTimerTask task, long delay, long period) => start(task, delay, period);
 		public virtual void scheduleAtFixedRate(AppTimerTask task, global::java.util.Date first, long period) => start(task, first.getTime() - global::java.lang.System.currentTimeMillis(), period);
 

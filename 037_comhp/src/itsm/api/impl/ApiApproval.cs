@@ -135,7 +135,7 @@ namespace com.hp.itsm.api.impl
 		public virtual void addApprovalVote(global::com.hp.itsm.api.interfaces.IApprovalVote iApprovalVote)
 		{
 			global::com.hp.itsm.api.interfaces.IApprovalVoteHome iApprovalVoteHome = getSession().getApprovalVoteHome();
-			addSetValue(281478244794385L, 281478244794387L, (global::com.hp.ifc.api.IApiHome)(object)iApprovalVoteHome, (object)iApprovalVote);
+			addSetValue(281478244794385L, 281478244794387L, (global::com.hp.ifc.api.IApiHome)(object)iApprovalVoteHome, iApprovalVote);
 		}
 
 		/// <summary>

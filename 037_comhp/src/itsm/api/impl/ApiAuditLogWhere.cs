@@ -10,10 +10,8 @@ namespace com.hp.itsm.api.impl
 	[global::IKVM.Attributes.Implements(new string[]{"com.hp.itsm.api.interfaces.IAuditLogWhere"})]
 	public class ApiAuditLogWhere : global::com.hp.itsm.api.impl.ApiTopEntityWhere, global::com.hp.ifc.types.IApiWhere, global::com.hp.itsm.api.interfaces.IObjectWhere, global::com.hp.itsm.api.interfaces.ITopEntityWhere, global::com.hp.itsm.api.interfaces.IAuditLogWhere
 	{
-		// Passes this type's class literal to the base. The serialization constructor below passes
-		// the same literal to CustomReadObject, and the two must stay in step.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	public ApiAuditLogWhere() : base(global::IKVM.Runtime.ClassLiteral<global::com.hp.itsm.api.impl.ApiAuditLogWhere>.Value){
+	public ApiAuditLogWhere() : base(){
 		} 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void addCriteriumOnAction(global::com.hp.itsm.api.interfaces.IAuditedActions iaa){

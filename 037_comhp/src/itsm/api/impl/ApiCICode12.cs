@@ -1,11 +1,10 @@
 using System.Runtime.CompilerServices;
-using ikvm = IKVM.Attributes;
 using com.hp.itsm.api.interfaces;
 
 namespace com.hp.itsm.api.impl
 {
-  [ikvm.SourceFile(null)]
-  [ikvm.Implements(new string[] { "com.hp.itsm.api.interfaces.ICICode12" })]
+  [IKVM.Attributes.SourceFile(null)]
+  [IKVM.Attributes.Implements(new string[] { "com.hp.itsm.api.interfaces.ICICode12" })]
   public class ApiCICode12 : ApiCodeOrdered, com.hp.ifc.api.IApiEntity, IObject, ITopEntity, ILocalizableItem, ICode, ICodeOrdered, ICICode12
   {
     [MethodImpl(MethodImplOptions.NoInlining)]

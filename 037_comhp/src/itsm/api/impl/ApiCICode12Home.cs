@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using ikvm = IKVM.Attributes;
 using java.lang;
 using java.util;
 using com.hp.ifc.api;
@@ -8,8 +7,8 @@ using com.hp.itsm.api.interfaces;
 
 namespace com.hp.itsm.api.impl
 {
-  [ikvm.SourceFile(null)]
-  [ikvm.Implements(new string[] { "com.hp.itsm.api.interfaces.ICICode12Home" })]
+  [IKVM.Attributes.SourceFile(null)]
+  [IKVM.Attributes.Implements(new string[] { "com.hp.itsm.api.interfaces.ICICode12Home" })]
   public class ApiCICode12Home : ApiCodeOrderedHome, IApiHome, IObjectHome, ITopEntityHome, ILocalizableItemHome, ICodeHome, ICodeOrderedHome, ICICode12Home
   {
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -18,7 +17,7 @@ namespace com.hp.itsm.api.impl
     {
     }
 
-    [ikvm.HideFromJava]
+    [IKVM.Attributes.HideFromJava]
     static ApiCICode12Home() => ApiCodeOrderedHome.cex();
 
     // Built once per home and shared by every caller of getCICode12Entitlement.

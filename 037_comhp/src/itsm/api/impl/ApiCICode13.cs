@@ -1,11 +1,10 @@
 using System.Runtime.CompilerServices;
-using ikvm = IKVM.Attributes;
 using com.hp.itsm.api.interfaces;
 
 namespace com.hp.itsm.api.impl
 {
-  [ikvm.SourceFile(null)]
-  [ikvm.Implements(new string[] { "com.hp.itsm.api.interfaces.ICICode13" })]
+  [IKVM.Attributes.SourceFile(null)]
+  [IKVM.Attributes.Implements(new string[] { "com.hp.itsm.api.interfaces.ICICode13" })]
   public class ApiCICode13 : ApiCodeOrdered, com.hp.ifc.api.IApiEntity, IObject, ITopEntity, ILocalizableItem, ICode, ICodeOrdered, ICICode13
   {
     [MethodImpl(MethodImplOptions.NoInlining)]

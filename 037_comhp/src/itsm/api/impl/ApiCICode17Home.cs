@@ -60,7 +60,7 @@ namespace com.hp.itsm.api.impl
 			// checks would refer to another table.
 			entity = 281485101368342L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICode17";
-			isAudited = false;
+			Aggregated = false;
 			isCached = true;
 			// The session must be assigned before this line, because getSession() supplies the
 			// role info.

@@ -57,7 +57,7 @@ namespace com.hp.itsm.api.impl
 			// Must equal the entity id used in ApiCICode18Entitlement.
 			entity = 281485101368343L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICode18";
-			isAudited = false;
+			Aggregated = false;
 			isCached = true;
 			// Relies on the session being assigned a few lines above.
 			entitlement = new ApiCICode18Entitlement(getSession().getRoleInfo());

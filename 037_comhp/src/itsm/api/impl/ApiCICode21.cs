@@ -7,7 +7,6 @@ namespace com.hp.itsm.api.impl
 	using ICICode21 = com.hp.itsm.api.interfaces.ICICode21;
 	using Vector = global::java.util.Vector;
 
-	using ApiUserException = com.hp.ifc.api.util.ApiUserException;
 
 	/// <summary>
 	/// ApiCICode21

@@ -7,7 +7,6 @@ namespace com.hp.itsm.api.impl
 	using ApiRoleInfo = com.hp.ifc.api.ApiRoleInfo;
 	using Long = java.lang.Long;
 
-	using ApiUserException = com.hp.ifc.api.util.ApiUserException;
 	using ICICode21Entitlement = com.hp.itsm.api.interfaces.ICICode21Entitlement;
 
 

@@ -7,7 +7,6 @@ namespace com.hp.itsm.api.impl
 	using ICICode22 = com.hp.itsm.api.interfaces.ICICode22;
 	using Vector = global::java.util.Vector;
 
-	using ApiUserException = com.hp.ifc.api.util.ApiUserException;
 
 	/// <summary>
 	/// ApiCICode22

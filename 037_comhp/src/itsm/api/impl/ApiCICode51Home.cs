@@ -91,7 +91,7 @@ namespace com.hp.itsm.api.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual ICICode51 openCICode51(java.lang.Long key)
 		{
-			return (ICICode51) this.entityOpen((java.lang.Object) key);
+			return (ICICode51) this.entityOpen(key);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -103,7 +103,7 @@ namespace com.hp.itsm.api.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual ICICode51 openNewCICode51(java.lang.Long key)
 		{
-			return (ICICode51) this.openNew((java.lang.Object) key);
+			return (ICICode51) this.openNew(key);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -123,7 +123,7 @@ namespace com.hp.itsm.api.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual ICICode51[] findCICode51(java.lang.Long key)
 		{
-			var values = this.findValues((java.lang.Object) key);
+			var values = this.findValues(key);
 			return this.convertSearchResult(values);
 		}
 

@@ -91,7 +91,7 @@ namespace com.hp.itsm.api.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual ICICode52 openCICode52(java.lang.Long key)
 		{
-			return (ICICode52) this.entityOpen((java.lang.Object) key);
+			return (ICICode52) this.entityOpen(key);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -103,7 +103,7 @@ namespace com.hp.itsm.api.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual ICICode52 openNewCICode52(java.lang.Long key)
 		{
-			return (ICICode52) this.openNew((java.lang.Object) key);
+			return (ICICode52) this.openNew(key);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -123,7 +123,7 @@ namespace com.hp.itsm.api.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual ICICode52[] findCICode52(java.lang.Long key)
 		{
-			var values = this.findValues((java.lang.Object) key);
+			var values = this.findValues(key);
 			return this.convertSearchResult(values);
 		}
 

@@ -15,14 +15,14 @@ namespace com.hp.itsm.api.impl
 	{
 		[MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public ApiCICode55Where()
-			: base(null)
+			: base()
 		{
 		}
 
 		// Deserialization constructor; the base restores all state, since this class declares no
 		// fields.
 		[HideFromJava]
-		protected ApiCICode55Where(ms.Runtime.Serialization.SerializationInfo b, ms.Runtime.Serialization.StreamingContext c)
+		protected ApiCICode55Where(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext c)
 			: base(b, c)
 		{
 		}

@@ -15,13 +15,13 @@ namespace com.hp.itsm.api.impl
 	{
 		[MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public ApiCICode5Where()
-			: base(null)
+			: base()
 		{
 		}
 
 		// Used when restoring serialized data; all state comes back through the base constructor.
 		[HideFromJava]
-		protected ApiCICode5Where(ms.Runtime.Serialization.SerializationInfo b, ms.Runtime.Serialization.StreamingContext c)
+		protected ApiCICode5Where(global::System.Runtime.Serialization.SerializationInfo b, global::System.Runtime.Serialization.StreamingContext c)
 			: base(b, c)
 		{
 		}

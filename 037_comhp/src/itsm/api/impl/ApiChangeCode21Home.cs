@@ -9,7 +9,6 @@ namespace com.hp.itsm.api.impl
     using java = java;
     using System.Runtime.CompilerServices;
     using global::com.hp.ifc.types;
-    using sun = sun;
     using global::com.hp.itsm.api.interfaces;
     using global::com.hp.ifc.api;
 

@@ -15,7 +15,7 @@ namespace com.hp.itsm.api.impl
 		{
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public ApiCiComponentWhere() : base((com.hp.ifc.types.IApiWhere) null)
+		public ApiCiComponentWhere() : base()
 		{
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]

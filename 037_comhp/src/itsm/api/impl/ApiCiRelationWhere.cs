@@ -17,7 +17,7 @@ namespace com.hp.itsm.api.impl
 		{
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public ApiCiRelationWhere() : base((IApiWhere) null)
+		public ApiCiRelationWhere() : base()
 		{
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]

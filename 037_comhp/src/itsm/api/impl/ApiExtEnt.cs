@@ -36,7 +36,7 @@ namespace com.hp.itsm.api.impl
 			IExtAttrHome extAttrHome = this.getSession().getExtAttrHome();
 			// Adds to the same set and back-reference pair read by getExtAtrs; the two ids must
 			// stay in step.
-			this.addSetValue(381247L, 381235L, extAttrHome, (Object)iea);
+			this.addSetValue(381247L, 381235L, extAttrHome, iea);
 		}
 
 		public virtual IImportMapping getImportMapping()

@@ -51,7 +51,7 @@ namespace com.hp.itsm.api.impl
 			// for another entity.
 			entity = 381193L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiExtEnt";
-			entityFlag = false;
+			Aggregated = false;
 			// Extension entities are not cached, unlike folders.
 			isCached = false;
 			// Needs the session set on the line above, because getSession supplies the role info.

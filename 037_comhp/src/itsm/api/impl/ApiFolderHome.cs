@@ -43,7 +43,7 @@ namespace com.hp.itsm.api.impl
 			// Must match the entity number 396748 used in ApiFolderEntitlement.
 			entity = 396748L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiFolder";
-			entityFlag = false;
+			Aggregated = false;
 			// Folders are cached, unlike extension entities; caching is handled by the base home.
 			isCached = true;
 			// Needs the session assigned first, because getSession provides the role info.

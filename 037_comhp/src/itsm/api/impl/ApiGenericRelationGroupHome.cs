@@ -169,11 +169,9 @@ namespace com.hp.itsm.api.impl
 			return convertSearchResult(vals);
 		}
 
-		// Runs the base class's static setup once, when this class is first used.
 		[HideFromJava]
 		static ApiGenericRelationGroupHome()
 		{
-			cem();
 		}
 	}
 }

@@ -45,7 +45,7 @@ namespace com.hp.itsm.api.impl
 		public virtual void addGroupsForType(IGenericRelationGroup igrg)
 		{
 			IGenericRelationGroupHome home = getSession().getGenericRelationGroupHome();
-			addSetValue(633318788891121L, 633318787645525L, (IApiHome)home, (object)igrg);
+			addSetValue(633318788891121L, 633318787645525L, (IApiHome)home, igrg);
 		}
 
 		// Inverse lookup over link types. This field id selects the from-group-type side; the

@@ -36,7 +36,7 @@ namespace com.hp.itsm.api.impl
         // change to how a key is opened applies to all of them.
         public virtual com.hp.itsm.api.interfaces.ILabel openLabel(java.lang.Long l)
         {
-            return (com.hp.itsm.api.interfaces.ILabel)this.entityOpen((object)l);
+            return (com.hp.itsm.api.interfaces.ILabel)this.entityOpen(l);
         }
 
         public ApiLabelHome()
@@ -88,7 +88,7 @@ namespace com.hp.itsm.api.impl
         // use, and that check is left to the base home.
         public virtual com.hp.itsm.api.interfaces.ILabel openNewLabel(java.lang.Long l)
         {
-            return (com.hp.itsm.api.interfaces.ILabel)this.openNew((object)l);
+            return (com.hp.itsm.api.interfaces.ILabel)this.openNew(l);
         }
 
         // Passes the view table straight through from the base home, without copying it.

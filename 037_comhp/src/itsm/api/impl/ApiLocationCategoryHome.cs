@@ -50,7 +50,7 @@ namespace com.hp.itsm.api.impl
 			// ApiLocationCategoryEntitlement, and sApiEntity names the class of the objects to
 			// open.
 			this.session = ias;
-			this.entity = new global::java.lang.Long(797442069L);
+			this.entity = 797442069L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiLocationCategory";
 			this.Aggregated = false;
 			this.isCached = true;

@@ -58,8 +58,6 @@ namespace com.hp.itsm.api.impl
         [global::IKVM.Attributes.HideFromJava]
         static ApiObjectHome()
         {
-            // Runs the base home's static setup before any instance of this home is used.
-            com.hp.ifc.api.ApiHome.ayn();
         }
     }
 }

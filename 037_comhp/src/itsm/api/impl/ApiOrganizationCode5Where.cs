@@ -15,12 +15,9 @@ namespace com.hp.itsm.api.impl
 	[SourceFile("ApiOrganizationCode5Where.java")]
 	public class ApiOrganizationCode5Where : ApiCodeOrderedWhere, IApiWhere, IObjectWhere, ITopEntityWhere, ILocalizableItemWhere, ICodeWhere, ICodeOrderedWhere, IOrganizationCode5Where
 	{
-		/// <summary>
-		/// Passes this exact class literal to the base, even from subclasses.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ApiOrganizationCode5Where()
-			: base(global::ikvm.@internal.ClassLiteral<ApiOrganizationCode5Where>.Value)
+			: base()
 		{
 		}
 

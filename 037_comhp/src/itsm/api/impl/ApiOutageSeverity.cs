@@ -2,9 +2,6 @@ namespace com.hp.itsm.api.impl
 {
 	using System.Runtime.CompilerServices;
 
-	using ArrayString = com.hp.ifc.meta.ArrayString;
-	using ArrayStringKey = com.hp.ifc.meta.ArrayStringKey;
-	using InvalidApiParameterException = com.hp.ifc.api.exception.InvalidApiParameterException;
 	using ApiAttributeValues = com.hp.ifc.types.ApiAttributeValues;
 	using IApiWhere = com.hp.ifc.types.IApiWhere;
 	using ImplementsAttribute = IKVM.Attributes.ImplementsAttribute;

@@ -2,9 +2,6 @@ namespace com.hp.itsm.api.impl
 {
 	using System.Runtime.CompilerServices;
 
-	using ArrayString = com.hp.ifc.meta.ArrayString;
-	using ArrayStringKey = com.hp.ifc.meta.ArrayStringKey;
-	using InvalidApiParameterException = com.hp.ifc.api.exception.InvalidApiParameterException;
 	using ApiAttributeValues = com.hp.ifc.types.ApiAttributeValues;
 	using IApiWhere = com.hp.ifc.types.IApiWhere;
 	using ImplementsAttribute = IKVM.Attributes.ImplementsAttribute;
@@ -121,8 +118,6 @@ namespace com.hp.itsm.api.impl
 		[HideFromJava]
 		static ApiOutageSeverityHome()
 		{
-			// Triggers static setup of the shared base home before first use.
-			global::com.hp.itsm.api.impl.ApiOutageCodeHome.cmi();
 		}
 	}
 }

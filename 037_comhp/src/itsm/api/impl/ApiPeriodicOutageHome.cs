@@ -157,8 +157,6 @@ public class ApiPeriodicOutageHome : global::com.hp.itsm.api.impl.ApiOutageHome,
   [HideFromJava]
 	static ApiPeriodicOutageHome()
 	{
-		// The base home's static setup runs before this type is first used.
-		ApiOutageHome.cly();
 	}
 
   [MethodImpl(MethodImplOptions.NoInlining)]

@@ -11,7 +11,7 @@ namespace com.hp.itsm.api.impl
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] { "com.hp.itsm.api.interfaces.IPeriodicOutageWhere" })]
 	[global::IKVM.Attributes.SourceFile(null)]
-	[global::Serializable]
+	[global::System.Serializable]
 	public class ApiPeriodicOutageWhere : ApiOutageWhere, IApiWhere, IObjectWhere, IOutageWhere, IPeriodicOutageWhere
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]

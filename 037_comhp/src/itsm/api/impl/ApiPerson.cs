@@ -60,7 +60,7 @@ namespace com.hp.itsm.api.impl
 		public virtual void addAddresse(global::com.hp.itsm.api.interfaces.IAddress ia)
 		{
 			global::com.hp.itsm.api.interfaces.IAddressHome var_addressHome = getSession().getAddressHome();
-			this.addSetValue(71539L, 71488L, var_addressHome, (object)ia);
+			this.addSetValue(71539L, 71488L, var_addressHome, ia);
 		}
 
 		// Same array-building pattern as getAddresses, for configuration items. It uses the id
@@ -83,7 +83,7 @@ namespace com.hp.itsm.api.impl
 		public virtual void addAdministratorOfCI(global::com.hp.itsm.api.interfaces.IConfigurationItem ici)
 		{
 			global::com.hp.itsm.api.interfaces.IConfigurationItemHome var_configurationItemHome = getSession().getConfigurationItemHome();
-			this.addSetValue(281481641198072L, 80073L, var_configurationItemHome, (object)ici);
+			this.addSetValue(281481641198072L, 80073L, var_configurationItemHome, ici);
 		}
 
 		// Plain cast with no coercion. Unlike the numeric getters, a stored value that is not a
@@ -368,7 +368,7 @@ namespace com.hp.itsm.api.impl
 		public virtual void addHistoryLine(global::com.hp.itsm.api.interfaces.IHistoryLinePerson ihlp)
 		{
 			global::com.hp.itsm.api.interfaces.IHistoryLinePersonHome var_historyLinePersonHome = getSession().getHistoryLinePersonHome();
-			this.addSetValue(757989436L, 3068002318L, var_historyLinePersonHome, (object)ihlp);
+			this.addSetValue(757989436L, 3068002318L, var_historyLinePersonHome, ihlp);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -436,7 +436,7 @@ namespace com.hp.itsm.api.impl
 		public virtual void addManagerOfChange(global::com.hp.itsm.api.interfaces.IChange ic)
 		{
 			global::com.hp.itsm.api.interfaces.IChangeHome var_changeHome = getSession().getChangeHome();
-			this.addSetValue(281485024296962L, 281483590631438L, var_changeHome, (object)ic);
+			this.addSetValue(281485024296962L, 281483590631438L, var_changeHome, ic);
 		}
 
 		// Organizations managed by this person. The id pair is shared with
@@ -455,7 +455,7 @@ namespace com.hp.itsm.api.impl
 		public virtual void addManagerOfOrganization(global::com.hp.itsm.api.interfaces.IOrganization io)
 		{
 			global::com.hp.itsm.api.interfaces.IOrganizationHome var_organizationHome = getSession().getOrganizationHome();
-			this.addSetValue(281481641198057L, 390863L, var_organizationHome, (object)io);
+			this.addSetValue(281481641198057L, 390863L, var_organizationHome, io);
 		}
 
 		// Projects managed by this person. The id pair is shared with addManagerOfProject.
@@ -473,7 +473,7 @@ namespace com.hp.itsm.api.impl
 		public virtual void addManagerOfProject(global::com.hp.itsm.api.interfaces.IProject ip)
 		{
 			global::com.hp.itsm.api.interfaces.IProjectHome var_projectHome = getSession().getProjectHome();
-			this.addSetValue(281481641198077L, 281478602227736L, var_projectHome, (object)ip);
+			this.addSetValue(281481641198077L, 281478602227736L, var_projectHome, ip);
 		}
 
 		// Workgroups reached through a many-to-many link, so getRefNMSet takes three ids. The home
@@ -498,7 +498,7 @@ namespace com.hp.itsm.api.impl
 			global::com.hp.itsm.api.interfaces.IMemberHome var_memberHome = getSession().getMemberHome();
 			// addNMSetValue takes four ids, including one that getRefNMSet does not use. The last
 			// id equals the getter's second id.
-			this.addNMSetValue(797442116L, 627769345L, 787874299L, 689635329L, var_memberHome, (object)iw);
+			this.addNMSetValue(797442116L, 627769345L, 787874299L, 689635329L, var_memberHome, iw);
 		}
 
 		// Removes the link to one workgroup. It passes the same first three ids and the same
@@ -507,7 +507,7 @@ namespace com.hp.itsm.api.impl
 		public virtual void unrelateMember(global::com.hp.itsm.api.interfaces.IWorkgroup iw)
 		{
 			global::com.hp.itsm.api.interfaces.IMemberHome var_memberHome = getSession().getMemberHome();
-			this.deleteNMSetValue(797442116L, 627769345L, 787874299L, var_memberHome, (object)iw);
+			this.deleteNMSetValue(797442116L, 627769345L, 787874299L, var_memberHome, iw);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -550,7 +550,7 @@ namespace com.hp.itsm.api.impl
 		public virtual void addOwnerOfCI(global::com.hp.itsm.api.interfaces.IConfigurationItem ici)
 		{
 			global::com.hp.itsm.api.interfaces.IConfigurationItemHome var_configurationItemHome = getSession().getConfigurationItemHome();
-			this.addSetValue(281481641198067L, 80018L, var_configurationItemHome, (object)ici);
+			this.addSetValue(281481641198067L, 80018L, var_configurationItemHome, ici);
 		}
 
 		// Single configuration item reference. It is paired with setPersonCI1 through the same id.
@@ -1922,7 +1922,7 @@ namespace com.hp.itsm.api.impl
 		public virtual void addServicecall(global::com.hp.itsm.api.interfaces.IServicecall @is)
 		{
 			global::com.hp.itsm.api.interfaces.IServicecallHome var_servicecallHome = getSession().getServicecallHome();
-			this.addSetValue(83390L, 70376L, var_servicecallHome, (object)@is);
+			this.addSetValue(83390L, 70376L, var_servicecallHome, @is);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1978,7 +1978,7 @@ namespace com.hp.itsm.api.impl
 		public virtual void addTelephone(global::com.hp.itsm.api.interfaces.ITelephone it)
 		{
 			global::com.hp.itsm.api.interfaces.ITelephoneHome var_telephoneHome = getSession().getTelephoneHome();
-			this.addSetValue(76810L, 76769L, var_telephoneHome, (object)it);
+			this.addSetValue(76810L, 76769L, var_telephoneHome, it);
 		}
 
 		// Stored as its own text field. It is not derived from the telephone relation above, so
@@ -2040,7 +2040,7 @@ namespace com.hp.itsm.api.impl
 		public virtual void addUserOfCI(global::com.hp.itsm.api.interfaces.IConfigurationItem ici)
 		{
 			global::com.hp.itsm.api.interfaces.ICiUSerHome var_ciUSerHome = getSession().getCiUSerHome();
-			this.addNMSetValue(281481641198055L, 79707L, 79720L, 79722L, var_ciUSerHome, (object)ici);
+			this.addNMSetValue(281481641198055L, 79707L, 79720L, 79722L, var_ciUSerHome, ici);
 		}
 
 		// Removes a link. It passes the same first three ids and the same home as addUserOfCI.
@@ -2048,7 +2048,7 @@ namespace com.hp.itsm.api.impl
 		public virtual void unrelateUserOfCI(global::com.hp.itsm.api.interfaces.IConfigurationItem ici)
 		{
 			global::com.hp.itsm.api.interfaces.ICiUSerHome var_ciUSerHome = getSession().getCiUSerHome();
-			this.deleteNMSetValue(281481641198055L, 79707L, 79720L, var_ciUSerHome, (object)ici);
+			this.deleteNMSetValue(281481641198055L, 79707L, 79720L, var_ciUSerHome, ici);
 		}
 
 		// Inverse read: it returns workgroups whose own reference points at this person. This

@@ -41,7 +41,7 @@ namespace com.hp.itsm.api.impl {
       // Must match the entity id that ApiPersonCode8Entitlement passes.
       entity = 281484034900712L;
       sApiEntity = "com.hp.itsm.api.impl.ApiPersonCode8";
-      isReportSummary = false;
+      Aggregated = false;
       isCached = true;
 
       // Built last because getSession() must already return the session assigned above.

@@ -13,11 +13,9 @@ namespace com.hp.itsm.api.impl
 	[SourceFile(null)]
 	public class ApiPriorityWhere : ApiCodeOrderedWhere, IApiWhere, IObjectWhere, ITopEntityWhere, ILocalizableItemWhere, ICodeWhere, ICodeOrderedWhere, IPriorityWhere
 	{
-		// Hands the base constructor this class's own type, so the shared ordered-code filter
-		// knows its concrete type.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ApiPriorityWhere()
-			: base(ClassLiteral<ApiPriorityWhere>.Value)
+			: base()
 		{
 		}
 

@@ -5,12 +5,6 @@ namespace com.hp.itsm.api.impl
 	using com.hp.ifc.util;
 	using com.hp.itsm.api;
 	using com.hp.itsm.api.interfaces;
-	using ApiAuditInfo = com.hp.ifc.api.servdir.comm.standard.audit.ApiAuditInfo;
-	using ApiDate = com.hp.ifc.api.servdir.comm.standard.date.ApiDate;
-	using ApiDateTime = com.hp.ifc.api.servdir.comm.standard.datetime.ApiDateTime;
-	using ApiDuration = com.hp.ifc.api.servdir.comm.standard.duration.ApiDuration;
-	using ApiPhoneNumber = com.hp.ifc.api.servdir.comm.standard.phone_number.ApiPhoneNumber;
-	using ApiTime = com.hp.ifc.api.servdir.comm.standard.time.ApiTime;
 
 	/// <summary>
 	/// Ordered problem code that lists the problems referring to it through its own reference.

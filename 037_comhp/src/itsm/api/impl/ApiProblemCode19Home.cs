@@ -2,35 +2,14 @@ using System;
 
 namespace com.hp.itsm.api.impl
 {
-	using DBException = com.hp.ifc.api.DBException;
-	using IApiSearchDesc = com.hp.ifc.api.IApiSearchDesc;
-	using IApiSearchDescEntry = com.hp.ifc.api.IApiSearchDescEntry;
 	using IApiSession = com.hp.ifc.api.IApiSession;
-	using IAuthenticateEntity = com.hp.ifc.api.IAuthenticateEntity;
-	using Entity = com.hp.ifc.global.Entity;
 	using IProblemCode19Home = com.hp.itsm.api.interfaces.IProblemCode19Home;
 	using IProblemCode19Where = com.hp.itsm.api.interfaces.IProblemCode19Where;
 	using IProblemCode19 = com.hp.itsm.api.interfaces.IProblemCode19;
 	using IProblemCode19Entitlement = com.hp.itsm.api.interfaces.IProblemCode19Entitlement;
 	using IProblemCode19Profile = com.hp.itsm.api.interfaces.IProblemCode19Profile;
-	using Attribute = com.hp.ifc.types.Attribute;
 	using ApiAttributeValues = com.hp.ifc.types.ApiAttributeValues;
-	using ApiFromClause = com.hp.ifc.types.ApiFromClause;
-	using ApiFormat = com.hp.ifc.types.ApiFormat;
-	using ApiOrderByClause = com.hp.ifc.types.ApiOrderByClause;
-	using ApiResultDesc = com.hp.ifc.types.ApiResultDesc;
-	using ApiSearchDesc = com.hp.ifc.types.ApiSearchDesc;
-	using ApiSearchDescEntry = com.hp.ifc.types.ApiSearchDescEntry;
-	using ApiSelectClause = com.hp.ifc.types.ApiSelectClause;
-	using FollowedAttribute = com.hp.ifc.types.FollowedAttribute;
-	using IApiAttributeDesc = com.hp.ifc.types.IApiAttributeDesc;
-	using IApiOrderByAttribute = com.hp.ifc.types.IApiOrderByAttribute;
-	using IApiPath = com.hp.ifc.types.IApiPath;
-	using IApiSelectAttribute = com.hp.ifc.types.IApiSelectAttribute;
 	using IApiWhere = com.hp.ifc.types.IApiWhere;
-	using IApiWhereAttribute = com.hp.ifc.types.IApiWhereAttribute;
-	using ItemAttribute = com.hp.ifc.types.ItemAttribute;
-	using QueryBuilding = com.hp.ifc.types.QueryBuilding;
 	using Boolean = java.lang.Boolean;
 	using Exception = java.lang.Exception;
 	using Integer = java.lang.Integer;
@@ -65,9 +44,7 @@ namespace com.hp.itsm.api.impl
 			// Names the implementation class that opened records are expected to be, so the casts
 			// in the open and find methods depend on it.
 			sApiEntity = "com.hp.itsm.api.impl.ApiProblemCode19";
-			allRefsLoaded = false;
-			// Records of this type are cached, and refs are loaded on demand because allRefsLoaded
-			// starts false.
+			Aggregated = false;
 			isCached = true;
 			// Session must be assigned first, since getSession supplies the role information here.
 			entitlement = new ApiProblemCode19Entitlement(getSession().getRoleInfo());

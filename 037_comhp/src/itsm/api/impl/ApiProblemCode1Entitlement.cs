@@ -2,12 +2,8 @@ using System;
 
 namespace com.hp.itsm.api.impl
 {
-	using ApiException = com.hp.ifc.api.ApiException;
 	using ApiRoleInfo = com.hp.ifc.api.ApiRoleInfo;
 	using IProblemCode1Entitlement = com.hp.itsm.api.interfaces.IProblemCode1Entitlement;
-	using Attribute = com.hp.ifc.types.Attribute;
-	using FollowedAttribute = com.hp.ifc.types.FollowedAttribute;
-	using ItemAttribute = com.hp.ifc.types.ItemAttribute;
 	using Long = java.lang.Long;
 
 	/// <summary>

@@ -2,35 +2,14 @@ using System;
 
 namespace com.hp.itsm.api.impl
 {
-	using DBException = com.hp.ifc.api.DBException;
-	using IApiSearchDesc = com.hp.ifc.api.IApiSearchDesc;
-	using IApiSearchDescEntry = com.hp.ifc.api.IApiSearchDescEntry;
 	using IApiSession = com.hp.ifc.api.IApiSession;
-	using IAuthenticateEntity = com.hp.ifc.api.IAuthenticateEntity;
-	using Entity = com.hp.ifc.global.Entity;
 	using IProblemCode1Home = com.hp.itsm.api.interfaces.IProblemCode1Home;
 	using IProblemCode1Where = com.hp.itsm.api.interfaces.IProblemCode1Where;
 	using IProblemCode1 = com.hp.itsm.api.interfaces.IProblemCode1;
 	using IProblemCode1Entitlement = com.hp.itsm.api.interfaces.IProblemCode1Entitlement;
 	using IProblemCode1Profile = com.hp.itsm.api.interfaces.IProblemCode1Profile;
-	using Attribute = com.hp.ifc.types.Attribute;
 	using ApiAttributeValues = com.hp.ifc.types.ApiAttributeValues;
-	using ApiFromClause = com.hp.ifc.types.ApiFromClause;
-	using ApiFormat = com.hp.ifc.types.ApiFormat;
-	using ApiOrderByClause = com.hp.ifc.types.ApiOrderByClause;
-	using ApiResultDesc = com.hp.ifc.types.ApiResultDesc;
-	using ApiSearchDesc = com.hp.ifc.types.ApiSearchDesc;
-	using ApiSearchDescEntry = com.hp.ifc.types.ApiSearchDescEntry;
-	using ApiSelectClause = com.hp.ifc.types.ApiSelectClause;
-	using FollowedAttribute = com.hp.ifc.types.FollowedAttribute;
-	using IApiAttributeDesc = com.hp.ifc.types.IApiAttributeDesc;
-	using IApiOrderByAttribute = com.hp.ifc.types.IApiOrderByAttribute;
-	using IApiPath = com.hp.ifc.types.IApiPath;
-	using IApiSelectAttribute = com.hp.ifc.types.IApiSelectAttribute;
 	using IApiWhere = com.hp.ifc.types.IApiWhere;
-	using IApiWhereAttribute = com.hp.ifc.types.IApiWhereAttribute;
-	using ItemAttribute = com.hp.ifc.types.ItemAttribute;
-	using QueryBuilding = com.hp.ifc.types.QueryBuilding;
 	using Boolean = java.lang.Boolean;
 	using Exception = java.lang.Exception;
 	using Integer = java.lang.Integer;
@@ -62,7 +41,7 @@ namespace com.hp.itsm.api.impl
 			// Must match the first argument in ApiProblemCode1Entitlement.
 			entity = 1079902227L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiProblemCode1";
-			allRefsLoaded = false;
+			Aggregated = false;
 			isCached = true;
 			// Must come after the session is assigned, since the role information is read from it.
 			entitlement = new ApiProblemCode1Entitlement(getSession().getRoleInfo());

@@ -7,6 +7,8 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;
 using java.util;
+using Boolean = java.lang.Boolean;
+using Double = java.lang.Double;
 
 #pragma warning disable 1591
 
@@ -956,12 +958,9 @@ namespace com.hp.itsm.api.impl
 			return convertSearchResult(b);
 		}
 
-		// Runs ApiWorkflowHome.chz() once, when this type is first used, before any instance
-		// member runs.
 		[HideFromJava]
 		static ApiProjectHome()
 		{
-			ApiWorkflowHome.chz();
 		}
 	}
 }

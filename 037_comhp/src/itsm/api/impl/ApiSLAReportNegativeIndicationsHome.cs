@@ -48,7 +48,7 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 281479084966402L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiSLAReportNegativeIndications";
-			entityFlag = false;
+			Aggregated = false;
 			isCached = false;
 			// This must run after session is assigned, because getSession() supplies the role
 			// info. The parameterless constructor sets none of these fields, so entitlement stays

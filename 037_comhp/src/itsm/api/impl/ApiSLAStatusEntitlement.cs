@@ -13,7 +13,7 @@ namespace com.hp.itsm.api.impl
 		"com.hp.itsm.api.interfaces.ISLAStatusEntitlement"
 	})]
 	[SourceFile(null)]
-	public class ApiSLAStatusEntitlement : Object, ISLAStatusEntitlement
+	public class ApiSLAStatusEntitlement : java.lang.Object, ISLAStatusEntitlement
 	{
 		// Supplied by the session at construction; every check below reads through it and fails if
 		// it is null.

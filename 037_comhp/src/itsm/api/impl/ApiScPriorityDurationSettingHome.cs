@@ -118,8 +118,6 @@ namespace com.hp.itsm.api.impl
         [HideFromJava]
 		static ApiScPriorityDurationSettingHome()
 		{
-			// The base type's static initializer runs before this type is used.
-			ApiPriorityDurationSettingHome.ckm();
 		}
 	}
 }

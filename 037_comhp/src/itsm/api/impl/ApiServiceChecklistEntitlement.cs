@@ -1,7 +1,5 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using java = global::java;
-using ikvm = global::ikvm;
 using cli = global::System;
 using com.hp.ifc.api;
 using com.hp.itsm.api.interfaces;

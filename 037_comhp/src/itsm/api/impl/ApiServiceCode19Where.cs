@@ -7,10 +7,9 @@ namespace com.hp.itsm.api.impl{
     [Implements(new string[] { "com.hp.itsm.api.interfaces.IServiceCode19Where" })]
     [SourceFile(null)]
     public class ApiServiceCode19Where : ApiCodeOrderedWhere, IServiceCode19Where, ICodeOrderedWhere, ICodeWhere {
-        // The cast selects the base constructor overload that takes a BaseName, passing null.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ApiServiceCode19Where()
-            : base((global::com.hp.itsm.api.BaseName)null)
+            : base()
         {
         }
         

@@ -7,10 +7,9 @@ namespace com.hp.itsm.api.impl{
     [Implements(new string[] { "com.hp.itsm.api.interfaces.IServiceCode1Where" })]
     [SourceFile(null)]
     public class ApiServiceCode1Where : ApiCodeOrderedWhere, IServiceCode1Where, ICodeOrderedWhere, ICodeWhere {
-        // The cast selects the base constructor overload that takes a BaseName, passing null.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ApiServiceCode1Where()
-            : base((global::com.hp.itsm.api.BaseName)null)
+            : base()
         {
         }
         

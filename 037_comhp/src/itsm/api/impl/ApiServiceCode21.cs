@@ -6,11 +6,7 @@ namespace com.hp.itsm.api.impl
 
 	using IKVM.Attributes;
 
-	using ApiEntityInfo = com.hp.ifc.api.ApiEntityInfo;
-	using IApiError = com.hp.ifc.api.IApiError;
-	using ApiAttributeValueInfo = com.hp.ifc.types.ApiAttributeValueInfo;
 	using ApiAttributeValues = com.hp.ifc.types.ApiAttributeValues;
-	using ApiLocalizableString = com.hp.ifc.types.ApiLocalizableString;
 	using IService = com.hp.itsm.api.interfaces.IService;
 	using IServiceHome = com.hp.itsm.api.interfaces.IServiceHome;
 	using Vector = java.util.Vector;

@@ -7,9 +7,7 @@ namespace com.hp.itsm.api.impl
 	using IKVM.Attributes;
 
 	using ApiRoleInfo = com.hp.ifc.api.ApiRoleInfo;
-	using IApiError = com.hp.ifc.api.IApiError;
 	using IApiSession = com.hp.ifc.api.IApiSession;
-	using IValCtxInterface = com.hp.ifc.api.IValCtxInterface;
 	using ApiAttributeValues = com.hp.ifc.types.ApiAttributeValues;
 	using IApiWhere = com.hp.ifc.types.IApiWhere;
 	using IServiceCode21 = com.hp.itsm.api.interfaces.IServiceCode21;

@@ -6,9 +6,7 @@ namespace com.hp.itsm.api.impl
 
 	using IKVM.Attributes;
 
-	using ApiEntityInfo = com.hp.ifc.api.ApiEntityInfo;
 	using ApiRoleInfo = com.hp.ifc.api.ApiRoleInfo;
-	using IApiError = com.hp.ifc.api.IApiError;
 	using IServiceCode22Entitlement = com.hp.itsm.api.interfaces.IServiceCode22Entitlement;
 
 	/// <summary>

@@ -86,7 +86,7 @@ namespace com.hp.itsm.api.impl
 		{
 			// The cast goes through object because the base returns a general entity; a record of
 			// another type fails here.
-			return (com.hp.itsm.api.interfaces.IServiceCode4) (object) ((com.hp.ifc.api.IApiHome)this).entityOpen(l);
+			return (com.hp.itsm.api.interfaces.IServiceCode4) (object) this.entityOpen(l);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -110,7 +110,7 @@ namespace com.hp.itsm.api.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual com.hp.itsm.api.interfaces.IServiceCode4[] findServiceCode4(com.hp.itsm.api.interfaces.IServiceCode4Where iscw)
 		{
-			com.hp.ifc.types.ApiAttributeValues[] b = ((com.hp.ifc.api.IApiHome)this).findValues((com.hp.ifc.types.IApiWhere)(object)iscw);
+			com.hp.ifc.types.ApiAttributeValues[] b = this.findValues((com.hp.ifc.types.IApiWhere)(object)iscw);
 			// Null from the search passes through as null.
 			return convertSearchResult(b);
 		}
@@ -118,14 +118,14 @@ namespace com.hp.itsm.api.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual com.hp.itsm.api.interfaces.IServiceCode4[] findServiceCode4(java.lang.Long l)
 		{
-			com.hp.ifc.types.ApiAttributeValues[] b = ((com.hp.ifc.api.IApiHome)this).findValues(l);
+			com.hp.ifc.types.ApiAttributeValues[] b = this.findValues(l);
 			return convertSearchResult(b);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual com.hp.itsm.api.interfaces.IServiceCode4[] findAllServiceCode4()
 		{
-			com.hp.ifc.types.ApiAttributeValues[] b = ((com.hp.ifc.api.IApiHome)this).findValues();
+			com.hp.ifc.types.ApiAttributeValues[] b = this.findValues();
 			return convertSearchResult(b);
 		}
 	}

@@ -80,7 +80,7 @@ namespace com.hp.itsm.api.impl
 		public virtual com.hp.itsm.api.interfaces.IServiceCode5 openServiceCode5(java.lang.Long l)
 		{
 			// A record of another type fails the cast here.
-			return (com.hp.itsm.api.interfaces.IServiceCode5) (object) ((com.hp.ifc.api.IApiHome)this).entityOpen(l);
+			return (com.hp.itsm.api.interfaces.IServiceCode5) (object) this.entityOpen(l);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -104,21 +104,21 @@ namespace com.hp.itsm.api.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual com.hp.itsm.api.interfaces.IServiceCode5[] findServiceCode5(com.hp.itsm.api.interfaces.IServiceCode5Where iscw)
 		{
-			com.hp.ifc.types.ApiAttributeValues[] b = ((com.hp.ifc.api.IApiHome)this).findValues((com.hp.ifc.types.IApiWhere)(object)iscw);
+			com.hp.ifc.types.ApiAttributeValues[] b = this.findValues((com.hp.ifc.types.IApiWhere)(object)iscw);
 			return convertSearchResult(b);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual com.hp.itsm.api.interfaces.IServiceCode5[] findServiceCode5(java.lang.Long l)
 		{
-			com.hp.ifc.types.ApiAttributeValues[] b = ((com.hp.ifc.api.IApiHome)this).findValues(l);
+			com.hp.ifc.types.ApiAttributeValues[] b = this.findValues(l);
 			return convertSearchResult(b);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual com.hp.itsm.api.interfaces.IServiceCode5[] findAllServiceCode5()
 		{
-			com.hp.ifc.types.ApiAttributeValues[] b = ((com.hp.ifc.api.IApiHome)this).findValues();
+			com.hp.ifc.types.ApiAttributeValues[] b = this.findValues();
 			return convertSearchResult(b);
 		}
 	}

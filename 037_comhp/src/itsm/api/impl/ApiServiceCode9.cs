@@ -21,7 +21,7 @@ namespace com.hp.itsm.api.impl
 
 			// The first OID is the attribute on the service and the second is the service-code
 			// entity. Services are opened through the session's service home.
-			java.util.Vector v = getInverseRefSet(new OID(281478419251378L), new OID(633318789808246L), iservices_home1);
+			java.util.Vector v = getInverseRefSet(281478419251378L, 633318789808246L, iservices_home1);
 
 			com.hp.itsm.api.interfaces.IService[] iservice1 = new com.hp.itsm.api.interfaces.IService[v.size()];
 			// Copies into an array sized from the vector itself, so the length always matches the

@@ -35,7 +35,7 @@ namespace com.hp.itsm.api.impl
 		public ApiServiceCode9Home(com.hp.ifc.api.IApiSession ias) : base()
 		{
 			this.session = ias;
-			this.entity = new OID(633318789808242L);
+			this.entity = 633318789808242L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiServiceCode9";
 			this.Aggregated = false;
 			this.isCached = true;

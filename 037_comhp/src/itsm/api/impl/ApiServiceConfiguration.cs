@@ -18,7 +18,7 @@ namespace com.hp.itsm.api.impl
 		{
 			com.hp.itsm.api.interfaces.IConfigurationItemHome iconfigurationitems_home1 = getSession().getConfigurationItemHome();
 
-			return (com.hp.itsm.api.interfaces.IConfigurationItem) getRefValue(new OID(281478419251387L), iconfigurationitems_home1);
+			return (com.hp.itsm.api.interfaces.IConfigurationItem) getRefValue(281478419251387L, iconfigurationitems_home1);
 		}
 
 		/// <summary>
@@ -27,7 +27,7 @@ namespace com.hp.itsm.api.impl
 		/// </summary>
 		public virtual void setConfigurationItem(com.hp.itsm.api.interfaces.IConfigurationItem iconfigurationitem)
 		{
-			setValue(new OID(281478419251387L), iconfigurationitem);
+			setValue(281478419251387L, iconfigurationitem);
 		}
 
 		/// <summary>
@@ -37,7 +37,7 @@ namespace com.hp.itsm.api.impl
 		{
 			com.hp.itsm.api.interfaces.IServiceHome iservices_home1 = getSession().getServiceHome();
 
-			return (com.hp.itsm.api.interfaces.IService) getRefValue(new OID(281478419251389L), iservices_home1);
+			return (com.hp.itsm.api.interfaces.IService) getRefValue(281478419251389L, iservices_home1);
 		}
 
 		/// <summary>
@@ -45,7 +45,7 @@ namespace com.hp.itsm.api.impl
 		/// </summary>
 		public virtual void setService(com.hp.itsm.api.interfaces.IService iservice1)
 		{
-			setValue(new OID(281478419251389L), iservice1);
+			setValue(281478419251389L, iservice1);
 		}
 	}
 }

@@ -128,8 +128,6 @@ namespace com.hp.itsm.api.impl
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static ApiServiceEventRelationTypeHome()
 		{
-			// Runs the base class's static setup before this class is first used.
-			global::com.hp.itsm.api.impl.ApiRelationTypeHome.cig();
 		}
 	}
 }

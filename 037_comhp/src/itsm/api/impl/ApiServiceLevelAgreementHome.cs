@@ -994,12 +994,9 @@ namespace com.hp.itsm.api.impl
 			return (IServiceLevelAgreement[])convertSearchResult(b);
 		}
 
-		// The static constructor runs the base class setup before any member of this type is used.
-		// It is hidden from the Java side.
 		[HideFromJava]
 		static ApiServiceLevelAgreementHome()
 		{
-			ApiAgreementHome.ceu();
 		}
 	}
 }

@@ -6,7 +6,6 @@ using IKVM.Runtime;
 using ikvm.@internal;
 using java.lang;
 using java.util;
-using MultiArray = global::ikvm.@internal.MultiArray;
 
 namespace com.hp.itsm.api.impl
 {

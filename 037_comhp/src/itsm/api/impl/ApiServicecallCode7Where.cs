@@ -12,7 +12,7 @@ namespace com.hp.itsm.api.impl
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ApiServicecallCode7Where()
-            : base((string)null, true)
+            : base()
         {
         }
         

@@ -14,9 +14,6 @@ namespace com.hp.itsm.api.impl
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		static ApiServicecallHome()
 		{
-			// Runs the base class's InitializeType from this type's static constructor, so the
-			// base setup is done no later than this class's first use.
-			global::com.hp.itsm.api.impl.ApiSupportedEventHome.InitializeType();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -24,14 +24,14 @@ namespace com.hp.itsm.api.impl {
         #line 3 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusProblemHome.java"
         // Empty static method with no body; calling it has no effect beyond running the static
         // constructor.
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
-        [System.Runtime.CompilerServices.SpecialName]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.SpecialName]
         public static void crm() {
         }
         
         #line 5 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusProblemHome.java"
         // Turns raw search rows into typed problem statuses, one per row and in the same order.
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         private com.hp.itsm.api.interfaces.IStatusProblem[] convertSearchResult(com.hp.ifc.types.ApiAttributeValues[] values) {
             // A null result from the search is passed on as null rather than an empty array, so
             // callers must check for null; an empty input gives an empty array.
@@ -52,12 +52,12 @@ namespace com.hp.itsm.api.impl {
         #line 10 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusProblemHome.java"
         // Leaves session, entity id and entitlement unset, so the entitlement getter returns null
         // until a session-bound instance is used.
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public ApiStatusProblemHome() {
         }
         
         #line 12 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusProblemHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public ApiStatusProblemHome(com.hp.ifc.api.IApiSession ias) {
             // The session is set first because the entitlement below reads the role info from it.
             this.session = ias;
@@ -78,39 +78,39 @@ namespace com.hp.itsm.api.impl {
         }
         
         #line 23 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusProblemHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual com.hp.itsm.api.interfaces.IStatusProblemWhere createStatusProblemWhere() {
             return new ApiStatusProblemWhere();
         }
         
         #line 28 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusProblemHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual com.hp.itsm.api.interfaces.IStatusProblem openStatusProblem(java.lang.Long l) {
             // Opens an existing record by its id; the cast fails if the base returns another type.
             return ((com.hp.itsm.api.interfaces.IStatusProblem)(this.entityOpen(l)));
         }
         
         #line 33 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusProblemHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual com.hp.itsm.api.interfaces.IStatusProblem openNewStatusProblem() {
             return ((com.hp.itsm.api.interfaces.IStatusProblem)(this.openNew()));
         }
         
         #line 39 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusProblemHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual com.hp.itsm.api.interfaces.IStatusProblem openNewStatusProblem(java.lang.Long l) {
             // Opens a new record with the given id passed to the base openNew.
             return ((com.hp.itsm.api.interfaces.IStatusProblem)(this.openNew(l)));
         }
         
         #line 44 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusProblemHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual java.util.Hashtable getStatusProblemViews() {
             return this.getViews();
         }
         
         #line 49 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusProblemHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual com.hp.itsm.api.interfaces.IStatusProblem[] findStatusProblem(com.hp.itsm.api.interfaces.IStatusProblemWhere ispw) {
             // The where object is cast to IApiWhere, so only where objects that implement it, such
             // as those from createStatusProblemWhere, can be passed.
@@ -119,7 +119,7 @@ namespace com.hp.itsm.api.impl {
         }
         
         #line 54 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusProblemHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual com.hp.itsm.api.interfaces.IStatusProblem[] findStatusProblem(java.lang.Long l) {
             // Searches by id; the result may still be null or hold several rows.
             com.hp.ifc.types.ApiAttributeValues[] retvals = this.findValues(l);
@@ -127,7 +127,7 @@ namespace com.hp.itsm.api.impl {
         }
         
         #line 59 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusProblemHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual com.hp.itsm.api.interfaces.IStatusProblem[] findAllStatusProblem() {
             com.hp.ifc.types.ApiAttributeValues[] retvals = this.findValues();
             return this.convertSearchResult(retvals);

@@ -18,12 +18,12 @@ namespace com.hp.itsm.api.impl {
     public class ApiStatusService : ApiStatus, com.hp.ifc.api.IApiEntity, com.hp.itsm.api.interfaces.IObject, com.hp.itsm.api.interfaces.ITopEntity, com.hp.itsm.api.interfaces.ILocalizableItem, com.hp.itsm.api.interfaces.IKernelCode, com.hp.itsm.api.interfaces.IKernelCodeOrdered, com.hp.itsm.api.interfaces.IStatus, com.hp.itsm.api.interfaces.IStatusService {
         
         #line 11 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusService.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public ApiStatusService() {
         }
         
         #line 18 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusService.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual com.hp.itsm.api.interfaces.IService[] getService_Status() {
             // The service home is fetched from the session so the found references come back as
             // service objects.

@@ -23,14 +23,14 @@ namespace com.hp.itsm.api.impl {
         
         #line 3 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusServiceHome.java"
         // Empty static method; it does nothing when called.
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
-        [System.Runtime.CompilerServices.SpecialName]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.SpecialName]
         public static void crn() {
         }
         
         #line 5 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusServiceHome.java"
         // Maps search rows to typed service statuses in order, one per row.
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         private com.hp.itsm.api.interfaces.IStatusService[] convertSearchResult(com.hp.ifc.types.ApiAttributeValues[] values) {
             // Null input returns null, not an empty array; callers must handle both.
             if ((values != null)) {
@@ -48,12 +48,12 @@ namespace com.hp.itsm.api.impl {
         }
         
         #line 10 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusServiceHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public ApiStatusServiceHome() {
         }
         
         #line 12 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusServiceHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public ApiStatusServiceHome(com.hp.ifc.api.IApiSession ias) {
             // Must come before building the entitlement, which reads role info from the session.
             this.session = ias;
@@ -73,37 +73,37 @@ namespace com.hp.itsm.api.impl {
         }
         
         #line 23 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusServiceHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual com.hp.itsm.api.interfaces.IStatusServiceWhere createStatusServiceWhere() {
             return new ApiStatusServiceWhere();
         }
         
         #line 28 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusServiceHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual com.hp.itsm.api.interfaces.IStatusService openStatusService(java.lang.Long l) {
             return ((com.hp.itsm.api.interfaces.IStatusService)(this.entityOpen(l)));
         }
         
         #line 33 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusServiceHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual com.hp.itsm.api.interfaces.IStatusService openNewStatusService() {
             return ((com.hp.itsm.api.interfaces.IStatusService)(this.openNew()));
         }
         
         #line 39 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusServiceHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual com.hp.itsm.api.interfaces.IStatusService openNewStatusService(java.lang.Long l) {
             return ((com.hp.itsm.api.interfaces.IStatusService)(this.openNew(l)));
         }
         
         #line 44 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusServiceHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual java.util.Hashtable getStatusServiceViews() {
             return this.getViews();
         }
         
         #line 49 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusServiceHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual com.hp.itsm.api.interfaces.IStatusService[] findStatusService(com.hp.itsm.api.interfaces.IStatusServiceWhere issw) {
             // Only where objects that implement IApiWhere are accepted, such as those from
             // createStatusServiceWhere.
@@ -112,14 +112,14 @@ namespace com.hp.itsm.api.impl {
         }
         
         #line 54 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusServiceHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual com.hp.itsm.api.interfaces.IStatusService[] findStatusService(java.lang.Long l) {
             com.hp.ifc.types.ApiAttributeValues[] retvals = this.findValues(l);
             return this.convertSearchResult(retvals);
         }
         
         #line 59 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusServiceHome.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual com.hp.itsm.api.interfaces.IStatusService[] findAllStatusService() {
             com.hp.ifc.types.ApiAttributeValues[] retvals = this.findValues();
             return this.convertSearchResult(retvals);

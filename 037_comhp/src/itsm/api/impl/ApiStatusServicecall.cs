@@ -19,12 +19,12 @@ namespace com.hp.itsm.api.impl {
     public class ApiStatusServicecall : ApiWorkFlowStatus, com.hp.ifc.api.IApiEntity, com.hp.itsm.api.interfaces.IObject, com.hp.itsm.api.interfaces.ITopEntity, com.hp.itsm.api.interfaces.ILocalizableItem, com.hp.itsm.api.interfaces.IKernelCode, com.hp.itsm.api.interfaces.IKernelCodeOrdered, com.hp.itsm.api.interfaces.IStatus, com.hp.itsm.api.interfaces.IWorkFlowStatus, com.hp.itsm.api.interfaces.IStatusServicecall {
         
         #line 10 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusServicecall.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public ApiStatusServicecall() {
         }
         
         #line 17 "focus5/apisr/com/hp/itsm/api/impl/ApiStatusServicecall.java"
-        [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
         public virtual com.hp.itsm.api.interfaces.IServicecall[] getServicecall_Status() {
             // The call home is taken from the session so results are typed as service calls.
             com.hp.itsm.api.interfaces.IServicecallHome home = this.getSession().getServicecallHome();

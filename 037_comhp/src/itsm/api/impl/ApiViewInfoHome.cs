@@ -4,9 +4,7 @@ namespace com.hp.itsm.api.impl {
 [IKVM.Attributes.ImplementsAttribute(new string[] { "com.hp.itsm.api.interfaces.IViewInfoHome" })]
 public class ApiViewInfoHome : ApiJavaHome, com.hp.ifc.api.IApiHome, com.hp.itsm.api.interfaces.IObjectHome, com.hp.itsm.api.interfaces.ITopEntityHome, com.hp.itsm.api.interfaces.IJavaHome, com.hp.itsm.api.interfaces.IViewInfoHome
 {
-    // Runs the base home's static setup before this class's members are used; triggerStaticInit
-    // forces this constructor to run.
-    [IKVM.Attributes.HideFromJava] static ApiViewInfoHome() { com.hp.itsm.api.impl.ApiJavaHome.cld(); }
+    [IKVM.Attributes.HideFromJava] static ApiViewInfoHome() { }
     // Assigned only by the session constructor, so a home built with the parameterless constructor
     // returns null from getViewInfoEntitlement.
     private com.hp.itsm.api.interfaces.IViewInfoEntitlement entitlement;

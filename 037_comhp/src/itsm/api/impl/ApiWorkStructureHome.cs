@@ -56,8 +56,6 @@ namespace com.hp.itsm.api.impl
         [HideFromJava]
         static ApiWorkStructureHome()
         {
-            // Runs ApiWorkflowHome.chz once, before this type is first used.
-            ApiWorkflowHome.chz();
         }
     }
 }

@@ -7,8 +7,6 @@ namespace com.hp.itsm.api.impl
 	
 	using InnerClass = IKVM.Attributes.InnerClassAttribute;
 	using Modifiers = IKVM.Attributes.ModifiersAttribute;
-	using RemappedInterface = IKVM.Attributes.RemappedInterfaceAttribute;
-	using RemappedClass = IKVM.Attributes.RemappedClassAttribute;
 	using LineNumberTable = IKVM.Attributes.LineNumberTableAttribute;
 	using SourceFile = IKVM.Attributes.SourceFileAttribute;
 	using Signature = IKVM.Attributes.SignatureAttribute;

@@ -35,7 +35,7 @@ namespace com.hp.itsm.api.impl
 					int num = i;
 					// Each row is opened one at a time; if opening fails partway, the partly
 					// filled array is never returned.
-					com.hp.ifc.api.IApiEntity apiEntity = entityOpen(vals[i]);
+					com.hp.ifc.api.IApiEntity apiEntity = (com.hp.ifc.api.IApiEntity)entityOpen(vals[i]);
 					array2[num] = (com.hp.itsm.api.interfaces.IWorkgroupCode5)apiEntity;
 				}
 				return array;
@@ -82,7 +82,7 @@ namespace com.hp.itsm.api.impl
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual com.hp.itsm.api.interfaces.IWorkgroupCode5 openWorkgroupCode5(global::java.lang.Long handle)
 		{
-			com.hp.ifc.api.IApiEntity apiEntity = entityOpen((global::java.lang.Object)handle);
+			com.hp.ifc.api.IApiEntity apiEntity = entityOpen(handle);
 			return (com.hp.itsm.api.interfaces.IWorkgroupCode5)apiEntity;
 		}
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 
-using MFieldInfo = global::com.hp.ifc.types.ApiMultiValueInfo;
 
 
 namespace com.hp.itsm.api.impl

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 
 using ApiAttributeValues = global::com.hp.ifc.types.ApiAttributeValues;
-using MFieldInfo = global::com.hp.ifc.types.ApiMultiValueInfo;
 using Vector = java.util.Vector;
 
 

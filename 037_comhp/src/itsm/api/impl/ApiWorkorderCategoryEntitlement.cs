@@ -4,7 +4,6 @@ using IKVM.Attributes;
 
 using ApiRoleInfo = global::com.hp.ifc.api.ApiRoleInfo;
 using LObject = java.lang.Object;
-using MFieldInfo = global::com.hp.ifc.types.ApiMultiValueInfo;
 
 
 namespace com.hp.itsm.api.impl

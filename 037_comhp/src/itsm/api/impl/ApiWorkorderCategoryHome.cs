@@ -1,8 +1,6 @@
 namespace com.hp.itsm.api.impl
 {
 
-	using ApiAttribute = com.hp.ifc.api.ApiAttribute;
-	using ApiWhere = com.hp.ifc.api.ApiWhere;
 	using IApiSession = com.hp.ifc.api.IApiSession;
 	using ApiAttributeValues = com.hp.ifc.types.ApiAttributeValues;
 	using IApiWhere = com.hp.ifc.types.IApiWhere;
@@ -33,9 +31,7 @@ namespace com.hp.itsm.api.impl
 			// Entity id that the base class uses for every open and find on this home.
 			this.entity = 878116890L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiWorkorderCategory";
-			// Entities opened here are not kept in the open-entity cache, while the home itself
-			// stays cached.
-			this.bOpenEntityIsCacheable = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// Built once from the role info of the session at construction time. Later role
 			// changes on the session are not reflected in this object.

@@ -1,8 +1,6 @@
 namespace com.hp.itsm.api.impl
 {
 
-	using ApiAttribute = com.hp.ifc.api.ApiAttribute;
-	using ApiWhere = com.hp.ifc.api.ApiWhere;
 	using IApiSession = com.hp.ifc.api.IApiSession;
 	using ApiAttributeValues = com.hp.ifc.types.ApiAttributeValues;
 	using IApiWhere = com.hp.ifc.types.IApiWhere;
@@ -30,8 +28,7 @@ namespace com.hp.itsm.api.impl
 			// of its checks.
 			this.entity = 75229L;
 			this.sApiEntity = "com.hp.itsm.api.impl.ApiWorkorderClosureCode";
-			// Opened closure codes are not cached, while the home itself is.
-			this.bOpenEntityIsCacheable = false;
+			this.Aggregated = false;
 			this.isCached = true;
 			// The entitlement is created once, here. With the no-argument constructor it stays
 			// null.

@@ -16,7 +16,7 @@ namespace com.hp.itsm.api.impl
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public ApiWorkorderCode10Where()  : 
-				base(false)
+				base()
 		{
 		}
 		

@@ -6,7 +6,6 @@ using java.lang;
 using com.hp.itsm.api;
 using com.hp.itsm.api.impl;
 using com.hp.itsm.api.interfaces;
-using H = com.hp.ifc.graph.structure;
 using com.hp.ifc.types;
 using IKVM.Attributes;
 

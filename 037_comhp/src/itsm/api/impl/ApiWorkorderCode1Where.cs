@@ -16,7 +16,7 @@ namespace com.hp.itsm.api.impl
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public ApiWorkorderCode1Where()  : 
-				base(false)
+				base()
 		{
 		}
 		

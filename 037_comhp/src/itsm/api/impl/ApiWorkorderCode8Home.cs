@@ -76,21 +76,21 @@ namespace com.hp.itsm.api.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IWorkorderCode8 openWorkorderCode8(global::java.lang.Long id)
 		{
-			global::com.hp.ifc.api.ApiEntity apiEntity = entityOpen(id);
+			global::com.hp.ifc.api.ApiEntity apiEntity = (global::com.hp.ifc.api.ApiEntity)entityOpen(id);
 			return (global::com.hp.itsm.api.interfaces.IWorkorderCode8)apiEntity;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IWorkorderCode8 openNewWorkorderCode8()
 		{
-			global::com.hp.ifc.api.ApiEntity apiEntity = openNew();
+			global::com.hp.ifc.api.ApiEntity apiEntity = (global::com.hp.ifc.api.ApiEntity)openNew();
 			return (global::com.hp.itsm.api.interfaces.IWorkorderCode8)apiEntity;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IWorkorderCode8 openNewWorkorderCode8(global::java.lang.Long baseObjectID)
 		{
-			global::com.hp.ifc.api.ApiEntity apiEntity = openNew(baseObjectID);
+			global::com.hp.ifc.api.ApiEntity apiEntity = (global::com.hp.ifc.api.ApiEntity)openNew(baseObjectID);
 			return (global::com.hp.itsm.api.interfaces.IWorkorderCode8)apiEntity;
 		}
 

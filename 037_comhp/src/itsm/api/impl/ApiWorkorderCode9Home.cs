@@ -71,21 +71,21 @@ namespace com.hp.itsm.api.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IWorkorderCode9 openWorkorderCode9(global::java.lang.Long id)
 		{
-			global::com.hp.ifc.api.ApiEntity apiEntity = entityOpen(id);
+			global::com.hp.ifc.api.ApiEntity apiEntity = (global::com.hp.ifc.api.ApiEntity)entityOpen(id);
 			return (global::com.hp.itsm.api.interfaces.IWorkorderCode9)apiEntity;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IWorkorderCode9 openNewWorkorderCode9()
 		{
-			global::com.hp.ifc.api.ApiEntity apiEntity = openNew();
+			global::com.hp.ifc.api.ApiEntity apiEntity = (global::com.hp.ifc.api.ApiEntity)openNew();
 			return (global::com.hp.itsm.api.interfaces.IWorkorderCode9)apiEntity;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::com.hp.itsm.api.interfaces.IWorkorderCode9 openNewWorkorderCode9(global::java.lang.Long baseObjectID)
 		{
-			global::com.hp.ifc.api.ApiEntity apiEntity = openNew(baseObjectID);
+			global::com.hp.ifc.api.ApiEntity apiEntity = (global::com.hp.ifc.api.ApiEntity)openNew(baseObjectID);
 			return (global::com.hp.itsm.api.interfaces.IWorkorderCode9)apiEntity;
 		}
 

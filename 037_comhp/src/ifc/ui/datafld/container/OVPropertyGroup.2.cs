@@ -13,12 +13,12 @@ using com.hp.ifc.ui.@event;
 			}
 
 			/// <summary>
-			/// Each click flips the collapse control. Nothing happens if the group has no collapse
-			/// control.
+			/// Each click flips the group's checkbox. Nothing happens if the group has no
+			/// checkbox.
 			/// </summary>
 			public override void mouseClicked(OVMouseEvent oVMouseEvent) {
-				if (group.collapse != null) {
-					group.collapse.setSelected(group.collapse.isSelected() ? false : true);
+				if (group.checkBox != null) {
+					group.checkBox.setSelected(group.checkBox.isSelected() ? false : true);
 				}
 
 			}

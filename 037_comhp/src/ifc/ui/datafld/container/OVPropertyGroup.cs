@@ -106,7 +106,7 @@ namespace com.hp.ifc.ui.datafld.container
 
         private void addCheckBoxListener()
         {
-            checkBox.addListener(new global::com.hp.ifc.ui.datafld.container.OVPropertyGroupCheckBoxListener(this));
+            checkBox.addListener(new global::com.hp.ifc.ui.datafld.container.qa(this));
         }
 
         private void resetConstraints()

@@ -31,7 +31,7 @@ namespace com.hp.ifc.ui.datafld.container
 			int num = (((java.lang.Boolean)e.getParameters()).booleanValue()) ? 1 : 0;
 			// The group's own state is updated before its listeners are told, so listeners see the
 			// new value.
-			OVPropertyGroup.bli(this.propertyGroup, num != 0);
+			OVPropertyGroup.accessSetGroupEnabled(this.propertyGroup, num != 0);
 			this.propertyGroup.notifyListeners(num != 0);
 		}
 	}

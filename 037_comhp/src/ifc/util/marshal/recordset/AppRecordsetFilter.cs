@@ -875,7 +875,7 @@ namespace com.hp.ifc.util.marshal.recordset
 		{
 			// '%' is accepted as a wildcard too and is turned into '*' before any checks. The rest
 			// of the method then only has to deal with '*'.
-			pattern = global::com.hp.ifc.util.marshal.recordset.AppUtilities.replace(pattern, "%", "*", true);
+			pattern = global::com.hp.ifc.util.AppUtilities.replace(pattern, "%", "*", true);
 			// With no wildcard at all, LIKE becomes exact equality, using the same
 			// reversed-operand compare as OP_EQUAL.
 			if (global::java.lang.String.instancehelper_indexOf(pattern, "*") == -1)
@@ -884,7 +884,7 @@ namespace com.hp.ifc.util.marshal.recordset
 			}
 			// Every '*' is removed to get the literal text. This is only valid because the check
 			// below allows '*' only at the first or last position.
-			global::System.String searchText = global::com.hp.ifc.util.marshal.recordset.AppUtilities.replace(pattern, "*", "", true);
+			global::System.String searchText = global::com.hp.ifc.util.AppUtilities.replace(pattern, "*", "", true);
 			// The search starts at index 1, so a leading '*' is skipped. Any '*' found before the
 			// last character is an inner wildcard and is rejected. Example: "*ab*" finds '*' at
 			// index 3, which equals length-1, so it is allowed. "a*b" finds it at index 1 < 2, so
@@ -922,13 +922,13 @@ namespace com.hp.ifc.util.marshal.recordset
 		{
 			// '%' is turned into '*' here too, so both wildcard spellings behave the same for NOT
 			// LIKE.
-			pattern = global::com.hp.ifc.util.marshal.recordset.AppUtilities.replace(pattern, "%", "*", true);
+			pattern = global::com.hp.ifc.util.AppUtilities.replace(pattern, "%", "*", true);
 			// With no wildcard, NOT LIKE becomes plain inequality.
 			if (global::java.lang.String.instancehelper_indexOf(pattern, "*") == -1)
 			{
 				return new global::com.hp.ifc.util.marshal.recordset.AppRecordsetFilter.FastFilterStringNotEqual(this, field, pattern);
 			}
-			global::System.String searchText = global::com.hp.ifc.util.marshal.recordset.AppUtilities.replace(pattern, "*", "", true);
+			global::System.String searchText = global::com.hp.ifc.util.AppUtilities.replace(pattern, "*", "", true);
 			// Same inner-wildcard rule as LIKE: a '*' anywhere except the first or last character
 			// is rejected.
 			global::System.Int32 innerWildcard = global::java.lang.String.instancehelper_indexOf(pattern, "*", 1);

@@ -112,7 +112,7 @@ namespace com.hp.ifc.util.marshal.recordset
 			}
 			catch (global::System.Exception ex3) when (!(ex3 is global::java.lang.Error))
 			{
-				global::com.hp.ifc.util.marshal.recordset.AppLog.log("Data Access", ex3);
+				global::com.hp.ifc.util.AppLog.log("Data Access", ex3);
 				throw new global::java.lang.RuntimeException(ex3.Message);
 			}
 		}
@@ -273,6 +273,11 @@ namespace com.hp.ifc.util.marshal.recordset
 				throw new global::com.hp.ifc.rep.AppException(text);
 			}
 			}
+		}
+
+		/// <summary>Runs the static constructor first (the dialect subclasses call it before setting typeLibName).</summary>
+		internal static void InitializeStatics()
+		{
 		}
 
 		/// <summary>

@@ -84,7 +84,7 @@ namespace com.hp.ifc.util.marshal.recordset
 			}
 			catch (global::java.lang.NoSuchFieldException ex2)
 			{
-				global::com.hp.ifc.util.marshal.recordset.AppLog.log("Data Access", ex2);
+				global::com.hp.ifc.util.AppLog.log("Data Access", ex2);
 				throw new global::java.lang.RuntimeException(ex2.getMessage());
 			}
 			catch (global::System.Exception ex3) when (!(ex3 is global::java.lang.Error))

@@ -6,7 +6,7 @@ using com.hp.ifc.api;
 using com.hp.ifc.types;
 namespace com.hp.itsm.api.interfaces
 {
-    public interface IAddressTypeWhere
+    public interface IAddressTypeWhere : ICodeWhere
     {
 
     }

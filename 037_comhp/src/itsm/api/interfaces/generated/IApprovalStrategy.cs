@@ -7,7 +7,7 @@ using com.hp.ifc.api;
 using com.hp.ifc.types;
 namespace com.hp.itsm.api.interfaces
 {
-    public interface IApprovalStrategy
+    public interface IApprovalStrategy : com.hp.ifc.api.IApiEntity, IObject, ITopEntity, ILocalizableItem, ICode
     {
 
     }

@@ -11,7 +11,7 @@ using com.hp.ifc.api;
 using com.hp.ifc.types;
 namespace com.hp.itsm.api.interfaces
 {
-    public interface ICICode20Home
+    public interface ICICode20Home : ICodeOrderedHome
     {
     ICICode20Entitlement getCICode20Entitlement();
     ICICode20Where createCICode20Where();

@@ -11,7 +11,7 @@ using com.hp.ifc.api;
 using com.hp.ifc.types;
 namespace com.hp.itsm.api.interfaces
 {
-    public interface ICICode21Home
+    public interface ICICode21Home : ICodeOrderedHome
     {
     ICICode21Entitlement getCICode21Entitlement();
     ICICode21Where createCICode21Where();

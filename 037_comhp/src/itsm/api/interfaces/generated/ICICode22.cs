@@ -9,7 +9,7 @@ using com.hp.ifc.api;
 using com.hp.ifc.types;
 namespace com.hp.itsm.api.interfaces
 {
-    public interface ICICode22
+    public interface ICICode22 : com.hp.ifc.api.IApiEntity, IObject, ITopEntity, ILocalizableItem, ICode, ICodeOrdered
     {
     com.hp.itsm.api.interfaces.IConfigurationItem[] getConfigurationItem_CICode22();
     }

@@ -9,7 +9,7 @@ using com.hp.ifc.api;
 using com.hp.ifc.types;
 namespace com.hp.itsm.api.interfaces
 {
-    public interface ICICode23Where
+    public interface ICICode23Where : com.hp.ifc.types.IApiWhere, IObjectWhere, ITopEntityWhere, ILocalizableItemWhere, ICodeWhere, ICodeOrderedWhere
     {
 
     }

@@ -11,7 +11,7 @@ using java.util;
 using com.hp.ifc.api;
 namespace com.hp.itsm.api.interfaces
 {
-    public interface IChangeClosureCodeWhere
+    public interface IChangeClosureCodeWhere : IClosureCodeWhere
     {
 
     }

@@ -11,7 +11,7 @@ using java.util;
 using com.hp.ifc.api;
 namespace com.hp.itsm.api.interfaces
 {
-    public interface IChangeCode10Where
+    public interface IChangeCode10Where : com.hp.ifc.types.IApiWhere, IObjectWhere, ITopEntityWhere, ILocalizableItemWhere, ICodeWhere, ICodeOrderedWhere
     {
 
     }

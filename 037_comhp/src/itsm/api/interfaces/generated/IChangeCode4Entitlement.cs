@@ -3,7 +3,6 @@
 using System;
 using com.hp.ifc.api;
 using com.hp.itsm.api.interfaces;
-using com.hp.itsm.api.impl;
 using java.lang;
 using java.util;
 using com.hp.ifc.types;

@@ -9,7 +9,7 @@ using com.hp.ifc.api;
 using com.hp.ifc.types;
 namespace com.hp.itsm.api.interfaces
 {
-    public interface IClassificationChecklistWhere
+    public interface IClassificationChecklistWhere : com.hp.ifc.types.IApiWhere, IObjectWhere, ITopEntityWhere, ILocalizableItemWhere, ICodeWhere, IChecklistWhere
     {
 
     }

@@ -10,7 +10,7 @@ using java.util;
 using com.hp.ifc.types;
 namespace com.hp.itsm.api.interfaces
 {
-    public interface IHistoryLineAttachment
+    public interface IHistoryLineAttachment : com.hp.ifc.api.IApiAggregatedEntity, IObject, IAttachment
     {
 
     }

@@ -10,7 +10,7 @@ using java.util;
 using java.lang;
 namespace com.hp.itsm.api.interfaces
 {
-    public interface IHistoryLineAttachmentHome
+    public interface IHistoryLineAttachmentHome : com.hp.ifc.api.IApiHome, IObjectHome, IAttachmentHome
     {
 
     }

@@ -9,7 +9,7 @@ using com.hp.ifc.api;
 using com.hp.ifc.types;
 namespace com.hp.itsm.api.interfaces
 {
-    public interface ISDAccount
+    public interface ISDAccount : com.hp.ifc.api.IApiEntity, IObject, ITopEntity, IAccount
     {
 
     }

@@ -10,7 +10,7 @@ using java.lang;
 using java.util;
 namespace com.hp.itsm.api.interfaces
 {
-    public interface IServiceCode24Home
+    public interface IServiceCode24Home : ICodeOrderedHome
     {
     com.hp.itsm.api.interfaces.IServiceCode24Entitlement getServiceCode24Entitlement();
     com.hp.itsm.api.interfaces.IServiceCode24Where createServiceCode24Where();

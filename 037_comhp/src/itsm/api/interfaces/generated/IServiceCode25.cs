@@ -10,7 +10,7 @@ using com.hp.ifc.api;
 using com.hp.ifc.types;
 namespace com.hp.itsm.api.interfaces
 {
-    public interface IServiceCode25
+    public interface IServiceCode25 : com.hp.ifc.api.IApiEntity, IObject, ITopEntity, ILocalizableItem, ICode, ICodeOrdered
     {
     com.hp.itsm.api.interfaces.IService[] getService_ServiceCode25();
     }

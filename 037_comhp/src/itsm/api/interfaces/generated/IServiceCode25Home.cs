@@ -13,7 +13,7 @@ using com.hp.itsm.api.interfaces;
 using java.util;
 namespace com.hp.itsm.api.interfaces
 {
-    public interface IServiceCode25Home
+    public interface IServiceCode25Home : ICodeOrderedHome
     {
     com.hp.itsm.api.interfaces.IServiceCode25Entitlement getServiceCode25Entitlement();
     com.hp.itsm.api.interfaces.IServiceCode25Where createServiceCode25Where();

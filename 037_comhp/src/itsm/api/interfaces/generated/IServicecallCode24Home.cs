@@ -9,7 +9,7 @@ using java.lang;
 using java.util;
 namespace com.hp.itsm.api.interfaces
 {
-    public interface IServicecallCode24Home
+    public interface IServicecallCode24Home : ICodeOrderedHome
     {
 
     }

@@ -9,7 +9,6 @@ using java.lang;
 using com.hp.ifc.api;
 using com.hp.ifc.types;
 using com.hp.itsm.api.interfaces;
-using com.hp.itsm.api.impl;
 using java.util;
 namespace com.hp.itsm.api.interfaces
 {

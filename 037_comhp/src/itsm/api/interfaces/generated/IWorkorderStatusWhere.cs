@@ -11,7 +11,7 @@ using com.hp.ifc.api;
 using com.hp.ifc.types;
 namespace com.hp.itsm.api.interfaces
 {
-    public interface IWorkorderStatusWhere
+    public interface IWorkorderStatusWhere : com.hp.ifc.types.IApiWhere, IObjectWhere, ITopEntityWhere, ILocalizableItemWhere, IKernelCodeWhere, IKernelCodeOrderedWhere, IStatusWhere, IWorkFlowStatusWhere
     {
 
     }

@@ -1,0 +1,11 @@
+// Written for the build: the set handler that AttachedItem.register names as AttachmentSpecificSet was not among the converted sources.
+// It hands the call to AttachedItem.SetAttachmentOf, the accessor of the private method for the attribute it is registered under.
+namespace com.hp.idk.rep
+{
+	internal sealed class AttachmentSpecificSet : com.hp.ifc.wf.SpecificSet
+	{
+		private readonly AttachedItem owner;
+		internal AttachmentSpecificSet(AttachedItem owner) { this.owner = owner; }
+		public override void set(object value) { AttachedItem.SetAttachmentOf(owner, value); }
+	}
+}
