@@ -141,6 +141,8 @@ CREATE TABLE [dbo].[Category] (
 	[GID] nvarchar(34) NOT NULL DEFAULT (N''),
 	[TableNr] int NOT NULL DEFAULT ((0)),
 	[Options] nvarchar(max) NULL,
+	[SourceNm] nvarchar(255) NULL,
+	[SourceColumnNm] nvarchar(255) NULL,
 	CONSTRAINT [PK_Category] PRIMARY KEY CLUSTERED ([RowID])
 )
 GO
@@ -279,6 +281,8 @@ CREATE TABLE [dbo].[Functoid] (
 	[BaseHeight] int NOT NULL DEFAULT ((0)),
 	[ItemHeight] int NOT NULL DEFAULT ((0)),
 	[MaxParam] int NOT NULL DEFAULT ((0)),
+	[Description] nvarchar(max) NULL,
+	[Include] bit NOT NULL DEFAULT ((0)),
 	CONSTRAINT [PK_Functoid] PRIMARY KEY CLUSTERED ([RowID])
 )
 GO
@@ -378,6 +382,7 @@ CREATE TABLE [dbo].[ExcelSheet] (
 	[ExcelSourceID] int NOT NULL,
 	[SheetName] nvarchar(255) NOT NULL DEFAULT (N''),
 	[TableName] nvarchar(255) NULL,
+	[Headers] bit NOT NULL DEFAULT ((0)),
 	CONSTRAINT [PK_ExcelSheet] PRIMARY KEY CLUSTERED ([RowID])
 )
 GO
@@ -432,4 +437,8 @@ CREATE TABLE [dbo].[Versions] (
 )
 GO
 INSERT INTO [dbo].[Versions] ([Version]) VALUES ('2.4.1720.1')
+GO
+INSERT INTO [dbo].[ScheduleJob] ([JobName]) VALUES (N'###FAV###')
+GO
+INSERT INTO [dbo].[Setting] ([Key], [Name], [Value], [DataType]) SELECT N'Favorites.Root', N'Favorites.Root', CAST([RowID] AS nvarchar(20)), 1 FROM [dbo].[ScheduleJob] WHERE [JobName] = N'###FAV###'
 GO

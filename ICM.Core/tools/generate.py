@@ -252,6 +252,10 @@ def main():
     d.append('ALTER TABLE [dbo].[ScheduleLogItem] ADD CONSTRAINT [FK_ScheduleLogItem_ScheduleLog] FOREIGN KEY ([LogID]) REFERENCES [dbo].[ScheduleLog] ([JobLogID]) ON DELETE CASCADE\nGO')
     d.append("CREATE TABLE [dbo].[Versions] (\n\t[Version] varchar(255) NULL\n)\nGO")
     d.append("INSERT INTO [dbo].[Versions] ([Version]) VALUES ('2.4.1720.1')\nGO")
+    # The favorites root: the job "###FAV###" whose steps are the favorites, named by the setting Favorites.Root.
+    d.append("INSERT INTO [dbo].[ScheduleJob] ([JobName]) VALUES (N'###FAV###')\nGO")
+    d.append("INSERT INTO [dbo].[Setting] ([Key], [Name], [Value], [DataType]) SELECT N'Favorites.Root', N'Favorites.Root', "
+             "CAST([RowID] AS nvarchar(20)), 1 FROM [dbo].[ScheduleJob] WHERE [JobName] = N'###FAV###'\nGO")
     write('Schema/ICMRepository.sql', '\n'.join(d) + '\n')
 
 main()

@@ -140,7 +140,8 @@ namespace DevExpress.XtraTreeList
         None = 0, Editable = 1, DragNodes = 2, AutoMoveRowFocus = 4, DragExpandNodes = 8, AllowCascadeUpdate = 16, AllowConditionalCopy = 32,
         AllowCopyNodes = 64, AllowIndeterminateCheckState = 128, AllowMoveNodes = 256, AllowPreviewEdit = 512, AllowRecursiveNodeChecking = 1024,
         AllowRecursiveNodeDragging = 2048, ImmediateEditor = 4096, AutoSelectAllInEditor = 8192, CloseEditorOnLostFocus = 16384,
-        KeepSelectedOnClick = 32768, AutoChangeParent = 65536, AutoNodeHeight = 131072, SmartMouseHover = 262144, EnableFiltering = 524288
+        KeepSelectedOnClick = 32768, AutoChangeParent = 65536, AutoNodeHeight = 131072, SmartMouseHover = 262144, EnableFiltering = 524288,
+        MoveOnEdit = 1048576, ExpandNodeOnDrag = 2097152, ResizeNodes = 4194304, MouseUpEditorActivation = 8388608
     }
 
     public enum HitInfoType { None, Cell, Column, Button, StateImage, SelectImage, Empty, Row }

@@ -270,8 +270,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
             return true;
         }
 
+        /// <summary>The collections the entity was put in: a deleted entity leaves them.</summary>
+        internal readonly List<EntityCollectionBase> Holders = new List<EntityCollectionBase>();
+
         public virtual bool Delete()
         {
+            foreach (EntityCollectionBase holder in Holders.ToArray()) holder.Drop(this);
             if (IsNew) return false;
             PredicateExpression filter = PrimaryKeyFilter();
             return Run(Transaction, c => "DELETE FROM " + c.Quote(Fields[0].SourceObjectName) + " WHERE " + filter.ToQueryText(c), cmd => cmd.ExecuteNonQuery() > 0);
@@ -318,7 +322,15 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
             OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
             return true;
         }
-        public void AddFetched(EntityBase entity) { items.Add(entity); }
+        public void AddFetched(EntityBase entity) { items.Add(entity); Hold(entity); }
+        void Hold(object value) { EntityBase e = value as EntityBase; if (e != null && !e.Holders.Contains(this)) e.Holders.Add(this); }
+        internal void Drop(EntityBase entity)
+        {
+            int i = items.IndexOf(entity);
+            if (i < 0) return;
+            items.RemoveAt(i);
+            OnListChanged(new ListChangedEventArgs(ListChangedType.ItemDeleted, i));
+        }
         public int GetDbCount(IPredicate filter) { return ExecuteScalarCount(CreateEntity().Fields, filter, Transaction); }
 
         public int SaveMulti() { return SaveMulti(false); }
@@ -347,10 +359,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
         {
             if (DoNotPerformAddIfPresent && items.Contains(value)) return items.IndexOf(value);
             int i = items.Add(value);
+            Hold(value);
             OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, i));
             return i;
         }
-        public void Insert(int index, object value) { items.Insert(index, value); OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index)); }
+        public void Insert(int index, object value) { items.Insert(index, value); Hold(value); OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index)); }
         public void Remove(object value) { int i = items.IndexOf(value); if (i >= 0) RemoveAt(i); }
         public void RemoveAt(int index)
         {

@@ -62,7 +62,6 @@ namespace ICM.GUILibrary
 					mapping.Target = "";
 					conTask.Mapping = mapping;
 
-					mapping.ConsolidationTask.Add(mapping);
 				
 					conTask.Task = task;
 				}

@@ -53,6 +53,12 @@ namespace ICM.GUILibrary
 			cboCustomSource = new LookUpEdit { Name = "cboCustomSource", Location = new Point(100, 36), Size = new Size(200, 21) };
 			cboCustomSource.Properties.DisplayMember = "Name";
 			cboCustomSource.Properties.ValueMember = "_sysID";
+			// The list's last item, "Custom Source Manager..." (-1), opens the manager (AddBindings.LoadCustomSourceList).
+			cboCustomSource.EditValueChanged += delegate
+			{
+				if (Source != null && cboCustomSource.EditValue is int && (int)cboCustomSource.EditValue == -1)
+					Source.OnSelectManager();
+			};
 			chkDistinct = new CheckEdit { Name = "chkDistinct", Location = new Point(100, 64), Size = new Size(200, 19) };
 			chkDistinct.Properties.Caption = "Distinct";
 			chkServerFilter = new CheckEdit { Name = "chkServerFilter", Location = new Point(100, 86), Size = new Size(200, 19) };

@@ -348,7 +348,7 @@ namespace ICM.GUILibrary
          string.Format("{0} - {1} (1:1)", parentName, childName));
       this.luRelation.Properties.Items.Add(
          string.Format("{1} - {0} (1:n)", parentName, childName));
-      DataBinder.Bind(this.Relation, this.luRelation, "SelectedIndex", "RelationTypeAsIndex");
+      X.Bind(this.Relation, this.luRelation, "SelectedIndex", "RelationTypeAsIndex");
 
 
       // The grid edits the relation items in place, so every change goes straight to the entity.
@@ -364,7 +364,7 @@ namespace ICM.GUILibrary
     private void btnOK_Click(object sender, System.EventArgs e)
     {
       // Ends a pending grid edit so an operator still being edited is kept before closing.
-      DataHelper.EndGridEdit(gridFields, true);
+      X.EndGridEdit(gridFields, true);
       this.Close();
     }
 

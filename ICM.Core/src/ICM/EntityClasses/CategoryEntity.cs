@@ -51,6 +51,16 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<string>(GetCurrentFieldValue((int)CategoryFieldIndex.Options)); }
             set { SetNewFieldValue((int)CategoryFieldIndex.Options, value); }
         }
+        public virtual string SourceNm
+        {
+            get { return FieldValue.Get<string>(GetCurrentFieldValue((int)CategoryFieldIndex.SourceNm)); }
+            set { SetNewFieldValue((int)CategoryFieldIndex.SourceNm, value); }
+        }
+        public virtual string SourceColumnNm
+        {
+            get { return FieldValue.Get<string>(GetCurrentFieldValue((int)CategoryFieldIndex.SourceColumnNm)); }
+            set { SetNewFieldValue((int)CategoryFieldIndex.SourceColumnNm, value); }
+        }
         [Browsable(false)]
         public virtual TaskEntity Task
         {

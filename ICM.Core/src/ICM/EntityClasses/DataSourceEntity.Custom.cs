@@ -7,8 +7,14 @@ using ICM.Datasource;
 
 namespace ICM.EntityClasses
 {
-    public partial class DataSourceEntity
+    public partial class DataSourceEntity : IComparable
     {
+        public int CompareTo(object obj)
+        {
+            DataSourceEntity other = obj as DataSourceEntity;
+            return other == null ? 1 : string.Compare(Name, other.Name, StringComparison.CurrentCultureIgnoreCase);
+        }
+
         static DataSourceCollection _dataSources;
 
         /// <summary>All data sources of the repository, read once and kept until ClearDataSources.</summary>

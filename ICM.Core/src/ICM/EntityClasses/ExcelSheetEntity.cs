@@ -45,6 +45,11 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<string>(GetCurrentFieldValue((int)ExcelSheetFieldIndex.TableName)); }
             set { SetNewFieldValue((int)ExcelSheetFieldIndex.TableName, value); }
         }
+        public virtual bool Headers
+        {
+            get { return FieldValue.Get<bool>(GetCurrentFieldValue((int)ExcelSheetFieldIndex.Headers)); }
+            set { SetNewFieldValue((int)ExcelSheetFieldIndex.Headers, value); }
+        }
         [Browsable(false)]
         public virtual ExcelSourceEntity ExcelSource
         {

@@ -84,6 +84,16 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<int>(GetCurrentFieldValue((int)FunctoidFieldIndex.MaxParam)); }
             set { SetNewFieldValue((int)FunctoidFieldIndex.MaxParam, value); }
         }
+        public virtual string Description
+        {
+            get { return FieldValue.Get<string>(GetCurrentFieldValue((int)FunctoidFieldIndex.Description)); }
+            set { SetNewFieldValue((int)FunctoidFieldIndex.Description, value); }
+        }
+        public virtual bool Include
+        {
+            get { return FieldValue.Get<bool>(GetCurrentFieldValue((int)FunctoidFieldIndex.Include)); }
+            set { SetNewFieldValue((int)FunctoidFieldIndex.Include, value); }
+        }
         [Browsable(false)]
         public virtual DiagramEntity Diagram
         {

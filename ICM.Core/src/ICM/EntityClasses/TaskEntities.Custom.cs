@@ -15,14 +15,30 @@ namespace ICM.EntityClasses
         {
             get
             {
-                foreach (System.Reflection.Assembly a in AppDomain.CurrentDomain.GetAssemblies())
-                {
-                    Type t = a.GetType("ICM.GUILibrary." + ClassName + "Creator", false, true);
-                    if (t != null && typeof(ICM.Core.ICreator).IsAssignableFrom(t) && !t.IsAbstract)
-                        return ((ICM.Core.ICreator)Activator.CreateInstance(t)).IsLicensed();
-                }
-                return false;
+                ICM.Core.ICreator creator = Creator();
+                return creator != null && creator.IsLicensed();
             }
+        }
+
+        /// <summary>The task's kind as the canvas heads its element: its creator's caption, else its ClassName.</summary>
+        public string Caption
+        {
+            get
+            {
+                ICM.Core.ISelectableProvider creator = Creator() as ICM.Core.ISelectableProvider;
+                return creator != null ? creator.Caption : ClassName;
+            }
+        }
+
+        ICM.Core.ICreator Creator()
+        {
+            foreach (System.Reflection.Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                Type t = a.GetType("ICM.GUILibrary." + ClassName + "Creator", false, true);
+                if (t != null && typeof(ICM.Core.ICreator).IsAssignableFrom(t) && !t.IsAbstract)
+                    return (ICM.Core.ICreator)Activator.CreateInstance(t);
+            }
+            return null;
         }
 
         /// <summary>Takes a related entity (one of GetMemberEntityCollections) out of this task's collection of it.</summary>

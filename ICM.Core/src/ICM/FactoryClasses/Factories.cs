@@ -204,6 +204,8 @@ namespace ICM.FactoryClasses
                 case CategoryFieldIndex.GID: return new EntityField("GID", "Category", "GID", typeof(string), false, false, 2);
                 case CategoryFieldIndex.TableNr: return new EntityField("TableNr", "Category", "TableNr", typeof(int), false, false, 3);
                 case CategoryFieldIndex.Options: return new EntityField("Options", "Category", "Options", typeof(string), false, false, 4);
+                case CategoryFieldIndex.SourceNm: return new EntityField("SourceNm", "Category", "SourceNm", typeof(string), false, false, 5);
+                case CategoryFieldIndex.SourceColumnNm: return new EntityField("SourceColumnNm", "Category", "SourceColumnNm", typeof(string), false, false, 6);
             }
             throw new ArgumentOutOfRangeException("fieldIndex");
         }
@@ -390,6 +392,8 @@ namespace ICM.FactoryClasses
                 case FunctoidFieldIndex.BaseHeight: return new EntityField("BaseHeight", "Functoid", "BaseHeight", typeof(int), false, false, 8);
                 case FunctoidFieldIndex.ItemHeight: return new EntityField("ItemHeight", "Functoid", "ItemHeight", typeof(int), false, false, 9);
                 case FunctoidFieldIndex.MaxParam: return new EntityField("MaxParam", "Functoid", "MaxParam", typeof(int), false, false, 10);
+                case FunctoidFieldIndex.Description: return new EntityField("Description", "Functoid", "Description", typeof(string), false, false, 11);
+                case FunctoidFieldIndex.Include: return new EntityField("Include", "Functoid", "Include", typeof(bool), false, false, 12);
             }
             throw new ArgumentOutOfRangeException("fieldIndex");
         }
@@ -537,6 +541,7 @@ namespace ICM.FactoryClasses
                 case ExcelSheetFieldIndex.ExcelSourceID: return new EntityField("ExcelSourceID", "ExcelSheet", "ExcelSourceID", typeof(int), false, false, 1);
                 case ExcelSheetFieldIndex.SheetName: return new EntityField("SheetName", "ExcelSheet", "SheetName", typeof(string), false, false, 2);
                 case ExcelSheetFieldIndex.TableName: return new EntityField("TableName", "ExcelSheet", "TableName", typeof(string), false, false, 3);
+                case ExcelSheetFieldIndex.Headers: return new EntityField("Headers", "ExcelSheet", "Headers", typeof(bool), false, false, 4);
             }
             throw new ArgumentOutOfRangeException("fieldIndex");
         }

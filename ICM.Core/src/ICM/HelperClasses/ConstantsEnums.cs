@@ -207,6 +207,8 @@ namespace ICM
         GID,
         TableNr,
         Options,
+        SourceNm,
+        SourceColumnNm,
         AmountOfFields
     }
 
@@ -357,6 +359,8 @@ namespace ICM
         BaseHeight,
         ItemHeight,
         MaxParam,
+        Description,
+        Include,
         AmountOfFields
     }
 
@@ -468,6 +472,7 @@ namespace ICM
         ExcelSourceID,
         SheetName,
         TableName,
+        Headers,
         AmountOfFields
     }
 
