@@ -195,8 +195,8 @@ def main():
                 }
                 return %(v)s;
             }
-            set { %(v)s = value; }
-        }''' % dict(tgt=tgt, prop=prop, v=v, fk=fk, k=k))
+            set { %(v)s = value; if (value != null) value.%(back)s = (%(n)sEntity)this; }
+        }''' % dict(tgt=tgt, prop=prop, v=v, fk=fk, k=k, n=n, back=next(b for b, t, f in by[tgt]['m1'] if t == n and f == fk)))
         # save hooks
         s.append('\n        protected override IEnumerable<IEntity> GetDependingRelatedEntities()\n        {')
         for prop, tgt, fk in e['m1']:

@@ -94,7 +94,7 @@ namespace ICM.EntityClasses
                 }
                 return _mapping;
             }
-            set { _mapping = value; }
+            set { _mapping = value; if (value != null) value.ConsolidationTask = (ConsolidationTaskEntity)this; }
         }
 
         protected override IEnumerable<IEntity> GetDependingRelatedEntities()
