@@ -102,22 +102,8 @@ namespace SYVIVO.Trigger.Model
                     if (!names.Any(p => string.Equals(p["Value"], id, StringComparison.OrdinalIgnoreCase) || p["Value"] == invocation.Name))
                         continue;
 
-                    var dataContext = store.CreateObject("DataContext", Guid.NewGuid().ToString());
-                    var parameters = new Dictionary<string, object>(values);
-                    parameters["__workflowName"] = workflow.WorkflowName;
-                    parameters["__startNode"] = item["Name"];
-                    foreach (var pair in parameters)
-                    {
-                        var p = store.CreateElement("DataContext", "Parameters");
-                        p["Name"] = pair.Key;
-                        p["Value"] = pair.Value == null ? null : pair.Value.ToString();
-                        dataContext.V["Parameters"].V[pair.Key] = p;
-                    }
-                    using (var client = store.Client)
-                        client.Send<StartWorkflowResponse>(new StartWorkflowRequest
-                        {
-                            Parameters = new SYVIVO.Model.Types.StartWorkflowParameters { DataContext = dataContext.Bag }
-                        });
+                    StartWorkflow(workflow.WorkflowName, item["Name"], WaitMode.NoWait, 0,
+                        values.Select(v => new CmdParam { Name = v.Key, Value = v.Value }).ToList());
                 }
             }
         }

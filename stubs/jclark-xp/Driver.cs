@@ -20,7 +20,7 @@ namespace com.jclark.xml.sax
 			XmlReaderSettings settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null };
 			System.IO.TextReader text = source.getCharacterStream() != null
 				? (System.IO.TextReader)new ReaderText(source.getCharacterStream())
-				: new System.IO.StreamReader(new StreamOf(source.getByteStream()), true);
+				: new System.IO.StreamReader(new java.io.JavaStreamAdapter(source.getByteStream()), true);
 			try
 			{
 				using (XmlReader xml = XmlReader.Create(text, settings))
@@ -99,26 +99,6 @@ namespace com.jclark.xml.sax
 				char[] one = new char[1];
 				return Read(one, 0, 1) == 0 ? -1 : one[0];
 			}
-		}
-
-		private sealed class StreamOf : System.IO.Stream
-		{
-			private readonly java.io.InputStream input;
-			internal StreamOf(java.io.InputStream input) { this.input = input; }
-			public override int Read(byte[] buffer, int offset, int count)
-			{
-				int n = input.read(buffer, offset, count);
-				return n < 0 ? 0 : n;
-			}
-			public override bool CanRead => true;
-			public override bool CanSeek => false;
-			public override bool CanWrite => false;
-			public override long Length => throw new System.NotSupportedException();
-			public override long Position { get => throw new System.NotSupportedException(); set => throw new System.NotSupportedException(); }
-			public override void Flush() { }
-			public override long Seek(long offset, System.IO.SeekOrigin origin) => throw new System.NotSupportedException();
-			public override void SetLength(long value) => throw new System.NotSupportedException();
-			public override void Write(byte[] buffer, int offset, int count) => throw new System.NotSupportedException();
 		}
 	}
 }

@@ -11,27 +11,22 @@ using SYVIVO.DMP.Server;
 using SYVIVO.Model;
 using Xunit;
 
-// One DMP server, one fake OIP store and the static sessions per process: the classes run one after another.
+// One DMP server and the static sessions per process: the classes run one after another.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace SYVIVO.OIP.Factory.Tests
 {
     /// <summary>
-    /// The DMP server as its program starts it (DMPServer), in this process, against the fake OIP
-    /// store; settings from App.config, folders below the test folder. OIPFactory checks the licence
+    /// The DMP server as its program starts it (DMPServer), in this process; settings from App.config, folders below the test folder. OIPFactory checks the licence
     /// in its static constructor, so only what runs without it (static files) is reached here.
     /// </summary>
     public static class TestHost
     {
         public static string BaseUrl;
-        static AppHostHttpListenerBase oip;
         static DMPServer server;
         static readonly object sync = new object();
 
-        public const string AdminHash = "hash-of-admin";
-
         public static string BaseFolder { get { return AppDomain.CurrentDomain.BaseDirectory; } }
-        public static string DataFolder { get { return Path.Combine(BaseFolder, "TestData"); } }
 
         public static void Start()
         {
@@ -44,15 +39,6 @@ namespace SYVIVO.OIP.Factory.Tests
                     if (Directory.Exists(dir)) Directory.Delete(dir, true);
                     Directory.CreateDirectory(dir);
                 }
-
-                FakeOip.Put(FakeOip.Obj("User", "Name", "admin", "UserID", "admin", "PasswordHash", AdminHash, "Roles", "", "Modules", "DMP,OIP"));
-                FakeOip.Put(FakeOip.Obj("User", "Name", "eve", "UserID", "eve", "PasswordHash", "hash-of-eve", "Roles", "Viewer, Ops", "Modules", "DMP"));
-
-                var oipUrl = "http://127.0.0.1:" + FreePort() + "/";
-                oip = new AppHostHttpListenerBase("fake OIP");
-                oip.RegisterService(typeof(FakeOip));
-                oip.Start(oipUrl);
-                DataStore.WebServerBaseUrl = oipUrl;
 
                 BaseUrl = "http://127.0.0.1:" + FreePort();
                 server = new DMPServer(BaseUrl);

@@ -150,7 +150,7 @@ namespace SYVIVO.GenericWS
         }
         public override void SetStringValue(string text)
         {
-            SetValue(text == null ? null : new StringList(text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries)));
+            SetValue(text);
         }
         protected override object Convert(object value)
         {

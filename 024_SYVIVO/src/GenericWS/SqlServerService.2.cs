@@ -68,37 +68,33 @@ namespace SYVIVO.GenericWS
       return conn;
     }
 
+    // A command with the service's timeout and the arguments as @p0, @p1 ...
+    SqlCommand Command(SqlConnection conn, SqlTransaction tx, string text, object[] args)
+    {
+      var cmd = new SqlCommand(text, conn, tx) { CommandTimeout = Timeout };
+      for (int i = 0; i < args.Length; i++)
+        cmd.Parameters.AddWithValue("@p" + i, ParameterValue(args[i]));
+      return cmd;
+    }
+
     internal int Execute(SqlConnection conn, SqlTransaction tx, string text, params object[] args)
     {
-      using (var cmd = new SqlCommand(text, conn, tx))
-      {
-        cmd.CommandTimeout = Timeout;
-        for (int i = 0; i < args.Length; i++)
-          cmd.Parameters.AddWithValue("@p" + i, ParameterValue(args[i]));
+      using (var cmd = Command(conn, tx, text, args))
         return cmd.ExecuteNonQuery();
-      }
     }
 
     internal object Scalar(SqlConnection conn, SqlTransaction tx, string text, params object[] args)
     {
-      using (var cmd = new SqlCommand(text, conn, tx))
-      {
-        cmd.CommandTimeout = Timeout;
-        for (int i = 0; i < args.Length; i++)
-          cmd.Parameters.AddWithValue("@p" + i, ParameterValue(args[i]));
+      using (var cmd = Command(conn, tx, text, args))
         return cmd.ExecuteScalar();
-      }
     }
 
     internal List<Dictionary<string, object>> ReadRows(string text, params object[] args)
     {
       var rows = new List<Dictionary<string, object>>();
       using (var conn = Connect())
-      using (var cmd = new SqlCommand(text, conn))
+      using (var cmd = Command(conn, null, text, args))
       {
-        cmd.CommandTimeout = Timeout;
-        for (int i = 0; i < args.Length; i++)
-          cmd.Parameters.AddWithValue("@p" + i, ParameterValue(args[i]));
         using (var reader = cmd.ExecuteReader())
         {
           while (reader.Read())

@@ -102,11 +102,11 @@ namespace java.io
         }
     }
 
-    /// <summary>Adapts a Java stream pair to a .NET Stream (used by zip and serialization).</summary>
-    internal sealed class JavaStreamAdapter : Stream
+    /// <summary>Adapts a Java stream pair to a .NET Stream (used by zip, serialization and the XP driver).</summary>
+    public sealed class JavaStreamAdapter : Stream
     {
         private readonly InputStream input; private readonly OutputStream output;
-        internal JavaStreamAdapter(InputStream i) { input = i; }
+        public JavaStreamAdapter(InputStream i) { input = i; }
         internal JavaStreamAdapter(OutputStream o) { output = o; }
         public override bool CanRead => input != null;
         public override bool CanWrite => output != null;

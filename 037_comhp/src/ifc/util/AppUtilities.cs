@@ -67,11 +67,12 @@ namespace com.hp.ifc.util
 		public static global::java.util.Properties getOSandJavaVariables(bool b)
 		{
 			global::java.util.Properties props = new global::java.util.Properties();
-			global::java.util.Enumeration e = global::java.lang.System.getProperties().keys();
+			global::java.util.Properties system = global::java.lang.System.getProperties();
+			global::java.util.Enumeration e = system.keys();
 			while (e.hasMoreElements())
 			{
 				object k = e.nextElement();
-				props.put(k, global::java.lang.System.getProperties().get(k));
+				props.put(k, system.get(k));
 			}
 			foreach (global::System.Collections.DictionaryEntry v in global::System.Environment.GetEnvironmentVariables())
 				props.setProperty((string)v.Key, (string)v.Value);
@@ -249,12 +250,6 @@ namespace com.hp.ifc.util
 			}
 		}
 
-		public static string[] tokenize(string s, string delims)
-		{
-			global::java.util.StringTokenizer st = new global::java.util.StringTokenizer(s, delims);
-			string[] r = new string[st.countTokens()];
-			for (int i = 0; i < r.Length; i++) r[i] = st.nextToken();
-			return r;
-		}
+		public static string[] tokenize(string s, string delims) => tokenize(s, delims, false);
 	}
 }

@@ -324,28 +324,3 @@ namespace ICM.CodeLibrary
         }
     }
 }
-
-namespace ICM.CodeLibrary
-{
-    /// <summary>Formats values for display, cutting text to a maximum number of characters ("..." added).</summary>
-    public class CustomStringFormatProvider : IFormatProvider, ICustomFormatter
-    {
-        readonly int _max;
-
-        public CustomStringFormatProvider(int maximumCharacters)
-        {
-            _max = maximumCharacters;
-        }
-
-        public object GetFormat(Type formatType)
-        {
-            return formatType == typeof(ICustomFormatter) ? this : null;
-        }
-
-        public string Format(string format, object arg, IFormatProvider formatProvider)
-        {
-            string s = arg is IFormattable ? ((IFormattable)arg).ToString(format, System.Globalization.CultureInfo.CurrentCulture) : Convert.ToString(arg);
-            return s != null && s.Length > _max ? s.Substring(0, _max) + "..." : s;
-        }
-    }
-}
