@@ -11,8 +11,8 @@ using static SYVIVO.PluginManager.Tests.TraceStore;
 namespace SYVIVO.PluginManager.Tests
 {
     /// <summary>
-    /// Each plug-in run by TracePluginManager over a trace store: filtered records are delivered,
-    /// and records written after the first pass follow.
+    /// The Syslog and CmdLine plug-ins run by TracePluginManager over a hand-written store, whose fixed host, program
+    /// and record numbers tracing cannot make (the LogFile job over traced events is in TracedJobTests).
     /// </summary>
     public class PluginJobTests : IDisposable
     {
@@ -29,21 +29,6 @@ namespace SYVIVO.PluginManager.Tests
         {
             pm?.Stop();
             store.Dispose();
-        }
-
-        [Fact]
-        public void LogFileWritesFilteredRecordsAndLaterOnes()
-        {
-            var output = Path.Combine(store.Root, "out", "log.csv");
-            store.Append(Rec(512002, "c1"), Rec(512001, "System.Exception", "boom"), Rec(512002, "c2"));
-            store.AddPlugin("LogFile", "Log1", "Active: true", "Filter: Level >= 5", "Format: $(RecNr)|$(TraceKey)|$(Msg)|$(Hostname)", "Output File: " + output);
-            StartManager();
-
-            Assert.True(WaitFor(() => File.Exists(output) && File.ReadAllText(output).Length > 0));
-            Assert.Equal("1|GEN_EXCEPTION|Exception occurred: System.Exception: boom|host1\r\n", File.ReadAllText(output));
-
-            store.Append(Rec(512001, "System.IO.IOException", "disk"));
-            Assert.True(WaitFor(() => File.ReadAllText(output).Contains("3|GEN_EXCEPTION|Exception occurred: System.IO.IOException: disk|host1\r\n")));
         }
 
         [Fact]

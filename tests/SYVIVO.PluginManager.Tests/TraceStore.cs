@@ -11,7 +11,9 @@ namespace SYVIVO.PluginManager.Tests
     /// <summary>
     /// A trace data folder as the plug-in manager reads it: Config/TraceMatrix.csv, Config/Plugins/ and
     /// Store/{main,param,context}.bin in the layout of 033's TraceConnection (512-byte header, 32-byte
-    /// records, length-prefixed argument and context blocks). Append adds records to a store in use.
+    /// records, length-prefixed argument and context blocks). Append adds records to a store in use. Kept for the
+    /// tests that need records tracing cannot make (a fixed host and program, known record numbers); the LogFile job
+    /// runs over a store the trace agent stand-in writes from traced events (TracedJobTests).
     /// </summary>
     public sealed class TraceStore : IDisposable
     {
