@@ -33,12 +33,13 @@ namespace cytevio.Tests
             {
                 var client = new RemoteStoreClient(address, factory, new JsonFormatter(factory));
                 // A child object with a "meta" key arrives as a reference only (the JSON reader's
-                // rule), so a root without meta is sent.
-                var config = factory.CreateConfig(factory.Create().Set("Name", "Ann"));
+                // rule), so roots without meta are sent.
+                client.Put("Person", "p1", 1, factory.CreateConfig(factory.Create().Set("Name", "Ann")));
+                client.Put("Person", "p2", 1, factory.CreateConfig(factory.Create().Set("Name", "Bob")));
 
-                client.Put("Person", "p1", 1, config);
-
-                Assert.Equal("Ann", store.Get("Person", "p1", -1).Value.Root.Str("Name"));
+                Assert.Equal("Ann", client.Get("Person", "p1", -1).Value.Root.Str("Name"));
+                Assert.Equal("Bob", client.Get("Person", "p2", 1).Value.Root.Str("Name"));
+                Assert.Equal(new[] { "p1", "p2" }, client.IDs("Person").Value.Select(x => x.ID).ToArray());
                 Assert.Equal(new[] { "Person" }, client.Types.Value.ToArray());
                 Assert.Equal(1, client.CurrentVersion("Person", "p1").Value);
                 Assert.True(client.Contains("Person", "p1", 1).Value);
@@ -63,6 +64,32 @@ namespace cytevio.Tests
         {
             var address = $"pipe://cytevio{Guid.NewGuid():N}/store/";
             Assert.True(System.Threading.Tasks.Task.Run(() => StoreRoundTrip(address)).Wait(TimeSpan.FromSeconds(30)));
+        }
+
+        [Fact]
+        public void ACutBodyGetsAnErrorAnswerAndTheNextCallIsServed()
+        {
+            var address = $"http://127.0.0.1:{TestUtil.FreePort()}/store/";
+            var store = new StoreBase<IConfiguration>();
+            store.Put("Person", "p1", 1, factory.CreateConfig(factory.Create().Set("Name", "Ann")));
+            var server = ApiServer.Create(factory, new StoreServer(factory, store, store, store)).Start(address);
+            try
+            {
+                var calls = System.Threading.Tasks.Task.Run(() =>
+                {
+                    using (var http = new System.Net.Http.HttpClient())
+                    {
+                        var reply = http.PutAsync(address + "Get", new System.Net.Http.StringContent("{\"meta\":")).Result;
+                        Assert.Equal(500, (int)reply.StatusCode);
+                    }
+                    Assert.Equal(1, new RemoteStoreClient(address, factory, new JsonFormatter(factory)).CurrentVersion("Person", "p1").Value);
+                });
+                Assert.True(calls.Wait(TimeSpan.FromSeconds(30)), "no answer after a cut body");
+            }
+            finally
+            {
+                server.Stop();
+            }
         }
 
         [Fact]

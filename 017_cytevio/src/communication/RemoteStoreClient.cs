@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using cytevio.data.common;
 using cytevio.interfaces;
 using cytevio.util.common;
@@ -70,7 +71,7 @@ namespace cytevio.communication {
         public IR<IEnumerable<IdAndName>> IDs(string type) {
             var request = factory.From(new {type}, false);
             var response = Send("IDs", request);
-            var rv = response.Get<IEnumerable<IdAndName>>("result");
+            var rv = response.Get<IEnumerable<IData>>("result").Select(x => new IdAndName(x.Str("id"), x.Str("name")));
             return rv.AsRV();
         }
 

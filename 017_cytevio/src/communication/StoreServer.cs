@@ -71,7 +71,7 @@ namespace cytevio.communication
             var type = request.Str("type");
             var id = request.Str("id");
            	int version = request.Int("version");
-            return this.factory.Create().Set("result", this.read.Get(type, id, version).Value);
+            return this.read.Get(type, id, version).Value.Root;
         }
 
         [HandlerAttribute]

@@ -187,7 +187,7 @@ namespace cytevio.data.common
                         }
                         break;
                 }
-                reader.Read();
+                if (!reader.Read()) return config;
             }
         }
 
