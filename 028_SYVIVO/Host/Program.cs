@@ -62,7 +62,7 @@ namespace SYVIVO.DMP.Server
             dm.Start(baseAddress + "/dm", typeof(SYVIVO.OIP.Factory.Services.CSDMService));
 
             oip = new WebServiceHost(typeof(SYVIVO.Gen.Services.OIPData), new Uri(baseAddress + "/OIPData/json"));
-            oip.AddServiceEndpoint(typeof(SYVIVO.Gen.Model.IOIPData), new WebHttpBinding(), "").Behaviors.Add(new WebHttpJsonElement.WebHttpJsonBehavior());
+            oip.AddServiceEndpoint(typeof(SYVIVO.Gen.Model.IOIPData), new WebHttpBinding() { ContentTypeMapper = new RawMapper() }, "").Behaviors.Add(new WebHttpJsonElement.WebHttpJsonBehavior());
             oip.Description.Behaviors.Find<ServiceDebugBehavior>().HttpHelpPageEnabled = false;
             oip.Open();
 

@@ -400,7 +400,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 dc.Tag = c;
                 dc.Name = c.Name.Length > 0 ? c.Name : c.FieldName;
                 if (pd != null && c.UnboundType == UnboundColumnType.Bound) dc.DataPropertyName = pd.Name;
-                dc.HeaderText = (c.Options & ColumnOptions.ShowCaption) != 0 ? c.GetCaption() : "";
+                dc.HeaderText = c.GetCaption();
                 dc.Width = Math.Max(5, c.Width);
                 dc.SortMode = DataGridViewColumnSortMode.Programmatic;
                 dc.ReadOnly = c.IsReadOnly || (edit != null && edit.ReadOnly) || (pd != null && pd.IsReadOnly && c.UnboundType == UnboundColumnType.Bound);

@@ -135,9 +135,12 @@ namespace DevExpress.XtraNavBar
                 if (!g.Expanded) continue;
                 foreach (NavBarItemLink link in g.ItemLinks)
                 {
-                    LinkLabel label = new LinkLabel { Text = link.Item.Caption, Left = 8, Top = y + 2, Width = ClientSize.Width - 8, Height = 18,
-                        Image = link.Item.SmallImage, ImageAlign = ContentAlignment.MiddleLeft, Enabled = link.Item.Enabled,
-                        Padding = new Padding(link.Item.SmallImage == null ? 0 : 18, 0, 0, 0), Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top };
+                    // The image stands beside the label: Mono's LinkLabel hides the first letters of its text behind a left padding.
+                    int left = link.Item.SmallImage == null ? 8 : 26;
+                    if (link.Item.SmallImage != null)
+                        Add(new PictureBox { Image = link.Item.SmallImage, Left = 8, Top = y + 2, Width = 16, Height = 18, SizeMode = PictureBoxSizeMode.CenterImage }, link);
+                    LinkLabel label = new LinkLabel { Text = link.Item.Caption, Left = left, Top = y + 2, Width = ClientSize.Width - left, Height = 18,
+                        Enabled = link.Item.Enabled, Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top };
                     NavBarItemLink l = link;
                     label.LinkClicked += delegate { l.Item.RaiseLinkClicked(l); LinkClicked?.Invoke(this, new NavBarLinkEventArgs(l)); };
                     Add(label, link);

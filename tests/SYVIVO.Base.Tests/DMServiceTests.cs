@@ -51,7 +51,8 @@ namespace SYVIVO.Base.Tests
                     var nodes = web.DownloadString(url + "/GetNodes?parentFQN=con");
                     Assert.Contains("\"localid\": \"con/t1\"", nodes);
 
-                    web.Headers[HttpRequestHeader.ContentType] = "application/octet-stream";
+                    // a JSON body reaches the operation only through the binding's RawMapper
+                    web.Headers[HttpRequestHeader.ContentType] = "application/json";
                     var reply = Encoding.UTF8.GetString(web.UploadData(url + "/Login", "POST", Encoding.UTF8.GetBytes("\"abc\"")));
                     Assert.Equal("\"hello abc\"", reply.TrimStart('\uFEFF'));
                 }

@@ -21,7 +21,7 @@ namespace SYVIVO.OIP.Factory.Tests
             req.Timeout = 20000;
             if (body != null)
             {
-                req.ContentType = "application/octet-stream";
+                req.ContentType = "application/json";
                 var bytes = Encoding.UTF8.GetBytes(body);
                 using (var s = req.GetRequestStream()) s.Write(bytes, 0, bytes.Length);
             }

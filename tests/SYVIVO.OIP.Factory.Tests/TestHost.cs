@@ -18,7 +18,7 @@ namespace SYVIVO.OIP.Factory.Tests
 {
     /// <summary>
     /// The DMP server as its program starts it (DMPServer), in this process; settings from App.config, folders below the test folder. OIPFactory checks the licence
-    /// in its static constructor, so only what runs without it (static files) is reached here.
+    /// in its static constructor, so only what runs without it (static files, the export download) is reached here.
     /// </summary>
     public static class TestHost
     {

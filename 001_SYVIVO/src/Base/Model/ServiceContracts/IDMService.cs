@@ -64,9 +64,10 @@ namespace Base.Model.ServiceContracts
         UserContext GetUserContext();
 
         /// <summary>
-        /// Has no OperationContract attribute, so it is not exposed as a service operation.
+        /// Serves a file of the export folder at the link ExportViewData returns.
         /// </summary>
-        [WebGet]
+        [OperationContract]
+        [WebGet(UriTemplate = "download?file={file}")]
         Stream Download(string file);
     }
 }

@@ -21,7 +21,7 @@ namespace Base.Service.Services
         {
             this.dmhost = new WebServiceHost(serviceType, new Uri[] { new Uri(endpoint) });
 
-            var b = new WebHttpBinding();
+            var b = new WebHttpBinding() { ContentTypeMapper = new RawMapper() };
             dmhost.AddServiceEndpoint(typeof(IDMService), b, "").Behaviors.Add(new WebHttpJsonElement.WebHttpJsonBehavior());
             // Turns off the generated help page; Find returns the debug behaviour the host adds by
             // default.
