@@ -54,7 +54,12 @@ DO $d$ BEGIN
 EXCEPTION WHEN insufficient_privilege THEN NULL; END $d$;
 
 DROP VIEW IF EXISTS tsql_information_schema.columns, tsql_information_schema.tables, sys.sysdatabases, sys.systypes,
-  sys.syscolumns, sys.sysobjects, sys.schemas;
+  sys.syscolumns, sys.sysobjects, sys.schemas, sys.servers;
+
+-- no linked servers: only the local server's row (server_id 0), named by the address it is reached at
+CREATE VIEW sys.servers AS
+  SELECT 0 AS server_id, coalesce(host(inet_server_addr()), 'localhost')::sys.citext AS name,
+         'SQLNCLI'::sys.citext AS provider, false AS is_linked;
 
 CREATE VIEW sys.schemas AS
   SELECT n.nspname::sys.citext AS name, n.oid::int AS schema_id, 1 AS principal_id

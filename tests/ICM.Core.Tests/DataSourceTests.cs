@@ -34,5 +34,12 @@ namespace ICM.Core.Tests
             source.Owner = "dbo";
             Assert.False(DatasourceBase.FixOwner(source, ds, new ArrayList()));
         }
+
+        [Fact]
+        public void TheLinkedServerListOfAServerWithoutLinkedServersIsEmpty()
+        {
+            Model.DataSource(repo, EnumDataSourceType.ICM_DATA);
+            Assert.Empty(LinkedServer.LinkedServerList);
+        }
     }
 }

@@ -49,5 +49,34 @@ namespace comhp.Tests
 				endPoint.stop();
 			}
 		}
+
+		[Fact]
+		public void ServerAnswersAfterIdlingPastTheAcceptTimeout()
+		{
+			int port = FreePort();
+			AppEndPoint endPoint = new AppEndPoint(new java.lang.ThreadGroup("ITP idle test"), new AppItpRequestHandler(), port, true, false);
+			endPoint.start();
+			new AppTcpThreadPool(2, -1);
+			try
+			{
+				// The end point's accept waits 10 s at a time; idle past one of those waits.
+				System.Threading.Thread.Sleep(TimeSpan.FromSeconds(12));
+				Task call = Task.Run(() =>
+				{
+					AppORB.setDefaultServerAddress("127.0.0.1:" + port);
+					for (int i = 0; i < 2; i++)
+					{
+						ISrvExample example = (ISrvExample)AppORB.proxyOf(java.lang.Class.forName("com.hp.ifc.net.itp.example.ps.ISrvExample"));
+						Assert.Equal("Hello World", example.getString());
+						AppORB.disconnect(example);
+					}
+				});
+				Assert.True(call.Wait(TimeSpan.FromSeconds(60)), "the ITP call after idling did not finish");
+			}
+			finally
+			{
+				endPoint.stop();
+			}
+		}
 	}
 }

@@ -89,9 +89,11 @@ namespace ServiceStack.WebHost.Endpoints
                 {
                     request = new DataContractSerializer(requestType).ReadObject(context.Request.InputStream);
                 }
-                catch (SerializationException ex)
+                catch (Exception ex)
                 {
-                    WriteError(response, HttpStatusCode.BadRequest, ex.GetType().Name, ex.Message, null);
+                    // Mono throws other types than SerializationException for an unreadable field (an XmlException
+                    // inside a TargetInvocationException); each is answered as the SerializationException it is.
+                    WriteError(response, HttpStatusCode.BadRequest, nameof(SerializationException), (ex.InnerException ?? ex).Message, null);
                     return;
                 }
                 object result;

@@ -118,6 +118,7 @@ namespace java.net
     {
         private readonly TcpListener listener;
         private int timeout;
+        private System.Threading.Tasks.Task<TcpClient> pending;
         public ServerSocket(int port) : this(port, 50) { }
         public ServerSocket(int port, int backlog) : this(port, backlog, null) { }
         public ServerSocket(int port, int backlog, InetAddress bindAddr)
@@ -132,8 +133,10 @@ namespace java.net
             {
                 if (timeout > 0)
                 {
-                    var t = listener.AcceptTcpClientAsync();
-                    if (!t.Wait(timeout)) throw new SocketTimeoutException("Accept timed out");
+                    // A timed-out accept stays pending and is taken up by the next call, so no connection is lost.
+                    var t = pending ?? listener.AcceptTcpClientAsync();
+                    pending = null;
+                    if (!t.Wait(timeout)) { pending = t; throw new SocketTimeoutException("Accept timed out"); }
                     return new Socket(t.Result);
                 }
                 return new Socket(listener.AcceptTcpClient());
