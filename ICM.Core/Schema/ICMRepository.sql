@@ -102,9 +102,9 @@ CREATE TABLE [dbo].[ScheduleLogItem] (
 GO
 CREATE TABLE [dbo].[JobGroup] (
 	[RowID] int IDENTITY(1,1) NOT NULL,
+	[ParentGroupID] int NULL,
 	[GroupNm] nvarchar(255) NOT NULL DEFAULT (N''),
 	[ParallelInd] bit NOT NULL DEFAULT ((0)),
-	[ParentGroupID] int NULL,
 	[OrderNr] int NOT NULL DEFAULT ((0)),
 	CONSTRAINT [PK_JobGroup] PRIMARY KEY CLUSTERED ([RowID])
 )
@@ -441,4 +441,48 @@ GO
 INSERT INTO [dbo].[ScheduleJob] ([JobName]) VALUES (N'###FAV###')
 GO
 INSERT INTO [dbo].[Setting] ([Key], [Name], [Value], [DataType]) SELECT N'Favorites.Root', N'Favorites.Root', CAST([RowID] AS nvarchar(20)), 1 FROM [dbo].[ScheduleJob] WHERE [JobName] = N'###FAV###'
+GO
+INSERT INTO [dbo].[SettingGroup] ([Name], [Prefix]) VALUES (N'General', N'General.')
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'General.AdminPassword', N'AdminPassword', N'', 6 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'General.'
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'General.Scheduler.AllowUserToRunJob', N'AllowUserToRunJob', N'False', 3 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'General.'
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'General.SolutionLines', N'SolutionLines', N'0', 1 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'General.'
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'General.maximumCharactersPerColumn', N'maximumCharactersPerColumn', N'0', 1 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'General.'
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'General.CultureInfo.DateTimeFormat.ShortDatePattern', N'ShortDatePattern', N'yyyy.MM.dd', 0 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'General.'
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'General.CultureInfo.DateTimeFormat.LongTimePattern', N'LongTimePattern', N'HH:mm:ss.fff', 0 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'General.'
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'General.OleDBProviderForSqlServer', N'OleDBProviderForSqlServer', N'SQLOLEDB', 0 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'General.'
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'General.DocBaseUrl', N'DocBaseUrl', N'', 0 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'General.'
+GO
+INSERT INTO [dbo].[SettingGroup] ([Name], [Prefix]) VALUES (N'Tasks', N'Task.')
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'Task.Diagram', N'Diagram', N'-16777088', 4 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'Task.'
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'Task.Attributes', N'Attributes', N'-16777088', 4 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'Task.'
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'Task.Mapping', N'Mapping', N'-16777088', 4 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'Task.'
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'Task.Relations', N'Relations', N'-16777088', 4 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'Task.'
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'Task.RelationMapping', N'RelationMapping', N'-16777088', 4 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'Task.'
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'Task.Excel', N'Excel', N'-16777088', 4 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'Task.'
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'Task.Categories', N'Categories', N'-16777088', 4 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'Task.'
+GO
+INSERT INTO [dbo].[SettingGroup] ([Name], [Prefix]) VALUES (N'Attributes', N'Attributes.')
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'Attributes.Unchanged', N'Unchanged', N'-1', 4 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'Attributes.'
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'Attributes.Changed', N'Changed', N'-1', 4 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'Attributes.'
+GO
+INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'Attributes.Key', N'Key', N'-1', 4 FROM [dbo].[SettingGroup] WHERE [Prefix] = N'Attributes.'
+GO
+INSERT INTO [dbo].[JobGroup] ([GroupNm], [OrderNr]) VALUES (N'All Jobs', 1), (N'Job flows', 2)
 GO

@@ -256,6 +256,22 @@ def main():
     d.append("INSERT INTO [dbo].[ScheduleJob] ([JobName]) VALUES (N'###FAV###')\nGO")
     d.append("INSERT INTO [dbo].[Setting] ([Key], [Name], [Value], [DataType]) SELECT N'Favorites.Root', N'Favorites.Root', "
              "CAST([RowID] AS nvarchar(20)), 1 FROM [dbo].[ScheduleJob] WHERE [JobName] = N'###FAV###'\nGO")
+    # The settings the code reads, one tab of the Settings window per group (the settings whose key starts with its
+    # prefix): key, type (ICM.Core.SettingType: 0 Text, 1 Integer, 3 Boolean, 4 Color as ARGB, 6 Password) and default.
+    # Task captions default to the elements' own caption colour (Navy), attribute states to the grid's white.
+    groups = [('General', 'General.', [('AdminPassword', 6, ''), ('Scheduler.AllowUserToRunJob', 3, 'False'), ('SolutionLines', 1, '0'),
+                                       ('maximumCharactersPerColumn', 1, '0'), ('CultureInfo.DateTimeFormat.ShortDatePattern', 0, 'yyyy.MM.dd'),
+                                       ('CultureInfo.DateTimeFormat.LongTimePattern', 0, 'HH:mm:ss.fff'),
+                                       ('OleDBProviderForSqlServer', 0, 'SQLOLEDB'), ('DocBaseUrl', 0, '')]),
+              ('Tasks', 'Task.', [(t, 4, '-16777088') for t in ('Diagram', 'Attributes', 'Mapping', 'Relations', 'RelationMapping', 'Excel', 'Categories')]),
+              ('Attributes', 'Attributes.', [(s, 4, '-1') for s in ('Unchanged', 'Changed', 'Key')])]
+    for name, prefix, settings in groups:
+        d.append("INSERT INTO [dbo].[SettingGroup] ([Name], [Prefix]) VALUES (N'%s', N'%s')\nGO" % (name, prefix))
+        for key, typ, value in settings:
+            d.append("INSERT INTO [dbo].[Setting] ([SettingGroupID], [Key], [Name], [Value], [DataType]) SELECT [RowID], N'%s', N'%s', N'%s', %d "
+                     "FROM [dbo].[SettingGroup] WHERE [Prefix] = N'%s'\nGO" % (prefix + key, key.split('.')[-1], value, typ, prefix))
+    # The Scheduler's roots: "All Jobs" lists every job, job groups are made under "Job flows".
+    d.append("INSERT INTO [dbo].[JobGroup] ([GroupNm], [OrderNr]) VALUES (N'All Jobs', 1), (N'Job flows', 2)\nGO")
     write('Schema/ICMRepository.sql', '\n'.join(d) + '\n')
 
 main()

@@ -92,5 +92,31 @@ namespace ICM.Core.Tests
             Assert.Equal(-16776961, Settings.ColorSetting(key, 0));
             Assert.Equal(7, Settings.ColorSetting("Test.none", 7));
         }
+
+        [Fact]
+        public void NewRepositoryHoldsTheSettingsTheCodeReadsAndTheSchedulersRoots()
+        {
+            Settings.Reload();
+            string[] keys = { "General.AdminPassword", "General.Scheduler.AllowUserToRunJob", "General.SolutionLines", "General.maximumCharactersPerColumn",
+                "General.CultureInfo.DateTimeFormat.ShortDatePattern", "General.CultureInfo.DateTimeFormat.LongTimePattern",
+                "General.OleDBProviderForSqlServer", "General.DocBaseUrl", "Task.Diagram", "Task.Attributes", "Task.Mapping", "Task.Relations",
+                "Task.RelationMapping", "Task.Excel", "Task.Categories", "Attributes.Unchanged", "Attributes.Changed", "Attributes.Key" };
+            foreach (string key in keys)
+            {
+                SettingEntity se = Settings.SettingEntities.Cast<SettingEntity>().Single(s => s.Key == key);
+                // The Settings window lists a setting on the tab of each group whose prefix it starts with, and reads its value by its type.
+                Assert.True(se.SettingGroup != null && key.StartsWith(se.SettingGroup.Prefix), key);
+                SettingType type = (SettingType)se.DataType;
+                if (type == SettingType.Boolean) Convert.ToBoolean(se.Value);
+                if (type == SettingType.Integer || type == SettingType.Color) Convert.ToInt32(se.Value);
+            }
+            Assert.Equal("", Settings.Setting("General.AdminPassword"));
+
+            // The Scheduler's roots: a group whose field 1 (the parent) is null.
+            ICM.CollectionClasses.JobGroupCollection groups = new ICM.CollectionClasses.JobGroupCollection();
+            groups.GetMulti(null);
+            foreach (string root in new[] { "All Jobs", "Job flows" })
+                Assert.True(groups.Cast<JobGroupEntity>().Single(g => g.GroupNm == root).Fields[1].IsNull, root);
+        }
     }
 }

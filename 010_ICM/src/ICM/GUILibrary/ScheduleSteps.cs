@@ -78,6 +78,7 @@ namespace ICM.GUILibrary
 			ScheduleStepEntity[] steps = Ordered();
 			step.OrderNr = steps.Length == 0 ? 1 : steps[steps.Length - 1].OrderNr + 1;
 			step.EnabledInd = true;
+			step.JobID = job.RowID;
 			using (ScheduleStepDetails f = new ScheduleStepDetails(step))
 			{
 				if (f.ShowDialog(this) != DialogResult.OK)

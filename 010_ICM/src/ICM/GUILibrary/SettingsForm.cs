@@ -189,6 +189,9 @@ namespace ICM.GUILibrary
                 p.SuspendLayout();
                 p.Dock = DockStyle.Fill;
                 p.AutoScroll = true;
+                // As wide as the tabs before the rows are placed: the widths below stay positive (Mono makes a negative width 0,
+                // which would put the right-anchored boxes and buttons past the right edge).
+                p.Width = tclGroups.Width;
                 p.BackColor = System.Drawing.SystemColors.Control;
 				xp.Controls.Add(p);
 				// Now the setting entries

@@ -32,6 +32,11 @@ namespace ICM.EntityClasses
             get { return FieldValue.Get<int>(GetCurrentFieldValue((int)JobGroupFieldIndex.RowID)); }
             set { SetNewFieldValue((int)JobGroupFieldIndex.RowID, value); }
         }
+        public virtual int? ParentGroupID
+        {
+            get { return FieldValue.Get<int?>(GetCurrentFieldValue((int)JobGroupFieldIndex.ParentGroupID)); }
+            set { SetNewFieldValue((int)JobGroupFieldIndex.ParentGroupID, value); }
+        }
         public virtual string GroupNm
         {
             get { return FieldValue.Get<string>(GetCurrentFieldValue((int)JobGroupFieldIndex.GroupNm)); }
@@ -41,11 +46,6 @@ namespace ICM.EntityClasses
         {
             get { return FieldValue.Get<bool>(GetCurrentFieldValue((int)JobGroupFieldIndex.ParallelInd)); }
             set { SetNewFieldValue((int)JobGroupFieldIndex.ParallelInd, value); }
-        }
-        public virtual int? ParentGroupID
-        {
-            get { return FieldValue.Get<int?>(GetCurrentFieldValue((int)JobGroupFieldIndex.ParentGroupID)); }
-            set { SetNewFieldValue((int)JobGroupFieldIndex.ParentGroupID, value); }
         }
         public virtual int OrderNr
         {

@@ -70,6 +70,12 @@ namespace ICM.EntityClasses
 
     public partial class JobGroupEntity
     {
+        /// <summary>The group's name in the Name column of its parent group's grid.</summary>
+        public virtual string JobName
+        {
+            get { return GroupNm; }
+        }
+
         /// <summary>Number of items of the group: its jobs and its child groups.</summary>
         public virtual int StepCount
         {

@@ -149,9 +149,9 @@ namespace ICM.FactoryClasses
             switch (fieldIndex)
             {
                 case JobGroupFieldIndex.RowID: return new EntityField("RowID", "JobGroup", "RowID", typeof(int), true, true, 0);
-                case JobGroupFieldIndex.GroupNm: return new EntityField("GroupNm", "JobGroup", "GroupNm", typeof(string), false, false, 1);
-                case JobGroupFieldIndex.ParallelInd: return new EntityField("ParallelInd", "JobGroup", "ParallelInd", typeof(bool), false, false, 2);
-                case JobGroupFieldIndex.ParentGroupID: return new EntityField("ParentGroupID", "JobGroup", "ParentGroupID", typeof(int?), false, false, 3);
+                case JobGroupFieldIndex.ParentGroupID: return new EntityField("ParentGroupID", "JobGroup", "ParentGroupID", typeof(int?), false, false, 1);
+                case JobGroupFieldIndex.GroupNm: return new EntityField("GroupNm", "JobGroup", "GroupNm", typeof(string), false, false, 2);
+                case JobGroupFieldIndex.ParallelInd: return new EntityField("ParallelInd", "JobGroup", "ParallelInd", typeof(bool), false, false, 3);
                 case JobGroupFieldIndex.OrderNr: return new EntityField("OrderNr", "JobGroup", "OrderNr", typeof(int), false, false, 4);
             }
             throw new ArgumentOutOfRangeException("fieldIndex");

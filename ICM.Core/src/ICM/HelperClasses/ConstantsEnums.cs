@@ -164,9 +164,9 @@ namespace ICM
     public enum JobGroupFieldIndex
     {
         RowID,
+        ParentGroupID,
         GroupNm,
         ParallelInd,
-        ParentGroupID,
         OrderNr,
         AmountOfFields
     }

@@ -1,0 +1,228 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
+using DevExpress.XtraTreeList;
+using ICM.CollectionClasses;
+using ICM.Core.Tests;
+using ICM.Datasource;
+using ICM.EntityClasses;
+using ICM.FactoryClasses;
+using ICM.GUILibrary;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using Xunit;
+
+namespace ICM.Designer.Tests
+{
+    /// <summary>The administrator password in Settings, the steps of a job and the job groups of the Scheduler, Run Flow's monitor.</summary>
+    [Collection("repository")]
+    public class SchedulerTests
+    {
+        readonly RepositoryFixture repo;
+        readonly string n = Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        public SchedulerTests(RepositoryFixture repo)
+        {
+            this.repo = repo;
+            // The designer's windows are opened from its main window.
+            if (MainForm.FrmMain == null)
+                new MainForm();
+        }
+
+        static T Find<T>(Control c, string name) where T : Control
+        {
+            return (T)c.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// Clicks the button of the shown form; the modal dialog it opens is handled by the action (run from the dialog's
+        /// message loop); what the action or the dialog throws is thrown here once the dialog is closed.
+        /// </summary>
+        static void ClickWithDialog<T>(Button button, Action<T> action) where T : Form
+        {
+            Exception error = null;
+            Action<Exception> fail = x =>
+            {
+                error = error ?? x;
+                foreach (T f in Application.OpenForms.OfType<T>().ToList())
+                {
+                    f.DialogResult = DialogResult.Cancel;
+                    f.Close();
+                }
+            };
+            EventHandler idle = null;
+            idle = delegate
+            {
+                T d = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (d == null) return;
+                Application.Idle -= idle;
+                try { action(d); }
+                catch (Exception x) { fail(x); }
+            };
+            ThreadExceptionEventHandler thrown = (s, e) => fail(e.Exception);
+            Application.Idle += idle;
+            Application.ThreadException += thrown;
+            try { button.PerformClick(); }
+            finally
+            {
+                Application.Idle -= idle;
+                Application.ThreadException -= thrown;
+            }
+            if (error != null) throw error;
+        }
+
+        static TaskEntity Task(RepositoryFixture repo, string name)
+        {
+            return Model.Task(Model.Solution("Sol " + name), Model.DataSource(repo, EnumDataSourceType.ICM_DATA), name, "Diagram");
+        }
+
+        [Fact]
+        public void AdminPasswordSetInSettingsGivesAdminLogin()
+        {
+            ICM.Core.Settings.Reload();
+            string current = ICM.Core.Settings.Setting("General.AdminPassword", "");
+            try
+            {
+                using (SettingsForm f = new SettingsForm())
+                {
+                    f.Show();
+                    Find<XtraTabControl>(f, "tclGroups").SelectedTabPage = Find<XtraTabPage>(f, "$Setting_General");
+                    Button change = Find<Button>(f, "$Setting_pw_AdminPassword");
+                    // the row's Change button lies inside its tab
+                    Assert.True(change.Right <= change.Parent.ClientSize.Width);
+                    ClickWithDialog<ChangeMasterPassWord>(change, d =>
+                    {
+                        Find<TextBox>(d, "txtOldPwd").Text = current;
+                        d.txtNewPwd.Text = Find<TextBox>(d, "txtRepeat").Text = "pw" + n;
+                        Find<Button>(d, "btnOK").PerformClick();
+                    });
+                }
+                Assert.True(Program.CheckLogin("anna", "pw" + n));
+                Assert.True(RunMode.Admin);
+            }
+            finally
+            {
+                RunMode.Admin = false;
+            }
+        }
+
+        [Fact]
+        public void StepAddedInTheStepsDialogIsSavedWithItsJob()
+        {
+            TaskEntity task = Task(repo, "Step " + n);
+            ScheduleJobEntity job = new ScheduleJobEntity();
+            job.JobName = "Job " + n;
+            job.Save();
+            ScheduleStepDetails.solutions = new SolutionCollection();
+            ScheduleStepDetails.solutions.GetMulti(null);
+
+            using (ScheduleSteps f = new ScheduleSteps(job))
+            {
+                f.Show();
+                ClickWithDialog<ScheduleStepDetails>(Find<Button>(f, "btnAdd"), d =>
+                {
+                    Find<TextEdit>(d, "txtStepName").EditValue = "Import " + n;
+                    LookUpEdit solutions = Find<LookUpEdit>(d, "cboSolutions");
+                    solutions.EditValue = ((System.Collections.IList)solutions.Properties.DataSource).Cast<SolutionEntity>().Single(s => s.RowID == task.SolutionID);
+                    LookUpEdit tasks = Find<LookUpEdit>(d, "cboTask");
+                    tasks.EditValue = ((System.Collections.IList)tasks.Properties.DataSource).Cast<TaskEntity>().Single();
+                    Find<Button>(d, "btnOK").PerformClick();
+                });
+                Assert.Equal(1, Find<ListView>(f, "lvSteps").Items.Count);
+            }
+
+            ScheduleStepCollection steps = new ScheduleStepCollection();
+            steps.GetMulti(PredicateFactory.CompareValue(ScheduleStepFieldIndex.JobID, ComparisonOperator.Equal, job.RowID));
+            Assert.Equal(new[] { "Import " + n }, steps.Cast<ScheduleStepEntity>().Select(s => s.Name).ToArray());
+            Assert.Equal(task.RowID, steps[0].TaskID);
+        }
+
+        [Fact]
+        public void SchedulerListsAllJobsAndAGroupsJobsAndGroupsByName()
+        {
+            Environment.SetEnvironmentVariable("TASKSCHEDULER_STANDIN_DIR", Path.Combine(Path.GetTempPath(), "icmtasks" + n));
+            TaskEntity task = Task(repo, "Grid " + n);
+            ScheduleJobEntity job = new ScheduleJobEntity();
+            job.JobName = "Job " + n;
+            job.Save();
+            Model.Step(job, task, "one", 1, "", 0);
+            Model.Step(job, task, "two", 2, "", 0);
+            JobGroupCollection roots = new JobGroupCollection();
+            roots.GetMulti(PredicateFactory.CompareNull(JobGroupFieldIndex.ParentGroupID));
+            JobGroupEntity group = new JobGroupEntity();
+            group.GroupNm = "Group " + n;
+            group.ParentGroupID = roots.Cast<JobGroupEntity>().Single(g => g.GroupNm == "Job flows").RowID;
+            JobGroupItemEntity item = new JobGroupItemEntity();
+            item.JobID = job.RowID;
+            item.OrderNr = 1;
+            group.JobGroupItems.Add(item);
+            group.Save(true);
+            JobGroupEntity child = new JobGroupEntity();
+            child.GroupNm = "Child " + n;
+            child.ParentGroupID = group.RowID;
+            child.OrderNr = 2;
+            child.Save();
+
+            using (ScheduleJobs f = new ScheduleJobs())
+            {
+                f.Show();
+                TreeList tree = Find<TreeList>(f, "trlGroups");
+                GridControl grid = Find<GridControl>(f, "gridJobs");
+                tree.FocusedNode = tree.FindNodeByKeyID(roots.Cast<JobGroupEntity>().Single(g => g.GroupNm == "All Jobs").RowID);
+                Assert.Contains(job.RowID, ((ScheduleJobCollection)grid.DataSource).Cast<ScheduleJobEntity>().Select(j => j.RowID));
+
+                tree.FocusedNode = tree.FindNodeByKeyID(group.RowID);
+                GridView view = (GridView)grid.MainView;
+                Assert.Equal(2, view.RowCount);
+                Assert.Equal("Job " + n, view.GetRowCellDisplayText(0, "JobName"));
+                Assert.Equal("2", view.GetRowCellDisplayText(0, "StepCount"));
+                Assert.Equal("Child " + n, view.GetRowCellDisplayText(1, "JobName"));
+            }
+        }
+
+        [Fact]
+        public void RunFlowsMonitorBesideTheDesignerRunsTheGroup()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "icmjobflow" + n);
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "job.sh"), "echo running job $1\n");
+            ScheduleJobEntity job = new ScheduleJobEntity();
+            job.JobName = "Job " + n;
+            job.Save();
+            JobGroupEntity group = new JobGroupEntity();
+            group.GroupNm = "Flow " + n;
+            JobGroupItemEntity item = new JobGroupItemEntity();
+            item.JobID = job.RowID;
+            group.JobGroupItems.Add(item);
+            group.Save(true);
+
+            // Run Flow starts jobflow.exe from ICM.exe's folder (here the test's)
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            foreach (string file in new[] { "jobflow.exe", "ICM.Core.dll", "SD.LLBLGen.Pro.ORMSupportClasses.dll" })
+                File.Copy(Path.Combine(bin, file), Path.Combine(dir, file));
+            File.WriteAllText(Path.Combine(dir, "jobflow.exe.config"),
+                "<?xml version=\"1.0\"?><configuration><appSettings>" +
+                "<add key=\"Main.ConnectionString\" value=\"" + repo.ConnectionString + "\"/>" +
+                "<add key=\"ICM.JobProgram\" value=\"/bin/sh\"/>" +
+                "<add key=\"ICM.JobArguments\" value=\"'" + dir + "/job.sh' {0}\"/>" +
+                "</appSettings></configuration>");
+
+            ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "jobflow.exe") + "\" \"Flow " + n + "\" -forceclose");
+            psi.UseShellExecute = false;
+            psi.RedirectStandardOutput = true;
+            using (Process p = Process.Start(psi))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                Assert.True(p.WaitForExit(60000), "the monitor did not close");
+                Assert.Equal(0, p.ExitCode);
+                Assert.Contains("Job " + job.RowID + ": running job " + job.RowID, output);
+            }
+        }
+    }
+}
