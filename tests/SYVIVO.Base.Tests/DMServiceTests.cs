@@ -55,6 +55,12 @@ namespace SYVIVO.Base.Tests
                     web.Headers[HttpRequestHeader.ContentType] = "application/json";
                     var reply = Encoding.UTF8.GetString(web.UploadData(url + "/Login", "POST", Encoding.UTF8.GetBytes("\"abc\"")));
                     Assert.Equal("\"hello abc\"", reply.TrimStart('\uFEFF'));
+
+                    // a body the formatter cannot read gets an error answer, and the host goes on serving
+                    web.Headers[HttpRequestHeader.ContentType] = "application/json";
+                    var bad = Assert.Throws<WebException>(() => web.UploadData(url + "/Login", "POST", Encoding.UTF8.GetBytes("{")));
+                    Assert.Contains("Unexpected character", new StreamReader(bad.Response.GetResponseStream()).ReadToEnd());
+                    Assert.Contains("con/t1", web.DownloadString(url + "/GetNodes?parentFQN=con"));
                 }
             }
             finally

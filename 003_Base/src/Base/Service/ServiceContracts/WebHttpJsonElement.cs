@@ -55,6 +55,28 @@ namespace Base.Service.ServiceContracts
             /// </summary>
             static Dictionary<string, IDispatchMessageFormatter> formatters = new Dictionary<string, IDispatchMessageFormatter>();
 
+            /// <summary>
+            /// A body the formatter cannot read is answered with a Sender fault holding the reader's message: Mono's
+            /// WCF cannot write the fault it makes for it and ends the process.
+            /// </summary>
+            protected override void AddServerErrorHandlers(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
+            {
+                base.AddServerErrorHandlers(endpoint, endpointDispatcher);
+                endpointDispatcher.ChannelDispatcher.ErrorHandlers.Add(new BadRequestHandler());
+            }
+
+            class BadRequestHandler : IErrorHandler
+            {
+                public bool HandleError(Exception error) { return false; }
+
+                public void ProvideFault(Exception error, MessageVersion version, ref Message fault)
+                {
+                    if (!(error is JsonException))
+                        return;
+                    fault = Message.CreateMessage(version, MessageFault.CreateFault(new System.ServiceModel.FaultCode("Sender", "http://schemas.microsoft.com/ws/2005/05/envelope/none"), error.Message), null);
+                }
+            }
+
             protected override IDispatchMessageFormatter GetReplyDispatchFormatter(OperationDescription operationDescription, ServiceEndpoint endpoint)
             {
                 var mf = new MessageFormatter { ReplyFormatter = base.GetReplyDispatchFormatter(operationDescription, endpoint) };
