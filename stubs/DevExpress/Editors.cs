@@ -585,6 +585,18 @@ namespace DevExpress.XtraEditors
                 if (value.ForeColor != Color.Empty) ForeColor = value.ForeColor;
             }
         }
+
+        // Mono's Button leaves out a caption whose line is taller than the room inside its border (a 20-high button shows
+        // blank); DevExpress draws it centred on any height, so the button is painted without it and the caption drawn here.
+        bool painting;
+        public override string Text { get { return painting ? "" : base.Text; } set { base.Text = value; } }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            painting = true;
+            try { base.OnPaint(e); }
+            finally { painting = false; }
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+        }
     }
 
     public class ListBoxControl : ListBox { }

@@ -65,6 +65,13 @@ namespace DevExpress.XtraGrid
                 c.Dock = DockStyle.Fill;
                 Controls.Add(c);
                 c.BringToFront();
+                // DevExpress draws the view on the grid itself, so the mouse on the view's rows is the grid's own (the view
+                // fills the grid from its top left corner: the same coordinates).
+                c.MouseDown += (s, e) => OnMouseDown(e);
+                c.MouseMove += (s, e) => OnMouseMove(e);
+                c.MouseUp += (s, e) => OnMouseUp(e);
+                c.Click += (s, e) => OnClick(e);
+                c.DoubleClick += (s, e) => OnDoubleClick(e);
                 if (dataSource != null) value.SetDataSource(ResolveDataSource());
             }
         }

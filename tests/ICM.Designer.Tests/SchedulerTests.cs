@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -15,12 +17,16 @@ using ICM.Datasource;
 using ICM.EntityClasses;
 using ICM.FactoryClasses;
 using ICM.GUILibrary;
+using ICM.GUILibrary.Options.Datasource;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
 namespace ICM.Designer.Tests
 {
-    /// <summary>The administrator password in Settings, the steps of a job and the job groups of the Scheduler, Run Flow's monitor.</summary>
+    /// <summary>
+    /// The administrator password and the connectors in Settings, the steps of a job and the job groups of the Scheduler, Run
+    /// Flow's monitor.
+    /// </summary>
     [Collection("repository")]
     public class SchedulerTests
     {
@@ -41,7 +47,7 @@ namespace ICM.Designer.Tests
         }
 
         /// <summary>
-        /// Clicks the button of the shown form; the modal dialog it opens is handled by the action (run from the dialog's
+        /// Clicks the button of the shown form; each modal dialog it opens is handled by the action (run from the dialog's
         /// message loop); what the action or the dialog throws is thrown here once the dialog is closed.
         /// </summary>
         static void ClickWithDialog<T>(Button button, Action<T> action) where T : Form
@@ -56,12 +62,12 @@ namespace ICM.Designer.Tests
                     f.Close();
                 }
             };
-            EventHandler idle = null;
-            idle = delegate
+            List<T> handled = new List<T>();
+            EventHandler idle = delegate
             {
-                T d = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T d = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal && !handled.Contains(f));
                 if (d == null) return;
-                Application.Idle -= idle;
+                handled.Add(d);
                 try { action(d); }
                 catch (Exception x) { fail(x); }
             };
@@ -110,6 +116,37 @@ namespace ICM.Designer.Tests
             {
                 RunMode.Admin = false;
             }
+        }
+
+        [Fact]
+        public void ConnectorAddedInSettingsIsSavedWithTheChosenKind()
+        {
+            // With a connector in the repository, Add asks for the kind of the new one first.
+            Model.DataSource(repo, EnumDataSourceType.ICM_DATA);
+            using (SettingsForm f = new SettingsForm())
+            {
+                f.Show();
+                ClickWithDialog<Form>(Find<Button>(Find<Datasources>(f, "datasources1"), "btnAdd"), d =>
+                {
+                    if (d is DatasourceTypeSelector)
+                    {
+                        ListBox kinds = ((DatasourceTypeSelector)d).lstDataSourceTypes;
+                        kinds.SelectedItem = kinds.Items.Cast<DSCatalogInfoAttribute>().Single(k => k.DatasourceTypeID == (int)EnumDataSourceType.SQLSERVER);
+                        Find<Button>(d, "btnOK").PerformClick();
+                        return;
+                    }
+                    ((ConfigDatasourceSQLServer)d).txtName.Text = "Connector " + n;
+                    Find<ComboBox>(d, "luServer").Text = "127.0.0.1," + repo.Port;
+                    Find<TextBox>(d, "txtUsername").Text = "sa";
+                    Find<TextBox>(d, "txtPassword").Text = "standin";
+                    Find<ComboBox>(d, "luDatabase").Text = RepositoryFixture.Catalog;
+                    Find<Button>(d, "btnOK").PerformClick();
+                });
+            }
+            DataSourceCollection saved = new DataSourceCollection();
+            saved.GetMulti(PredicateFactory.CompareValue(DataSourceFieldIndex.Name, ComparisonOperator.Equal, "Connector " + n));
+            Assert.Equal((int)EnumDataSourceType.SQLSERVER, saved.Cast<DataSourceEntity>().Single().DataSourceType);
+            Assert.Contains("Initial Catalog=" + RepositoryFixture.Catalog, saved[0].ConnectionString);
         }
 
         [Fact]
@@ -184,6 +221,71 @@ namespace ICM.Designer.Tests
                 Assert.Equal("2", view.GetRowCellDisplayText(0, "StepCount"));
                 Assert.Equal("Child " + n, view.GetRowCellDisplayText(1, "JobName"));
             }
+        }
+
+        [Fact]
+        public void JobDraggedFromTheJobsOntoAGroupIsPutIntoTheGroup()
+        {
+            ScheduleJobEntity job = new ScheduleJobEntity();
+            job.JobName = "Job " + n;
+            job.Save();
+            JobGroupCollection roots = new JobGroupCollection();
+            roots.GetMulti(PredicateFactory.CompareNull(JobGroupFieldIndex.ParentGroupID));
+            JobGroupEntity group = new JobGroupEntity();
+            group.GroupNm = "Group " + n;
+            group.ParentGroupID = roots.Cast<JobGroupEntity>().Single(g => g.GroupNm == "Job flows").RowID;
+            group.Save();
+            JobGroupItemCollection items = new JobGroupItemCollection();
+
+            using (ScheduleJobs f = new ScheduleJobs())
+            {
+                f.Show();
+                TreeList tree = Find<TreeList>(f, "trlGroups");
+                GridControl grid = Find<GridControl>(f, "gridJobs");
+                tree.FocusedNode = tree.FindNodeByKeyID(roots.Cast<JobGroupEntity>().Single(g => g.GroupNm == "All Jobs").RowID);
+                GridView view = (GridView)grid.MainView;
+                int row = Enumerable.Range(0, view.RowCount).Single(i => ((ScheduleJobEntity)view.GetRow(i)).RowID == job.RowID);
+                // the job's row, where the user presses the mouse button, and the group's node on the tree
+                DataGridView rows = grid.Controls.OfType<DataGridView>().Single();
+                rows.FirstDisplayedScrollingRowIndex = row;
+                Rectangle cell = rows.GetCellDisplayRectangle(1, row, false);
+                TreeView nodes = tree.Controls.OfType<TreeView>().Single();
+                TreeNode node = nodes.Nodes.Cast<TreeNode>().SelectMany(r => r.Nodes.Cast<TreeNode>()).Single(t => t.Text == "Group " + n);
+                node.EnsureVisible();
+                Point target = nodes.PointToScreen(new Point(node.Bounds.X + node.Bounds.Width / 2, node.Bounds.Y + node.Bounds.Height / 2));
+
+                // The button is pressed on the job's row and the mouse moved; once the drag runs, the pointer goes over the
+                // group, and once the tree took the drag there, the button is let go (a drag that gets nowhere is given up, so
+                // the test fails instead of hanging).
+                bool over = false, released = false;
+                int asked = 0;
+                tree.DragOver += (s, e) => over = true;
+                grid.QueryContinueDrag += (s, e) =>
+                {
+                    if (!over) Cursor.Position = new Point(target.X + asked % 2, target.Y);
+                    else if (!released) e.Action = DragAction.Drop;
+                    if (++asked > 500) e.Action = DragAction.Cancel;
+                    released |= e.Action != DragAction.Continue;
+                };
+                Point press = new Point(cell.X + 20, cell.Y + cell.Height / 2);
+                Cursor.Position = rows.PointToScreen(press);
+                Press(rows, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, press.X, press.Y, 0));
+                Press(rows, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, press.X + 10, press.Y + 10, 0));
+
+                for (DateTime end = DateTime.Now.AddSeconds(30); items.Count == 0 && DateTime.Now < end; Thread.Sleep(50))
+                {
+                    Application.DoEvents();
+                    items.GetMulti(PredicateFactory.CompareValue(JobGroupItemFieldIndex.GroupID, ComparisonOperator.Equal, group.RowID));
+                }
+            }
+            Assert.Equal(job.RowID, items.Cast<JobGroupItemEntity>().Single().JobID);
+            Assert.Equal(1, items[0].OrderNr);
+        }
+
+        /// <summary>What the mouse does on a control, as its window gets it.</summary>
+        static void Press(Control c, string what, MouseEventArgs e)
+        {
+            typeof(Control).GetMethod(what, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { e });
         }
 
         [Fact]

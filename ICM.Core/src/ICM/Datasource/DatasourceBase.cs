@@ -84,7 +84,13 @@ namespace ICM.Datasource
         public int DatasourceTypeID { get; private set; }
         public string TypeName { get; private set; }
         public string FiendlyName { get; private set; }
-        public Type DatasourceType { get; internal set; }
+        Type datasourceType;
+        /// <summary>The class carrying the attribute (found by the type id when the attribute was read off the class directly).</summary>
+        public Type DatasourceType
+        {
+            get { return datasourceType ?? DatasourceBase.InfoOf(DatasourceTypeID).DatasourceType; }
+            internal set { datasourceType = value; }
+        }
 
         public override string ToString()
         {
