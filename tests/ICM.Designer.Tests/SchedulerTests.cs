@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -289,42 +288,12 @@ namespace ICM.Designer.Tests
         }
 
         [Fact]
-        public void RunFlowsMonitorBesideTheDesignerRunsTheGroup()
+        public void RunFlowFindsTheMonitorBesideTheDesigner()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "icmjobflow" + n);
-            Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "job.sh"), "echo running job $1\n");
-            ScheduleJobEntity job = new ScheduleJobEntity();
-            job.JobName = "Job " + n;
-            job.Save();
-            JobGroupEntity group = new JobGroupEntity();
-            group.GroupNm = "Flow " + n;
-            JobGroupItemEntity item = new JobGroupItemEntity();
-            item.JobID = job.RowID;
-            group.JobGroupItems.Add(item);
-            group.Save(true);
-
-            // Run Flow starts jobflow.exe from ICM.exe's folder (here the test's)
+            // Run Flow starts jobflow.exe from ICM.exe's folder (here the test's); the monitor's own run is JobFlowTests'
             string bin = AppDomain.CurrentDomain.BaseDirectory;
-            foreach (string file in new[] { "jobflow.exe", "ICM.Core.dll", "SD.LLBLGen.Pro.ORMSupportClasses.dll" })
-                File.Copy(Path.Combine(bin, file), Path.Combine(dir, file));
-            File.WriteAllText(Path.Combine(dir, "jobflow.exe.config"),
-                "<?xml version=\"1.0\"?><configuration><appSettings>" +
-                "<add key=\"Main.ConnectionString\" value=\"" + repo.ConnectionString + "\"/>" +
-                "<add key=\"ICM.JobProgram\" value=\"/bin/sh\"/>" +
-                "<add key=\"ICM.JobArguments\" value=\"'" + dir + "/job.sh' {0}\"/>" +
-                "</appSettings></configuration>");
-
-            ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "jobflow.exe") + "\" \"Flow " + n + "\" -forceclose");
-            psi.UseShellExecute = false;
-            psi.RedirectStandardOutput = true;
-            using (Process p = Process.Start(psi))
-            {
-                string output = p.StandardOutput.ReadToEnd();
-                Assert.True(p.WaitForExit(60000), "the monitor did not close");
-                Assert.Equal(0, p.ExitCode);
-                Assert.Contains("Job " + job.RowID + ": running job " + job.RowID, output);
-            }
+            Assert.Equal("JFGui", System.Reflection.AssemblyName.GetAssemblyName(Path.Combine(bin, "jobflow.exe")).Name);
+            Assert.True(File.Exists(Path.Combine(bin, "jobflow.exe.config")));
         }
     }
 }
