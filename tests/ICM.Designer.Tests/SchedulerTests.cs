@@ -149,7 +149,7 @@ namespace ICM.Designer.Tests
         }
 
         [Fact]
-        public void StepAddedInTheStepsDialogIsSavedWithItsJob()
+        public void NameAndStepAddedInTheStepsDialogAreSavedWithItsJob()
         {
             TaskEntity task = Task(repo, "Step " + n);
             ScheduleJobEntity job = new ScheduleJobEntity();
@@ -161,6 +161,8 @@ namespace ICM.Designer.Tests
             using (ScheduleSteps f = new ScheduleSteps(job))
             {
                 f.Show();
+                Find<TextBox>(f, "txtJobName").Text = "Nightly import " + n;
+                Assert.Equal("Steps of Nightly import " + n, f.Text);
                 ClickWithDialog<ScheduleStepDetails>(Find<Button>(f, "btnAdd"), d =>
                 {
                     Find<TextEdit>(d, "txtStepName").EditValue = "Import " + n;
@@ -171,7 +173,10 @@ namespace ICM.Designer.Tests
                     Find<Button>(d, "btnOK").PerformClick();
                 });
                 Assert.Equal(1, Find<ListView>(f, "lvSteps").Items.Count);
+                Find<Button>(f, "btnOK").PerformClick();
             }
+
+            Assert.Equal("Nightly import " + n, new ScheduleJobEntity(job.RowID).JobName);
 
             ScheduleStepCollection steps = new ScheduleStepCollection();
             steps.GetMulti(PredicateFactory.CompareValue(ScheduleStepFieldIndex.JobID, ComparisonOperator.Equal, job.RowID));

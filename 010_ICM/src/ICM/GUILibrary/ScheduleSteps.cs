@@ -1,5 +1,5 @@
-// Missing from the parts (GUI side of the designer): the steps of a scheduled job. The steps are listed in their order;
-// Add/Edit open ScheduleStepDetails, Up/Down change the order, Delete removes a step. OK saves the job with its steps.
+// Missing from the parts (GUI side of the designer): the name and the steps of a scheduled job. The steps are listed in their
+// order; Add/Edit open ScheduleStepDetails, Up/Down change the order, Delete removes a step. OK saves the job with its name and steps.
 using System;
 using System.Drawing;
 using System.Linq;
@@ -12,6 +12,7 @@ namespace ICM.GUILibrary
 	{
 		readonly ScheduleJobEntity job;
 		readonly ListView lvSteps;
+		readonly TextBox txtJobName;
 
 		public ScheduleSteps(ScheduleJobEntity job)
 		{
@@ -20,8 +21,12 @@ namespace ICM.GUILibrary
 			StartPosition = FormStartPosition.CenterParent;
 			ClientSize = new Size(520, 320);
 			MinimizeBox = false;
+			Controls.Add(new Label { Text = "Name", Location = new Point(8, 11), AutoSize = true });
+			txtJobName = new TextBox { Name = "txtJobName", Text = job.JobName, Location = new Point(60, 8), Size = new Size(358, 20), Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
+			txtJobName.TextChanged += delegate { Text = "Steps of " + txtJobName.Text; };
+			Controls.Add(txtJobName);
 			lvSteps = new ListView { Name = "lvSteps", View = View.Details, FullRowSelect = true, HideSelection = false, MultiSelect = false,
-				Location = new Point(8, 8), Size = new Size(410, 304), Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right };
+				Location = new Point(8, 36), Size = new Size(410, 276), Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right };
 			lvSteps.Columns.Add("Nr", 40);
 			lvSteps.Columns.Add("Step", 150);
 			lvSteps.Columns.Add("Task", 150);
@@ -41,7 +46,7 @@ namespace ICM.GUILibrary
 			}
 			Button btnOK = new Button { Name = "btnOK", Text = "OK", DialogResult = DialogResult.OK, Location = new Point(428, 258), Size = new Size(84, 24), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
 			Button btnCancel = new Button { Name = "btnCancel", Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(428, 288), Size = new Size(84, 24), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
-			btnOK.Click += delegate { job.Save(true); };
+			btnOK.Click += delegate { job.JobName = txtJobName.Text; job.Save(true); };
 			Controls.Add(btnOK);
 			Controls.Add(btnCancel);
 			AcceptButton = btnOK;
