@@ -81,14 +81,15 @@ namespace Base.Model.Types
             {
                 tl = new Dictionary<int, object>();
             }
+            tl.Clear();
             for (int ii = 0; ii < ItemsArray.Length; ii++)
             {
                 Type type = ItemsArray[ii] as Type;
                 if (type != null)
                 {
                     string str = string.Format("{{t:{0}}}", type.Name);
-                    // tl is never cleared, so indexes from earlier serializations stay in it and
-                    // are restored again afterwards.
+                    // tl is cleared before each serialization, so only indexes from this pass are
+                    // restored afterwards.
                     tl[ii] = type;
                     ItemsArray[ii] = str;
                 }
@@ -140,6 +141,8 @@ namespace Base.Model.Types
                         switch (code)
                         {
                             case 't':
+                                if (parts.Length < 2)
+                                    break;
                                 Type type;
 
                                 // Bag is resolved directly. Other names are tried in the named
@@ -200,6 +203,7 @@ namespace Base.Model.Types
             {
                 throw new Exception("Debugging error: ClearBag must be on a Bag");
             }
+            _items[index] = null;
         }
 
         public string ID { get; set; }
