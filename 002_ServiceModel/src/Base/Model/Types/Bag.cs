@@ -76,11 +76,12 @@ namespace Base.Model.Types {
             if (tl == null) {
                 return;
             }
-            // tl is never cleared, so entries from an earlier serialization are reapplied at the
-            // same indexes.
+            // tl is cleared after restoring, so entries from an earlier serialization are not
+            // reapplied later.
             foreach (int index in tl.Keys) {
                 ItemsArray[index] = tl[index];
             }
+            tl.Clear();
         }
         [OnDeserializing]
         public void OnDeserializing(StreamingContext context) {
@@ -102,7 +103,7 @@ namespace Base.Model.Types {
                         // Only the 't' command is handled; any other marker, such as "{r:...}",
                         // stays a string.
                         char cmd = parts[0][0];
-                        if (cmd == 't') {
+                        if (cmd == 't' && parts.Length > 1) {
                             Type type;
                             // Only the short name was sent, so Bag is resolved directly and other
                             // names are tried in the model assembly and then under System, e.g.
