@@ -86,14 +86,14 @@ namespace Base.Service
         };
 
         /// <summary>
-        /// Runs the first public method whose name matches; returns null when none matches.
+        /// Runs the first public method carrying APIServiceAttribute whose name matches; returns null when none matches.
         /// Parameters are matched by the same names GetServices reports.
         /// </summary>
         public static BaseResult ExecuteService(string serviceName, List<ParamValue> serviceParameters, Type type)
         {
             foreach (MethodInfo mi in type.GetMethods())
             {
-                if (mi.Name == serviceName)
+                if (mi.Name == serviceName && mi.GetCustomAttributes(typeof(APIServiceAttribute), false).Length > 0)
                 {
                     ParameterInfo[] parms = mi.GetParameters();
                     Dictionary<string, int> positions = new Dictionary<string, int>();
