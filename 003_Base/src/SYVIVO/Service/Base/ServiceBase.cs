@@ -54,8 +54,8 @@ namespace SYVIVO.Service.Base
                     Messages = new List<string>(new[] { message })
                 };
 
-                // The stack trace is returned to the caller as a second message.
-                ret.Messages.Add("StackTrace: " + DateTime.Now.ToString("HH:mm:ss.fff") + ": " + e.StackTrace);
+                // The stack trace is written to the server-side trace and is not returned to the caller.
+                global::System.Diagnostics.Trace.TraceError("StackTrace: " + DateTime.Now.ToString("HH:mm:ss.fff") + ": " + e.StackTrace);
                 return ret;
             }
         }
