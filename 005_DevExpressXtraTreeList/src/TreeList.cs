@@ -1038,6 +1038,8 @@ namespace DevExpress.XtraTreeList {
 						focusedRow = Math.Min(focusedRow + 1, RowCount - 1);
 						if(focusedRow > FocusedRowIndex)
 							value = 0;
+						else
+							value = VisibleColumns.Count - 1;
 					} else 
 						value = VisibleColumns.Count - 1;
 				}
