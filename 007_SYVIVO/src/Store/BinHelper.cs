@@ -564,6 +564,10 @@ namespace SYVIVO.Store
 			case LogType.GUID:
 				// The 16-byte buffer is reused per thread to avoid an allocation for every Guid
 				// read.
+				if (guidBuffer == null)
+				{
+					guidBuffer = new byte[16];
+				}
 				buffer.GetBytes(guidBuffer, ref offset);
 
 				obj = new Guid(guidBuffer);
@@ -646,8 +650,8 @@ namespace SYVIVO.Store
 				return;
 			}
 
-			if (obj is int || obj is int[])
-			{   // Is int array? This will be cast exception
+			if (obj is int)
+			{   // An int array is not matched here and is written as text below
 				if (offset + 1 + 4 > buffer.Length)
 				{
 					Array.Resize(ref buffer, buffer.Length << 1);
