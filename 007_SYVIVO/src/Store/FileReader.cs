@@ -24,6 +24,7 @@ namespace SYVIVO.Store
         private byte[] readBuffer = new byte[5 << 20];   // each buffer a size of 5 MB
         private byte[] readBufferSingle = new byte[128 << 10];
         int readBufferSingleResizeCount;
+        int singleOffset, singleAvail;
 
         public BlockReader(Stream stream)
         {
@@ -121,16 +122,21 @@ namespace SYVIVO.Store
         /// <returns></returns>
         public BlockVector GetBlock(bool blockCopy)
         {
-            Int32 avail = 0;
+            Int32 avail = singleAvail;
+            singleAvail = 0;
+            if(avail > 0 && singleOffset != 0)
+                Buffer.BlockCopy(readBufferSingle, singleOffset, readBufferSingle, 0, avail);
+            bool parseFirst = avail >= 4;
             BlockVector blockVector = blockCopy ? null : new BlockVector();
 
             // The first read takes only 4 KB; later reads are capped at the latest size plus 4.
             Int32 lenBuffer = 4096;
             while(true)
             {
-                Int32 read = stream.Read(readBufferSingle, avail, lenBuffer - avail);
-                if(read == 0)
+                Int32 read = parseFirst ? 0 : stream.Read(readBufferSingle, avail, lenBuffer - avail);
+                if(read == 0 && !parseFirst)
                     return null;
+                parseFirst = false;
                 avail += read;
                 Int32 offset = 0;
                 Int32 remaining = avail - offset;
@@ -139,6 +145,16 @@ namespace SYVIVO.Store
                 {
                     int firstCount = offset;
                     Int32 sizeMessage = BinHelper.GetInt32(readBufferSingle, ref firstCount);
+                    // -1 is a 4-byte filler marker and is skipped.
+                    if(sizeMessage == -1)
+                    {
+                        offset += 4;
+                        remaining -= 4;
+                        continue;
+                    }
+                    // -2 marks the end of data.
+                    if(sizeMessage == -2)
+                        return null;
                     CheckMessageSize(sizeMessage);
                     // Example: a 200 kB message on the fourth or later growth resizes the buffer
                     // to (204800 + 4) << 1 = 409608 bytes, which limits repeated growth.
@@ -166,7 +182,9 @@ namespace SYVIVO.Store
                         blockVector = new BlockVector() { Buffer = b1, Offset = 0, Length = sizeMessage };
                     }
                     // Only the first complete message is returned; bytes read past it stay in the
-                    // buffer and are not kept for the next call.
+                    // buffer and are kept for the next call.
+                    singleOffset = offset + sizeMessage;
+                    singleAvail = remaining - sizeMessage;
                     return blockVector;
                 }
 
