@@ -60,9 +60,9 @@ namespace SYVIVO.Trace.Common
             BinHelper.SetInt32(conData, items.Count, ref pos);
             foreach (TraceItem ti in items)
             {
-                // Grows the buffer before each item; WriteObject takes the buffer by ref, so it
-                // can resize for large values.
-                if (pos + 1 > conData.Length)
+                // Grows the buffer before each item: the 2-byte type and the tag byte WriteObject
+                // expects; WriteObject takes the buffer by ref, so it can resize for large values.
+                if (pos + 3 > conData.Length)
                     Array.Resize(ref conData, conData.Length * 2);
                 BinHelper.SetInt16(conData, (short)ti.Type, ref pos);
                 BinHelper.WriteObject(ref conData, ref pos, ti.Value);
