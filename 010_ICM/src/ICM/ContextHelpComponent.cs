@@ -172,11 +172,11 @@ namespace ICM
         {
             (sender as Form).FormClosed -= HandleClosed;
 
-            // Pops the top form no matter which form closed, so this relies on forms closing in
-            // the reverse order of registration.
+            // Removes the closed form wherever it sits in the stack and keeps the order of the
+            // remaining forms.
             if (_forms.Count > 0)
             {
-                _forms.Pop();
+                _forms = new Stack<Form>(_forms.Where(f => f != sender).Reverse());
             }
         }
 
