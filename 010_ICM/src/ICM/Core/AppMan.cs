@@ -46,6 +46,7 @@ namespace ICM.Core
         DevExpress.XtraNavBar.NavBarControl m_ICMNBC;
         public PluginFactory Factory = PluginFactory.Factory;
         ArrayList m_CustomBars = new ArrayList();
+        BarLargeButtonItem m_SaveViewButton;
 
         private AppMan()
         {
@@ -141,6 +142,11 @@ namespace ICM.Core
                 bar.Dispose();
             }
             m_CustomBars.Clear();
+            if (m_SaveViewButton != null)
+            {
+                m_SaveViewButton.Dispose();
+                m_SaveViewButton = null;
+            }
         }
 
         /// <summary>
@@ -171,6 +177,7 @@ namespace ICM.Core
                     BarLargeButtonItem blbi = CreateBarLargeButton(TheBarManager.Bars["barAdditional"], "Save View", "ICM.Images24.save_utility.png");
                     blbi.ItemClick += sgl.GridSave_ItemClick;
                     blbi.Enabled = sgl.EnableButtonOnStartup;
+                    m_SaveViewButton = blbi;
                 }
             }
             TheBarManager.EndInit();
