@@ -130,12 +130,14 @@ namespace ICM.GUILibrary
 		/// <param name="element">The element associated with the given source to remove the bindings from</param>
 		public static void Source(DiagramElement element)
 			{
-			// This covers only the element, the description, the filter and the friendly-name
-			// controls. The source items are released by resetting DataSource.
+			// This covers the element, the description, the filter, the friendly-name, the distinct
+			// and the server-filter controls. The source items are released by resetting DataSource.
 			element.DataBindings.Clear();
 			element.sourceView.memoDesc.DataBindings.Clear();
 			element.sourceView.memoFilter.DataBindings.Clear();
 			element.sourceView.txtFriendlyName.DataBindings.Clear();
+			element.sourceView.chkDistinct.DataBindings.Clear();
+			element.sourceView.chkServerFilter.DataBindings.Clear();
 			element.sourceView.DataSource = null;
 			}
 		/// <summary>
