@@ -469,7 +469,7 @@ namespace ICM.GUILibrary {
             foreach (CategoryNodeEntity cne in nodes) {
                 if (cne.IconIndex != 5 && cne.Parent != null)
                     nodesList.Add(cne);
-                if (cne.IconIndex == 2)
+                if (cne.IconIndex == 6)
                     recycleBin = cne;
             }
             catmap.ShowDialog(Category, nodesList, recycleBin, TaskObject.Solution.Tasks, this);
@@ -509,7 +509,9 @@ namespace ICM.GUILibrary {
                 if (rootNode == null) MessageBox.Show("Error: The start node cannot be found!");
             }
 
-            if (recycleBin != null && rootNode != null) {
+            if (sourceDg == null) MessageBox.Show("Error: The source diagram cannot be found!");
+
+            if (recycleBin != null && rootNode != null && sourceDg != null) {
                 Imports imports = new Imports(Category.Task, AppMan.AM.Context);
                 // The import table name is the prefix + "IMPORTED_" + diagram name.
                 string mapname = System.Prefix.Value + "IMPORTED_" + sourceDg.Name;
