@@ -184,8 +184,8 @@ namespace ICM.GUILibrary
             }
 
             // Only reached for the integrated and domain choices, because the SQL login branch
-            // returns early; Direct is then True only for a domain user.
-            if (rbDomain.Checked)
+            // returns early; Direct is then True for a domain user or when the box is ticked.
+            if (rbDomain.Checked || chkDirect.Checked)
                 _options["Direct"] = "True";
             else
                 _options["Direct"] = "False";
