@@ -283,8 +283,12 @@ namespace ICM.GUILibrary
                     dt.FileEncoding = set.FileEncoding;
                     // Turns a typed "\t" into a tab and "\\" into one backslash, then keeps only
                     // the first character, so "\t" becomes a tab and ";;" becomes ";". An empty
-                    // delimiter makes the [0] index throw.
-                    dt.DelimiterToken = set.Delimiter.Replace("\\t", "\t").Replace("\\\\", @"\")[0];
+                    // delimiter keeps the current token.
+                    string delimiter = set.Delimiter.Replace("\\t", "\t").Replace("\\\\", @"\");
+                    if (delimiter.Length > 0)
+                    {
+                        dt.DelimiterToken = delimiter[0];
+                    }
                     dt.KeepNewLines = set.KeepNewLines;
                     dt.LiteralToken = set.LiteralChar;
                     dt.StartRow = set.SkipRows;
