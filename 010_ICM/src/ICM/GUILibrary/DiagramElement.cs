@@ -251,8 +251,10 @@ namespace ICM.GUILibrary
 				this.Parent = null;
 				base.Dispose();
 			}
-			catch
-			{}
+			catch (Exception ex)
+			{
+				MessageBox.Show("The source could not be deleted: " + ex.Message);
+			}
 
 		}
 
