@@ -277,11 +277,11 @@ namespace ICM.GUILibrary
 				{
 					// The object position is shifted by the gap between the target and the current
 					// real position; the control itself is not moved here.
-					Object.Left += newX - this.Left + _deltaX;
+					Object.Left += newX - this.Left - _deltaX;
 				}
 				if (Object.Top != newY)
 				{
-					Object.Top += newY - this.Top + _deltaY;
+					Object.Top += newY - this.Top - _deltaY;
 				}
 			}
 		}
