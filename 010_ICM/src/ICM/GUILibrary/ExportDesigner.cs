@@ -71,6 +71,7 @@ namespace ICM.GUILibrary
 
                     // Disposing the Graphics finishes the recording into the metafile file.
                     g.Dispose();
+                    mf.Dispose();
                 }
             }
         }
