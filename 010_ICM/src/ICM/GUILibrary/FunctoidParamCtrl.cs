@@ -120,7 +120,8 @@ namespace ICM.GUILibrary
 
             PaperclipEmpty = (Bitmap)resources.GetObject("btnLiteral.Image");
             System.IO.Stream imageStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("ICM.Images16.filled_paperclip.png");
-            PaperclipFull = new Bitmap(imageStream);
+            using (Bitmap loaded = new Bitmap(imageStream))
+                PaperclipFull = new Bitmap(loaded);
             imageStream.Close();
         }
 
