@@ -222,11 +222,11 @@ namespace ICM.GUILibrary
 			treeFields.BeginUnboundLoad();
 			foreach (SourceItemEntity si in (DataSource as CollectionClasses.SourceItemCollection))
             {
-				// Throws KeyNotFoundException for an item whose field was hidden or never built
-				// into the tree.
-				var node = _nodes[(si.Field as HierarchicalField).FullPath];
+				// Items whose field was hidden or never built into the tree have no node to
+				// update.
 				var value = !si.IsSelected;
-				node.SetValue(2, value);
+				if (si.Field is HierarchicalField field && _nodes.TryGetValue(field.FullPath, out TreeListNode node))
+					node.SetValue(2, value);
 
 				si.IsSelected = value;
 			}
@@ -239,8 +239,8 @@ namespace ICM.GUILibrary
         {
 			foreach (SourceItemEntity si in (DataSource as CollectionClasses.SourceItemCollection))
 			{
-				var node = _nodes[(si.Field as HierarchicalField).FullPath];
-				node.SetValue(2, true);
+				if (si.Field is HierarchicalField field && _nodes.TryGetValue(field.FullPath, out TreeListNode node))
+					node.SetValue(2, true);
 
 				si.IsSelected = true;
 			}
@@ -251,8 +251,8 @@ namespace ICM.GUILibrary
         {
 			foreach (SourceItemEntity si in (DataSource as CollectionClasses.SourceItemCollection))
 			{
-				var node = _nodes[(si.Field as HierarchicalField).FullPath];
-				node.SetValue(2, false);
+				if (si.Field is HierarchicalField field && _nodes.TryGetValue(field.FullPath, out TreeListNode node))
+					node.SetValue(2, false);
 
 				si.IsSelected = false;
 			}
@@ -341,9 +341,9 @@ namespace ICM.GUILibrary
 						var field = (HierarchicalField)_hitInfo.Node.Tag;
 						if (field.ChildFields.Count == 0)
                         {
-							// The indexer throws if the leaf has no source item.
-							var item = _siDict[field.FullPath];
-							treeFields.DoDragDrop(item, DragDropEffects.Link);
+							// A leaf with no source item is not dragged.
+							if (_siDict.TryGetValue(field.FullPath, out SourceItemEntity item))
+								treeFields.DoDragDrop(item, DragDropEffects.Link);
 						}
 					}
 				}
@@ -389,7 +389,8 @@ namespace ICM.GUILibrary
             {
 				// Dropping onto a parent node clears both src and dst, so only leaf-to-leaf links
 				// are passed to CreateSourceLink.
-				dst = _siDict[field.FullPath];
+				if (!_siDict.TryGetValue(field.FullPath, out dst))
+					src = null;
 			} else
             {
 				dst = null;
