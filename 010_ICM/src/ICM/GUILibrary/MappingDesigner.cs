@@ -1204,14 +1204,14 @@ namespace ICM.GUILibrary
         }
 
         /// <summary>
-        /// Guards a Source or Target change: it only asks when the shown source differs from the
+        /// Guards a Source or Target change: it only asks when the new value differs from the
         /// stored one and mappings exist. On Yes it deletes every mapping link, rebinds through
         /// Init and drops the imported exceptions table. Returns false only when the user declines,
         /// so the caller restores the previous combo text.
         /// </summary>
         private bool IsChangeAllowed( string oldValue, string currentValue )
         {
-            if( ( _mappings.Source != cboSource.Text )&&( _mappings.MappingLink.Count > 0 ) )
+            if( ( oldValue != currentValue )&&( _mappings.MappingLink.Count > 0 ) )
             {
                 // A null old value still prompts, but an empty one skips the prompt and the
                 // cleanup, so picking a first source or target never asks.
@@ -1234,9 +1234,12 @@ namespace ICM.GUILibrary
                         _mappings.MappingLink[ 0 ].Delete();
                     }
 
-                    // Source is set before Init so that Init rebinds and reloads the lists for the
-                    // new source.
-                    _mappings.Source = currentValue;
+                    // The changed value is set before Init so that Init rebinds and reloads the
+                    // lists for the new source or target.
+                    if( _mappings.Source != cboSource.Text )
+                        _mappings.Source = currentValue;
+                    else
+                        _mappings.Target = currentValue;
                     Init();
                     try
                     {
