@@ -287,6 +287,12 @@ namespace ICM.GUILibrary
 				// Rows are sorted by Name, so a view handle is not a position in the list.
 				// DataSource must be an ArrayList.
 				int row = viewElements.ViewRowHandleToDataSourceIndex(handle);
+				if(row < 0)
+				{
+					if(InvalidRowSelection != null)
+						InvalidRowSelection(this, EventArgs.Empty);
+					return;
+				}
 				owner = (ICM.Datasource.DSOwner)((ArrayList)viewElements.DataSource)[row];
 			}
 			if(Click != null)
