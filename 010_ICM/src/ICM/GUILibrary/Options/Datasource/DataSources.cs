@@ -363,14 +363,15 @@ namespace ICM.GUILibrary.Options.Datasource
 		}
 
 		/// <summary>
-		/// Matches "Prop=RowID" either after a ';' or before one, so a key in the middle or at
+		/// Matches "Prop=RowID" bounded by ';' on each side or by the end of the string, so a key in the middle or at
 		/// either end of the connection string is found. For example, RowID 7 matches ";Direct=7"
 		/// or "Direct=7;". A string holding only "Direct=7" with no ';' does not match.
 		/// </summary>
 		private static bool HasLink(DataSourceEntity from, DataSourceEntity to, string propName)
 		{
-			return from.ConnectionString.Contains(string.Format(";{0}={1}", propName, to.RowID))
-			    || from.ConnectionString.Contains(string.Format("{0}={1};", propName, to.RowID))
+			return from.ConnectionString.Contains(string.Format(";{0}={1};", propName, to.RowID))
+			    || from.ConnectionString.EndsWith(string.Format(";{0}={1}", propName, to.RowID))
+			    || from.ConnectionString.StartsWith(string.Format("{0}={1};", propName, to.RowID))
 			    ;
 		}
 
