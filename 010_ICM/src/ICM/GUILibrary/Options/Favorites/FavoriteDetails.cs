@@ -144,7 +144,11 @@ namespace ICM.GUILibrary.Options.Favorites
 
                 PropertyDescriptorCollection props = schedules.GetItemProperties(null);
                 PropertyDescriptor property = props.Find("RowID", false);
-                cboTargets.EditValue = schedules[schedules.Find(property, int.Parse(id))];
+                int index = schedules.Find(property, int.Parse(id));
+                if (index >= 0)
+                {
+                    cboTargets.EditValue = schedules[index];
+                }
             }
             else if (options.TryGetValue("SolutionId", out id))
             {
@@ -153,7 +157,11 @@ namespace ICM.GUILibrary.Options.Favorites
 
                 PropertyDescriptorCollection props = solutions.GetItemProperties(null);
                 PropertyDescriptor property = props.Find("RowID", false);
-                cboTargets.EditValue = solutions[solutions.Find(property, int.Parse(id))];
+                int index = solutions.Find(property, int.Parse(id));
+                if (index >= 0)
+                {
+                    cboTargets.EditValue = solutions[index];
+                }
             }
         }
 
