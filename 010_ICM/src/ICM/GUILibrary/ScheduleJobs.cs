@@ -550,6 +550,7 @@ namespace ICM.GUILibrary
         private void btnOpen_Click(object sender, System.EventArgs e)
         {
             ScheduleJobEntity job = this.CurrentJob();
+            if (job == null) return;
 
             ScheduleSteps form = new ScheduleSteps(job);
             form.ShowDialog();
@@ -607,6 +608,10 @@ namespace ICM.GUILibrary
                                 if ((task == null))
                                 {
                                     job.Status = cNotOnSystem;
+                                }
+                                else
+                                {
+                                    AssignSysValues(job);
                                 }
                             }
 
@@ -718,6 +723,16 @@ namespace ICM.GUILibrary
             {
                 jobcol.Remove(job);
                 job.Delete();
+                using (TaskService ts = new TaskService())
+                {
+                    try
+                    {
+                        ts.RootFolder.DeleteTask(job.JobSysName, true);
+                    }
+                    catch
+                    {
+                    }
+                }
                 return;
             }
 
