@@ -346,6 +346,7 @@ namespace ICM.GUILibrary
 			// Start and Stop into text with the thread culture's short date and long time
 			// patterns. Loading the list first would show those times in the user's own format.
 			this.SetCustomScheduleCulture();
+			this.Closed += new System.EventHandler(this.btnClose_Click);
 			this.LoadLookupTable();
 
 			// set the date fields to the first and last logged dates
@@ -527,7 +528,7 @@ namespace ICM.GUILibrary
 
 			string runname = "";
 
-			if(saveDlg.ShowDialog() == DialogResult.OK)
+			if(saveDlg.ShowDialog() == DialogResult.OK && this.gridLog.DataSource != null)
 			{
 				StreamWriter sr = new StreamWriter(saveDlg.FileName);
 				// check if source is from grid control or query of many runs
@@ -647,7 +648,7 @@ namespace ICM.GUILibrary
 			filter.Add(ICM.FactoryClasses.PredicateFactory.CompareValue(ScheduleLogFieldIndex.JobID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.JobID));
 			// BETWEEN is inclusive and applies to each item's LogDate, not to the run's Start or
 			// Stop. A run that crosses a range edge shows only its items inside the range.
-			filter.AddWithAnd(ICM.FactoryClasses.PredicateFactory.Between(ScheduleLogItemFieldIndex.LogDate, cboFromDate.DateTime, cboToDate.DateTime));
+			filter.AddWithAnd(ICM.FactoryClasses.PredicateFactory.Between(ScheduleLogItemFieldIndex.LogDate, (cboFromDate.DateTime < System.Data.SqlTypes.SqlDateTime.MinValue.Value ? System.Data.SqlTypes.SqlDateTime.MinValue.Value : cboFromDate.DateTime), cboToDate.DateTime));
 			SD.LLBLGen.Pro.ORMSupportClasses.SortExpression sort = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression();
 			sort.Add(ICM.FactoryClasses.SortClauseFactory.Create(ScheduleLogFieldIndex.Start, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Descending));
 			DataTable dataset = new DataTable();
@@ -681,8 +682,8 @@ namespace ICM.GUILibrary
 
 		private void btnClose_Click(object sender, System.EventArgs e)
 		{
-			// This restores only the patterns saved in SetCustomScheduleCulture, and only when the
-			// Close button is clicked.
+			// This restores only the patterns saved in SetCustomScheduleCulture. It also runs
+			// when the form is closed in any other way.
 			System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = oldFormatSDP;
 			System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.LongTimePattern = oldFormatLTP;
 		}
