@@ -212,20 +212,20 @@ namespace ICM.GUILibrary
 					return;
 				}
 
-				sbLock = true;
-				// The bar values are synced from the current scroll offset before applying the new
-				// one, with sbLock set so the ValueChanged handlers do not feed the value back
-				// into SetScrollX/SetScrollY and move the view twice.
-				vScrollBar.Value = _scrollY / csScrollFactor;
-				hScrollBar.Value = _scrollX / csScrollFactor;
-				sbLock = false;
-
 				// Dragging right moves content right, so the offset shrinks: moving from X 100 to
 				// 110 with _scrollX 40 gives 40 + 100 - 110 = 30.
 				SetScrollX(_scrollX + MouseX - e.X);
 				SetScrollY(_scrollY + MouseY - e.Y);
 				MouseX = e.X;
 				MouseY = e.Y;
+
+				sbLock = true;
+				// The bar values are synced from the new scroll offset, kept within their range,
+				// with sbLock set so the ValueChanged handlers do not feed the value back
+				// into SetScrollX/SetScrollY and move the view twice.
+				vScrollBar.Value = Math.Max(vScrollBar.Minimum, Math.Min(vScrollBar.Maximum, _scrollY / csScrollFactor));
+				hScrollBar.Value = Math.Max(hScrollBar.Minimum, Math.Min(hScrollBar.Maximum, _scrollX / csScrollFactor));
+				sbLock = false;
 
 				this.Invalidate();
 				this.Update();
@@ -283,14 +283,13 @@ namespace ICM.GUILibrary
 
 				// Set Jig Sensory
 				sensed = false;
-				// Only the first jig under the pointer is marked sensed; the loop stops there, so
-				// jigs after it keep their previous Sensed value.
+				// Only the first jig under the pointer is marked sensed; every other jig is
+				// cleared.
 				foreach (Thingmajig j in Gubbins.Jigs)
 				{
-					if ((j.Sensed = j.SenseArea.IsVisible(MouseX, MouseY)) == true)
+					if ((j.Sensed = !sensed && j.SenseArea.IsVisible(MouseX, MouseY)) == true)
 					{
 						sensed = true;
-						break;
 					}
 				}
 
