@@ -300,7 +300,7 @@ namespace ICM.GUILibrary
                             // still have their children built.
                             if (subField.Type == Datasource.RcfmType.Chapter)
                             {
-                                if (SubFS.Type == Datasource.RcfmType.Object || SubFS.Type.ToString().StartsWith("String"))
+                                if ((SubFS.Type == Datasource.RcfmType.Object || SubFS.Type.ToString().StartsWith("String")) && !_nodes.ContainsKey(subField.Name))
                                 {
                                     _nodes.Add(subField.Name, newNode);
                                 }
@@ -309,9 +309,12 @@ namespace ICM.GUILibrary
                         }
                         else
                         {
-                            // Leaf fields are always registered under their name, which is the key
-                            // that GetYandHeight and the selection buttons look up.
-                            _nodes.Add(subField.Name, newNode);
+                            // Leaf fields are registered under their name unless it is already taken,
+                            // which is the key that GetYandHeight and the selection buttons look up.
+                            if (!_nodes.ContainsKey(subField.Name))
+                            {
+                                _nodes.Add(subField.Name, newNode);
+                            }
                         }
                     }
                     else
@@ -529,11 +532,10 @@ namespace ICM.GUILibrary
                     {
 
                         Datasource.HierarchicalField field = (Datasource.HierarchicalField)_hitInfo.Node.Tag;
-                        // Only leaf fields can be dragged. _siDict[field.Name] throws
-                        // KeyNotFoundException when the field has no matching source item.
-                        if (field.ChildFields.Count == 0)
+                        // Only leaf fields with a matching source item can be dragged.
+                        SourceItemEntity sie;
+                        if (field.ChildFields.Count == 0 && _siDict.TryGetValue(field.Name, out sie))
                         {
-                            SourceItemEntity sie = _siDict[field.Name];
                             // The entity itself is the drag data, which GetSourceItems reads back
                             // by type.
                             treeFields.DoDragDrop(sie, DragDropEffects.Link);
@@ -584,7 +586,7 @@ namespace ICM.GUILibrary
             Datasource.HierarchicalField field = (Datasource.HierarchicalField)hi.Node.Tag;
             if (field.ChildFields.Count == 0)
             {
-                dst = _siDict[field.Name];
+                _siDict.TryGetValue(field.Name, out dst);
                 return;
             }
             dst = null;
