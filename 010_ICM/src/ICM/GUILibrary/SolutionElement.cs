@@ -327,6 +327,19 @@ namespace ICM.GUILibrary
 			return null;
 		}
 
+		private TaskOutputCtrl FindOutputCtrl(OutputEntity eo)
+		{
+			foreach (TaskOutputCtrl c in this.pnlBottom.Controls)
+			{
+				System.Windows.Forms.Binding b = c.lblOutputName.DataBindings["Text"];
+				if (c.Tag == (object)eo || (b != null && b.DataSource == (object)eo))
+				{
+					return c;
+				}
+			}
+			return null;
+		}
+
 		public void InibriteTro(object sender, OutputTaskInibriteTroAction action)
 		{
          CalculateRectangles();
@@ -371,9 +384,10 @@ namespace ICM.GUILibrary
 					else
 					{
 						// The bound entity comes from the label's "Text" binding. The AddOutput
-						// path sets Tag instead and creates no binding, so this lookup needs a
-						// control built by TaskInit.
-						eo3 = taoc.lblOutputName.DataBindings["Text"].DataSource as OutputEntity;
+						// path sets Tag instead and creates no binding, so Tag is used for those
+						// controls.
+						System.Windows.Forms.Binding textBinding = taoc.lblOutputName.DataBindings["Text"];
+						eo3 = textBinding != null ? textBinding.DataSource as OutputEntity : taoc.Tag as OutputEntity;
 					}
 					if (eo3 == null) {
 						// A null sender throws NullReferenceException here instead of this
@@ -381,9 +395,19 @@ namespace ICM.GUILibrary
 						throw new Exception("sender's type: " + sender.GetType().FullName + " not expected");
 					}
 
-					this.pnlBottom.Controls.Remove(taoc);
+					if (taoc == null)
+					{
+						taoc = FindOutputCtrl(eo3);
+					}
+					if (taoc != null)
+					{
+						this.pnlBottom.Controls.Remove(taoc);
+					}
 					eo3.Delete();
-					this.Height -= taoc.Height;
+					if (taoc != null)
+					{
+						this.Height -= taoc.Height;
+					}
 					break;
          }
       }
@@ -488,6 +512,7 @@ namespace ICM.GUILibrary
 								{
 									RemoveDiagramEntity(diagramEntity);
 								}
+								parentEntities.Remove("Diagram");
 							}
 						}
 						else
@@ -507,6 +532,7 @@ namespace ICM.GUILibrary
 							{
 								RemoveDiagramEntity(diagramEntity);
 							}
+							parentEntities.Remove("Diagram");
 						}
 					}
 				}
@@ -594,7 +620,7 @@ namespace ICM.GUILibrary
 					}
 					this.Task.CustomImportSource[0].Delete();
 				}
-				if (this.Task.ConsolidationTask.Count > 0)
+				if (this.Task.ConsolidationTask.Count > 0 && this.Task.ClassName.ToLower() != "email")
 				{
 					if (this.Task.ClassName.ToLower() != "email")
 					{
@@ -621,7 +647,7 @@ namespace ICM.GUILibrary
 							conn.Close();
 						}
 					}
-					// The email branch further down deletes the same mapping children again. Here
+					// The email branch further down deletes the same mapping children for email tasks. Here
 					// the children are removed but the Mapping itself is not, while the email
 					// branch deletes it.
 					while (this.Task.ConsolidationTask[0].Mapping.MappingLink.Count > 0)
