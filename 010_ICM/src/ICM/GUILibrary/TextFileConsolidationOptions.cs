@@ -596,7 +596,7 @@ namespace ICM.GUILibrary {
         private Encoding OutputEncoding {
             // The getter is null when no encoding is picked. Otherwise it rebuilds the Encoding
             // from the chosen entry's code page.
-            get { return this.luOutputEncoding.EditValue == null ? null : Encoding.GetEncoding(((EncodingInfo)this.luOutputEncoding.EditValue).CodePage); }
+            get { return !(this.luOutputEncoding.EditValue is EncodingInfo) ? null : Encoding.GetEncoding(((EncodingInfo)this.luOutputEncoding.EditValue).CodePage); }
             // Entries are matched by code page. If none matches, the current selection stays as it
             // was.
             set { foreach (var encoding in (EncodingInfo[])this.luOutputEncoding.Properties.DataSource) { if (encoding.CodePage == value.CodePage) { luOutputEncoding.EditValue = encoding; break; } } }
