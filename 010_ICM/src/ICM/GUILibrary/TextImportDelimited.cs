@@ -337,7 +337,12 @@ namespace ICM.GUILibrary {
 			}
 			string[] names=Enum.GetNames(typeof(ImportDataTypes));
 			luType.Properties.DataSource=names;
-			luField.EditValue="Field 0";
+			_currentField=-1;
+			if(object.Equals(luField.EditValue,"Field 0")){
+				ShowField(0);
+			}else{
+				luField.EditValue="Field 0";
+			}
 			oldFileName=_importer.FileName;
 			oldHeaderCount=_importer.HeaderCount;
 			oldStartRow=_importer.StartRow;
@@ -423,7 +428,10 @@ namespace ICM.GUILibrary {
 				// putting "System." in front of it.
 				info.Type=Type.GetType("System."+luType.EditValue);
 				if((string)luType.EditValue=="String"){
-					info.Length=Convert.ToInt32(txtOpt.Text);
+					try{
+						info.Length=Convert.ToInt32(txtOpt.Text);
+					}catch{
+					}
 				}
 			}
 			_currentField=fieldIndex;
@@ -487,7 +495,10 @@ namespace ICM.GUILibrary {
 				string message=ex.Message;
 				// Keeps only the part of the message from the last "Couldn't store" onward for the
 				// error box.
-				message=message.Substring(message.LastIndexOf("Couldn't store"));
+				int pos=message.LastIndexOf("Couldn't store");
+				if(pos!=-1){
+					message=message.Substring(pos);
+				}
 				System.MsgBox.ShowError(ex,
 					"Invalid data type: {0}\r\nReverting to {1}",
 					new object[]{message,oldVal});
@@ -552,10 +563,10 @@ namespace ICM.GUILibrary {
 				fields.Rows.Add(new object[]{"Field "+i+": "+Meta[i].Name});
 			}
 			luField.Properties.DataSource=fields;	
-			// Only the name box is refreshed here; the type, length and include editors still show
-			// what they held before the drop.
-			_currentField=newIdx;
-			txtName.Text=Meta[_currentField].Name;
+			// All editors are refreshed from the moved entry; their values are already kept in
+			// Meta, so nothing is saved back before showing it.
+			_currentField=-1;
+			ShowField(newIdx);
 		}
 	}
 }
