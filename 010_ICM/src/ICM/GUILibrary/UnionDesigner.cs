@@ -369,7 +369,12 @@ namespace ICM.GUILibrary
 			Dictionary<string, List<UnionSourceEntity>> colls = new Dictionary<string, List<UnionSourceEntity>>();
 			foreach (UnionSourceEntity ent in this._union.UnionSource)
 			{
-				foreach (DSField f in this._sources.FindSource(ent.Name, null).Fields)
+				DSSource src = this._sources.FindSource(ent.Name, null);
+				if (src == null)
+				{
+					continue;
+				}
+				foreach (DSField f in src.Fields)
 				{
 					if (!colls.ContainsKey(f.Name))
 					{
