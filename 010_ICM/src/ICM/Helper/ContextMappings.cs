@@ -238,6 +238,8 @@ namespace ICM.Helper
                             // The whole placeholder, including any "|..." arguments, is replaced.
                             group = group.Replace("[" + urlModifyComplete + "]", keyPortion);
                         }
+                        else
+                            break;
                     }
                     return group;
                 }
