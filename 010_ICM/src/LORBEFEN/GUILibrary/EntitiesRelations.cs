@@ -484,6 +484,9 @@ namespace ICM.GUILibrary
             X.EndGridEdit(this.gridCreateRelations);
 
             DataTable dt = gridCreateRelations.DataSource as DataTable;
+            if (dt == null)
+                return;
+
             // Only the rows whose __Checked__ is true are passed on. The chosen column names are
             // read from the combo text.
             _mc.CreateLinks(dt.Select("__Checked__ = True"), this.cboCreateLinkName.Text, this.cboCreateEnd1IDColumn.Text, this.cboCreateEnd2IDColumn.Text);
@@ -494,6 +497,8 @@ namespace ICM.GUILibrary
             X.EndGridEdit(this.gridDeleteRelations);
 
             DataTable dt = gridDeleteRelations.DataSource as DataTable;
+            if (dt == null)
+                return;
             _mc.DeleteLinks(dt.Select("__Checked__ = True"), this.cboDeleteLinkName.Text, this.cboDeleteLinkID.Text, this.cboDeleteEnd1IDColumn.Text, this.cboDeleteEnd2IDColumn.Text);
         }
 
