@@ -558,7 +558,7 @@ namespace ICM.GUILibrary
                         string val;
 
                         if (c is DevExpress.XtraEditors.BaseEdit)
-                            val = ((DevExpress.XtraEditors.BaseEdit)c).EditValue.ToString();
+                            val = Convert.ToString(((DevExpress.XtraEditors.BaseEdit)c).EditValue);
                         else if (c is System.Windows.Forms.CheckBox)
                             val = ((System.Windows.Forms.CheckBox)c).Checked.ToString();
                         else
