@@ -512,8 +512,10 @@ namespace ZalsaVel.Text
     /// <returns>Return a boolean value indicating if at least 1 special character was found</returns>
     public static bool ContainsAnySpecialCharacters(string text)
     {
-      // Unlike EscapeText, this does not build the static arrays itself, so they must already have
-      // been built by a constructor or an EscapeText call; before that they are null.
+      // Like EscapeText, this builds the static arrays itself when they have not been built yet.
+      if (String.IsNullOrEmpty(HTMLWriterBase.specialCharacterArray))
+        InitializingSpecialCharacters();
+
       return (text.IndexOfAny(specialCharacterArray.ToCharArray()) > -1) ||
               (text.IndexOfAny(specialLetterCharacterArray.ToCharArray()) > -1) ||
               (text.IndexOfAny(specialSymbolCharacterArray.ToCharArray()) > -1);
