@@ -268,8 +268,8 @@ namespace ICM.DataViewer
 				string shortDatePattern = Settings.Setting("General.CultureInfo.DateTimeFormat.ShortDatePattern", "");
 				string longTimePattern = Settings.Setting("General.CultureInfo.DateTimeFormat.LongTimePattern", "");
 
-				// The fixed pattern is used only when one of the settings comes back null.
-				if (longTimePattern != null && shortDatePattern != null)
+				// The fixed pattern is used only when one of the settings comes back null or empty.
+				if (!string.IsNullOrEmpty(longTimePattern) && !string.IsNullOrEmpty(shortDatePattern))
 				{
 					col.DisplayFormat.FormatString = shortDatePattern +  " " + longTimePattern;
 				} 
