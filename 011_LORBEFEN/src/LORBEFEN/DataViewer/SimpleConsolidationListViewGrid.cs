@@ -11,6 +11,7 @@ namespace ICM.DataViewer
 
         public SimpleConsolidationListViewGrid()
         {
+            InitializeComponent();
         }
 
         protected override void ProcessColumns()
