@@ -320,7 +320,7 @@ namespace ICM.Service.Services
                 if (!_freeDomains.Remove(worker))
                     _activeDomains.Remove(worker);
 
-                if (dict.Contains(worker))
+                if (dict == null || dict.Contains(worker))
                     domain = worker.Domain;
                 string name = "sub worker not found!";
                 if (domain != null)
@@ -339,8 +339,8 @@ namespace ICM.Service.Services
         {
             lock (_domainsLock)
             {
-                _activeDomains.Remove(workerInfo);
-                _freeDomains.Add(workerInfo);
+                if (_activeDomains.Remove(workerInfo))
+                    _freeDomains.Add(workerInfo);
             }
         }
     }
