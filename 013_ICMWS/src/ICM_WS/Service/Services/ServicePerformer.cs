@@ -726,8 +726,10 @@ namespace ICM_WS.Service.Services
                 proc.StartInfo.CreateNoWindow = true;
                 proc.StartInfo.UseShellExecute = false;
                 proc.StartInfo.RedirectStandardOutput = true;
+                var outputLines = new List<string>();
+                proc.OutputDataReceived += (s, e) => { if (e.Data != null) lock (outputLines) outputLines.Add(e.Data); };
                 proc.Start();
-                StreamReader a = proc.StandardOutput;
+                proc.BeginOutputReadLine();
                 bool hasExited = true;
                 // A timeout of -1 waits without limit. Any other value is in seconds, so 30
                 // becomes 30000 ms.
@@ -738,13 +740,14 @@ namespace ICM_WS.Service.Services
                 else
                 {
                     hasExited = proc.WaitForExit(timeout * 1000);
+                    if (hasExited)
+                        proc.WaitForExit();
                 }
-                // Output is read only after waiting, so every line written so far is returned.
-                string line = a.ReadLine();
-                while (line != null)
+                // Output is collected while waiting, so every line written so far is returned.
+                lock (outputLines)
                 {
-                    retVal.AddLine(line);
-                    line = a.ReadLine();
+                    foreach (string line in outputLines)
+                        retVal.AddLine(line);
                 }
                 if (hasExited)
                 {
