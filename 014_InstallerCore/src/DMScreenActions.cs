@@ -150,7 +150,7 @@ namespace InstallerCore
         {
             // Only these keys are written encrypted and get an ".Encrypted" suffix on their name;
             // empty values stay as plain text so they can be told apart.
-            List<string> encryptsField = new List<string>() { "txtSqlPassword", "txtAltPassword", "ESBPASS", "PASSWORD" };
+            List<string> encryptsField = new List<string>() { "txtSqlPassword", "txtAltPassword", "ESBPASS", "PASSWORD", "txtESBPassword", "txtDMPPassword", "txtETLPassword" };
 
             // construct the path file
             string installVarPath = ValuesSave["txtFolder"] + @"\GeneratedInputFile.csv";
