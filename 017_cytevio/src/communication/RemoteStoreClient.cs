@@ -76,8 +76,8 @@ namespace cytevio.communication {
         }
 
         public IR<IEnumerable<object>> List(string type, string linkId) {
-            // linkId is not sent, so the server lists by type only.
-            var request = factory.From(new {type}, false);
+            // linkId is sent with the type, so the server lists by both.
+            var request = factory.From(new {type, linkId}, false);
             var response = Send("List", request);
             var rv = response.Get<IEnumerable<IData>>("result");
             return rv.AsRV();
