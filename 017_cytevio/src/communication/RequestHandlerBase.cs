@@ -54,6 +54,9 @@ namespace cytevio.communication {
                 result = (rv.Value as IConfiguration)?.Root;
             } else {
                 result = factory.Create();
+                if (rv.HasValue) {
+                    result["result"] = rv.Value;
+                }
             }
             if (rv.HasMessages) {
                 var msgs = new List<Msg>();
