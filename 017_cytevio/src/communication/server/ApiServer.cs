@@ -132,7 +132,9 @@ namespace cytevio.communication.server
             }
             catch (Exception e)
             {
-                var err = "Server error:" + e.ToString();
+                // Only ProcessingException messages reach the client; any other exception is
+                // answered with a fixed text.
+                var err = "Server error:" + (e is ProcessingException ? e.Message : "An internal error occurred while processing the request");
                 var hrw = context.Response;
                 var encodedOutput = hrw.ContentEncoding.GetBytes(err);
                 hrw.StatusCode = 500;
