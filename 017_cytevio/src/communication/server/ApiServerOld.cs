@@ -100,9 +100,19 @@ namespace cytevio.communication.server {
 		/// </summary>
 		private void ListenerCallback(IAsyncResult result) 
 		{
-			var context = listener.EndGetContext(result);
+			var activeListener = (HttpListener)result.AsyncState;
+			HttpListenerContext context;
+			try {
+				context = activeListener.EndGetContext(result);
 
-			listener.BeginGetContext(ListenerCallback, listener);
+				if (activeListener.IsListening) {
+					activeListener.BeginGetContext(ListenerCallback, activeListener);
+				}
+			} catch (ObjectDisposedException) {
+				return;
+			} catch (HttpListenerException) {
+				return;
+			}
 
 			context.Response.ContentEncoding = context.Request.ContentEncoding;
 
