@@ -75,6 +75,10 @@ namespace cytevio.data.common
 						inQuotes = false;
 						continue;
 					}
+					else if (ch == '\\')
+					{
+						inEscape = true;
+					}
 					else
 					{
 						current.Append(ch);
