@@ -130,9 +130,10 @@ namespace cytevio.data.common
                         }
                         else if (typeof(Type).IsAssignableFrom(valType))
                         {
-                            // Type values nested as properties always get the short name, unlike a
+                            // Type values nested as properties follow the same naming rule as a
                             // Type written directly.
-                            writer.WriteValue(((Type)val).Name);
+                            var propType = (Type)val;
+                            writer.WriteValue(propType.FullName.StartsWith("System.") ? propType.Name : propType.AssemblyQualifiedName);
                         }
                         else
                         {
