@@ -169,7 +169,7 @@ namespace cytevio.data.common
 			{
 				// An existing newName entry is replaced, and the value keeps the index of the old
 				// key.
-				if (values.ContainsKey(newName))
+				if (values.ContainsKey(newName) && !StringComparer.OrdinalIgnoreCase.Equals(name, newName))
 					values.Remove(newName);
 				var i = values.IndexOfKey(name);
 				values.RemoveAt(i);
