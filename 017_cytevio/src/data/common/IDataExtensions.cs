@@ -346,9 +346,9 @@ namespace cytevio.data.common {
                 // A record passed in as the object is returned as is, and no copy is made.
                 if (obj is IData) { return (IData)obj; }
 
-                // The entry is stored before recursion, while retData is still null, so a
-                // back-reference met during the walk yields null.
-                processed[obj] = retData;
+                // The entry is stored before recursion, so a back-reference met during the walk
+                // yields the record being filled.
+                processed[obj] = data;
 
                 Type type = obj.GetType();
                 PropertyInfo[] pis = type.GetProperties();
@@ -401,10 +401,19 @@ namespace cytevio.data.common {
                     return;
                 }
 
+                // Sequences of simple values are copied into a plain list and not turned into
+                // child records.
+                List<object> values = ((System.Collections.IEnumerable)val).Cast<object>().ToList();
+                if (values.Any(x => x != null) &&
+                    values.All(x => x == null || DiscoveryHelper.IsSimpleType(x))) {
+                    data[name] = values;
+                    return;
+                }
+
                 // Each other item becomes its own child record in the list data.List returns for
                 // this name.
                 IList<IData> newList = data.List(name);
-                foreach (var inVal in val as System.Collections.IEnumerable) {
+                foreach (var inVal in values) {
                     IData newItem = InternalAssign(
                         data.CreateData(), inVal,
                         processed, skipPropExceptions);
