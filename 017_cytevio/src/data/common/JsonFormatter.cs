@@ -94,11 +94,17 @@ namespace cytevio.data.common
                         // A new converter per call gives each document its own id table.
                         var dataConverterDeserialize = new ConfigDataConverterDeserialize(factory);
                         this.serializerDeserialize.Converters.Add(dataConverterDeserialize);
-                        // If this throws, the converter is not removed and stays on the shared
-                        // serializer.
-                        var res = this.serializerDeserialize.Deserialize(jsonReader, type);
-                        this.serializerDeserialize.Converters.Remove(dataConverterDeserialize);
-                        return res;
+                        // The converter is removed even if this throws, so it never stays on the
+                        // shared serializer.
+                        try
+                        {
+                            var res = this.serializerDeserialize.Deserialize(jsonReader, type);
+                            return res;
+                        }
+                        finally
+                        {
+                            this.serializerDeserialize.Converters.Remove(dataConverterDeserialize);
+                        }
                     }
                 }
             }
@@ -159,8 +165,14 @@ namespace cytevio.data.common
                         }
                         // A fresh converter per call keeps ids starting at 1 for each document.
                         serializer.Converters.Add(dc);
-                        serializer.Serialize((JsonWriter)(jsonWriter), configuration);
-                        serializer.Converters.Remove(dc);
+                        try
+                        {
+                            serializer.Serialize((JsonWriter)(jsonWriter), configuration);
+                        }
+                        finally
+                        {
+                            serializer.Converters.Remove(dc);
+                        }
                         jsonWriter.Flush();
                         stringWriter.Flush();
                     }
