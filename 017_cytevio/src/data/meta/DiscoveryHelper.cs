@@ -140,13 +140,19 @@ namespace cytevio.data.meta
 						{
 							if (ga == typeof(List<>))
 							{
-								subDefs = DiscoverMetaInternal(pt.GetGenericArguments()[0], filter, discovered, true);
+								var et = pt.GetGenericArguments()[0];
+								subDefs = et.IsSimpleType()
+									? new List<FieldDef> {new FieldDef("__parentId", typeof(string)), new FieldDef("#item", et)}
+									: DiscoverMetaInternal(et, filter, discovered, true);
 							}
 						}
 					}
 					else if (pt.IsArray)
 					{
-						subDefs = DiscoverMetaInternal(pt.GetElementType(), filter, discovered, true);
+						var et = pt.GetElementType();
+						subDefs = et.IsSimpleType()
+							? new List<FieldDef> {new FieldDef("__parentId", typeof(string)), new FieldDef("#item", et)}
+							: DiscoverMetaInternal(et, filter, discovered, true);
 					}
 					// Non-list generic enumerables such as dictionaries or HashSet, and other
 					// enumerables, end here and throw.
@@ -158,7 +164,10 @@ namespace cytevio.data.meta
 				}
 				else
 				{
+					if (pt == type || discovered.ContainsKey(pt)) continue;
+					discovered[pt] = null;
 					var fdefs = DiscoverMetaInternal(pt,filter, discovered, false,fn );
+					discovered.Remove(pt);
 					defs.AddRange(fdefs);
 				}
 			}
