@@ -131,7 +131,8 @@ namespace cytevio.util.common
                                 return Convert.ToBase64String((byte[])x);
                             }
                             // Numbers use the current culture, which must match the reading side.
-                            return x.ToString();
+                            var num = x.ToString();
+                            return num.Contains(Separator) ? lit + num + lit : num;
                         }));
 
                         // AppendLine uses Environment.NewLine.
