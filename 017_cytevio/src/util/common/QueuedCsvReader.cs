@@ -26,20 +26,24 @@ namespace cytevio.util.common
         /// <summary>
         /// A transformer is required here. The protected constructor leaves it null.
         /// </summary>
-        public QueuedCsvReader(string fileName, char delim, ITransformer transformer) : this(fileName, delim)
+        public QueuedCsvReader(string fileName, char delim, ITransformer transformer) : this(fileName, delim, transformer, true)
         {
-            if (transformer == null)
-            {
-                throw new ArgumentNullException(nameof(transformer));
-            }
-            this.transformer = transformer;
         }
 
         private readonly byte sep;
         private readonly Encoding enc;
 
-        protected QueuedCsvReader(string fileName, char delim)
+        protected QueuedCsvReader(string fileName, char delim) : this(fileName, delim, null, false)
         {
+        }
+
+        private QueuedCsvReader(string fileName, char delim, ITransformer transformer, bool requireTransformer)
+        {
+            if (requireTransformer && transformer == null)
+            {
+                throw new ArgumentNullException(nameof(transformer));
+            }
+            this.transformer = transformer;
             string[] fields;
             using (FileStream stream = File.OpenRead(fileName))
             {
