@@ -15,6 +15,7 @@ namespace cytevio.util.common
     public class QueuedDataReader : QueuedReaderBase, IDataReader, IDataRecord
     {
         private readonly IDataReader baseReader;
+        private Exception loaderError;
 
         /// <summary>
         /// baseReader is read on another thread, so the caller must not use it after this.
@@ -34,8 +35,9 @@ namespace cytevio.util.common
             {
                 fieldTypes[i] = baseReader.GetFieldType(i);
                 names[i] = baseReader.GetName(i);
-                // The ordinal comes from the base reader; a duplicate name throws.
-                ordinals.Add(names[i], baseReader.GetOrdinal(names[i]));
+                // The ordinal comes from the base reader; a duplicate name keeps the first ordinal.
+                if (!ordinals.ContainsKey(names[i]))
+                    ordinals.Add(names[i], baseReader.GetOrdinal(names[i]));
             }
 
             // this needs to be done last to allow the fields types to be set
@@ -44,15 +46,34 @@ namespace cytevio.util.common
 
         private void Loader()
         {
-            while (baseReader.Read())
+            try
             {
-                Throtte();
-                // A new array per row is needed because queued rows are read later.
-                object[] row = new object[columnCount];
-                baseReader.GetValues(row);
-                rowQueue.Enqueue(row);
+                while (baseReader.Read())
+                {
+                    Throtte();
+                    // A new array per row is needed because queued rows are read later.
+                    object[] row = new object[columnCount];
+                    baseReader.GetValues(row);
+                    rowQueue.Enqueue(row);
+                }
             }
-            Terminate();
+            catch (Exception e)
+            {
+                // The consumer receives the rows queued before the base reader failed, then this
+                // error from Read.
+                loaderError = e;
+            }
+            finally
+            {
+                Terminate();
+            }
+        }
+
+        public new bool Read()
+        {
+            if (base.Read()) return true;
+            if (loaderError != null) throw new DataException("Reading the base reader failed", loaderError);
+            return false;
         }
 
         public override DataTable GetSchemaTable()
