@@ -48,7 +48,7 @@ namespace cytevio.util.common
         {
             try
             {
-                while (baseReader.Read())
+                while (!disposed && baseReader.Read())
                 {
                     Throtte();
                     // A new array per row is needed because queued rows are read later.
@@ -74,6 +74,16 @@ namespace cytevio.util.common
             if (base.Read()) return true;
             if (loaderError != null) throw new DataException("Reading the base reader failed", loaderError);
             return false;
+        }
+
+        /// <summary>
+        /// Stops the loader, then disposes the base reader.
+        /// </summary>
+        public override void Dispose()
+        {
+            base.Dispose();
+            loaderThread.Join();
+            baseReader.Dispose();
         }
 
         public override DataTable GetSchemaTable()

@@ -32,6 +32,7 @@ namespace cytevio.util.common
         private long queueFullCounter;
         private long queueWaitDropCounter;
         private long queueEmptyCounter;
+        protected volatile bool disposed;
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         protected void Throtte()
@@ -45,12 +46,16 @@ namespace cytevio.util.common
                 if (rowQueue.Count > maxQueueSize)
                 {
                     queueFullCounter++;
-                    // Waits with 2 ms sleeps until the consumer drains the queue.
-                    while (rowQueue.Count > resumeLimt)
+                    // Waits with 2 ms sleeps until the consumer drains the queue or the reader is disposed.
+                    while (rowQueue.Count > resumeLimt && !disposed)
                     {
                         Thread.Sleep(2);
                         queueWaitDropCounter++;
                     }
+                }
+                if (disposed)
+                {
+                    while (rowQueue.TryDequeue(out _)) { }
                 }
                 checkCounter = 0;
             }
@@ -103,9 +108,10 @@ namespace cytevio.util.common
             get { throw new NotImplementedException("6"); }
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
-
+            disposed = true;
+            while (rowQueue.TryDequeue(out _)) { }
         }
 
         public int FieldCount => columnCount;
