@@ -70,8 +70,8 @@ namespace cytevio.util.common
         {
             foreach (string key in values.Keys)
             {
-                // A null value throws here.
-                string sVal = values[key].ToString();
+                // A null value fills as an empty string.
+                string sVal = values[key]?.ToString() ?? string.Empty;
 
                 // Values are escaped, but keys and the template text are not.
                 switch(escapeType)
