@@ -121,8 +121,9 @@ namespace cytevio.data.common
 
 		public IData Rename(string name, string newName)
 		{
-			values[newName] = values[name];
+			var val = values[name];
 			values.Remove(name);
+			values[newName] = val;
 			return this;
 		}
 		public IData CreateData()
@@ -268,7 +269,7 @@ namespace cytevio.data.common
 			int inputVersion;
 			input.Meta.GetMeta(out type, out inputId, out inputVersion);
 
-			var result = Create(type, inputVersion, id ?? inputId);
+			var result = Create(type, version, id ?? inputId);
 			IData meta = result.Meta; //No clone
 			// Only the data is copied. The meta comes fresh from Create.
 			result.Data = CloneData(input.Data);
