@@ -310,6 +310,8 @@ namespace cytevio.data.common
 				&& !val.GetType().IsPrimitive
 				&& !(val is string)
 				&& !val.GetType().IsEnum
+				&& !(val is DateTime) && !(val is DateTimeOffset)
+				&& !(val is decimal) && !(val is Guid)
 				) data[name] = Assign(data.CreateData(), val);
 				else data[name] = val;
 			}
