@@ -239,7 +239,7 @@ namespace cytevio.db {
 
             return WithConnectionNonClosed(con =>
                 new SqlCommand(GetQuery(query), con, transaction)
-                    .ExecuteReader(CommandBehavior.CloseConnection).AsRV<IDataReader>()
+                    .ExecuteReader(transactionConnection != null ? CommandBehavior.Default : CommandBehavior.CloseConnection).AsRV<IDataReader>()
 
              ).TraceError(tracer, SqlTracePoints.QXSQL_OPENREADER_FAIL);
         }
@@ -256,7 +256,7 @@ namespace cytevio.db {
                 var queryStr = GetQuery(query);
 
                 return
-                    Helper.Using(() => new SqlCommand(queryStr, con, transaction).ExecuteReader(CommandBehavior.SingleRow), reader => {
+                    Helper.Using(() => new SqlCommand(queryStr, con, transaction).ExecuteReader(), reader => {
 
                         IData res = factory.CreateData();
                         var read = reader.Read();
@@ -455,7 +455,7 @@ namespace cytevio.db {
 
                 foreach (var s in schemas) 
                 foreach (var dSet in s.List("datasets")) 
-                using(var columnReader = this.OpenReader(factory.CreateData().Set("query", string.Format("use [{0}] select c.name, t.name from syscolumns c join sysobjects o on c.id = o.id join systypes t  on t.xtype = c.xtype where o.name = '{1}'", QuoteName(ds.Str("name")), dSet.Str("name").Replace("'", "''")))).Value)
+                using(var columnReader = this.OpenReader(factory.CreateData().Set("query", string.Format("use [{0}] select c.name, t.name from syscolumns c join sysobjects o on c.id = o.id join systypes t  on t.xusertype = c.xusertype where o.name = '{1}'", QuoteName(ds.Str("name")), dSet.Str("name").Replace("'", "''")))).Value)
                     while (columnReader.Read())
                         dSet.List("dataItems").Add(factory.From(new {
                             name = columnReader.GetString(0),
@@ -697,13 +697,18 @@ namespace cytevio.db {
             return
             WithConnection(con => {
 
-                if(truncate)
-                    Execute(string.Format("truncate table [{0}]", QuoteName(table)));
+                if(truncate) {
+                    var truncRes = Execute(string.Format("truncate table [{0}]", QuoteName(table)));
+                    if (truncRes.Failure)
+                        return truncRes;
+                }
 
                 var res = 0;
                 using (var bc = new SqlBulkCopy(con, SqlBulkCopyOptions.TableLock, transaction)) {
                     bc.DestinationTableName = table;
                     bc.BatchSize = batchSize;
+                    bc.NotifyAfter = 1;
+                    bc.SqlRowsCopied += (s, e) => res = (int)e.RowsCopied;
 
                     for (int i = 0; i < reader.FieldCount; i++)
                         bc.ColumnMappings.Add(reader.GetName(i), reader.GetName(i));
@@ -906,8 +911,10 @@ namespace cytevio.db {
 
                         foreach (var nestedVal in rowData.List(subCtxKey)) {
                             nestedVal["__parentId"] = id;
-                            this.Insert(subCtxVal, nestedVal);
+                            var subRes = this.Insert(subCtxVal, nestedVal);
                             nestedVal.Remove("__parentId");
+                            if (subRes.Failure)
+                                return subRes;
                         }
                     }
                 }
