@@ -26,7 +26,6 @@ namespace cytevio.store.query {
             // This goes through the Source setter, so the field is linked to the new source's
             // field list.
             Source = source;
-            Source.Fields.Add(this);
             query.Fields.Add(this);
         }
         //=============================================================================
