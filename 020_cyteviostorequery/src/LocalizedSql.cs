@@ -263,7 +263,7 @@ namespace cytevio.store.query
                 case BoolOperator.Or:
                     return "OR";
                 case BoolOperator.OrNot:
-                    return "NOT OR";
+                    return "OR NOT";
                 case BoolOperator.Xor:
                     return "XOR";
                 case BoolOperator.XorNot:
