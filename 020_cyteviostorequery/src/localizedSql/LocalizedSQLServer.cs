@@ -58,7 +58,7 @@ namespace cytevio.store.query.localizedSql
         {
             if (!string.IsNullOrEmpty(table.Owner))
                 result = base.PrefixTable(table, result);
-            else
+            else if (!string.IsNullOrEmpty(_databaseName))
                 result = "." + result;
             if (!string.IsNullOrEmpty(_databaseName))
                 return ObjectStartToken + _databaseName + ObjectEndToken + "." + result;
