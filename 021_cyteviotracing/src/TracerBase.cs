@@ -135,7 +135,7 @@ namespace cytevio.tracing
                             throw new ApplicationException("Combination of BlockID/ID must be unique");
                         allTpCodes.Add(item.TPCode);
 
-                        if (traceDisabled.Contains(item.TPCode) || traceDisabledNames.Contains(item.Key))
+                        if (!traceEnabled || traceDisabled.Contains(item.TPCode) || traceDisabledNames.Contains(item.Key))
                             item.Enabled = false;
 
                         // Indexer assignment, so no duplicate key error here; uniqueness is
