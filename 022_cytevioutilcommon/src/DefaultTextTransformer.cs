@@ -18,7 +18,7 @@ namespace cytevio.util.common {
 			}
 
 			// Types not listed fall through and return the raw text unchanged.
-			switch ( type.FullName )
+			switch ( type?.FullName )
 			{
 				case "System.Byte[]":
 					retval = Convert.FromBase64String( s );
@@ -45,13 +45,13 @@ namespace cytevio.util.common {
 					retval = ulong.Parse( s );
 					break;
 				case "System.Decimal":
-					retval = decimal.Parse( s );
+					retval = decimal.Parse( s, CultureInfo.InvariantCulture );
 					break;
 				case "System.Double":
-					retval = double.Parse( s );
+					retval = double.Parse( s, CultureInfo.InvariantCulture );
 					break;
 				case "System.Single":
-					retval = float.Parse( s );
+					retval = float.Parse( s, CultureInfo.InvariantCulture );
 					break;
 				case "System.DateTime":
 					// Accepts the writer's "yyyy.MM.dd HH:mm:ss.fff" form plus date-only,
