@@ -22,20 +22,29 @@ namespace cytevio.util.common {
 		readonly byte sep;
 		readonly Encoding enc;
 
-		public QueuedCsvReader( string fileName, char delim, ITransformer transformer ) : this( fileName, delim )
+		public QueuedCsvReader( string fileName, char delim, ITransformer transformer ) : this( RequireTransformer( transformer ), fileName, delim )
+		{
+		}
+
+		private static ITransformer RequireTransformer( ITransformer transformer )
 		{
 			if ( transformer == null )
 				throw new ArgumentNullException("transformer");
 
-			this.transformer = transformer;
+			return transformer;
 		}
 
 		/// <summary>
 		/// The first line seen by NewLine is the header, so it is skipped once.
 		/// </summary>
 		bool skip = true;
-		protected QueuedCsvReader(string fileName, char delim)
+		protected QueuedCsvReader(string fileName, char delim) : this( (ITransformer) null, fileName, delim )
 		{
+		}
+
+		private QueuedCsvReader(ITransformer transformer, string fileName, char delim)
+		{
+			this.transformer = transformer;
 			string[] x;
 
 			using (var infs = File.OpenRead(fileName))
