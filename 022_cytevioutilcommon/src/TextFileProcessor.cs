@@ -351,6 +351,8 @@ namespace cytevio.util.common {
 							}
 
 							pos = lp;
+							if (pos == 0)
+								throw new ApplicationException("BatchSize/WorkerCount too small!");
 							sizes.Add(pos - start);
 					}
 				}
