@@ -60,8 +60,8 @@ namespace cytevio.util.common {
 		{
 			foreach (var key in values.Keys)
 			{
-				// A null value throws here.
-				var s = values[key].ToString();
+				// A null value is filled in as an empty string.
+				var s = values[key]?.ToString() ?? string.Empty;
 				switch (escapeType)
 				{
 					case EscapeType.None:
