@@ -203,9 +203,16 @@ namespace SYVIVO.GenericWS
 
             bool legacy = !wsdl.StartsWith("!");
             Exception legacyException = null;
+            var savedEndpoints = Invocation.Endpoints;
+            var savedCurrentEndpoint = Invocation.CurrentEndpoint;
             if (legacy)
             {
                 var result = GetAssemblyLeg(assemblyName, wsdl, assemblyPath, endpointsFilePath, typesFilePath, out legacyException);
+                if (overrideWsdl != null)
+                {
+                    Invocation.Endpoints = savedEndpoints;
+                    Invocation.CurrentEndpoint = savedCurrentEndpoint;
+                }
                 if (legacyException == null && result != null)
                 {
                     if (overrideWsdl == null)
@@ -232,6 +239,14 @@ namespace SYVIVO.GenericWS
             {
                 if (legacyException != null) throw legacyException;
                 throw;
+            }
+            finally
+            {
+                if (overrideWsdl != null)
+                {
+                    Invocation.Endpoints = savedEndpoints;
+                    Invocation.CurrentEndpoint = savedCurrentEndpoint;
+                }
             }
         }
 
@@ -479,7 +494,8 @@ namespace SYVIVO.GenericWS
                 }
 
                 var s = new CodeMethodInvokeExpression(new CodeThisReferenceExpression(), @"OnNewRequest",
-                    new CodePrimitiveExpression(method.Name), new CodeTypeOfExpression(method.ReturnType), argVar);
+                    new CodePrimitiveExpression(method.Name), new CodeTypeOfExpression(method.ReturnType),
+                    method.Parameters.Count > 0 ? (CodeExpression)argVar : new CodeObjectCreateExpression(typeof(Dictionary<string, object>)));
                 if (method2.ReturnType.BaseType != "System.Void")
                 {
                     if (method2.ReturnType.BaseType == "System.String" || method2.ReturnType.ArrayRank != 0)
@@ -970,8 +986,12 @@ namespace SYVIVO.GenericWS
             else
             {
                 var simpleList = GetItemInfos(type, false);
-                var complexList = GetItemInfos(type, true);
+                int seen;
+                types.TryGetValue(type, out seen);
+                var complexList = seen > 0 ? null : GetItemInfos(type, true);
+                types[type] = seen + 1;
                 CreateMappings(result, simpleList, complexList, types);
+                types[type] = seen;
             }
 
             return result;
@@ -1041,7 +1061,7 @@ namespace SYVIVO.GenericWS
                     var fctAttr = method.GetCustomAttributes<FaultContractAttribute>(true);
                     foreach (var attr in fctAttr)
                     {
-                        return attr.DetailType.Assembly.GetType(attr.Name);
+                        return attr.DetailType;
                     }
                 }
             }
