@@ -211,6 +211,8 @@ namespace SYVIVO.GenericWS
                                     break;
                                 }
                             }
+                            if (xmlDoc.DocumentElement == null)
+                                throw;
                         }
 
                     item = xmlDoc;
@@ -335,7 +337,7 @@ namespace SYVIVO.GenericWS
                                 row[att.Name] = att.Value;
                             }
 
-                            foreach (XmlElement child in element.ChildNodes)
+                            foreach (XmlElement child in element.ChildNodes.OfType<XmlElement>())
                             {
                                 if (!string.IsNullOrEmpty(child.InnerText))
                                 {
