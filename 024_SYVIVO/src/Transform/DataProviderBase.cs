@@ -70,16 +70,17 @@ namespace SYVIVO.Transform
     public  bool          IsDBNull                    ( int                                                               i       ) => values[i] == null || values[i] is DBNull;
     /// <summary>
     /// With a null buffer, the call returns the full length, as the IDataReader convention expects.
-    /// Otherwise it returns the bytes left after the copied span. For example, length 10, offset 2
-    /// and 5 copied gives 3.
+    /// Otherwise it copies at most length bytes from what remains and returns the number copied.
     /// </summary>
     public  long          GetBytes                    ( int i, long fieldOffset, byte[]  buffer, int bufferoffset, int length     )
     {
       var o = (byte[])values[i];
       if ( buffer == null )
         return o.Length;
-      Array.Copy(o, fieldOffset, buffer, bufferoffset, length);
-      return (o.Length - fieldOffset - length);
+      var count = Math.Max(0, Math.Min(length, o.Length - fieldOffset));
+      if ( count > 0 )
+        Array.Copy(o, fieldOffset, buffer, bufferoffset, count);
+      return count;
     }
     public  long          GetChars                    ( int i, long fieldoffset, char[]  buffer, int bufferoffset, int length     )
     {
