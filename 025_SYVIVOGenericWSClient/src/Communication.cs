@@ -79,9 +79,11 @@ namespace SYVIVO.GenericWS.Client
       if (string.IsNullOrEmpty(name))
         return;
       var res = Client.Send<SYVIVO.Model.Operations.LoadInvocationResponse>(new SYVIVO.Model.Operations.LoadInvocationRequest() { SessionID = SessionID, InvocationName = name });
+      ProcessMsg(res);
+      if (res.Invocation == null)
+        return;
       // LoadedName keeps the name as it was loaded, so SaveInvocation can detect a rename.
       LoadedName = res.Invocation.Name;
-      ProcessMsg(res);
       this.Invocation = res.Invocation;
       OnNewInvocation(this.Invocation);
     }
