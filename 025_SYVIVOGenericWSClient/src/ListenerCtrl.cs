@@ -94,6 +94,20 @@ namespace SYVIVO.GenericWS.Client {
       } else {
         txtWSDL.Visible = true;
         chkWsdlEndpoint.Visible = true;
+        btnCopyWsdl.Visible = true;
+        chkAuthentication.Visible = true;
+        chkStructReponse.Visible = true;
+        if (corrected) {
+          int correction = 24;
+          chkAllowTrigger.Top += correction;
+          chkWaitForSignal.Top += correction;
+          lblTimeout.Top += correction;
+          txtTimeout.Top += correction;
+          lblLogFile.Top += correction;
+          txtFileFormat.Top += correction;
+          chkLogListenMessages.Top += correction;
+          corrected = false;
+        }
         txtWSDL.Enabled = chkWsdlEndpoint.Checked;
       }
       lblTimeout.Enabled = chkWaitForSignal.Checked;
