@@ -632,6 +632,10 @@ namespace SYVIVO.GenericWS.Client
                     {
                         setting.Parameter = item.ParameterName;
                     }
+                    if (currentInvocation.CurlSettings == null)
+                    {
+                        currentInvocation.CurlSettings = new List<CurlSetting>();
+                    }
                     currentInvocation.CurlSettings.Add(setting);
                 }
             }
