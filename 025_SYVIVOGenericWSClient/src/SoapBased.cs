@@ -218,7 +218,7 @@ namespace SYVIVO.GenericWS.Client
         private void cboDatabase_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!openState) return;
-            if (cboDatabase.DataSource == null) return;
+            if (_webServices.Invocation == null) return;
             _webServices.Invocation.DBName = cboDatabase.SelectedItem as string;
             _webServices.SaveInvocation();
             CheckControls();
