@@ -78,9 +78,9 @@ namespace SYVIVO.Model
         public View GetType(View view, bool refetch = false, bool getFromServer = false)
         {
             View rootView = view.Root;
-            // The type definition is fetched from the cache when present, keyed by the root
-            // layout's first name.
-            View typesView = GetObject("SYSType", rootView.Layout.GetName(0), false, false);
+            // The type definition is fetched from the cache when present and getFromServer is not
+            // set, keyed by the root layout's first name.
+            View typesView = GetObject("SYSType", rootView.Layout.GetName(0), refetch, getFromServer);
             if (ReferenceEquals(rootView, view))
             {
                 return typesView.V["Fields"];
