@@ -15,7 +15,7 @@ namespace SYVIVO.Model.Shared
         private string _conditionText;
 
         /// <summary>
-        /// A plain Dictionary with no locking, shared by every caller. A null text throws on
+        /// A plain Dictionary guarded by a lock, shared by every caller. A null text throws on
         /// lookup.
         /// </summary>
         private static Dictionary<string, LinkConditions> _conditions = new Dictionary<string, LinkConditions>();
@@ -76,10 +76,13 @@ namespace SYVIVO.Model.Shared
         private static LinkConditions GetLinkCondition(string conditions)
         {
             LinkConditions condition;
-            if (!_conditions.TryGetValue(conditions, out condition))
+            lock (_conditions)
             {
-                condition = new LinkConditions(conditions);
-                _conditions.Add(conditions, condition);
+                if (!_conditions.TryGetValue(conditions, out condition))
+                {
+                    condition = new LinkConditions(conditions);
+                    _conditions.Add(conditions, condition);
+                }
             }
             return condition;
         }
