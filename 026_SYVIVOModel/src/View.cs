@@ -172,6 +172,13 @@ namespace SYVIVO.Model
 
         private static View InternalFindParentView(View parent, View view)
         {
+            return InternalFindParentView(parent, view, new HashSet<View>());
+        }
+
+        private static View InternalFindParentView(View parent, View view, HashSet<View> visited)
+        {
+            if (!visited.Add(parent))
+                return null;
             // Direct children are checked before any deeper search. The result is null when view
             // is the root or is not reachable from it.
             foreach (View v in parent._subViews.Values)
@@ -184,7 +191,7 @@ namespace SYVIVO.Model
 
             foreach (View v in parent._subViews.Values)
             {
-                View found = InternalFindParentView(v, view);
+                View found = InternalFindParentView(v, view, visited);
                 if (found != null)
                     return found;
             }
@@ -331,9 +338,8 @@ namespace SYVIVO.Model
                 }
             }
 
-            // The two raise paths fill the event differently. The indexer setter passes the key
-            // string, while StringDictionary.Add passes the View itself, so a View item is
-            // resolved to its "Name". Reset carries no items and leaves both names null.
+            // The indexer setter and StringDictionary.Add both pass the key string; a View item,
+            // if one arrives, is resolved to its "Name". Reset carries no items and leaves both names null.
             string oldName = (e.OldItems == null) ? null : e.OldItems[0] as string;
             string newName = (e.NewItems != null) ?
                 (e.NewItems[0] as string ?? (e.NewItems[0] is View ? (e.NewItems[0] as View)["Name"] as string : null))
@@ -525,7 +531,7 @@ namespace SYVIVO.Model
                 if (p is T)
                     return (T)p;
 
-                if (typeof(T) == typeof(Guid))
+                if (typeof(T) == typeof(Guid) && p != null)
                 {
                     return (T)(object)Guid.Parse(p.ToString());
                 }
@@ -705,8 +711,8 @@ namespace SYVIVO.Model
             if (value == null)
                 throw new Exception("Cannot add a null value");
             base.Add(key, value);
-            // Unlike the indexer, this passes the View as the changed item.
-            this.OnCollectionChanged(NotifyCollectionChangedAction.Add, value);
+            // Like the indexer, this passes the key as the changed item.
+            this.OnCollectionChanged(NotifyCollectionChangedAction.Add, key);
             this.OnPropertyChanged(key);
         }
 
