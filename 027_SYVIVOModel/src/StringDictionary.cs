@@ -6,7 +6,7 @@ using System.ComponentModel;
 namespace SYVIVO.Model {
     /// <summary>
     /// Child-View dictionary used as View.V. Every change raises collection and property events.
-    /// Events carry the key, except Add, which carries the View.
+    /// Events carry the key.
     /// </summary>
     public class StringDictionary<TValue> : Dictionary<string, TValue>, INotifyCollectionChanged, INotifyPropertyChanged where TValue : View {
         /// <summary>
@@ -51,7 +51,7 @@ namespace SYVIVO.Model {
         public new void Add(string key, TValue value) {
             if (value == null) { throw new Exception("Cannot add a null value"); }
             base.Add(key, value);
-            OnCollectionChanged(NotifyCollectionChangedAction.Add, value);
+            OnCollectionChanged(NotifyCollectionChangedAction.Add, key);
             OnPropertyChanged(key);
         }
 
