@@ -188,11 +188,15 @@ namespace SYVIVO.Model {
         /// are checked before descending.
         /// </summary>
         private static View InternalFindParentView(View parent, View view) {
+            return InternalFindParentView(parent, view, new HashSet<View>());
+        }
+        private static View InternalFindParentView(View parent, View view, HashSet<View> visited) {
+            if (!visited.Add(parent)) { return null; }
             foreach (var v in parent._subViews.Values) {
                 if (v == view) { return parent; }
             }
             foreach (var v in parent._subViews.Values) {
-                var foundParent = InternalFindParentView(v, view);
+                var foundParent = InternalFindParentView(v, view, visited);
                 if (foundParent != null) { return foundParent; }
             }
             return null;
@@ -498,7 +502,7 @@ namespace SYVIVO.Model {
                 if (ret is T) {
                     return (T)ret;
                 }
-                if (typeof(T) == typeof(Guid)) {
+                if (typeof(T) == typeof(Guid) && ret != null) {
                     //Cast to Guid fails in sl
                     return (T)(object)Guid.Parse(ret.ToString());
                 } else {
