@@ -31,6 +31,7 @@ namespace ViewClassGenerator
             StringBuilder builder = new StringBuilder();
             IndentVal = 0;
 
+            builder.Append("using System.Collections.Generic;\r\n\r\n");
             builder.Append("namespace SYVIVO.Gen.Model.Types\r\n");
             builder.Append("{\r\n");
             IndentVal++;
@@ -85,10 +86,18 @@ namespace ViewClassGenerator
                     if (field.Get<bool>("IsArray")) childType = string.Format("List<{0}>", childType);
                     builder.AppendFormat("{0}{1} {2} {{ get; set; }}\r\n", Indent, childType, field["Name"]);
                 }
-                else builder.AppendFormat("{0}{1} {2} {{ get; set; }}\r\n", Indent, ft.FullName, field["Name"]);
+                else builder.AppendFormat("{0}{1} {2} {{ get; set; }}\r\n", Indent, TypeName(ft), field["Name"]);
             }
             IndentVal--;
             builder.AppendFormat("{0}}}\r\n", Indent);
+        }
+
+        private static string TypeName(System.Type t)
+        {
+            if (!t.IsGenericType) return t.FullName.Replace('+', '.');
+            string name = t.GetGenericTypeDefinition().FullName.Replace('+', '.');
+            name = name.Substring(0, name.IndexOf('`'));
+            return string.Format("{0}<{1}>", name, string.Join(", ", t.GetGenericArguments().Select(TypeName).ToArray()));
         }
 
         private void GenerateInterfaces(View type, StringBuilder builder)
