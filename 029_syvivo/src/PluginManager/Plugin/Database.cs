@@ -128,7 +128,7 @@ namespace SYVIVO.PluginManager.Plugin
                 con.Open();
 
                 SqlCommand cmd = new SqlCommand("select OBJECT_ID(@tableName, 'U')", con);
-                cmd.Parameters.AddWithValue("@tableName", TableName);
+                cmd.Parameters.AddWithValue("@tableName", string.Format("[{0}].[{1}]", Owner, TableName));
                 var result = cmd.ExecuteScalar();
                 bool exists = !(result is DBNull);
 
