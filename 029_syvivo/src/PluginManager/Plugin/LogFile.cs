@@ -40,10 +40,10 @@ namespace SYVIVO.PluginManager.Plugin
 
                 if (settings.TryGetValue("outputfile", out OutputFile))
                 {
-                    // Creates the output folder if needed; a bare file name gives an empty folder
-                    // and CreateDirectory throws.
+                    // Creates the output folder if needed; a bare file name gives an empty folder,
+                    // which is left to the current directory.
                     var outputFolder = Path.GetDirectoryName(OutputFile);
-                    if (!Directory.Exists(outputFolder))
+                    if (!string.IsNullOrEmpty(outputFolder) && !Directory.Exists(outputFolder))
                         Directory.CreateDirectory(outputFolder);
 
                     if (CheckRebuild())
