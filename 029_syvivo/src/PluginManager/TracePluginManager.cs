@@ -56,17 +56,17 @@ namespace SYVIVO.PluginManager
                     // on Mono: new data is also looked for once a second
                     serverHandle.WaitOne(TimeSpan.FromSeconds(1));
                     string c = "";
-                    try
+                    foreach (var plugin in pluginDict.Values.ToList())
                     {
-                        foreach (var plugin in pluginDict.Values.ToList())
+                        try
                         {
                             c = plugin.ConfigFolder;
                             plugin.NewData();
                         }
-                    }
-                    catch (Exception ex)
-                    {
-                        LogInternal.Error(c, ex, "NewData", -1, -1);
+                        catch (Exception ex)
+                        {
+                            LogInternal.Error(c, ex, "NewData", -1, -1);
+                        }
                     }
                 }
             })
@@ -282,7 +282,8 @@ namespace SYVIVO.PluginManager
         {
             lock (lockTimer)
             {
-                tmrConfigChanged.Dispose();
+                if (tmrConfigChanged != null)
+                    tmrConfigChanged.Dispose();
                 tmrConfigChanged = null;
             }
             lock (lockConfigCheck)
