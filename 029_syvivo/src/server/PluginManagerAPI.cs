@@ -540,7 +540,7 @@ namespace syvivo.server
                                 Thread.Sleep(100);
                                 cnt++;
                             }
-                            while (Directory.Exists(pluginFile) && cnt < 50);
+                            while (Directory.Exists(Path.GetDirectoryName(pluginFile)) && cnt < 50);
 
                             if (cnt == 50)
                             {
