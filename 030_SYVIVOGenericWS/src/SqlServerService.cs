@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Text;
 using System.Xml;
+using System.Globalization;
 
 namespace SYVIVO.GenericWS
 {
@@ -38,7 +39,7 @@ namespace SYVIVO.GenericWS
       }
       else if (value is double || value is float)
       {
-        return String.Format("'{0}'", value.ToString().Replace("'", "''"));
+        return String.Format("'{0}'", Convert.ToString(value, CultureInfo.InvariantCulture).Replace("'", "''"));
       }
       else if (value is Enum)
       {
@@ -198,7 +199,8 @@ namespace SYVIVO.GenericWS
         {
           if (reader.Read())
           {
-            result.TimeStamp = reader.GetDateTime(0);
+            if (!reader.IsDBNull(0))
+              result.TimeStamp = reader.GetDateTime(0);
             result.Sequence = reader.GetInt32(1);
           }
         }
