@@ -134,6 +134,8 @@ namespace SYVIVO.GenericWS
                                     break;
                                 }
                             }
+                            if (doc.DocumentElement == null)
+                                throw;
                         }
                         data = doc;
                     }
@@ -247,7 +249,7 @@ namespace SYVIVO.GenericWS
                                 fields.Add(attr.Name);
                                 row[attr.Name] = attr.Value;
                             }
-                            foreach (XmlElement child in node.ChildNodes)
+                            foreach (XmlElement child in node.ChildNodes.OfType<XmlElement>())
                             {
                                 if (!string.IsNullOrEmpty(child.InnerText))
                                 {
@@ -751,9 +753,19 @@ namespace SYVIVO.GenericWS
 
                         if ( (currentErrors >= maxConsecutiveErros) || (totalErros >= maxTotalErrors) )
                         {                                
-                            return;
+                            break;
                         }
 
+                    }
+                    catch (Exception ex)
+                    {
+                        if (!resumeOnError)
+                            throw;
+                        processResult += ex.GetType() + "\r\n" + ex.Message + "\r\n";
+                        currentErrors++;
+                        totalErros++;
+                        if ( (currentErrors >= maxConsecutiveErros) || (totalErros >= maxTotalErrors) )
+                            break;
                     }
                     finally
                     {
@@ -761,10 +773,11 @@ namespace SYVIVO.GenericWS
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 if (!resumeOnError)
                     throw;
+                processResult += ex.GetType() + "\r\n" + ex.Message + "\r\n";
             }
             finally
             {
