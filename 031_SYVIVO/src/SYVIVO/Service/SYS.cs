@@ -337,6 +337,7 @@ namespace SYVIVO.Service
                 while (SYS._running)
                 {
                     _event.WaitOne(500);
+                    List<AutoResetEventObject<LongPollChangeRequest, ClientTypeRegistration>> clientTodo = null;
                     try
                     {
                         bool hasTodo = false;
@@ -346,7 +347,7 @@ namespace SYVIVO.Service
                         }
                         if (hasTodo)
                         {
-                            List<AutoResetEventObject<LongPollChangeRequest, ClientTypeRegistration>> clientTodo;
+
                             List<TypeObjectName> kickTodo;
                             lock (_todoLock)
                             {
@@ -437,6 +438,13 @@ namespace SYVIVO.Service
                     }
                     catch
                     {
+                        if (clientTodo != null)
+                        {
+                            foreach (var orderObj in clientTodo)
+                            {
+                                orderObj.Set(new ClientTypeRegistration() { ResultCode = -1 });
+                            }
+                        }
                         Thread.Sleep(500);
                     }
                 }
@@ -607,7 +615,14 @@ namespace SYVIVO.Service
                             }
                             if (doStart)
                             {
-                                ExecuteListener(invocation, "start", "running");
+                                try
+                                {
+                                    ExecuteListener(invocation, "start", "running");
+                                }
+                                catch
+                                {
+                                    EventLog.WriteEntry("ESB", "CheckListeners: Error starting listener " + name, EventLogEntryType.Error);
+                                }
                             }
                         }
                     }
@@ -1292,7 +1307,6 @@ namespace SYVIVO.Service
                 {
                     obj.Bag[lastSavedIndex] = DateTime.Now;
                 }
-                DeleteFile(objectRef);
                 try
                 {
                     using (var strm = _dataStore.OpenWrite(tempFileName))
@@ -1326,6 +1340,7 @@ namespace SYVIVO.Service
                     catch
                     {
                     }
+                    throw;
                 }
 
                 var isNew = false;
@@ -1705,7 +1720,6 @@ namespace SYVIVO.Service
                                 if (fieldName.StartsWith("_"))
                                 {
                                     // Skip meta data
-                                    while (r.Read()) { };
                                     continue;
                                 }
                                 switch (fieldName)
