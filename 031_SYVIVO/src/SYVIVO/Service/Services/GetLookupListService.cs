@@ -81,13 +81,14 @@ namespace SYVIVO.Service.Services
       if (pars.AgentType == "SP")
       {
         System.Collections.Generic.List<string> result = new System.Collections.Generic.List<string>();
+        System.ServiceModel.ChannelFactory<SP.Agent.ISyllabusService> syllabusFactory = null;
         try
         {
           string agent = Controller.Instance.GetAgentHostAndPort(pars.AgentType, pars.Agent, out string spagent);
           if (agent.EndsWith(":"))
             agent = agent.Substring(0, agent.Length - 1);
 
-          System.ServiceModel.ChannelFactory<SP.Agent.ISyllabusService> syllabusFactory =
+          syllabusFactory =
             new System.ServiceModel.ChannelFactory<SP.Agent.ISyllabusService>(
             new System.ServiceModel.NetTcpBinding(System.ServiceModel.SecurityMode.None)
             {
@@ -113,6 +114,11 @@ namespace SYVIVO.Service.Services
         }
         catch (System.Exception err)
         { return new ServiceModel.Model.GetLookupListResponse() { Result = new System.Collections.Generic.Dictionary<System.Guid, string>(), ResultCode = -1, Messages = new System.Collections.Generic.List<string>() { err.Message } }; }
+        finally
+        {
+          if (syllabusFactory != null)
+            syllabusFactory.Abort();
+        }
       }
       using (XmlServiceClient client = new XmlServiceClient(Controller.Instance.GetAgentUrl(pars.AgentType, pars.Agent)))
       {
