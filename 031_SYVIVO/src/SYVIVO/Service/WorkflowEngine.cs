@@ -444,15 +444,17 @@ namespace SYVIVO.Service
 
 						CleanCache(notification);
 					}
-					catch (Exception)
+					catch (Exception ex)
 					{
+						System.Diagnostics.Trace.TraceError("Workflow notification {0} failed: {1}", notification.NotificationType, ex);
 						try
 						{
 							CloseActiveInstance(notification);
 							CleanCache(notification);
 						}
-						catch
+						catch (Exception closeEx)
 						{
+							System.Diagnostics.Trace.TraceError("Closing workflow instance {0} failed: {1}", notification.ObjectID, closeEx);
 						}
 					}
 				}
@@ -512,6 +514,7 @@ namespace SYVIVO.Service
 			notification.Info.WorkflowInstance.Set("StartTime", start);
 			workflowStateHistory = AddWorkflowStateHistory(WorkflowState.Running, Time: start);
 
+			WorkflowInstance["State"] = WorkflowState.Running.ToString();
 			SYS.Signals.SendStateChange(WorkflowInstance["InstanceID"], WorkflowState.Running.ToString());
 
 			if (TP.WFE_WFSTATECHANGE.Enabled)
@@ -815,7 +818,7 @@ namespace SYVIVO.Service
 		{
 			var info = notification.Info;
 			View wi = info.WorkflowInstance;
-			View datacontext = info.WorkflowItemInstance.V["CurrentDataContext"];
+			View datacontext = info.WorkflowItemInstance?.V["CurrentDataContext"] ?? notification.DataContext;
 			activeWorkflows.Remove(notification.ObjectID);
 			wi.Set("EndTime", DateTime.Now);
 			wi.Set("Duration", wi.Get<DateTime>("EndTime") - wi.Get<DateTime>("StartTime"));
@@ -1093,7 +1096,7 @@ namespace SYVIVO.Service
 					}
 					else
 					{
-						client.Timeout = new TimeSpan(0, 0, receiveTimeout * 1000);
+						client.Timeout = new TimeSpan(0, 0, receiveTimeout);
 					}
 					Controller.Instance.PrepareServiceCall(eservice.Parameters.ServiceName, eservice.Parameters.Parameters);
 
