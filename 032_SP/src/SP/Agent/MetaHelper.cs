@@ -87,11 +87,14 @@ namespace SP.Agent
 				{
 					throw new ApplicationException("Invalid data.bin !");
 				}
-				// The decompressed text must fit in one 1 MiB read; a read that fills the buffer
+				// The decompressed text must fit in the 1 MiB buffer; text that fills the buffer
 				// is treated as too large and rejected.
 				using(var ds = new DeflateStream(fs, CompressionMode.Decompress))
 				{
-					length = ds.Read(scheBuffer, 0, scheBuffer.Length);
+					length = 0;
+					int read;
+					while(length < scheBuffer.Length && (read = ds.Read(scheBuffer, length, scheBuffer.Length - length)) > 0)
+						length += read;
 					if(length == scheBuffer.Length)
 					{
 						throw new ApplicationException("Invalid data.bin !");
@@ -134,7 +137,7 @@ namespace SP.Agent
 						if(isSecondRelation || tvar0.EndsWith("~"))
 						{
 							//#号转为叹号，#号是entity和relation的分隔符
-							var relationName = line.Substring(0, line.Length - 1);
+							var relationName = isSecondRelation ? furtherParams[0] : line.Substring(0, line.Length - 1);
 							currEntity = new SyllabusRelation(relationName);
 							state = ReadStates.WaitRelationField;
 							_related.Add(relationName, currEntity as SyllabusRelation);
