@@ -135,6 +135,7 @@ namespace SP.Agent
                     records.Add(arr);
                 }  
             }
+            con.Close();
             return records;
         }
 
@@ -190,44 +191,51 @@ namespace SP.Agent
 
             command.CommandText = sb.ToString();
             var result = new List<object[]>();
-            using (var reader = command.ExecuteReader())
+            try
             {
-                var fields2 = new string[reader.FieldCount];
-                for (int i = 0; i < fields2.Length; i++)
+                using (var reader = command.ExecuteReader())
                 {
-                    fields2[i] = reader.GetName(i);
-                }
-                var num3 = fields2.Length;
-                while (reader.Read())
-                {
-                    var row = new object[num3];
-                    reader.GetValues(row);
-
-                    // ADD INDEX FIELD IF PRESENT;
-                    Dictionary<string, string> dictObjToHk;
-                    if (idxIndexField != -1 && 
-                        dictObjToHks.TryGetValue(fields2[idxIndexFieldHostKey].Replace("SYS_",""), out dictObjToHk))
+                    var fields2 = new string[reader.FieldCount];
+                    for (int i = 0; i < fields2.Length; i++)
                     {
-                        row[idxIndexField] = dictObjToHk[row[idxIndexFieldHostKey].ToString()] + "_" + row[idxIndexFieldIndex];
+                        fields2[i] = reader.GetName(i);
                     }
-
-                    for (int i=0; i<row.Length; i++)
+                    var num3 = fields2.Length;
+                    while (reader.Read())
                     {
-                        if (row[i] == DBNull.Value)
+                        var row = new object[num3];
+                        reader.GetValues(row);
+
+                        // ADD INDEX FIELD IF PRESENT;
+                        Dictionary<string, string> dictObjToHk;
+                        if (idxIndexField != -1 && 
+                            dictObjToHks.TryGetValue(fields2[idxIndexFieldHostKey].Replace("SYS_",""), out dictObjToHk))
                         {
-                            row[i] = null;
-                        } else
+                            row[idxIndexField] = dictObjToHk[row[idxIndexFieldHostKey].ToString()] + "_" + row[idxIndexFieldIndex];
+                        }
+
+                        for (int i=0; i<row.Length; i++)
                         {
-                            Dictionary<string, string> dictLookup;
-                            if (dictObjToHks.TryGetValue(fields2[i], out dictLookup))
+                            if (row[i] == DBNull.Value)
                             {
-                                row[i] = dictLookup[row[i].ToString()];
+                                row[i] = null;
+                            } else
+                            {
+                                Dictionary<string, string> dictLookup;
+                                if (dictObjToHks.TryGetValue(fields2[i], out dictLookup))
+                                {
+                                    row[i] = dictLookup[row[i].ToString()];
+                                }
                             }
                         }
-                    }
 
-                    yield return row;
+                        yield return row;
+                    }
                 }
+            }
+            finally
+            {
+                con.Close();
             }
         }
 
@@ -359,6 +367,12 @@ namespace SP.Agent
                             {
                                 sbLine.AppendFormat("{0},", GetValue(dictObjIdToHk[rec[k].ToString()]));
                             }
+                            else if (shmFields[k].EndsWith("_HostKey_Index"))
+                            {
+                                var hkIndex = rec[k].ToString();
+                                var sep = hkIndex.LastIndexOf('_');
+                                sbLine.AppendFormat("{0},{1},", GetValue(dictFromHKToObs["Activity_HostKey"][hkIndex.Substring(0, sep)]), int.Parse(hkIndex.Substring(sep + 1)));
+                            }
                             else
                             {
                                 var val = GetValue(rec[k]);
@@ -401,6 +415,10 @@ namespace SP.Agent
             catch (Exception ex)
             {
                 throw new ApplicationException($"Error during insert, batchstart={batchStart}.", ex);
+            }
+            finally
+            {
+                con.Close();
             }
         }
 
@@ -465,6 +483,10 @@ namespace SP.Agent
             catch (Exception ex)
             {
                 throw new ApplicationException($"Error during update, batchstart={batchStart}.", ex);
+            }
+            finally
+            {
+                con.Close();
             }
         }
 
@@ -677,6 +699,7 @@ namespace SP.Agent
                 sb.Length--;
                 ProcessRows(session, sb, ref con, ref command);
             }
+            con.Close();
         }
 
         static string OldGetObjectId(SP.Model.SyllabusField syllabusField, string fromValue, SharedMemoryProvider.SharedMemoryCommand command, SyllabusSessionInternal session)
