@@ -445,6 +445,7 @@ namespace SP.Agent
                         string sessionID = data.Item1;
                         List<string> fields = data.Item2;
                         List<object[]> records = data.Item3;
+                        string insertError = "";
                         SyllabusSessionInternal session;
                         if (sessions.TryGetValue(sessionID, out session))
                         {
@@ -459,8 +460,8 @@ namespace SP.Agent
                               SyllabusPlusBase ent = session.Obj;
                               for (int i = 0; i < records.Count; i++)
                               {
-                                 // A failed record is only traced and the loop goes on, so the
-                                 // caller still gets success when some rows failed.
+                                 // A failed record is traced and the loop goes on; the caller
+                                 // gets an error string when any row failed.
                                  try
                                  {
                                     ent.Insert(records[i]);
@@ -468,10 +469,11 @@ namespace SP.Agent
                                  catch (Exception ex)
                                  {
                                     Tracer.TRACE.Write(ex.Message);
+                                    insertError = "Error: " + ex.Message;
                                  }
                               }
                            }
-                           _data = "";
+                           _data = insertError;
                         }
                         else
                         {
