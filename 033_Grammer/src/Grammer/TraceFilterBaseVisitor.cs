@@ -18,7 +18,7 @@ using System.CodeDom.Compiler;
 /// </typeparam>
 [GeneratedCode("ANTLR", "4.6.4")]
 [System.CLSCompliant(false)]
-public class TraceFilterBaseVisitor<Result> : AbstractParseTreeVisitor<Result>, ITraceFilterVisitor<Result> {
+public partial class TraceFilterBaseVisitor<Result> : AbstractParseTreeVisitor<Result>, ITraceFilterVisitor<Result> {
 	/// <summary>
 	/// Visit a parse tree produced by the <c>parens</c>
 	/// labeled alternative in <see cref="TraceFilterParser.atom"/>.
