@@ -38,11 +38,16 @@ namespace SYVIVO.Trace.API.Filter
                 throw new ApplicationException("TraceFilter already in use!");
             }
             this.valueProvider = valueProvider;
-            bool result = (bool)Visit(this.tree);
-            // Cleared so the next call passes the in-use check; an exception during Visit leaves
-            // the field set and later calls keep throwing.
-            this.valueProvider = null;
-            return result;
+            try
+            {
+                bool result = (bool)Visit(this.tree);
+                return result;
+            }
+            finally
+            {
+                // Cleared so the next call passes the in-use check, also when Visit throws.
+                this.valueProvider = null;
+            }
         }
 
         public override object VisitEqual([NotNull] TraceFilterParser.EqualContext context)
