@@ -33,8 +33,8 @@ namespace SDAttachment.Actions
             try
             {
                 string id = args[1];
-                // The entity id is parsed as an int here, while put parses it as a long.
-                int entity_id = int.Parse(args[2]);
+                // The entity id is parsed as a long here, as put also does.
+                long entity_id = long.Parse(args[2]);
                 java.lang.Long attachment_oid = new java.lang.Long(long.Parse(args[3]));
 
                 Log_entity_id = entity_id.ToString();
