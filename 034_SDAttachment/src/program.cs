@@ -52,6 +52,11 @@ namespace SDAttachment
                 }
                 catch (Exception ex)
                 {
+                    if (action == null || action.Log_timestamp == null)
+                    {
+                        Console.Error.WriteLine(ex.Message);
+                        Environment.ExitCode = 1;
+                    }
                     if (action != null)
                     {
                         // Line breaks are flattened so each failure stays on a single CSV row.
