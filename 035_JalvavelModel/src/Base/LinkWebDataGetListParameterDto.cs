@@ -29,9 +29,9 @@ namespace Jalvavel.Model.Base
         {
             // DateTime.Now is read twice, so the two dates may differ by a few ticks beyond the 30
             // days.
-            StartDate = DateTime.Now;
-            // EndDate falls 30 days before StartDate, e.g. 10 May gives 10 April.
-            EndDate = DateTime.Now.AddDays(-30);
+            StartDate = DateTime.Now.AddDays(-30);
+            // StartDate falls 30 days before EndDate, e.g. 10 May gives 10 April.
+            EndDate = DateTime.Now;
             FluxShow = LinkWDataFluxShow.ALL;
             FluxType = LinkWDataAction.ALL;
             InTextFilter = "";
