@@ -24,9 +24,8 @@ namespace Jalvavel.Model.Base
         public object Clone()
         {
             StorageDto p = (StorageDto)this.MemberwiseClone();
-            // A null or empty list is not rebuilt: the copy keeps the source's reference, so an
-            // empty list stays shared between both.
-            if (this.Locations?.Any() == true)
+            // A null list is not rebuilt: the copy keeps null as well.
+            if (this.Locations != null)
             {
                 p.Locations = new List<LocationDto>();
                 foreach (LocationDto m in this.Locations)
