@@ -14,7 +14,7 @@ namespace Jalvavel.Model.Cad.Cam3D.BaseData.CadProfiles
         /// </summary>
         public SquareMeterElementDto()
         {
-            Category = ProfileCategory.LinearMeterElement;
+            Category = ProfileCategory.SquareMeterElement;
         }
 
         public override ProfileCategory? Category { get; set; }
