@@ -67,9 +67,8 @@ namespace Jalvavel.Model.Stock
             // Product and ValuationUnit stay shared with the original; only the thresholds list is
             // rebuilt below.
             var clone = this.MemberwiseClone() as StockArticleDto;
-            // A null or empty list is not rebuilt, so the clone keeps the same list instance as
-            // the original, and adding to one shows up in the other.
-            if (this.StorageThresholds != null && this.StorageThresholds.Any())
+            // A null list is not rebuilt, so the clone keeps null as well.
+            if (this.StorageThresholds != null)
             {
                 clone.StorageThresholds = new System.Collections.Generic.List<StorageThresholdDto>();
                 foreach (var thr in this.StorageThresholds)
