@@ -47,7 +47,12 @@ namespace Jalvavel.Model
                     else
                         tempData.Add(dateTimeToConvert);
                 }
-                input = tempData;
+                var dateTimeList = input as IList<DateTime>;
+                if (dateTimeList != null && (!dateTimeList.IsReadOnly || dateTimeList is DateTime[]))
+                {
+                    for (var i = 0; i < tempData.Count; i++)
+                        dateTimeList[i] = tempData[i];
+                }
                 return;
             }
 
