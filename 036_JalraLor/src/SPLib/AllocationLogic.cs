@@ -133,9 +133,10 @@ namespace SPLib
                     switch (rType)
                     {
                         case "Activity":
-                            // Null when the activity is not found; only the non-SetWhole branch
-                            // checks for that.
+                            // Null when the activity is not found; such a key is skipped.
                             rs = (JalraLor.Activity)GetResource(item, objectID, con, "Activity", cache);
+                            if (rs == null)
+                                break;
                             Dictionary<string,List<string>> res = item1[key];
                             foreach (string trgType in res.Keys)
                             {
@@ -369,6 +370,7 @@ namespace SPLib
             catch (Exception ex)
             {
                 Console.WriteLine("error " + ex.ToString());
+                throw;
             }
             finally
             {
