@@ -92,9 +92,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 		/// </summary>
 		public void SetValues(JalraLor.IActivityGroup record, object[] values) {
 			for(int i = 0; i < this._selectedFields.Count; i++) {
-				// values[i] is dereferenced here, so a plain null entry throws outside the try
-				// block.
-				if(values[i].Equals(SP.Model.SyllabusSpecialField.Null))
+				// A plain null entry is passed on to the field setter.
+				if(object.Equals(values[i], SP.Model.SyllabusSpecialField.Null))
 					continue;
 				// Any failure on one field (bad cast, unmatched department, server rejection) is
 				// swallowed, and the remaining fields are still written.
