@@ -144,7 +144,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         {
             for (int i = 0; i < _selectedFields.Count; i++)
             {
-                if (values[i].Equals(SP.Model.SyllabusSpecialField.Null))
+                if (values[i] != null && values[i].Equals(SP.Model.SyllabusSpecialField.Null))
                 {
                     continue;
                 }
