@@ -174,7 +174,7 @@ using SP.Model;
 				// A SyllabusSpecialField.Null entry means "leave this property as it is", which is
 				// different from writing an empty value. values must line up index for index with
 				// _selectedFields.
-				if (values[i].Equals(SyllabusSpecialField.Null))
+				if (object.Equals(values[i], SyllabusSpecialField.Null))
 				{
 					continue;
 				}
