@@ -206,9 +206,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
         try {
           switch ( _selectedFields[col] ) {
             case "ConsiderAvailability":
-              // Text "1" counts as true; other text goes to bool.Parse, so "0" throws and the
-              // field keeps its old value.
-              record.ConsiderAvailability = values[col] is bool ? (bool) values[col] : (values[col].ToString() == "1"  || bool.Parse((string) values[col]));
+              // Text "1" counts as true and "0" as false; other text goes to bool.Parse.
+              record.ConsiderAvailability = values[col] is bool ? (bool) values[col] : (values[col].ToString() == "1"  || (values[col].ToString() != "0" && bool.Parse((string) values[col])));
 			break;
 			case "Department_HostKey":
             // The department is looked up by the given key through FindObject; the value is not
@@ -219,7 +218,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
               record.Description = (string) values[col];
 			break;
 			case "Enabled":
-              record.Enabled = values[col] is bool ? (bool) values[col] : (values[col].ToString() == "1"  || bool.Parse((string) values[col]));
+              record.Enabled = values[col] is bool ? (bool) values[col] : (values[col].ToString() == "1"  || (values[col].ToString() != "0" && bool.Parse((string) values[col])));
 			break;
 			case "FreeBlocks":
               // A non-int value is turned into text and parsed, so "12" gives 12 and "12.5" throws
@@ -236,7 +235,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
               record.RelationshipChanges2 = (string) values[col];
 			break;
 			case "SameBlocksFreeEachWeek":
-              record.SameBlocksFreeEachWeek = values[col] is bool ? (bool) values[col] : (values[col].ToString() == "1"  || bool.Parse((string) values[col]));
+              record.SameBlocksFreeEachWeek = values[col] is bool ? (bool) values[col] : (values[col].ToString() == "1"  || (values[col].ToString() != "0" && bool.Parse((string) values[col])));
 			break;
 			case "UniqueName":
               record.UniqueName = (string) values[col];
