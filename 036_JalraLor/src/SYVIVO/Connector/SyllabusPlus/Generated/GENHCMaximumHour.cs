@@ -199,9 +199,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
               record.Description = (string) values[col];
 			break;
 			case "Enabled":
-              // Text "1" counts as true; other text goes to bool.Parse, so "0" throws and the
-              // field keeps its old value.
-              record.Enabled = values[col] is bool ? (bool) values[col] : (values[col].ToString() == "1"  || bool.Parse((string) values[col]));
+              // Text or number "1" counts as true and "0" as false; other text goes to bool.Parse.
+              record.Enabled = values[col] is bool ? (bool) values[col] : (values[col].ToString() == "1"  || (values[col].ToString() != "0" && bool.Parse(values[col].ToString())));
 			break;
 			case "HostKey":
               record.HostKey = (string) values[col];
