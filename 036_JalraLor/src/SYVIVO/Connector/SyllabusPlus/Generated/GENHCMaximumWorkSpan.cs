@@ -190,10 +190,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 							record.Description = (string)values[i];
 							break;
 						case "Enabled":
-							// These inputs give true: true, "1", "true" or "True". Both false and
-							// "false" give false. Input "0" makes bool.Parse throw, so the flag
-							// keeps its old value.
-							record.Enabled = ((values[i] is bool && (bool)values[i]) || values[i].ToString() == "1") || bool.Parse(values[i].ToString());
+							// These inputs give true: true, "1", "true" or "True". The inputs
+							// false, "0" and "false" give false.
+							record.Enabled = ((values[i] is bool && (bool)values[i]) || values[i].ToString() == "1") || (values[i].ToString() != "0" && bool.Parse(values[i].ToString()));
 							break;
 						case "HostKey":
 							record.HostKey = (string)values[i];
