@@ -188,9 +188,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         {
             for (int i = 0; i < _selectedFields.Count; i++)
             {
-                // Calls Equals on the value itself, so a plain null entry throws here, outside the
-                // try block, and aborts the remaining fields.
-                if (values[i].Equals(SyllabusSpecialField.Null)) continue;
+                // Uses the static Equals, so a plain null entry is passed on and written as null.
+                if (object.Equals(values[i], SyllabusSpecialField.Null)) continue;
 
                 try
                 {
