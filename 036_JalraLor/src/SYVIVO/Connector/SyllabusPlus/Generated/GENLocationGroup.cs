@@ -173,8 +173,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         {
             for (int i = 0; i < _selectedFields.Count; i++)
             {
-                // A null entry throws from Equals before the try block and stops the whole update.
-                if (values[i].Equals(SyllabusSpecialField.Null)) continue;
+                // A null entry is not the special marker and is passed on to the setter below.
+                if (object.Equals(values[i], SyllabusSpecialField.Null)) continue;
 
                 try
                 {
