@@ -156,8 +156,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
             for (int i = 0; i < this._selectedFields.Count; i++)
             {
                 // The Null sentinel means "leave unchanged", not "clear". A real null in the slot
-                // throws at Equals, outside the try block, and aborts the remaining fields.
-                if (values[i].Equals(SP.Model.SyllabusSpecialField.Null)) { continue; }
+                // is passed on to the switch below like any other value.
+                if (object.Equals(values[i], SP.Model.SyllabusSpecialField.Null)) { continue; }
                 
                 try
                 {
