@@ -182,9 +182,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         {
             for (int i = 0; i < _selectedFields.Count; i++)
             {
-                // The Null marker means "leave unchanged", so the property is never set. Equals is
-                // called on values[i], so a plain null element throws here, outside the try block.
-                if (values[i].Equals(SyllabusSpecialField.Null))
+                // The Null marker means "leave unchanged", so the property is never set. The static
+                // Equals also accepts a plain null element, which is then applied as a value.
+                if (object.Equals(values[i], SyllabusSpecialField.Null))
                     continue;
                 try
                 {
