@@ -365,14 +365,17 @@ namespace SharedMemoryProvider
             switch (parm.DbType)
             {
                 case DbType.String:
+                case DbType.StringFixedLength:
+                case DbType.AnsiString:
+                case DbType.AnsiStringFixedLength:
                     return "'" + parm.Value.ToString().Replace("'", "''") + "'";
                 case DbType.DateTime:
                     // S+ Doesn't like the 'T'
                     return "{ ts '" + ((DateTime)parm.Value).ToString("yyyy-MM-dd HH:mm:ss") + "' }";
                 default:
-                    // Uses ToString under the current culture, so a decimal can come out with a
-                    // comma separator in some locales.
-                    return parm.Value.ToString();
+                    // Formatted under the invariant culture, so a decimal always uses a period
+                    // separator.
+                    return Convert.ToString(parm.Value, System.Globalization.CultureInfo.InvariantCulture);
             }
         }
 
