@@ -83,9 +83,9 @@ namespace com
 						}
 						if (num == 0)
 						{
-							// With no session there is no account format or time zone, so parsing
-							// is left to the base class.
-							if (@as == null)
+							// With no session or account there is no account format or time zone,
+							// so parsing is left to the base class.
+							if (@as == null || @as.getApplAccount() == null)
 							{
 								obj = (Double)base.toObject(@as, aai, str);
 								return obj;
