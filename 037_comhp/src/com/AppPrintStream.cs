@@ -32,6 +32,8 @@ namespace com
 							{
 								// Text printed before an edit box is set is queued here so it can
 								// be replayed once the box exists.
+								if (missedStrings == null)
+									missedStrings = new Vector();
 								missedStrings.addElement(str);
 							}
 							else
