@@ -252,7 +252,10 @@ namespace com
                                 log.writeln("        Quering Label info       : subquery for each item");
                                 java.util.Enumeration itemEnumerator = globalLableList.getItemEnumerator();
                                 while (itemEnumerator.hasMoreElements()) {
-                                    extractLabelText(session, (AppList)itemEnumerator.nextElement());
+                                    AppList labels = (AppList)itemEnumerator.nextElement();
+                                    if (labels.getSize() > 0) {
+                                        extractLabelText(session, labels);
+                                    }
                                 }
                             }
                             else {
