@@ -94,9 +94,8 @@ namespace com.hp.idk.rep {
 
         protected internal override void afterUpdate()
         {
-            // Calls the base insert hook, not the update hook, so updates repeat the insert
-            // handling.
-            base.afterInsert();
+            // Calls the base update hook, then applies the flag rule.
+            base.afterUpdate();
             afterSave();
         }
     }
