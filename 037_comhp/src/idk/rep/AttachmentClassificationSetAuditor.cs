@@ -42,7 +42,7 @@ public partial class AttachmentClassificationSetAuditor : com.hp.idk.rep.AbsSpec
 				{
 					com.hp.ifc.wf.IAppEntity entity = (com.hp.ifc.wf.IAppEntity) parentEntity.getParent();
 					int hash = com.hp.ifc.util.AppUtilities.hash(0, parentEntity.getParentAttribute().hashCode());
-					return com.hp.idk.rep.AuditPolicies.audit(entity.getEntity(), hash);
+					return entity != null && com.hp.idk.rep.AuditPolicies.audit(entity.getEntity(), hash);
 				}
 			}
 			else
