@@ -45,8 +45,8 @@ namespace com.hp.idk.rep
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override void afterInsert()
 		{
-		    // Insert, update and delete all share one sync path, so the model is refreshed after
-		    // every kind of change.
+		    // Insert and update share one sync path, so the model is refreshed after either
+		    // kind of change.
 		    afterSave();
 		}
 
@@ -59,8 +59,15 @@ namespace com.hp.idk.rep
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override void afterDelete()
 		{
-		    // On delete the same flags are pushed again from this record's values.
-		    afterSave();
+		    // On delete this record's flags are cleared from the model.
+		    AppOID subOID;
+		    AppOID oid2 = getSubOID(281481099018248L);
+		    if (oid2 != null && (subOID = getSubOID(281481099935745L)) != null)
+		    {
+		        AppEntityInfo entityInfo = AppObjectModel.getEntityInfo(oid2);
+		        entityInfo.setRequired(subOID, false);
+		        entityInfo.setShowRelatedDataInLookup(subOID, false);
+		    }
 		}
 
 		[HideFromJava]
