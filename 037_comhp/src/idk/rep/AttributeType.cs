@@ -52,6 +52,7 @@ namespace com.hp.idk.rep
 		    // Uses the same module filter as the UI item lookup but on a different attribute.
 		    object validModules = ModuleHome.getValidModules(getSession(), getSubOID(281478785401296L));
 		    w.putValue(1, new AppCriterium(281478410076294L, validModules));
+		    w.putValue(1, new AppCriterium(where2));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
