@@ -289,9 +289,9 @@ namespace com.hp.idk.rep
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal override void beforeInsert()
         {
-            // Inserts run the base update hook before validating, so both paths enforce unique
+            // Inserts run the base insert hook before validating, so both paths enforce unique
             // search codes and the offset range when saving.
-            base.beforeUpdate();
+            base.beforeInsert();
             checkForUniqueSearchCode();
             checkForMaxValueOfOffset();
         }
