@@ -114,7 +114,7 @@ namespace com.hp.idk.rep
 			// Picking an attribute resets name, key flag and target column, then derives them
 			// again from the attribute, so earlier values never survive a change of attribute.
 			standardSetValue(1054L, value);
-			string attributeName = (string)((com.hp.ifc.wf.IAppEntity)getValue(1054L)).getValue(1042L);
+			string attributeName = value != null ? (string)((com.hp.ifc.wf.IAppEntity)getValue(1054L)).getValue(1042L) : "";
 			// With acronym "cus" and attribute "Name" the first candidate is "cus_name"; it is
 			// overwritten below once the attribute info is found.
 			string columnName = new global::java.lang.StringBuffer().append(getAcronym()).append("_").append(global::java.lang.String.instancehelper_toLowerCase(attributeName)).toString();
