@@ -161,7 +161,7 @@ public static void initializeClass()
         {
             object result = this.getObject(281484302352387L);
             int enabled = ((!this.getProperties().isEnabled(AppOIDPool.getOID(281484302352387L)) && 
-                            this.getID().longValue() != 281484302614532L) || 
+                            (this.getID() == null || this.getID().longValue() != 281484302614532L)) || 
                            (!(result is java.lang.Boolean) || !((java.lang.Boolean)result).booleanValue())) ? 0 : 1;
             this.getProperties().setEnabled(AppOIDPool.getOID(281484302222048L), enabled != 0);
             return result;
