@@ -121,7 +121,7 @@ namespace com.hp.idk.rep
                 else {
                     entitySetClass = appEntitySetClass;
                 }
-                if (entitySetClass.isInstance((object)this) && null != ((com.hp.ifc.wf.IAppEntitySet)this.getParent()).getParent()) {
+                if (entitySetClass.isInstance(this.getParent()) && null != ((com.hp.ifc.wf.IAppEntitySet)this.getParent()).getParent()) {
                     java.lang.Class entityClass;
                     if (appEntityClass == null) {
                         entityClass = LoadClass("com.hp.ifc.wf.AppEntity");
