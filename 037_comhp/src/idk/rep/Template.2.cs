@@ -284,7 +284,7 @@ namespace com.hp.idk.rep
 		{
 			checkMandatoryFields();
 			IAppEntitySet AppEntitySet_DummyAttriutes = getValueAsSet(81795L);
-			AppRecordset AppRecordset_DummyAttributes = AppEntitySet_DummyAttriutes.getRecordset();
+			AppRecordset AppRecordset_DummyAttributes = AppEntitySet_DummyAttriutes != null ? AppEntitySet_DummyAttriutes.getRecordset() : null;
 			if ((object)AppRecordset_DummyAttributes != null && AppRecordset_DummyAttributes.getRecordCount() > 0 && AppRecordset_DummyAttributes.getFields().Length == 10)
 			{
 				AppRecordset_DummyAttributes.moveFirst();
@@ -447,6 +447,8 @@ namespace com.hp.idk.rep
 				AppTemplateInfo_Template.setName(getName());
 				AppTemplateInfo_Template.setCategoryID(getCategoryID());
 				AppTemplateInfo_Template.setFolderID(getFolderID());
+				AppTemplates.removeTemplate(AppOID_ID);
+				AppTemplates.addTemplate(new AppTemplateInfo(getEntityID(), AppOID_ID, getName(), getCategoryID(), getDefault(), getTemplateValues(), getFolderID()));
 			}
 			checkDefault();
 		}
