@@ -122,6 +122,7 @@ public void addEntitySetListeners(global::com.hp.ifc.wf.IAppEntity iae, global::
                             global::com.hp.ifc.wf.IAppEntitySet eset = iae.getValueAsSet(linkInfo.getID().longValue());
                             if (eset != null) {
                                 eset.addEntitySetListener(this);
+                                entitySetListeners.addElement(eset);
                             }
                         }
                     } else if (linkInfo.getSystemType() == 372965377L) {
@@ -422,9 +423,9 @@ private void auditObjectifiedRelationWithInfo(global::com.hp.ifc.wf.IAppEntitySe
         // THis condition could also reslut from loose availability of attributes
         if (revRelationSide != null && !revRelationSide.getID().equals(set.getParent().getEntityInfo().getHistoryLineAttributeID())) {
             reverseEntity = getReverseRelationToEntity(set, reason, prmyrls, reverseEntityId, revRelationSide);
-            // reverseEntity may be null when it is missing from the deleted records, and this
-            // dereference would then throw.
-            revRelationEntity = reverseEntity.getValueAsEntity(revRelationSide.getID().longValue());
+            // reverseEntity may be null when it is missing from the deleted records, and then no
+            // reverse relation entity is resolved.
+            revRelationEntity = reverseEntity != null ? reverseEntity.getValueAsEntity(revRelationSide.getID().longValue()) : null;
         }
         // objectified relation is re_opened search for the corresponding relation i.e. revrsalattr
         global::com.hp.ifc.rep.AppAttributeInfo revrsalattr = null;
@@ -564,7 +565,7 @@ private void auditReverseRelation(global::com.hp.ifc.wf.IAppEntitySet set, int r
         global::com.hp.ifc.wf.IAppEntity revRelationEntity = null;
         if (revRelationSide != null && !revRelationSide.getID().equals(set.getParent().getEntityInfo().getHistoryLineAttributeID())) {
             global::com.hp.ifc.wf.IAppEntity reverseEntity = getReverseRelationToEntity(set, reason, leftSideAttribute, reverseEntityId, revRelationSide);
-            revRelationEntity = reverseEntity.getValueAsEntity(revRelationSide.getID().longValue());
+            revRelationEntity = reverseEntity != null ? reverseEntity.getValueAsEntity(revRelationSide.getID().longValue()) : null;
         }
         if (revRelationEntity != null) {
             global::com.hp.ifc.rep.AppAttributeInfo[] attrs = revRelationEntity.getEntityInfo().getOwnAttributes();
