@@ -18,16 +18,19 @@ namespace com.hp.idk.rep
 		{
 			if (b is java.lang.Integer)
 			{
+				bool unique;
 				try
 				{
-					if (checkUniqueValue(281481141616857L, b))
-						standardSetValue(281481141616857L, b);
+					unique = checkUniqueValue(281481141616857L, b);
 				}
 				catch (System.Exception)
 				{
 					long l = 281481141616857L;
 					setValue(l, new java.lang.Integer(((java.lang.Integer) b).intValue() + 1));
+					return;
 				}
+				if (unique)
+					standardSetValue(281481141616857L, b);
 			}
 		}
 
