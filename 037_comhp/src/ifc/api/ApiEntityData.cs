@@ -31,7 +31,7 @@ public class ApiEntityData : Object
 		// The input set is cloned so later edits by the caller do not change the loaded values.
 		originalValues = (ApiAttributeValues )aav.clone( );	//we need to keep the originalValues 
 		//copy OID tp changedValues if available for referencing later and setting purposes
-		Long l = new Long( 749535233L );
+		Long l = new Long( 21L );
 		// When present, this attribute is copied into the changed values and so is sent with every
 		// save.
 		object o = originalValues.get( l );
