@@ -61,7 +61,7 @@ namespace com.hp.ifc.ev.dbrules
             // expects.
             global::com.hp.ifc.rep.rules.AppRuleConditionCompound appRuleConditionCompound = new global::com.hp.ifc.rep.rules.AppRuleConditionCompound();
             appRuleConditionCompound.setExpressions(this.ruleConditionInfos);
-            global::com.hp.ifc.ev.rules.AppScheduledRuleTask appScheduledRuleTask = new global::com.hp.ifc.ev.rules.AppScheduledRuleTask(this.entityID, this.primaryKeyIDValue, appRuleConditionCompound, this.appActions, this.ruleOID, ruleInfo.toString(global::com.hp.ifc.wf.AppWorkflowManager.getCurrentSession()));
+            global::com.hp.ifc.ev.rules.AppScheduledRuleTask appScheduledRuleTask = new global::com.hp.ifc.ev.rules.AppScheduledRuleTask(this.entityID, this.primaryKeyIDValue, appRuleConditionCompound, this.appActions, this.ruleOID, (ruleInfo != null) ? ruleInfo.toString(global::com.hp.ifc.wf.AppWorkflowManager.getCurrentSession()) : null);
             appScheduledRuleTask.setID(this.getID());
             appScheduledRuleTask.setWhen(this.@when);
             // The URL uses the ORB default server address on a client and the local host name and
