@@ -45,6 +45,7 @@ namespace DevExpress.XtraBars
         internal LinksInfo(Bar bar) { this.bar = bar; }
         public LinkPersistInfo this[int index] { get { return (LinkPersistInfo)List[index]; } }
         public int Add(LinkPersistInfo info) { return List.Add(info); }
+        public void Remove(LinkPersistInfo info) { List.Remove(info); }
         public void AddRange(LinkPersistInfo[] infos) { foreach (LinkPersistInfo i in infos) InnerList.Add(i); bar.Rebuild(); }
         protected override void OnInsertComplete(int index, object value) { bar.Rebuild(); }
         protected override void OnRemoveComplete(int index, object value) { bar.Rebuild(); }
@@ -89,6 +90,17 @@ namespace DevExpress.XtraBars
             c.DisplayStyle = c.Image == null ? ToolStripItemDisplayStyle.Text : ToolStripItemDisplayStyle.ImageAndText;
         }
         protected void Update() { foreach (BarItemLink l in links) if (l.Control != null) UpdateControl(l.Control); }
+        /// <summary>A disposed item leaves the bars that show it and its manager.</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Manager != null)
+            {
+                foreach (Bar bar in Manager.Bars)
+                    foreach (LinkPersistInfo i in bar.LinksPersistInfo.Cast<LinkPersistInfo>().Where(i => i.Item == this).ToList()) bar.LinksPersistInfo.Remove(i);
+                Manager.Items.Remove(this);
+            }
+            base.Dispose(disposing);
+        }
     }
 
     public class BarItemLinkCollection : ReadOnlyCollectionBase
