@@ -684,6 +684,7 @@ namespace ICM.GUILibrary
         private void btnRun_Click(object sender, System.EventArgs e)
         {
             ICM.EntityClasses.ScheduleJobEntity job = this.CurrentJob();
+            if (job == null) return;
             // Starts this same executable with the job's RowID as the only argument. This is the
             // same command line the scheduled task runs.
             Process.Start(Assembly.GetExecutingAssembly().Location, job.RowID.ToString());
@@ -831,6 +832,7 @@ namespace ICM.GUILibrary
             if (IsMainJobs)
             {
                 ICM.EntityClasses.ScheduleJobEntity job = this.CurrentJob();
+                if (job == null) return;
 
                 if ((MessageBox.Show("Are you sure you want to delete the scheduled task '" + job.JobName + "' ?", "Delete scheduled task", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes))
                 {
