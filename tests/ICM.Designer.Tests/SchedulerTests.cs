@@ -228,6 +228,58 @@ namespace ICM.Designer.Tests
         }
 
         [Fact]
+        public void SchedulerShowsTheScheduledTaskOfAJob()
+        {
+            Environment.SetEnvironmentVariable("TASKSCHEDULER_STANDIN_DIR", Path.Combine(Path.GetTempPath(), "icmtasks" + n));
+            ScheduleJobEntity job = new ScheduleJobEntity();
+            job.JobName = "Job " + n;
+            job.JobSysName = "ICM_JOB_" + n;
+            job.Save();
+            using (Microsoft.Win32.TaskScheduler.TaskService ts = new Microsoft.Win32.TaskScheduler.TaskService())
+                ts.RootFolder.RegisterTaskDefinition(job.JobSysName, ts.NewTask(), Microsoft.Win32.TaskScheduler.TaskCreation.CreateOrUpdate,
+                    "anna", "", Microsoft.Win32.TaskScheduler.TaskLogonType.InteractiveTokenOrPassword, null).Dispose();
+
+            using (ScheduleJobs f = new ScheduleJobs())
+            {
+                f.Show();
+                JobGroupCollection roots = new JobGroupCollection();
+                roots.GetMulti(PredicateFactory.CompareNull(JobGroupFieldIndex.ParentGroupID));
+                TreeList tree = Find<TreeList>(f, "trlGroups");
+                tree.FocusedNode = tree.FindNodeByKeyID(roots.Cast<JobGroupEntity>().Single(g => g.GroupNm == "All Jobs").RowID);
+                GridView view = (GridView)Find<GridControl>(f, "gridJobs").MainView;
+                int row = Enumerable.Range(0, view.RowCount).Single(i => ((ScheduleJobEntity)view.GetRow(i)).RowID == job.RowID);
+                Assert.Equal("anna", view.GetRowCellDisplayText(row, "Account"));
+                Assert.Equal("Never", view.GetRowCellDisplayText(row, "LastRun"));
+            }
+        }
+
+        [Fact]
+        public void JobAddedAndCancelledInItsStepsLeavesNoScheduledTask()
+        {
+            string store = Path.Combine(Path.GetTempPath(), "icmtasks" + n);
+            Environment.SetEnvironmentVariable("TASKSCHEDULER_STANDIN_DIR", store);
+            using (ScheduleJobs f = new ScheduleJobs())
+            {
+                f.Show();
+                bool steps = false;
+                ClickWithDialog<Form>(Find<Button>(f, "btnAdd"), d =>
+                {
+                    if (d is ScheduleAccountPassword)
+                        ((ScheduleAccountPassword)d).Account = "anna";
+                    if (d is ScheduleSteps)
+                    {
+                        // the job's task is registered before its steps are asked for
+                        Assert.Single(Directory.GetFiles(store, "*.xml"));
+                        steps = true;
+                    }
+                    d.DialogResult = d is ScheduleSteps ? DialogResult.Cancel : DialogResult.OK;
+                });
+                Assert.True(steps);
+            }
+            Assert.Empty(Directory.GetFiles(store, "*.xml"));
+        }
+
+        [Fact]
         public void JobDraggedFromTheJobsOntoAGroupIsPutIntoTheGroup()
         {
             ScheduleJobEntity job = new ScheduleJobEntity();
