@@ -30,5 +30,20 @@ namespace ICM.Designer.Tests
             Assert.Equal("orcl", options["Data Source"]);
             Assert.False(options.ContainsKey("Password"));
         }
+
+        [Fact]
+        public void IntegratedSignInKeepsTheTickedDirectConnection()
+        {
+            ConnectionStringHelper options = new ConnectionStringHelper("Data Source=srv;Initial Catalog=db;Integrated Security=SSPI");
+            using (ConfigDatasourceSQLServer f = new ConfigDatasourceSQLServer())
+            {
+                f.LoadOptions(options);
+                Assert.True(((RadioButton)Find(f, "rbSSPI")).Checked);
+                ((CheckBox)Find(f, "chkDirect")).Checked = true;
+                f.SaveOptions();
+            }
+            Assert.Equal("SSPI", options["Integrated Security"]);
+            Assert.Equal("True", options["Direct"]);
+        }
     }
 }
