@@ -120,6 +120,7 @@ namespace com.hp.idk.rep
                                      getValidModules(getSession(),
                                                      getSubOID(
                                                          281478410076292L))));
+            @object.putValue(1, new global::com.hp.ifc.util.marshal.AppCriterium(appWhere));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
