@@ -54,19 +54,22 @@ namespace com.hp.idk.rep
 			// Values that are not an Integer are ignored and leave the order number unchanged.
 			if (value is global::java.lang.Integer) 
 			{
+				bool unique;
 				try 
 				{
-					// The value is only stored when no other task already uses it.
-					if (checkUniqueValue(281484122915561L, value)) 
-					{
-						standardSetValue(281484122915561L, value);
-					}
+					unique = checkUniqueValue(281484122915561L, value);
 				}
 				catch (global::System.Exception) 
 				{
 					// When the uniqueness check throws, the next number up is tried through
 					// setValue, which can run this method again and keep stepping up from there.
 					setValue(281484122915561L, new global::java.lang.Integer(((global::java.lang.Integer)value).intValue() + 1));
+					return;
+				}
+				// The value is only stored when no other task already uses it.
+				if (unique) 
+				{
+					standardSetValue(281484122915561L, value);
 				}
 			}
 		}
