@@ -10,6 +10,8 @@ using Xunit;
 
 namespace comhp.Tests
 {
+	// Both read or write the server settings file, which the ITP server makes on its first start.
+	[Collection("Server settings")]
 	public class ItpExampleTests
 	{
 		private static int FreePort()
