@@ -269,8 +269,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
          /// <summary>
          /// values must be at least as long as _selectedFields and in the same order, because slot
          /// i is applied to field i. A shorter array throws IndexOutOfRangeException, and that
-         /// happens outside the per-field try. A null slot also throws at the Equals call before
-         /// the try is reached.
+         /// happens outside the per-field try. A null slot is
+         /// not the Null marker and is passed on to the setter.
          /// </summary>
          public void SetValues(JalraLor.IActivity record, object[] values)
          {
@@ -278,7 +278,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
              {
                  // The special Null marker means leave this field as it is. It does not clear the
                  // field.
-                 if (values[i].Equals(SP.Model.SyllabusSpecialField.Null))
+                 if (object.Equals(values[i], SP.Model.SyllabusSpecialField.Null))
                  {
                      continue;
                  }
@@ -297,10 +297,10 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                     case "ActivityType_HostKey": record.ActivityType =FindObject<JalraLor.ActivityType >(values[i],(x)=>  _college.ActivityTypes.Find(x,"","")); break;
                     case "AvailabilityPattern_HostKey": record.AvailabilityPattern =FindObject<JalraLor.AvailabilityPattern >(values[i],(x)=>  _college.AvailabilityPatterns.Find(x,"","")); break;
                     // A value counts as true when it is a boxed true, the text "1", or text that
-                    // bool.Parse accepts. For example, "True" gives true and "false" gives false.
-                    // "0" and "yes" make bool.Parse throw, so the field is left unchanged.
-                    case "DaysForMaximum": record.DaysForMaximum = ((values[i]  is bool)&& ( (bool)values[i]== true)) || values[i].ToString() == "1" || bool.Parse(values[i].ToString()); ; break;
-                    case "DaysForMinimum": record.DaysForMinimum = ((values[i]  is bool)&& ( (bool)values[i]== true)) || values[i].ToString() == "1" || bool.Parse(values[i].ToString()); ; break;
+                    // bool.Parse accepts. For example, "True" gives true, "false" and "0" give false.
+                    // "yes" makes bool.Parse throw, so the field is left unchanged.
+                    case "DaysForMaximum": record.DaysForMaximum = ((values[i]  is bool)&& ( (bool)values[i]== true)) || values[i].ToString() == "1" || (values[i].ToString() != "0" && bool.Parse(values[i].ToString())); ; break;
+                    case "DaysForMinimum": record.DaysForMinimum = ((values[i]  is bool)&& ( (bool)values[i]== true)) || values[i].ToString() == "1" || (values[i].ToString() != "0" && bool.Parse(values[i].ToString())); ; break;
                     case "Department_HostKey": record.Department =FindObject<JalraLor.Department >(values[i],(x)=>  _college.Departments.Find(x,"","")); break;
                     // A plain cast is used, so a value that is not a string throws and the field
                     // is skipped. Numbers are not turned into text here.
