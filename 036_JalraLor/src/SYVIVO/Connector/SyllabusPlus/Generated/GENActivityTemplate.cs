@@ -284,9 +284,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
             for (int i = 0; i < _selectedFields.Count; i++)
             {
                 // A SyllabusSpecialField.Null value means "leave this field as it is", so the
-                // property is never written. Calling Equals on values[i] assumes no slot holds a
-                // C# null; a null slot throws here, outside the try, and aborts the whole row.
-                if (values[i].Equals(SyllabusSpecialField.Null)) continue;
+                // property is never written. A C# null slot is passed on to the setter.
+                if (object.Equals(values[i], SyllabusSpecialField.Null)) continue;
 
                 try
                 {
