@@ -85,11 +85,11 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 		
 		/// <summary>
 		/// values must align with _selectedFields. SyllabusSpecialField.Null entries keep the
-		/// current value. A plain null entry throws at the Equals call, which is outside the try.
+		/// current value. A plain null entry is passed on to the setter.
 		/// </summary>
 		public void SetValues(JalraLor.IActivityTemplateGroup record, object[] values) {
 			for(int i = 0; i < this._selectedFields.Count; i++) {
-				if(values[i].Equals(SP.Model.SyllabusSpecialField.Null))
+				if(object.Equals(values[i], SP.Model.SyllabusSpecialField.Null))
 					continue;
 				// Per-field failures, such as a wrong type or an unmatched department, are
 				// swallowed, and later fields still get written.
