@@ -165,7 +165,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
             {
                 // A value equal to the Null marker means leave this field as it is, which differs
                 // from writing an empty value.
-                if (values[i].Equals(SP.Model.SyllabusSpecialField.Null))
+                if (object.Equals(values[i], SP.Model.SyllabusSpecialField.Null))
                 {
                     continue;
                 }
@@ -181,13 +181,13 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                             // bool.Parse reads as true. For example true, 1 and "True" give true,
                             // while "false" and 0 give false. A non-string value that is neither
                             // bool nor "1" fails the cast and the field is left unchanged.
-                            record.Booking = (values[i] is bool && (bool)values[i] || values[i].ToString() == "1") || bool.Parse((string)values[i]);
+                            record.Booking = (values[i] is bool && (bool)values[i] || values[i].ToString() == "1") || (values[i].ToString() != "0" && bool.Parse((string)values[i]));
                             break;
                         case "Contact":
-                            record.Contact = (values[i] is bool && (bool)values[i] || values[i].ToString() == "1") || bool.Parse((string)values[i]);
+                            record.Contact = (values[i] is bool && (bool)values[i] || values[i].ToString() == "1") || (values[i].ToString() != "0" && bool.Parse((string)values[i]));
                             break;
                         case "Cover":
-                            record.Cover = (values[i] is bool && (bool)values[i] || values[i].ToString() == "1") || bool.Parse((string)values[i]);
+                            record.Cover = (values[i] is bool && (bool)values[i] || values[i].ToString() == "1") || (values[i].ToString() != "0" && bool.Parse((string)values[i]));
                             break;
                         // The incoming value is a department host key resolved through
                         // Departments.Find, not a department object.
