@@ -144,7 +144,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         {
             for (int i = 0; i < _selectedFields.Count; i++)
             {
-                if (values[i].Equals(SP.Model.SyllabusSpecialField.Null))
+                if (object.Equals(values[i], SP.Model.SyllabusSpecialField.Null))
                 {
                     continue;
                 }
