@@ -185,8 +185,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 				{
 				// Fields sent as SyllabusSpecialField.Null are skipped, so the record keeps its
 				// current value for them. values must have at least as many entries as
-				// _selectedFields, and a null entry in values throws here, outside the try.
-				if (values[index].Equals(SyllabusSpecialField.Null))
+				// _selectedFields; a null entry is passed on to the setter.
+				if (object.Equals(values[index], SyllabusSpecialField.Null))
 					{
 					continue;
 					}
