@@ -96,10 +96,10 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 		{
 			for (int i = 0; i < _selectedFields.Count; i++)
 			{
-				// The Null marker means "leave unchanged", so the current value stays. Each entry
-				// must be non-null and values must have at least _selectedFields.Count items,
-				// because this check runs outside the try.
-				if (values[i].Equals(SyllabusSpecialField.Null)) continue;
+				// The Null marker means "leave unchanged", so the current value stays. values must
+				// have at least _selectedFields.Count items, because this check runs outside the
+				// try; a null entry is passed on to the setter.
+				if (object.Equals(values[i], SyllabusSpecialField.Null)) continue;
 				try
 				{
 					// Selected names without a case, such as ObjectId, TimeStamp or SubTypeTitle,
