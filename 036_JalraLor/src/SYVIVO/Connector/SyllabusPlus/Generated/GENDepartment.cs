@@ -220,9 +220,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
             while (i < _selectedFields.Count)
             {
                 // SyllabusSpecialField.Null means "leave unchanged": the property is not touched
-                // at all, rather than being cleared. A C# null in values throws here, outside the
-                // try.
-                if (values[i].Equals(SyllabusSpecialField.Null))
+                // at all, rather than being cleared. A C# null in values is passed on to the
+                // setter.
+                if (object.Equals(values[i], SyllabusSpecialField.Null))
                 {
                 }
                 else
