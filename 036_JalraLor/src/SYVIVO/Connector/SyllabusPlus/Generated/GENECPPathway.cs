@@ -218,7 +218,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
             int i = 0;
             while (i < _selectedFields.Count)
             {
-                if (values[i].Equals(SyllabusSpecialField.Null))
+                if (object.Equals(values[i], SyllabusSpecialField.Null))
                 {
                 }
                 else
@@ -241,9 +241,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                             
                             case "IsEnabled":
                                 // Both a bool true and the text "1" count as true. Anything else
-                                // goes to Boolean.Parse, which accepts "true" or "false" in any
-                                // case; for example, "0" throws, and the field is left unchanged.
-                                record.IsEnabled = ((values[i] is bool && (bool)values[i]) || values[i].ToString()=="1") ? true : Boolean.Parse(values[i].ToString());
+                                // but "0", which gives false, goes to Boolean.Parse, which accepts
+                                // "true" or "false" in any case.
+                                record.IsEnabled = ((values[i] is bool && (bool)values[i]) || values[i].ToString()=="1") ? true : (values[i].ToString() != "0" && Boolean.Parse(values[i].ToString()));
                                 break;
                             
                             case "Name":
