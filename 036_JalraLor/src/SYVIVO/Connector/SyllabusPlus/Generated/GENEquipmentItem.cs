@@ -219,8 +219,8 @@ using SP.Model;
 						break;
 					case "SharedWithAllDepartments":
 						// Gives true for a boxed true or the text "1". Any other value goes
-						// through bool.Parse, so "False" gives false.
-						record.SharedWithAllDepartments = (values[i] is bool && (bool)values[i]) || values[i].ToString() == "1" || bool.Parse(values[i].ToString());
+						// through bool.Parse, so "False" gives false; "0" gives false as well.
+						record.SharedWithAllDepartments = (values[i] is bool && (bool)values[i]) || values[i].ToString() == "1" || (values[i].ToString() != "0" && bool.Parse(values[i].ToString()));
 						break;
 					case "StartPreferencePattern_HostKey":
 						record.StartPreferencePattern = FindObject<JalraLor.StartPreferencePattern>(values[i], (x) => _college.StartPreferencePatterns.Find(x));
