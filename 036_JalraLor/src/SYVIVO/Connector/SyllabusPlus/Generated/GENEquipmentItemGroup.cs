@@ -171,7 +171,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 			{
 				// A SyllabusSpecialField.Null marker leaves the current property value untouched
 				// rather than clearing it.
-				if(values[i].Equals(SyllabusSpecialField.Null)){ continue; }
+				if(object.Equals(values[i], SyllabusSpecialField.Null)){ continue; }
 			
 				try
 				{
