@@ -184,8 +184,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
     public void SetValues(IHCMaximumHour record, object[] values) {
       for(int col = 0; col < _selectedFields.Count; col++) {
         // A column holding the Null marker is skipped, leaving the current value as it is; a plain
-        // null here throws, since Equals is called on it.
-        if (values[col].Equals(SyllabusSpecialField.Null)) {
+        // null is passed on to the setter.
+        if (object.Equals(values[col], SyllabusSpecialField.Null)) {
           continue;
         }
         // Any cast, parse or lookup failure drops only this field; the remaining columns are still
