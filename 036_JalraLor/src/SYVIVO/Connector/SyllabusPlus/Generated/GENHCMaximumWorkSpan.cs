@@ -165,8 +165,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 		}
 
 		/// <summary>
-		/// values must have at least as many entries as _selectedFields and must contain no null. A
-		/// null throws at the Equals call, which is outside the try.
+		/// values must have at least as many entries as _selectedFields. A null entry is passed on
+		/// to the setter.
 		/// </summary>
 		public void SetValues(IHCMaximumWorkSpan record, object[] values)
         {
@@ -174,7 +174,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
             {
 				// A SyllabusSpecialField.Null entry means the field is left untouched, not
 				// cleared.
-				if (values[i].Equals(SyllabusSpecialField.Null)) continue;
+				if (object.Equals(values[i], SyllabusSpecialField.Null)) continue;
                 // A field that fails to convert or cast is skipped, and the fields after it are
                 // still applied.
                 try
