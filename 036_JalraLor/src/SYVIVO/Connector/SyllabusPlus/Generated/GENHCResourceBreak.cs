@@ -164,8 +164,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 		}
 
 		/// <summary>
-		/// values must have at least as many entries as _selectedFields and must contain no null. A
-		/// null throws at the Equals call, which is outside the try.
+		/// values must have at least as many entries as _selectedFields. A null entry is passed on
+		/// to the setter.
 		/// </summary>
 		public void SetValues(IHCResourceBreak record, object[] values)
         {
@@ -173,7 +173,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
             {
 				// A SyllabusSpecialField.Null entry means the field is left untouched, not
 				// cleared.
-				if (values[i].Equals(SyllabusSpecialField.Null)) continue;
+				if (object.Equals(values[i], SyllabusSpecialField.Null)) continue;
                 // A field that fails to convert or cast is skipped, and the fields after it are
                 // still applied.
                 try
@@ -187,9 +187,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 							record.Description = (string)values[i];
 							break;
 						case "Enabled":
-							// These inputs give true: true, "1", "true" or "True". Input "0" makes
-							// bool.Parse throw, so the flag keeps its old value.
-							record.Enabled = ((values[i] is bool && (bool)values[i]) || values[i].ToString() == "1") || bool.Parse(values[i].ToString());
+							// These inputs give true: true, "1", "true" or "True". The inputs
+							// false, "0" and "false" give false.
+							record.Enabled = ((values[i] is bool && (bool)values[i]) || values[i].ToString() == "1") || (values[i].ToString() != "0" && bool.Parse(values[i].ToString()));
 							break;
 						case "HostKey":
 							record.HostKey = (string)values[i];
