@@ -231,9 +231,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
             while ((count < this._selectedFields.Count))
             {
                 // A cell equal to SyllabusSpecialField.Null leaves that property untouched on the
-                // record; it is not written as an empty value. A null cell here throws
-                // NullReferenceException outside the try, aborting the rest of the row.
-                if (values[count].Equals(SyllabusSpecialField.Null))
+                // record; it is not written as an empty value. A null cell is passed on
+                // to the setter.
+                if (object.Equals(values[count], SyllabusSpecialField.Null))
                 {
                     count = (count + 1);
                     continue;
@@ -288,13 +288,13 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                             break;
                         case "SharedWithAllDepartments":
                             // Accepts a boolean true, the text "1", or any text bool.Parse
-                            // understands. For "0" or "no", bool.Parse throws and the catch leaves
-                            // the property unchanged instead of setting it false; a non-string,
-                            // non-bool value fails the cast the same way.
+                            // understands; "0" gives false. For "no", bool.Parse throws and the catch
+                            // leaves the property unchanged; a non-string, non-bool value fails the
+                            // cast the same way.
                             record.SharedWithAllDepartments = (((values[count] is bool) 
                                         && ((bool)(values[count])))
                                         || (values[count].ToString() == "1")
-                                        || bool.Parse(((string)(values[count]))));
+                                        || ((values[count].ToString() != "0") && bool.Parse(((string)(values[count])))));
                             break;
                         case "StartPreferencePattern_HostKey":
                             record.StartPreferencePattern = this.FindObject<StartPreferencePattern>(values[count], ((string x) => ((IStartPreferencePatterns)this._college.StartPreferencePatterns).Find(x, "", "")));
