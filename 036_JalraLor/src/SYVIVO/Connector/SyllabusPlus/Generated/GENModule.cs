@@ -243,7 +243,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
             {
 				// A slot holding the SyllabusSpecialField.Null marker is skipped, so the module
 				// keeps its current value for that field instead of having it overwritten.
-				if (values[ifields].Equals(SyllabusSpecialField.Null))
+				if (object.Equals(values[ifields], SyllabusSpecialField.Null))
 					continue;
 				// Any failure while setting one field, such as a bad cast, a parse error or a
 				// lookup that FindObject cannot resolve, is swallowed here. The remaining fields
