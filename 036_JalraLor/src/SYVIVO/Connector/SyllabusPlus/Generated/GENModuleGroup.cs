@@ -160,13 +160,13 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 		/// <param name="values">Array of field values in the same order as the fields parameter given to the constructor</param>
 		public void SetValues(JalraLor.IModuleGroup record, object[] values)
 		{
-			// Values must be at least as long as the selected field list and must not contain null
-			// entries, since values[i].Equals is called on each.
+			// Values must be at least as long as the selected field list; a null entry is passed on
+			// to the setter.
 			for (int i = 0; i < _selectedFields.Count; i++)
 			{
 				// Values equal to SyllabusSpecialField.Null are skipped, so the record keeps its
 				// current value for that field rather than being overwritten.
-				if (values[i].Equals(SyllabusSpecialField.Null))
+				if (object.Equals(values[i], SyllabusSpecialField.Null))
 				{
 					continue;
 				}
