@@ -201,8 +201,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
             while (i < _selectedFields.Count)
             {
                 // The special Null marker keeps the current property value. A real null in values
-                // throws here, outside the try, and ends the whole call.
-                if (values[i].Equals(SyllabusSpecialField.Null)) { i++; continue; }
+                // is passed on to the setter.
+                if (object.Equals(values[i], SyllabusSpecialField.Null)) { i++; continue; }
                 // A failed cast, parse or lookup skips only that field, and the loop goes on with
                 // the next one.
                 try
@@ -249,9 +249,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                         case "SharedWithAllDepartments":
                             // True for a boxed true, for text "1", or for text that bool.Parse
                             // reads as true ("true" or "True"). Boxed false gives "False", which
-                            // parses to false. "0" or "yes" makes bool.Parse throw, so the field
-                            // keeps its old value.
-                            record.SharedWithAllDepartments = ((values[i] is bool && (bool)values[i]) || values[i].ToString() == "1") || bool.Parse(values[i].ToString());
+                            // parses to false, and so does "0". "yes" makes bool.Parse throw, so the
+                            // field keeps its old value.
+                            record.SharedWithAllDepartments = ((values[i] is bool && (bool)values[i]) || values[i].ToString() == "1") || (values[i].ToString() != "0" && bool.Parse(values[i].ToString()));
                             break;
 
                         case "StartPreferencePattern_HostKey":
