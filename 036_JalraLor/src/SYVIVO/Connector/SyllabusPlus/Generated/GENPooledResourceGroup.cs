@@ -176,9 +176,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
             while (i < _selectedFields.Count)
             {
                 // The special Null marker means "leave as is": the property keeps its current
-                // value. An actual null in values throws on Equals outside the try, so it is not
-                // silently skipped.
-                if (values[i].Equals(SyllabusSpecialField.Null)) { i++; continue; }
+                // value. An actual null in values is passed on to the setter, so it is not
+                // skipped.
+                if (object.Equals(values[i], SyllabusSpecialField.Null)) { i++; continue; }
                 // A failed cast or lookup affects only that field. The rest of the row is still
                 // applied.
                 try
