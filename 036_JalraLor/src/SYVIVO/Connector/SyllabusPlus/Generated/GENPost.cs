@@ -164,9 +164,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         {
             for (int i = 0; i < this._selectedFields.Count; i++)
             {
-                // The Null sentinel skips the field. A real null throws here, outside the try
-                // block, and stops the whole update.
-                if (values[i].Equals(SP.Model.SyllabusSpecialField.Null)) { continue; }
+                // The Null sentinel skips the field. A real null is passed on to the
+                // setter.
+                if (object.Equals(values[i], SP.Model.SyllabusSpecialField.Null)) { continue; }
                 
                 try
                 {
@@ -207,9 +207,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                             break;
                         case "SharedWithAllDepartments":
                             // An explicit true or the text "1" gives true. Anything else goes
-                            // through bool.Parse, so "false" or "False" gives false, while "0" or
+                            // through bool.Parse, so "false", "False" or "0" gives false, while
                             // "yes" throws and leaves the value unchanged.
-                            record.SharedWithAllDepartments = values[i] is bool && (bool)values[i] == true || values[i].ToString() == "1" ? true : bool.Parse(values[i].ToString());
+                            record.SharedWithAllDepartments = values[i] is bool && (bool)values[i] == true || values[i].ToString() == "1" ? true : (values[i].ToString() != "0" && bool.Parse(values[i].ToString()));
                             break;
                         case "StartPreferencePattern_HostKey":
                             record.StartPreferencePattern = FindObject<StartPreferencePattern>(values[i], (x) => this._college.StartPreferencePatterns.Find(x, "", ""));
