@@ -108,7 +108,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 		}
 		/// <summary>
 		/// values must be at least as long as _selectedFields and in the same order, or indexing
-		/// throws. A null entry also throws, because Equals is called on it.
+		/// throws.
 		/// </summary>
 		public void SetValues(JalraLor.IProblem record, object[] values)
 		{
@@ -116,7 +116,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 			{
 				// The Null marker means "leave as is", so the record keeps its current value for
 				// this field.
-				if (values[i].Equals(SyllabusSpecialField.Null))
+				if (object.Equals(values[i], SyllabusSpecialField.Null))
 				{
 					continue;
 				}
