@@ -185,7 +185,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
             for (int i = 0; i < _selectedFields.Count; ++i)
             {
                 // The Null marker means "leave this field as it is". It does not clear the field.
-                if (values[i].Equals(SyllabusSpecialField.Null))
+                if (object.Equals(values[i], SyllabusSpecialField.Null))
                 {
                     continue;
                 }
