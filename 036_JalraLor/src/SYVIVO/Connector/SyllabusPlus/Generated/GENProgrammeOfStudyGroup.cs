@@ -154,14 +154,13 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 		}
 		/// <summary>
 		/// values is matched to _selectedFields by index and must be at least as long. A null entry
-		/// throws at Equals before the try, so callers send SyllabusSpecialField.Null to skip a
-		/// field.
+		/// is passed on to the setter; callers send SyllabusSpecialField.Null to skip a field.
 		/// </summary>
 		public void SetValues(JalraLor.IProgrammeOfStudyGroup record, object[] values)
 		{
 			for (int i = 0; i < _selectedFields.Count; i++)
 			{
-				if (values[i].Equals(SyllabusSpecialField.Null))
+				if (object.Equals(values[i], SyllabusSpecialField.Null))
 				{
 					continue;
 				}
