@@ -148,7 +148,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         {
             for (int i = 0; i < _selectedFields.Count; ++i)
             {
-                if (values[i].Equals(SyllabusSpecialField.Null))
+                if (object.Equals(values[i], SyllabusSpecialField.Null))
                 {
                     continue;
                 }
