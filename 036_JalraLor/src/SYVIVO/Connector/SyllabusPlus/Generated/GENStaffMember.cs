@@ -163,10 +163,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
             for (int i = 0; i < _selectedFields.Count; i++)
             {
                 // A slot holding SyllabusSpecialField.Null is skipped, so that field keeps its
-                // current value instead of being cleared. Every entry in values must be non-null
-                // here, because Equals is called on it; the null check sits outside the try block
-                // below.
-                if (values[i].Equals(SyllabusSpecialField.Null)) continue;
+                // current value instead of being cleared. A null entry is passed on to the
+                // setter.
+                if (object.Equals(values[i], SyllabusSpecialField.Null)) continue;
                 try
                 {
                     // Read-only fields such as ActivityCount, TagNames and TimeStamp have no case
@@ -188,11 +187,10 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                     case "MaximumPeriodsPerWeek":  record.MaximumPeriodsPerWeek = values[i] is int ? (int)values[i] : Int32.Parse(values[i].ToString()); break;
                     case "Name":  record.Name = (string)values[i]; break;
                     // Accepts a boxed bool, the text "1", or text that Boolean.Parse accepts
-                    // ("true" or "false", in any case). "0" is not special-cased, so it fails
-                    // Boolean.Parse and the catch below leaves the field unchanged.
-                    case "PartTime":  record.PartTime = values[i] is bool ? (bool)values[i] : (values[i].ToString() == "1" || Boolean.Parse(values[i].ToString())); break;
+                    // ("true" or "false", in any case); "0" gives false.
+                    case "PartTime":  record.PartTime = values[i] is bool ? (bool)values[i] : (values[i].ToString() == "1" || (values[i].ToString() != "0" && Boolean.Parse(values[i].ToString()))); break;
                     case "RelationshipChanges2":  record.RelationshipChanges2 = (string)values[i]; break;
-                    case "SharedWithAllDepartments":  record.SharedWithAllDepartments = values[i] is bool ? (bool)values[i] : (values[i].ToString() == "1" || Boolean.Parse(values[i].ToString())); break;
+                    case "SharedWithAllDepartments":  record.SharedWithAllDepartments = values[i] is bool ? (bool)values[i] : (values[i].ToString() == "1" || (values[i].ToString() != "0" && Boolean.Parse(values[i].ToString()))); break;
                     case "StartPreferencePattern_HostKey":  record.StartPreferencePattern = FindObject<JalraLor.StartPreferencePattern>(values[i], x => _college.StartPreferencePatterns.Find(x)); break;
                     case "UniqueName":  record.UniqueName = (string)values[i]; break;
                     case "UsagePreferencePattern_HostKey":  record.UsagePreferencePattern = FindObject<JalraLor.UsagePreferencePattern>(values[i], x => _college.UsagePreferencePatterns.Find(x)); break;
