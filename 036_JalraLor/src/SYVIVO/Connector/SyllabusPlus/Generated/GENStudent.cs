@@ -195,8 +195,7 @@ Link 7	StudentSets	Student	StudentSet	Set(s) that this student is a member of.  
 
         /// <summary>
         /// Writes values in the order of the selected fields. The array must have at least as many
-        /// items as there are selected fields, and no item may be a null reference: Equals is
-        /// called on each item outside the try, so a null throws and stops the remaining fields.
+        /// items as there are selected fields; a null item is passed on to the setter.
         /// </summary>
         public void SetValues(JalraLor.IStudent record, object[] values)
         {
@@ -204,7 +203,7 @@ Link 7	StudentSets	Student	StudentSet	Set(s) that this student is a member of.  
            {
               // A slot holding SyllabusSpecialField.Null means "leave unchanged", so that field is
               // skipped and keeps its current value.
-              if (values[i].Equals(SyllabusSpecialField.Null))
+              if (object.Equals(values[i], SyllabusSpecialField.Null))
               {
                  continue;
               }
