@@ -269,8 +269,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
          {
             // Entries equal to SyllabusSpecialField.Null are skipped, so the record keeps its
             // current value for that column rather than being cleared. This call sits outside the
-            // try, so every entry up to _selectedFields.Count must be present and not null.
-            if (values[i].Equals(SyllabusSpecialField.Null))
+            // try, so every entry up to _selectedFields.Count must be present; a null is passed on.
+            if (object.Equals(values[i], SyllabusSpecialField.Null))
             {
                continue;
             }
