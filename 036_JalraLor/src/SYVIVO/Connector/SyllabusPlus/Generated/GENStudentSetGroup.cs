@@ -154,15 +154,15 @@ Link 2	Members	StudentSetGroup	StudentSet	Set of students that comprise this stu
         }
 
         /// <summary>
-        /// The values array must cover every selected field and must hold no null reference. A null
-        /// throws before the try block, and the fields after it are not written.
+        /// The values array must cover every selected field. A null entry is passed on to the
+        /// setter.
         /// </summary>
         public void SetValues(JalraLor.IStudentSetGroup record, object[] values)
         {
            for (int i = 0; i < _selectedFields.Count; i++)
            {
               // SyllabusSpecialField.Null marks a field to leave as it is.
-              if (values[i].Equals(SyllabusSpecialField.Null))
+              if (object.Equals(values[i], SyllabusSpecialField.Null))
               {
                  continue;
               }
