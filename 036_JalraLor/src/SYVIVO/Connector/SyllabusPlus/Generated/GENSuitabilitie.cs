@@ -83,9 +83,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 		public void SetValues(JalraLor.ISuitability record, object[] values) {
 			for (int i = 0; i < _selectedFields.Count; i++) {
 				// An entry equal to SyllabusSpecialField.Null means "leave this field as it is".
-				// Every entry must be non-null, because Equals is called on it outside the try.
+				// A null entry is passed on to the setter.
 				// values must also be at least as long as _selectedFields.
-				if (values[i].Equals(SP.Model.SyllabusSpecialField.Null))
+				if (object.Equals(values[i], SP.Model.SyllabusSpecialField.Null))
 					continue;
 				// A failed cast or a rejected assignment skips only this field. The remaining
 				// fields are still written.
