@@ -102,8 +102,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 			for(int i=0; i < _selectedFields.Count; i++)
 			{	
 				// The Null marker means "leave unchanged", not "clear"; a plain null in values
-				// throws here because Equals is called on it.
-				if (values[i].Equals(SP.Model.SyllabusSpecialField.Null))
+				// is passed on to the setter.
+				if (object.Equals(values[i], SP.Model.SyllabusSpecialField.Null))
 				{
 				}
 				else
