@@ -98,8 +98,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 		public void SetValues(JalraLor.ITag record, object[] values) {
 			for (int i = 0; i < _selectedFields.Count; i++) {
 				// The special Null marker means "leave unchanged", so that field is skipped, not
-				// cleared. A C# null in values would throw here, outside the try.
-				if (values[i].Equals(SP.Model.SyllabusSpecialField.Null)) continue;
+				// cleared. A C# null in values is passed on to the setter.
+				if (object.Equals(values[i], SP.Model.SyllabusSpecialField.Null)) continue;
 				try {
 					switch (_selectedFields[i]) {
 					case "Department_HostKey": 
