@@ -98,8 +98,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 			for(int i=0; i < _selectedFields.Count; i++)
 			{	
 				// The Null marker skips the field so its current value is kept; a plain null entry
-				// throws since Equals is called on it.
-				if (values[i].Equals(SP.Model.SyllabusSpecialField.Null))
+				// is passed on to the setter.
+				if (object.Equals(values[i], SP.Model.SyllabusSpecialField.Null))
 				{
 				}
 				else
