@@ -91,8 +91,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 		public void SetValues(JalraLor.ITimeBlockGroup record, object[] values) {
 			for (int i = 0; i < _selectedFields.Count; i++) {
 				// The Null marker skips the field and leaves its current value. A plain null entry
-				// throws before the try and stops the loop.
-				if (values[i].Equals(SP.Model.SyllabusSpecialField.Null)) continue;
+				// is passed on to the setter.
+				if (object.Equals(values[i], SP.Model.SyllabusSpecialField.Null)) continue;
 				try {
 					switch (_selectedFields[i]) {
 					case "Department_HostKey": 
