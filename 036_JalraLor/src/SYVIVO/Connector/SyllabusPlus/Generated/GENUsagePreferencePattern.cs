@@ -74,7 +74,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 
 		public void SetValues(JalraLor.IUsagePreferencePattern record, object[] values) {
 			for (int i = 0; i < _selectedFields.Count; i++) {
-				if (values[i].Equals(SP.Model.SyllabusSpecialField.Null)) continue;
+				if (object.Equals(values[i], SP.Model.SyllabusSpecialField.Null)) continue;
 				try {
 					switch (_selectedFields[i]) {
 					case "Department_HostKey": 
