@@ -183,8 +183,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
             for (int i = 0; i < _selectedFields.Count; i++)
             {
                 // The Null marker skips the field and leaves it unchanged. A plain null element
-                // throws here, before the try block.
-                if (values[i].Equals(SyllabusSpecialField.Null))
+                // is passed on to the setter.
+                if (object.Equals(values[i], SyllabusSpecialField.Null))
                     continue;
                 try
                 {
