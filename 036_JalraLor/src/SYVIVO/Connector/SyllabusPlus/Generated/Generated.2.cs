@@ -170,9 +170,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         }
         
         /// <summary>
-        /// values must hold at least _selectedFields.Count entries in the same order, and no entry
-        /// may be null. Equals is called outside the try, so a null entry throws and stops the
-        /// loop.
+        /// values must hold at least _selectedFields.Count entries in the same order, and a null
+        /// entry is passed on to the setter.
         /// </summary>
         public void SetValues(ISection record, object[] values)
         {
@@ -180,7 +179,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
             {
                 // The Null marker means "leave as is": the property keeps its current value rather
                 // than being cleared.
-                if (values[i].Equals(SyllabusSpecialField.Null))
+                if (object.Equals(values[i], SyllabusSpecialField.Null))
                     continue;
                 // A failed cast or lookup skips only this field. Fields already set stay set, and
                 // the loop goes on.
@@ -574,7 +573,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         {
             for (int i = 0; i < _selectedFields.Count; i++)
             {
-                if (values[i].Equals(SyllabusSpecialField.Null))
+                if (object.Equals(values[i], SyllabusSpecialField.Null))
                     continue;
                 // A failure affects only this field. Earlier assignments are not rolled back.
                 try
