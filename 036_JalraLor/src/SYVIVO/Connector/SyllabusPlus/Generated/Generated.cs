@@ -170,9 +170,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 			// order. A shorter array throws IndexOutOfRange outside the per-field try.
 			for (var i = 0; i < _selectedFields.Count; i++) {
 				// SyllabusSpecialField.Null marks a column to leave as it is. The value is
-				// skipped, not written as null. A real null in values throws here, before the try
-				// below.
-				if (values[i].Equals(SyllabusSpecialField.Null)) {
+				// skipped, not written as null. A real null in values is passed on to the setter.
+				if (object.Equals(values[i], SyllabusSpecialField.Null)) {
 					continue;
 				}
 				// Each field is set in its own try, so a bad value, such as a failed cast or an
@@ -603,9 +602,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 
 		public void SetValues(IDepartmentGroup record, Object[] values) { 
 			for (var i = 0; i < _selectedFields.Count; i++) {
-				// Null marker columns are skipped. A real null entry throws before the per-field
-				// try.
-				if (values[i].Equals(SyllabusSpecialField.Null)) {
+				// Null marker columns are skipped. A real null entry is passed on to the
+				// setter.
+				if (object.Equals(values[i], SyllabusSpecialField.Null)) {
 					continue;
 				}
 				// A failing field is skipped without notice, and the later fields are still
