@@ -130,9 +130,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
             for(int i = 0; i < _selectedFields.Count; i++) {
                 // A slot holding SyllabusSpecialField.Null is skipped, so that property keeps its
                 // current value rather than being cleared. values must have at least as many
-                // entries as _selectedFields, and no entry may be null, because Equals is called
-                // on each one.
-                if(values[i].Equals(SyllabusSpecialField.Null)) continue;
+                // entries as _selectedFields; a null entry is passed on to the setter.
+                if(object.Equals(values[i], SyllabusSpecialField.Null)) continue;
                 try {
                     switch(_selectedFields[i]) {
                         // The department is looked up from the incoming value, not taken from it
@@ -363,9 +362,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 
         public void SetValues(ICourseGroup record, object[] values) {
             for(int i = 0; i < _selectedFields.Count; i++) {
-                // A SyllabusSpecialField.Null slot leaves the property as it is. Every entry must
-                // be non-null, and values must be at least as long as _selectedFields.
-                if(values[i].Equals(SyllabusSpecialField.Null)) continue;
+                // A SyllabusSpecialField.Null slot leaves the property as it is. A null entry is
+                // passed on, and values must be at least as long as _selectedFields.
+                if(object.Equals(values[i], SyllabusSpecialField.Null)) continue;
                 try {
                     switch(_selectedFields[i]) {
                         case "Department_HostKey": record.Department = FindObject<Department>(values[i], x => _college.Departments.Find(x)); break;
