@@ -88,9 +88,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 
 		public void SetValues(JalraLor.ITimeBlock record, object[] values) {
 			for (int i = 0; i < _selectedFields.Count; i++) {
-				// The Null marker means "keep the current value"; a C# null entry would throw
-				// outside the try.
-				if (values[i].Equals(SP.Model.SyllabusSpecialField.Null)) continue;
+				// The Null marker means "keep the current value"; a C# null entry is passed
+				// on to the setter.
+				if (object.Equals(values[i], SP.Model.SyllabusSpecialField.Null)) continue;
 				try {
 					switch (_selectedFields[i]) {
 					case "Department_HostKey": 
