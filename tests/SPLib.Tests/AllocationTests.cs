@@ -63,6 +63,12 @@ namespace SPLib.Tests
             AllocationLogic.ProcessAllocation(Data("A1", "S1"), AllocationType.Remove, con, cache);
             Assert.Equal(new[] { "S2", "S3" }, Staff("A1"));
             Assert.Empty(Staff("A2"));
+
+            // An activity that cannot be found is skipped; the others are still set.
+            var data = Data("NO-SUCH-ACTIVITY", "S1");
+            data["Activity"].Add("A2", new Dictionary<string, List<string>> { { "Allocate_Activity_Staff", new List<string> { "S1" } } });
+            AllocationLogic.ProcessAllocation(data, AllocationType.SetWhole, con, cache);
+            Assert.Equal(new[] { "S1" }, Staff("A2"));
         }
 
         [Fact]

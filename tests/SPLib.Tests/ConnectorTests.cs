@@ -31,6 +31,28 @@ namespace SPLib.Tests
         }
 
         [Fact]
+        public void PlainNullEntryIsWrittenAndTheFieldsAfterItToo()
+        {
+            SyllabusPlusBase tags = global.Open("Tag", new List<string> { "HostKey", "Name", "Description" }, progId);
+            tags.Insert(new object[] { "T1", "First", "one" });
+
+            tags.Update("T1", new object[] { SyllabusSpecialField.Null, null, "uno" });
+
+            Assert.Equal(new object[] { "T1", null, "uno" }, tags.ReadWrapper(null).Single());
+        }
+
+        [Fact]
+        public void FlagsTakeTextZeroAsFalse()
+        {
+            SyllabusPlusBase staff = global.Open("StaffMember", new List<string> { "HostKey", "PartTime" }, progId);
+            staff.Insert(new object[] { "S1", "1" });
+            Assert.Equal(true, staff.ReadWrapper(null).Single()[1]);
+
+            staff.Update("S1", new object[] { SyllabusSpecialField.Null, "0" });
+            Assert.Equal(false, staff.ReadWrapper(null).Single()[1]);
+        }
+
+        [Fact]
         public void ReferenceFieldIsWrittenAndReadThroughTheReferencedHostKey()
         {
             global.Open("Department", new List<string> { "HostKey", "Name" }, progId).Insert(new object[] { "D1", "Maths" });

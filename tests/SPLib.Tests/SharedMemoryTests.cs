@@ -68,6 +68,10 @@ namespace SPLib.Tests
                 Assert.IsType<DateTime>(reader[2]);
                 Assert.False(reader.Read());
             }
+
+            cmd.Parameters.Clear();
+            cmd.Parameters.Add(new SharedMemoryParameter("@key", "M'1") { DbType = DbType.AnsiString });
+            Assert.Equal("M'1", cmd.ExecuteScalar());
         }
 
         [Fact]
