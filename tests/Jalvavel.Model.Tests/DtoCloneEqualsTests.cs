@@ -48,6 +48,14 @@ namespace Jalvavel.Model.Tests
             Assert.NotSame(article.StorageThresholds[0], articleCopy.StorageThresholds[0]);
             Assert.Equal(1, articleCopy.StorageThresholds[0].Length);
 
+            var emptyArticle = new StockArticleDto { StorageThresholds = new List<StorageThresholdDto>() };
+            ((StockArticleDto)emptyArticle.Clone()).StorageThresholds.Add(new StorageThresholdDto());
+            Assert.Empty(emptyArticle.StorageThresholds);
+
+            var storage = new StorageDto { Locations = new List<LocationDto>() };
+            ((StorageDto)storage.Clone()).Locations.Add(new LocationDto());
+            Assert.Empty(storage.Locations);
+
             var status = new OrderStatusDto { Employee = new EmployeeDto { Name = "Lee" } };
             var statusCopy = (OrderStatusDto)status.Clone();
             Assert.NotSame(status.Employee, statusCopy.Employee);
