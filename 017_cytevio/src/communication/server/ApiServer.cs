@@ -72,7 +72,15 @@ namespace cytevio.communication.server
 
         private void ListenerCallback(IAsyncResult result)
         {
-            IHttpServerTransportContext context = listener.EndGetContext(result);
+            var activeListener = (IHttpServerTransport)result.AsyncState;
+            IHttpServerTransportContext context;
+            try {
+                context = activeListener.EndGetContext(result);
+            } catch (ObjectDisposedException) {
+                return;
+            } catch (HttpListenerException) {
+                return;
+            }
             context.Response.ContentEncoding = context.Request.ContentEncoding;
             try
             {
@@ -105,7 +113,7 @@ namespace cytevio.communication.server
                         hrw.StatusCode = 404;
                         hrw.StatusDescription = "Not Found";
                         context.Response.Close();
-                        this.listener.BeginGetContext(ListenerCallback, this.listener);
+                        if (activeListener == this.listener) activeListener.BeginGetContext(ListenerCallback, activeListener);
                         return;
                     }
                     throw new ProcessingException(msg);
@@ -143,7 +151,7 @@ namespace cytevio.communication.server
             }
 
             context.Response.Close();
-            this.listener.BeginGetContext(ListenerCallback, this.listener);
+            if (activeListener == this.listener) activeListener.BeginGetContext(ListenerCallback, activeListener);
         }
 
         protected virtual void PostProcessResult(ref String input) { }
