@@ -281,6 +281,8 @@ namespace cytevio.util.common
                             }
                         }
                         p = pos;
+                        if (p == 0)
+                            throw new ApplicationException("BatchSize/WorkerCount too small!");
                         sizes.Add(p - sp);
 
                     }
