@@ -22,7 +22,7 @@ namespace cytevio.util.common
             {
                 return null;
             }
-            switch (type.FullName)
+            switch (type?.FullName)
             {
                 // Byte arrays are Base64, matching what CsvWriter writes.
                 case "System.Byte[]":
