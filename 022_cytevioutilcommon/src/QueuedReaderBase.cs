@@ -28,6 +28,8 @@ namespace cytevio.util.common {
 		protected Type[] fieldTypes;
 		protected string[] names;
 		protected Dictionary<string, int> ordinals;
+		protected volatile bool disposed;
+		protected Exception loaderError;
 
 		/// <summary>
 		/// Producer-side backpressure; the queue size is checked only every 1000 calls to keep the
@@ -47,7 +49,7 @@ namespace cytevio.util.common {
 // ReSharper restore RedundantCheckBeforeAssignment
 			{
 				queueFullCounter++;
-				while ( rowQueue.Count > resumeLimt )
+				while ( rowQueue.Count > resumeLimt && !disposed )
 				{
 					// Polls every 2 ms; the producer blocks here until the consumer reads enough
 					// rows.
@@ -55,6 +57,8 @@ namespace cytevio.util.common {
 					queueWaitDropCounter++;
 				}
 			}
+			if ( disposed )
+				while ( rowQueue.TryDequeue( out _ ) ) { }
 
 			checkCounter = 0;
 		}
@@ -97,6 +101,9 @@ namespace cytevio.util.common {
 				Thread.Sleep( 1 );
 			}
 
+			if ( _singleCurrentBuffer == null && loaderError != null )
+				throw new DataException( "Reading the source failed", loaderError );
+
 			if ( _singleCurrentBuffer == null )
 				return false;
 
@@ -111,8 +118,10 @@ namespace cytevio.util.common {
 		{
 			get { throw new NotImplementedException( "6" ); }
 		}
-		public void Dispose()
+		public virtual void Dispose()
 		{
+			disposed = true;
+			while ( rowQueue.TryDequeue( out _ ) ) { }
 		}
 		public int FieldCount
 		{
