@@ -29,8 +29,9 @@ namespace cytevio.util.common {
 			{
 				fieldTypes[i] = baseReader.GetFieldType( i );
 				names[i] = baseReader.GetName( i );
-				// Duplicate column names in the source make Add throw.
-				ordinals.Add( names[i], baseReader.GetOrdinal( names[i] ) );
+				// A duplicate column name keeps the first ordinal.
+				if ( !ordinals.ContainsKey( names[i] ) )
+					ordinals.Add( names[i], baseReader.GetOrdinal( names[i] ) );
 			}
 
 			loaderThread.Start();
@@ -38,18 +39,35 @@ namespace cytevio.util.common {
 
 		void Loader()
 		{
-			while ( baseReader.Read() )
+			try
 			{
-				Throtte();
+				while ( !disposed && baseReader.Read() )
+				{
+					Throtte();
 
-				var objs = new object[columnCount];
-				// A fresh array per row is required because queued rows are held until read.
-				baseReader.GetValues( objs );
+					var objs = new object[columnCount];
+					// A fresh array per row is required because queued rows are held until read.
+					baseReader.GetValues( objs );
 
-				rowQueue.Enqueue( objs );
+					rowQueue.Enqueue( objs );
+				}
 			}
+			catch ( Exception e )
+			{
+				// Read gives this error after the rows queued before it.
+				loaderError = e;
+			}
+			finally
+			{
+				Terminate();
+			}
+		}
 
-			Terminate();
+		public override void Dispose()
+		{
+			base.Dispose();
+			loaderThread.Join();
+			baseReader.Dispose();
 		}
 
 		public override DataTable GetSchemaTable()
