@@ -133,9 +133,8 @@ namespace cytevio.util.common {
 										return Convert.ToBase64String( (byte[]) x );
 									}
 
-									// Other values use the current culture, so numbers may not
-									// parse back on a machine with another culture.
-									return x.ToString();
+									// Other values use the invariant culture, as the reader parses them.
+									return x is IFormattable ? ((IFormattable) x).ToString( null, System.Globalization.CultureInfo.InvariantCulture ) : x.ToString();
 								} ) );
 
 						sb.AppendLine( view );
