@@ -295,8 +295,16 @@ namespace cytevio.data.common
 			// non-string, non-enum values become a nested child node.
 			if ((val as System.Collections.IEnumerable) != null && !(val is string))
 			{
+				// Sequences of simple values are kept as a plain list, not as child nodes.
+				var items = (val as System.Collections.IEnumerable).Cast<object>().ToList();
+				if (items.Any(o => o != null) && items.All(o => o == null || o is string || o.GetType().IsPrimitive || o.GetType().IsEnum
+					|| o is DateTime || o is DateTimeOffset || o is decimal || o is Guid))
+				{
+					data[name] = items;
+					return;
+				}
 				var list = data.List(name);
-				foreach (var o in (val as System.Collections.IEnumerable))
+				foreach (var o in items)
 				{
 					var ld = data.CreateData();
 					Assign(ld,o);
