@@ -54,6 +54,59 @@ namespace cytevio.Tests
         }
 
         [Fact]
+        public void RenamingAKeyToAnotherCaseKeepsItsValue()
+        {
+            var data = factory.Create().Set("b", 1).Set("name", "Ann");
+            data.Rename("name", "Name");
+
+            Assert.Equal(new[] { "b", "Name" }, data.Keys.ToArray());
+            Assert.Equal("Ann", data.Str("name"));
+        }
+
+        class Person { public string Name { get; set; } }
+
+        [Fact]
+        public void AssignKeepsSharedObjectsAndListsOfNumbers()
+        {
+            var ann = new Person { Name = "Ann" };
+            var data = factory.Create().Assign(new { Owner = ann, Editor = ann, Ids = new List<int> { 3, 5, 5 } });
+
+            Assert.Equal("Ann", data.GetData("Owner").Str("Name"));
+            Assert.Equal("Ann", data.GetData("Editor").Str("Name"));
+            Assert.Equal(new object[] { 3, 5, 5 }, ((IEnumerable<object>)data["Ids"]).ToArray());
+        }
+
+        [Fact]
+        public void ATypeHeldInAPropertySurvivesAJsonRoundTrip()
+        {
+            var formatter = new JsonFormatter(factory);
+            var json = formatter.Serialize(factory.Create().Set("kind", typeof(Person)).Set("plain", typeof(int)), false, true);
+            var back = (IData)formatter.Deserialize(json);
+
+            Assert.Equal(typeof(Person), back.Get<System.Type>("kind"));
+            Assert.Equal(typeof(int), back.Get<System.Type>("plain"));
+        }
+
+        [Fact]
+        public void AFailedDeserializeLeavesTheNextOneIntact()
+        {
+            var formatter = new JsonFormatter(factory);
+            Assert.ThrowsAny<System.Exception>(() => formatter.Deserialize("{\"a\":{\"$id\":1,\"x\":1},\"b\":{\"$refid\":7}}"));
+
+            var back = (IData)formatter.Deserialize("{\"a\":{\"$id\":1,\"x\":2},\"b\":{\"$refid\":1}}");
+            Assert.Equal(2, back.GetData("b").Int("x"));
+        }
+
+        [Fact]
+        public void ACloneCarriesTheVersionAskedFor()
+        {
+            var clone = factory.Clone(factory.CreateConfig("Person", 1, "p1"), 4);
+
+            clone.Meta.GetMeta(out string type, out string id, out int version);
+            Assert.Equal(("Person", "p1", 4), (type, id, version));
+        }
+
+        [Fact]
         public void IntKeysAreKeysNotPositions()
         {
             // As the installer's upgrade scripts use it.

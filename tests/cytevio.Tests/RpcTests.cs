@@ -22,6 +22,9 @@ namespace cytevio.Tests
             [Handler(Secure = true)]
             public IData Secret(IData request) => factory.Create().Set("secret", 1);
 
+            [Handler]
+            public IData Fail(IData request) => throw new InvalidOperationException("internal detail");
+
             public override bool Authorized(IData request, Context ctx) => false;
         }
 
@@ -135,6 +138,33 @@ namespace cytevio.Tests
                 ctx = new Context("PUT", "Secret");
                 client.Execute("Secret", factory.Create(), ctx);
                 Assert.Equal(401, ctx.ResponseCode);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void AFailingHandlerAnswers500WithoutItsException()
+        {
+            var address = $"http://127.0.0.1:{TestUtil.FreePort()}/api/";
+            var server = ApiServer.Create(factory, new EchoHandler(factory)).Start(address);
+            try
+            {
+                var call = System.Threading.Tasks.Task.Run(() =>
+                {
+                    using (var http = new System.Net.Http.HttpClient())
+                    {
+                        var reply = http.PutAsync(address + "Fail", new System.Net.Http.StringContent("{}")).Result;
+                        Assert.Equal(500, (int)reply.StatusCode);
+                        var body = reply.Content.ReadAsStringAsync().Result;
+                        Assert.StartsWith("Server error", body);
+                        Assert.DoesNotContain("internal detail", body);
+                        Assert.DoesNotContain("Exception", body);
+                    }
+                });
+                Assert.True(call.Wait(TimeSpan.FromSeconds(30)), "no answer");
             }
             finally
             {

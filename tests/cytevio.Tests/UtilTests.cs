@@ -39,6 +39,34 @@ namespace cytevio.Tests
         }
 
         [Fact]
+        public void AColumnWithoutATypeIsReadAsText()
+        {
+            Assert.Equal("Ann", new DefaultTextTransformer().TransformValue("Ann", null));
+        }
+
+        [Fact]
+        public void CsvWriterQuotesNumbersHoldingTheSeparator()
+        {
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+            var table = new System.Data.DataTable();
+            table.Columns.Add("id", typeof(int));
+            table.Columns.Add("price", typeof(decimal));
+            table.Rows.Add(1, 1.5m);
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                new CsvWriter(table.CreateDataReader(), new ConfigurationFactory().Create().Set("DataFile", file)).ProcessReader();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+
+            Assert.Equal(new[] { "id,price", "1,\"1,5\"" }, File.ReadAllLines(file));
+        }
+
+        [Fact]
         public void CallbackReaderQueuesPushedData()
         {
             var factory = new ConfigurationFactory();
@@ -67,7 +95,7 @@ namespace cytevio.Tests
                 .Done();
 
             Assert.Equal(
-                "SELECT p.[Name], a.[City]\r\nFROM dbo.[Person]  p \r\nINNER JOIN .[Address]  a  ON a.[PersonId] = p.[Id]\r\n" +
+                "SELECT p.[Name], a.[City]\r\nFROM dbo.[Person]  p \r\nINNER JOIN [Address]  a  ON a.[PersonId] = p.[Id]\r\n" +
                 "WHERE p.[Name] = 'O''Neil' AND a.[Zip] > 5 OR a.[City] = p.[Name]\r\n",
                 query.ToString(new LocalizedSQLServer(null, 0)));
         }
