@@ -53,6 +53,7 @@ namespace InstallerCore.Tests
                 Assert.Contains("txtSqlETL:" + run.Etl + "\r\n", saved);
                 Assert.Contains("txtSqlPassword.Encrypted:", saved);
                 Assert.DoesNotContain("standin", saved);
+                Assert.DoesNotContain("secret1", saved);
             }
         }
 
