@@ -34,8 +34,13 @@ namespace SYVIVO.GenericWS.Tests
                     ((Button)form.Controls.Find("btnClose", true)[0]).PerformClick();
                     string closed = rest.Visible + " " + log.Text.Substring(before);
 
+                    before = log.Text.Length;
+                    form.Controls.Find("cboInvocations", true)[0].Text = "refused";
+                    ((Button)form.Controls.Find("btnLoad", true)[0]).PerformClick();
+                    string loaded = rest.Visible + " " + log.Text.Substring(before);
+
                     form.Close();
-                    return new[] { started, opened, closed };
+                    return new[] { started, opened, closed, loaded };
                 }
             }
         }
@@ -68,6 +73,9 @@ namespace SYVIVO.GenericWS.Tests
                 // Closing it closes the session on the server.
                 Assert.StartsWith("False No valid license found", log[2]);
                 Assert.Contains("SimpleGenericWSCallService", log[2]);
+
+                // Loading is refused too: the refusal is logged and nothing opens.
+                Assert.StartsWith("False No valid license found", log[3]);
             }
             finally
             {

@@ -42,12 +42,15 @@ namespace SYVIVO.GenericWS.Tests
         {
             var table = Env.Name("out_xml");
             var ws = Processing(new CurlOutputOptionsEntry { Name = "x", OutputTable = table, OutputType = "xml", IsMultiColumn = true, Selector = "//item" });
-            Process(ws, 1, "<r><item code=\"a\"><name>n1</name><price cur=\"EUR\">3</price></item><item code=\"b\"><name>n2</name></item></r>");
+            Process(ws, 1, "<r><item code=\"a\"><name>n1</name><price cur=\"EUR\">3</price></item><item code=\"b\">note<!-- c --><name>n2</name></item></r>");
 
             var rows = Env.Rows("SELECT * FROM [" + table + "] ORDER BY RowID");
             Assert.Equal(new[] { "a", "b" }, rows.Select(r => (string)r["code"]));
             Assert.Equal(new[] { "n1", "n2" }, rows.Select(r => (string)r["name"]));
             Assert.Equal(new[] { "EUR", null }, rows.Select(r => (string)r["price#cur"]));
+
+            Assert.StartsWith(typeof(System.Xml.XmlException).FullName, Process(ws, 2, "<r><item code=\"c\">", resume: true));
+            Assert.Equal(2, Env.Rows("SELECT * FROM [" + table + "]").Count);
         }
 
         [Fact]

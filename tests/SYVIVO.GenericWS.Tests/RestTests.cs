@@ -103,6 +103,32 @@ namespace SYVIVO.GenericWS.Tests
                 Assert.Single(http.Requests);
             }
         }
+
+        [Fact]
+        public void ResumedRunReportsItsErrorsAndStopsAtTheErrorLimit()
+        {
+            var input = Env.Name("rest_resume");
+            Env.Sql("CREATE TABLE [" + input + "] (RowID int identity(1,1), Id int)");
+            Env.Sql("INSERT INTO [" + input + "] (Id) VALUES (1)");
+            Env.Sql("INSERT INTO [" + input + "] (Id) VALUES (2)");
+            using (var http = new HttpServer((req, body) => "no json"))
+            {
+                int code;
+                string msg;
+                var limited = RestInvocation(input, http.Url + "items/$(Id)", Env.Name("rest_resume_out"));
+                limited.ResumeOnError = true;
+                limited.MaxTotalErrors = 1;
+                Runner(limited).ExecuteWSCall(out code, out msg);
+                Assert.Single(http.Requests);
+                Assert.Contains("Newtonsoft.Json.JsonReaderException", msg);
+
+                var unknown = RestInvocation(input, http.Url + "items/$(Nope)", Env.Name("rest_resume_out"));
+                unknown.ResumeOnError = true;
+                Runner(unknown).ExecuteWSCall(out code, out msg);
+                Assert.Single(http.Requests);
+                Assert.Contains("Variable 'Nope' not found", msg);
+            }
+        }
     
         [Fact]
         public void RestListenerProcessesEachReceivedBodyIntoTheOutputTable()

@@ -26,6 +26,12 @@ namespace SYVIVO.GenericWS.Tests
         }
     }
 
+    public class TreeNode
+    {
+        public string Name { get; set; }
+        public TreeNode Parent { get; set; }
+    }
+
     public class SoapTests
     {
         /// <summary>
@@ -83,6 +89,18 @@ namespace SYVIVO.GenericWS.Tests
             {
                 host.Close();
             }
+        }
+
+        [Fact]
+        public void MappingOfASelfReferencingTypeStopsWhereTheTypeRepeats()
+        {
+            var ws = new WebServices(new GenericWSSession(new Invocation()));
+            var mapping = ws.CreateMapping(new ItemInfo("Node", typeof(TreeNode), ItemOrigin.Property), "", new System.Collections.Generic.Dictionary<Type, int>());
+
+            var parent = mapping.ComplexAttributeMapping.Single();
+            Assert.Equal("Node.Parent", parent.FullPath);
+            Assert.Equal(new[] { "Name" }, parent.AttributeMapping.Select(a => a.Name));
+            Assert.Empty(parent.ComplexAttributeMapping);
         }
 
         [Fact]

@@ -58,5 +58,22 @@ namespace SYVIVO.GenericWS.Tests
             Assert.Equal("Variable 'Missing' not found", Assert.Throws<ApplicationException>(() => Render("$(Missing)", Orders(new object[] { 1, "A", "x1" }))).Message);
             Assert.Equal("text $(unclosed", Render("text $(unclosed", Orders(new object[] { 1, "A", "x1" })).Single().Item1);
         }
+
+        [Fact]
+        public void BinaryColumnIsReadInChunksUpToItsEnd()
+        {
+            var table = new DataTable();
+            table.Columns.Add("Data", typeof(byte[]));
+            table.Rows.Add(new object[] { new byte[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10 } });
+            var provider = new DataProvider(table.CreateDataReader(), 0);
+            Assert.True(provider.Read());
+
+            var buffer = new byte[4];
+            var read = new List<byte>();
+            long n;
+            while ((n = provider.GetBytes(0, read.Count, buffer, 0, buffer.Length)) > 0)
+                read.AddRange(buffer.Take((int)n));
+            Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10 }, read);
+        }
     }
 }
