@@ -146,7 +146,7 @@ namespace Base.Model.Types {
             _items[index] = obj;
         }
         /// <summary>
-        /// Only checks that the slot is empty or holds a Bag; it does not change the slot.
+        /// Checks that the slot is empty or holds a Bag, then sets it to null: the bag is gone.
         /// </summary>
         public void ClearBag(int index) {
             if (_items[index] != null) {
@@ -154,6 +154,7 @@ namespace Base.Model.Types {
                     throw new Exception("Debugging error: ClearBag must be on a Bag");
                 }
             }
+            _items[index] = null;
         }
         public string ID { get; set; }
 		
