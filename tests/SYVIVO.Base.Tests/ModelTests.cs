@@ -42,6 +42,17 @@ namespace SYVIVO.Base.Tests
         }
 
         [Fact]
+        public void Bag_serialized_again_after_its_type_item_was_replaced_keeps_the_new_value()
+        {
+            var bag = new Bag(new object[] { new Layout("Thing", "Kind"), typeof(int) }, false);
+            RoundTrip(bag);
+            bag[1] = "plain";
+
+            Assert.Equal("plain", RoundTrip(bag)[1]);
+            Assert.Equal("plain", bag[1]);
+        }
+
+        [Fact]
         public void Bag_placement_and_replacement_rules()
         {
             Assert.Throws<Exception>(() => new Bag(new object[] { "no layout" }, false));
