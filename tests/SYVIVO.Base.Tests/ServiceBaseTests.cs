@@ -22,6 +22,11 @@ namespace SYVIVO.Base.Tests
         {
             return new BaseResult { ResultCode = 3, Messages = new List<string> { "careful" } };
         }
+
+        public BaseResult Reset()
+        {
+            return new BaseResult();
+        }
     }
 
     /// <summary>
@@ -91,6 +96,12 @@ namespace SYVIVO.Base.Tests
         }
 
         [Fact]
+        public void ExecuteService_runs_no_method_without_APIService()
+        {
+            Assert.Null(MetaInfo.ExecuteService("Reset", new List<ParamValue>(), typeof(TestPerformer)));
+        }
+
+        [Fact]
         public void GetServices_lists_APIService_methods_with_member_names()
         {
             var services = MetaInfo.GetServices(typeof(TestPerformer));
@@ -110,7 +121,8 @@ namespace SYVIVO.Base.Tests
             var response = (GetServicesResponse)((IService<GetServicesRequest>)new FailingService()).Execute(new GetServicesRequest { Agent = error });
             Assert.Equal(code, response.ResultCode);
             Assert.Equal(message, response.Messages[0]);
-            Assert.StartsWith("StackTrace: ", response.Messages[1]);
+            // The stack trace stays on the server.
+            Assert.Single(response.Messages);
         }
 
         [Fact]
