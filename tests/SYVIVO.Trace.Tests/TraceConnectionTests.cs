@@ -87,5 +87,36 @@ namespace SYVIVO.Trace.Tests
 
             Assert.Equal(new[] { "1|GEN_EXCEPTION|Exception occurred: System.Exception: boom, at X" }, rows);
         }
+
+        [Fact]
+        public void ArgumentsReadBackOnAnyThread()
+        {
+            var id = Guid.NewGuid();
+            WriteStore(Tuple.Create(512001, new object[] { new[] { 1, 2 }, id, "at X" }));
+
+            object msg = null;
+            var reader = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    using(var con = new TraceConnection())
+                    {
+                        con.Open(root);
+                        var ctx = con.Query(0, 1, new[] { "Msg" }, null);
+                        ctx.Reader.Read();
+                        msg = ctx.Reader.GetString(0);
+                    }
+                }
+                catch(Exception e)
+                {
+                    msg = e;
+                }
+            });
+            reader.Start();
+            reader.Join();
+
+            // An int array is traced as its text.
+            Assert.Equal($"Exception occurred: System.Int32[]: {id}, at X", msg);
+        }
     }
 }

@@ -48,5 +48,13 @@ namespace SYVIVO.Trace.Tests
             Assert.False(Check(filter));
         }
 
+        [Fact]
+        public void FilterStaysUsableAfterARecordItCannotEvaluate()
+        {
+            var filter = new TraceFilterInterpreter("NOT Done");
+            Assert.ThrowsAny<System.Exception>(() => filter.CheckData(record));
+            Assert.True(filter.CheckData(new Values { ["Done"] = false }));
+        }
+
     }
 }
