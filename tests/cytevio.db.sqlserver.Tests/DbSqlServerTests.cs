@@ -59,6 +59,16 @@ namespace cytevio.db.sqlserver.Tests {
         }
 
         [Fact]
+        public void SingleRowFailsWithMoreThanOneRecord() {
+            var t = NewTable();
+            db.ExecuteBatch($"CREATE TABLE [{t}] ([Key] int)\r\nGO\r\nINSERT INTO [{t}] VALUES (1), (2)").Check();
+
+            var two = db.SingleRow(factory.CreateData().Set("table", t));
+            Assert.True(two.Failure);
+            Assert.Null(two.Value["Key"]);
+        }
+
+        [Fact]
         public void ErrorsComeBackAsFailures() {
             var res = db.Execute(Q("SELECT * FROM [NoSuchTable]"));
             Assert.True(res.Failure);
@@ -145,6 +155,20 @@ namespace cytevio.db.sqlserver.Tests {
             });
             Assert.True(failed.Failure);
             Assert.Equal(1, db.SingleValue<int>(Q($"SELECT COUNT(*) FROM [{t}]")).Value);
+        }
+
+        [Fact]
+        public void ReaderInsideTransactionLeavesItOpen() {
+            var t = NewTable();
+            db.ExecuteBatch($"CREATE TABLE [{t}] ([Key] int)\r\nGO\r\nINSERT INTO [{t}] VALUES (1)").Check();
+
+            var res = db.Transaction(() => {
+                using (var reader = db.OpenReader(Q($"SELECT [Key] FROM [{t}]")).Value)
+                    reader.Read();
+                db.Execute(Q($"INSERT INTO [{t}] VALUES (2)")).Check();
+            });
+            Assert.True(res.Success, res.Info());
+            Assert.Equal(2, db.SingleValue<int>(Q($"SELECT COUNT(*) FROM [{t}]")).Value);
         }
 
         [Fact]
