@@ -93,7 +93,7 @@ namespace cytevio.tracing
                             throw new ApplicationException("Combination of BlockID/ID must be unique");
                         hashcodes.Add(traceItemDef.TPCode);
 
-                        if (disabledIds.Contains(traceItemDef.TPCode) || disabledNames.Contains(traceItemDef.Key))
+                        if (!traceEnabled || disabledIds.Contains(traceItemDef.TPCode) || disabledNames.Contains(traceItemDef.Key))
                             traceItemDef.Enabled = false;
                         
                         tp.TPCode2TraceItems[traceItemDef.TPCode] = traceItemDef;
