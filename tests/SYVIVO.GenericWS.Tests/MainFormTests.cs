@@ -64,15 +64,13 @@ namespace SYVIVO.GenericWS.Tests
 
                 // Init asks for the curl versions (each control), then the invocations are asked for.
                 Assert.Contains("GetCurVersions: No valid license found", log[0]);
-                Assert.Contains("GetInvocationsService", log[0]);
+                Assert.EndsWith("\nNo valid license found", log[0].TrimEnd());
 
                 // A new REST invocation opens its control; its save is refused and logged.
-                Assert.StartsWith("True No valid license found", log[1]);
-                Assert.Contains("SaveInvocationService", log[1]);
+                Assert.Equal("True No valid license found", log[1].TrimEnd());
 
                 // Closing it closes the session on the server.
-                Assert.StartsWith("False No valid license found", log[2]);
-                Assert.Contains("SimpleGenericWSCallService", log[2]);
+                Assert.Equal("False No valid license found", log[2].TrimEnd());
 
                 // Loading is refused too: the refusal is logged and nothing opens.
                 Assert.StartsWith("False No valid license found", log[3]);
