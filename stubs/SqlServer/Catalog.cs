@@ -76,13 +76,13 @@ CREATE VIEW sys.sysobjects AS
 
 CREATE VIEW sys.syscolumns AS
   SELECT coalesce(col_description(a.attrelid, a.attnum), a.attname)::sys.citext AS name, a.attrelid::int AS id,
-         a.atttypid::int AS xtype, a.attnum::smallint AS colid, (CASE WHEN a.attnotnull THEN 0 ELSE 1 END) AS isnullable,
+         a.atttypid::int AS xtype, a.atttypid::int AS xusertype, a.attnum::smallint AS colid, (CASE WHEN a.attnotnull THEN 0 ELSE 1 END) AS isnullable,
          (CASE WHEN a.atttypmod > 4 THEN a.atttypmod - 4 ELSE -1 END) AS length
   FROM pg_attribute a JOIN sys.sysobjects o ON o.id = a.attrelid::int
   WHERE a.attnum > 0 AND NOT a.attisdropped;
 
 CREATE VIEW sys.systypes AS
-  SELECT v.name::sys.citext AS name, t.oid::int AS xtype
+  SELECT v.name::sys.citext AS name, t.oid::int AS xtype, t.oid::int AS xusertype
   FROM (VALUES ('uniqueidentifier', 'uuid'), ('nvarchar', 'varchar'), ('nvarchar', 'text'), ('nchar', 'bpchar'),
                ('datetime', 'timestamp'), ('datetimeoffset', 'timestamptz'), ('date', 'date'), ('bit', 'bool'),
                ('int', 'int4'), ('smallint', 'int2'), ('bigint', 'int8'), ('float', 'float8'), ('real', 'float4'),
