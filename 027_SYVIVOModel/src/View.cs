@@ -323,8 +323,8 @@ namespace SYVIVO.Model {
                 }
             }
 
-            // Indexer events carry the key, but Add carries the View, so the key is then read from
-            // its Name. Only the first item of an event is handled.
+            // Events carry the key; a View item, if one arrives, is resolved to its Name. Only the
+            // first item of an event is handled.
             string oldKey = (e.OldItems == null) ? null : (e.OldItems[0]) as string;
             string newKey = (e.NewItems != null) ? (e.NewItems[0]) as string ?? ((e.NewItems[0] as View != null) ? (e.NewItems[0] as View)["Name"] : null) : null;
             switch (e.Action) {
