@@ -330,10 +330,8 @@ namespace SYVIVO.PluginManager.Plugin
             {
                 con.Open();
 
-                // OBJECT_ID gets only the table name, not the owner, so the check resolves against
-                // the connection's default schema.
                 SqlCommand cmd = new SqlCommand("select OBJECT_ID(@tableName, 'U')", con);
-                cmd.Parameters.AddWithValue("@tableName", TableName);
+                cmd.Parameters.AddWithValue("@tableName", string.Format("[{0}].[{1}]", Owner, TableName));
                 var result = cmd.ExecuteScalar();
                 bool exists = !(result is DBNull);
 
