@@ -777,6 +777,10 @@ namespace SP.Agent
             {
                 throw new ApplicationException($"Error during delete, batchstart={batchStart}.", ex);
             }
+            finally
+            {
+                con?.Close();
+            }
         }
 
         internal static void DeleteActivity_SuggestedDaysInWeek(SyllabusSessionInternal session, List<string> keys)
@@ -807,6 +811,10 @@ namespace SP.Agent
             {
                 throw new ApplicationException($"Error during delete suggested days, batchstart={batchStart}.", ex);
             }
+            finally
+            {
+                con?.Close();
+            }
 
         }
 
@@ -822,6 +830,7 @@ namespace SP.Agent
             {
                 var fieldCount = reader.FieldCount;
             }
+            con.Close();
         }
     }
 }
