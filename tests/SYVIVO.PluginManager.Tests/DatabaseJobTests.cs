@@ -138,5 +138,27 @@ namespace SYVIVO.PluginManager.Tests
             Assert.Equal(new[] { "RecNr|bigint", "GeneratedUtc|datetime", "Msg|nvarchar" },
                 Rows("SELECT COLUMN_NAME, DATA_TYPE FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = '" + table + "' ORDER BY ORDINAL_POSITION"));
         }
+
+        [Theory]
+        [InlineData("Database")]
+        [InlineData("WorkflowState")]
+        public void ATableOfAnotherOwnerIsFoundAgainOnTheNextStart(string plugin)
+        {
+            var owner = "pmo_" + table.Substring(3);
+            Exec("CREATE SCHEMA [" + owner + "]");
+            try
+            {
+                var dir = store.AddPlugin(plugin, "P1", "Active: true", "Connection String: " + sql.ConnectionString,
+                    "Owner: " + owner, "Table Name: " + table, "Columns: RecNr, Msg");
+                for (int i = 0; i < 2; i++) // the second start finds the table the first one made
+                    (plugin == "Database" ? (Plugin.TracePlugin)new Plugin.Database() : new Plugin.WorkflowState()).Initialize(dir, store.Root);
+                Assert.Equal(new[] { owner }, Rows("SELECT TABLE_SCHEMA FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = '" + table + "'"));
+            }
+            finally
+            {
+                Exec("IF OBJECT_ID('[" + owner + "].[" + table + "]', 'U') IS NOT NULL DROP TABLE [" + owner + "].[" + table + "]");
+                Exec("DROP SCHEMA [" + owner + "]");
+            }
+        }
     }
 }
