@@ -100,6 +100,15 @@ namespace SYVIVO.Service.Tests
         }
 
         [Fact]
+        public void MetaDataAttributes_AreSkipped_TheFieldsAfterThemStillLoad()
+        {
+            Directory.CreateDirectory(Path.Combine(TestStore.DataFolder, "User"));
+            File.WriteAllText(TestStore.FilePath("User", "meta1"), "<User Name=\"meta1\" _origin=\"import\" FullName=\"Meta One\" />");
+
+            Assert.Equal("Meta One", SYS.Factory.LoadObject("User", "meta1", forceLoad: true)["FullName"]);
+        }
+
+        [Fact]
         public void AuthenticateUser_ComparesThePasswordHash()
         {
             NewUser("bob", "secret");

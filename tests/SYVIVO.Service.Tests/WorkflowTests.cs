@@ -124,6 +124,17 @@ namespace SYVIVO.Service.Tests
         }
 
         [Fact]
+        public void Resume_MarksTheInstanceRunning_WhileItsItemWaits()
+        {
+            var id = Guid.Empty;
+            engine.StartWorkflow(ref id, NewDataContext("WF2"), false);
+            engine.ResumeWorkflow(id, out id, false);
+            TestStore.WaitFor(() => { var s = State("WF2", id); return s != null && s.V["WorkflowItems"].V["Act"]["State"] == "Interactive"; });
+
+            Assert.Equal("Running", State("WF2", id)["State"]);
+        }
+
+        [Fact]
         public void Synchronized_SecondStartWaitsForTheFirst()
         {
             var first = Guid.Empty;
