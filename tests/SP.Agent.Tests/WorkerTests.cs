@@ -74,6 +74,18 @@ namespace SP.Agent.Tests
         }
 
         [Fact]
+        public void ARecordThatFailsToInsertIsReported()
+        {
+            var fields = new List<string> { "HostKey", "Name" };
+            string session = Open("Tag", fields, false);
+            string result = Worker.Do.Execute<string>(Command.InsertEntities, new Tuple<string, List<string>, List<object[]>>(session, fields,
+                new List<object[]> { new object[] { "T1", "One" }, new object[] { "T2" } }));
+
+            Assert.StartsWith("Error: ", result);
+            Assert.Equal("One", College.Tags.Find("T1", "", "")[1].Name);
+        }
+
+        [Fact]
         public void UnknownSessionIsReported()
         {
             Assert.Equal("Error: Session not found", Worker.Do.Execute<string>(Command.DeleteEntities, new Tuple<string, List<string>>("nope", new List<string>())));
