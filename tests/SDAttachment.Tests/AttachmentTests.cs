@@ -174,6 +174,21 @@ namespace SDAttachment.Tests
         }
 
         [Fact]
+        public void GetTakesAnEntityIdBeyondTheIntRangeAsPutDoes()
+        {
+            var incident = new ApiAttributeValues();
+            incident.put(new java.lang.Long(AttachmentAttr), new ApiAttributeValues());
+            long bigOid = sd.Insert(Incident, new java.lang.Long(5000000000L + incidentOid), incident);
+            var put = new SDAttachment_put();
+            Run(put, "put", "Incident", bigOid.ToString(), Path.Combine(dir, "files", "big.txt"));
+            long itemOid = long.Parse(put.Log_attachment_oid);
+
+            File.WriteAllText(StoreFile(bigOid, itemOid), "big body");
+            Run(new SDAttachment_get(), "get", "Incident", bigOid.ToString(), itemOid.ToString());
+            Assert.Equal("big body", File.ReadAllText(Path.Combine(dir, "local", itemOid.ToString(), "big.txt")));
+        }
+
+        [Fact]
         public void GetRefusesUnknownItemsAndNamesThatLeaveLocalpath()
         {
             var item = new ApiAttributeValues();
