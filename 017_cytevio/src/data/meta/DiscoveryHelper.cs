@@ -100,6 +100,10 @@ namespace cytevio.data.meta
 
 			if (includeParent) defs.Add(new FieldDef("__parentId", typeof(string)));
 			bool includeId = false;
+			// A list or array of simple values gives one "#item" column; other items are discovered.
+			List<FieldDef> ItemDefs(Type et) => et.IsSimpleType()
+				? new List<FieldDef> {new FieldDef("__parentId", typeof(string)), new FieldDef("#item", et)}
+				: DiscoverMetaInternal(et, filter, discovered, true);
 
 			// DistinctBy keeps only the first property of each name, so a hiding "new" property
 			// does not produce a duplicate field.
@@ -140,19 +144,13 @@ namespace cytevio.data.meta
 						{
 							if (ga == typeof(List<>))
 							{
-								var et = pt.GetGenericArguments()[0];
-								subDefs = et.IsSimpleType()
-									? new List<FieldDef> {new FieldDef("__parentId", typeof(string)), new FieldDef("#item", et)}
-									: DiscoverMetaInternal(et, filter, discovered, true);
+								subDefs = ItemDefs(pt.GetGenericArguments()[0]);
 							}
 						}
 					}
 					else if (pt.IsArray)
 					{
-						var et = pt.GetElementType();
-						subDefs = et.IsSimpleType()
-							? new List<FieldDef> {new FieldDef("__parentId", typeof(string)), new FieldDef("#item", et)}
-							: DiscoverMetaInternal(et, filter, discovered, true);
+						subDefs = ItemDefs(pt.GetElementType());
 					}
 					// Non-list generic enumerables such as dictionaries or HashSet, and other
 					// enumerables, end here and throw.
