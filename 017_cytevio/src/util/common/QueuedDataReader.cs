@@ -15,7 +15,6 @@ namespace cytevio.util.common
     public class QueuedDataReader : QueuedReaderBase, IDataReader, IDataRecord
     {
         private readonly IDataReader baseReader;
-        private Exception loaderError;
 
         /// <summary>
         /// baseReader is read on another thread, so the caller must not use it after this.
@@ -67,13 +66,6 @@ namespace cytevio.util.common
             {
                 Terminate();
             }
-        }
-
-        public new bool Read()
-        {
-            if (base.Read()) return true;
-            if (loaderError != null) throw new DataException("Reading the base reader failed", loaderError);
-            return false;
         }
 
         /// <summary>

@@ -33,6 +33,7 @@ namespace cytevio.util.common
         private long queueWaitDropCounter;
         private long queueEmptyCounter;
         protected volatile bool disposed;
+        protected Exception loaderError;
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         protected void Throtte()
@@ -93,7 +94,10 @@ namespace cytevio.util.common
                 queueEmptyCounter++;
                 Thread.Sleep(1);
             }
-            // A null row from Terminate ends reading. Reading again after that would wait forever.
+            // A null row from Terminate ends reading, or gives the loader's error. Reading again
+            // after that would wait forever.
+            if (_singleCurrentBuffer == null && loaderError != null)
+                throw new DataException("Reading the base reader failed", loaderError);
             return _singleCurrentBuffer != null;
         }
 
