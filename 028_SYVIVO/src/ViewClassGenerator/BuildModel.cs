@@ -95,7 +95,7 @@ namespace ViewClassGenerator
                 else
                 {
                     // System.Type fields are emitted as OIPType instead of their full name.
-                    var fq = ft == typeof (System.Type) ? "OIPType" : TypeName (ft);
+                    var fq = ft == typeof (System.Type) ? "OIPType" : GeneratorByView.TypeName (ft);
                     member = new ModelMember {
                         Name = field["Name"],
                         Type = fq
@@ -109,14 +109,6 @@ namespace ViewClassGenerator
 
             model.Types.Add(data);
             return data;
-        }
-
-        private static string TypeName (System.Type t)
-        {
-            if (!t.IsGenericType) return t.FullName.Replace ('+', '.');
-            string name = t.GetGenericTypeDefinition ().FullName.Replace ('+', '.');
-            name = name.Substring (0, name.IndexOf ('`'));
-            return string.Format ("{0}<{1}>", name, string.Join (", ", t.GetGenericArguments ().Select (TypeName).ToArray ()));
         }
 
         private void CreateModelType(View type, Model model)

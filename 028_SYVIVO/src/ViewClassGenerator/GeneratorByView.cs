@@ -92,7 +92,8 @@ namespace ViewClassGenerator
             builder.AppendFormat("{0}}}\r\n", Indent);
         }
 
-        private static string TypeName(System.Type t)
+        /// <summary>The C# name of a field type, generic arguments included (BuildModel uses it too).</summary>
+        internal static string TypeName(System.Type t)
         {
             if (!t.IsGenericType) return t.FullName.Replace('+', '.');
             string name = t.GetGenericTypeDefinition().FullName.Replace('+', '.');
