@@ -505,7 +505,13 @@ namespace com.hp.ifc.ev.rules {
 					return compareBetween(0, new java.lang.Double(f), new java.lang.Double(g), new java.lang.Double(h));
 				}
 
-				case 1:
+				case 1: {
+					if (e != null) {
+						goto case 7;
+					}
+					return d == null || !(l.getDay() == i.getDay() && l.getMonth() == i.getMonth() && l.getYear() == i.getYear());
+				}
+
 				case 7: {
 					return !compareBetween(0, new java.lang.Double(f), new java.lang.Double(g), new java.lang.Double(h));
 				}
