@@ -126,6 +126,10 @@ namespace com.hp.ifc.ev.rules
 
                     iae.refreshEdit();
                   }
+                  else
+                  {
+                    throw;
+                  }
                 }
                 else
                 {
