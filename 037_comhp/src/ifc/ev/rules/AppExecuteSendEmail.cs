@@ -358,10 +358,10 @@ namespace com.hp.ifc.ev.rules
 									{
 										AppOID[] attribs = AppExecuteSendEmail.formatNewAttrib(attributePath);
 										IAppEntity linkedEntity = (IAppEntity)iae.getValue(attribs);
-										AppEntityHome home = linkedEntity.getHome();
+										AppEntityHome home = linkedEntity != null ? linkedEntity.getHome() : (AppEntityHome)null;
 										Vector emails = new Vector();
-										object sendByEMail = linkedEntity.getValue(787874306L);
-										if (sendByEMail == null)
+										object sendByEMail = linkedEntity != null ? linkedEntity.getValue(787874306L) : (object)null;
+										if (sendByEMail == null && linkedEntity != null)
 										{
 											AppAttributeSelection pSelection = new AppAttributeSelection();
 											pSelection.putValue(787874306L);
@@ -515,7 +515,8 @@ namespace com.hp.ifc.ev.rules
 				string to = AppExecuteSendEmail.removeRedundantSeparators(rawTo);
 				if (check)
 					AppLog.log(_context, new StringBuffer().append("Rule:").append(value).append(", To: ").append(to).append(" Subject: ").append(subject).toString());
-				IAppEntity valueAsEntity = iae != null ? iae.getValueAsEntity(AppExecuteSendEmail.getAttachmentAttribute(iae).longValue()) : (IAppEntity)null;
+				AppOID attachmentAttr = AppExecuteSendEmail.getAttachmentAttribute(iae);
+				IAppEntity valueAsEntity = iae != null && attachmentAttr != null ? iae.getValueAsEntity(attachmentAttr.longValue()) : (IAppEntity)null;
 				IAppEntitySet pAttachments = (IAppEntitySet)null;
 				if (null != valueAsEntity)
 					pAttachments = valueAsEntity.getValueAsSet(906297345L);
