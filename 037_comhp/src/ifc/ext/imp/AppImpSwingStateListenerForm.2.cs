@@ -44,8 +44,8 @@ namespace com.hp.ifc.ext.imp
             100
         };
 
-        // This counts the sorts started so far and selects the sort stage and delta lower bound in
-        // recoTotalProgress.
+        // This counts the sorts started in the current task and selects the sort stage and delta
+        // lower bound in recoTotalProgress.
         private int sortNr = 0;
 
         private global::com.hp.ifc.ext.imp.AppImpState state;
@@ -373,6 +373,7 @@ namespace com.hp.ifc.ext.imp
             totProgBar.setValue(0);
             // This restarts the clock that showRecoTotalProgress uses to project the expected end.
             totProgStartTime = new global::java.util.Date().getTime();
+            sortNr = 0;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
