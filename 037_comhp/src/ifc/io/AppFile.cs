@@ -555,7 +555,7 @@ namespace com.hp.ifc.io
 						bool flag = java.lang.String.instancehelper_startsWith(str2, File.separator);
 						if (flag)
 						{
-							str2 = java.lang.String.instancehelper_substring(str2, 2);
+							str2 = java.lang.String.instancehelper_substring(str2, File.separator.Length);
 						}
 						result = new StringBuffer().append(str1).append(str2).toString();
 					}
