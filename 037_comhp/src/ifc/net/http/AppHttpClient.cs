@@ -91,7 +91,7 @@ namespace com.hp.ifc.net.http
 				this.output.write(this.agentHeader + "\r\n");
 				this.output.write("Host: " + this.host);
 				this.output.write("\r\nConnection: keep-alive\r\n");
-				this.output.write("Content-Length:" + java.lang.String.instancehelper_length(str));
+				this.output.write("Content-Length:" + java.lang.String.instancehelper_getBytes(str).Length);
 				this.output.write("\r\n\r\n");
 				this.output.write(str);
 				this.output.write("\r\n");
@@ -213,13 +213,14 @@ namespace com.hp.ifc.net.http
 				string message2 = "Server returned invalid response.";
 				throw new java.io.IOException(message2);
 			}
+			int contentLength = -1;
 			while ((line = dataInputStream.readLine()) != null)
 			{
 				// Headers are compared in lower case, so header name case does not matter.
 				line = java.lang.String.instancehelper_toLowerCase(line);
 				if (java.lang.String.instancehelper_startsWith(line, "content-length:"))
 				{
-					java.lang.Integer.parseInt(java.lang.String.instancehelper_trim(java.lang.String.instancehelper_substring(line, 15)));
+					contentLength = java.lang.Integer.parseInt(java.lang.String.instancehelper_trim(java.lang.String.instancehelper_substring(line, 15)));
 				}
 				if (java.lang.String.instancehelper_startsWith(line, "connection:"))
 				{
@@ -231,8 +232,14 @@ namespace com.hp.ifc.net.http
 					break;
 				}
 			}
-			// The body is read until the end of the stream, and line breaks are dropped, so
-			// multi-line bodies come back joined.
+			// The body is read up to Content-Length, or until the end of the stream when none is
+			// given, and line breaks are dropped, so multi-line bodies come back joined.
+			if (contentLength >= 0)
+			{
+				byte[] body = new byte[contentLength];
+				dataInputStream.readFully(body);
+				dataInputStream = new java.io.DataInputStream(new java.io.ByteArrayInputStream(body));
+			}
 			while ((line = dataInputStream.readLine()) != null)
 			{
 				stringBuffer.append(line);
