@@ -119,6 +119,7 @@ namespace com.hp.ifc.net.itp
 			} catch (global::System.Exception ex) {
 				global::System.Exception t = global::IKVM.Runtime.ByteCodeHelper.MapException<global::System.Exception>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				global::com.hp.ifc.util.AppLog.log(t);
+				timeout = timeout * 60 * 1000;
 			}
 		}
 		
