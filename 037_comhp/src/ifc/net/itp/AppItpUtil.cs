@@ -428,9 +428,9 @@ namespace com.hp.ifc.net.itp
 						string parameterName = parameterTypes[parameterIndex].getName();
 						if (parameterTypes[parameterIndex].isArray())
 						{
-							// Turns a one-dimensional object array name into source form:
+							// Turns an array name into source form:
 							// "[Ljava.lang.String;" becomes "java.lang.String[]".
-							parameterName = new java.lang.StringBuffer().append(java.lang.String.instancehelper_substring(parameterName, 2, java.lang.String.instancehelper_length(parameterName) - 1)).append("[]").toString();
+							parameterName = getTypeName(parameterTypes[parameterIndex]);
 						}
 						source.append(new java.lang.StringBuffer().append("\r\n\t\t\t\t").append(parameterName).append(".class").append((parameterIndex + 1 >= parameterTypes.Length ? "" : ", ")).toString());
 					}
@@ -471,7 +471,7 @@ namespace com.hp.ifc.net.itp
 			}
 
 			/// <summary>
-			/// Maps int, long, byte, char, boolean, float and double to their wrapper class names.
+			/// Maps int, long, short, byte, char, boolean, float and double to their wrapper class names.
 			/// Any other name is returned as given.
 			/// </summary>
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -504,6 +504,10 @@ namespace com.hp.ifc.net.itp
 				if (java.lang.String.instancehelper_equals(typeName, "double"))
 				{
 					return "Double";
+				}
+				if (java.lang.String.instancehelper_equals(typeName, "short"))
+				{
+					return "Short";
 				}
 				return typeName;
 			}
