@@ -99,12 +99,13 @@ namespace com.hp.ifc.net.mq
 					}
 					// n is taken once per message; handlers added during dispatch wait for the
 					// next message.
-					int n = subscribers.size();
+					object[] snapshot = subscribers.toArray();
+					int n = snapshot.Length;
 					for (int i = 0; i < n; i++)
 					{
 						try
 						{
-							((global::com.hp.ifc.net.mq.IAppMessageHandler) subscribers.elementAt(i)).handleMessage(iamh);
+							((global::com.hp.ifc.net.mq.IAppMessageHandler) snapshot[i]).handleMessage(iamh);
 						}
                         catch (global::System.Exception t)
 						{
