@@ -1163,14 +1163,24 @@ namespace com.hp.ifc.net.smtp
             {
                 try
                 {
+                    bool lineStart = true;
+                    int previous = -1;
                     for (int ch = base.read(); ch != -1; ch = base.read())
                     {
-                        // Consumes bytes until a "." followed by CRLF, without checking that the
-                        // dot begins a line.
-                        if (ch == 46 && base.read() == 13 && base.read() == 10)
+                        // Consumes bytes until a line that is exactly "." followed by CRLF.
+                        if (ch == 46 && lineStart)
                         {
-                            return;
+                            base.mark(2);
+                            if (base.read() == 13 && base.read() == 10)
+                            {
+                                return;
+                            }
+
+                            base.reset();
                         }
+
+                        lineStart = ch == 10 && previous == 13;
+                        previous = ch;
                     }
                 }
                 catch (global::System.Exception e)
