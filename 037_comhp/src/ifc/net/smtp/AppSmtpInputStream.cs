@@ -76,6 +76,7 @@ namespace com.hp.ifc.net.smtp
                     // A line starting with space or tab continues the previous one, so the
                     // previous CRLF is dropped and the next line is appended.
                     stringbuffer.setLength(stringbuffer.length() - 2);
+                    reset();
                     fill();
                 }
                 else
