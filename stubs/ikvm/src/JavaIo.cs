@@ -575,6 +575,9 @@ namespace java.io
         public PrintWriter(Writer @out, bool autoFlush) { this.@out = @out; this.autoFlush = autoFlush; }
         public PrintWriter(OutputStream @out) : this(new OutputStreamWriter(@out), false) { }
         public PrintWriter(OutputStream @out, bool autoFlush) : this(new OutputStreamWriter(@out), autoFlush) { }
+        private bool error;
+        protected void setError() { error = true; }
+        public bool checkError() { flush(); return error; }
         public override void write(char[] c, int off, int len) { try { @out.write(c, off, len); } catch (IOException) { } }
         public override void write(string s) { try { @out.write(s); } catch (IOException) { } }
         public override void flush() { try { @out.flush(); } catch (IOException) { } }

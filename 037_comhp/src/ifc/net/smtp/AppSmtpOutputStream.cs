@@ -43,6 +43,7 @@ namespace com.hp.ifc.net.smtp
 			}
 			catch (IOException)
 			{
+				setError();
 			}
 		}
 
@@ -53,7 +54,7 @@ namespace com.hp.ifc.net.smtp
 			{
 				base.write(46);
 			}
-			if (c == 10)
+			if (c == 10 && lastc != 13)
 			{
 				base.write(13);
 			}
@@ -84,7 +85,7 @@ namespace com.hp.ifc.net.smtp
 				{
 					base.write(46);
 				}
-				if (c == 10)
+				if (c == 10 && last != 13)
 				{
 					base.write(13);
 				}
