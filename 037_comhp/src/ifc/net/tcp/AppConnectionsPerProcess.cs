@@ -67,6 +67,7 @@ namespace com.hp.ifc.net.tcp
 			numConnection = 0;
 		}
 		
+		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
 		public virtual void  addConnection()
 		{
 			numConnection++;
