@@ -142,8 +142,10 @@ namespace com.hp.ifc.net.tcp
 				{
 				}
 			}
-            // Lists are rebuilt from scratch; an invalid pattern throws out of this method and
-            // leaves the flag set.
+            // Lists are rebuilt from scratch; an invalid pattern throws out of this method, but
+            // the flag is still cleared.
+			try
+			{
             bet.removeAllElements();
 			System.String[] ips = asg.getSubGroup("accept").getProperties("ip");
 			for (int i = 0; i < ips.Length; ++i)
@@ -159,7 +161,11 @@ namespace com.hp.ifc.net.tcp
 			// Filtering is enabled only when at least one deny pattern exists; accept patterns
 			// alone never restrict.
 			paranoid = deny.size() > 0;
-			updatingRunningState = false;
+			}
+			finally
+			{
+				updatingRunningState = false;
+			}
 		}
 
 		protected internal virtual void setParanoid(bool b)
