@@ -101,7 +101,7 @@ namespace com.hp.ifc.net.tcp
                     // Scanning starts one past the last claimed index, so work is spread round the
                     // list instead of always starting at the front.
                     ++AppTcpThread.connectionCounter;
-                    while (num == 0)
+                    while (num == 0 && AppTcpThread.keeponrunning)
                     {
                         lock (vector1)
                         {
@@ -142,20 +142,33 @@ namespace com.hp.ifc.net.tcp
                     lock (this)
                     {
                         AppTcpThread.busy.addElement((object)this);
-                        AppConnectionSet.refreshWeakRef(this.requester);
-                        if (AppTcpThreadPool.logMetrics())
+                        try
                         {
-                            this.transaction.beginRequest();
-                            this.requester.processRequest();
-                            this.transaction.endRequest();
+                            AppConnectionSet.refreshWeakRef(this.requester);
+                            if (AppTcpThreadPool.logMetrics())
+                            {
+                                this.transaction.beginRequest();
+                                this.requester.processRequest();
+                                this.transaction.endRequest();
+                            }
+                            else
+                                this.requester.processRequest();
                         }
-                        else
-                            this.requester.processRequest();
-                        // The session is cleared before the connection is released, so the next
-                        // worker does not inherit it.
-                        this.requester.setSession((AppSession)null);
-                        AppTcpThread.busy.removeElement((object)this);
-                        this.requester.setInProcess(false);
+                        catch (System.Exception exception)
+                        {
+                            java.lang.RuntimeException ex = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(exception, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+                            if (ex == null)
+                                throw;
+                            ex.printStackTrace();
+                        }
+                        finally
+                        {
+                            // The session is cleared before the connection is released, so the next
+                            // worker does not inherit it.
+                            this.requester.setSession((AppSession)null);
+                            AppTcpThread.busy.removeElement((object)this);
+                            this.requester.setInProcess(false);
+                        }
                     }
                 }
             }
