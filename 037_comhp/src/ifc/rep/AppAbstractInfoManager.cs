@@ -258,11 +258,13 @@ namespace com.hp.ifc.rep
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining|global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual global::com.hp.ifc.rep.IAppInfo[] getLocalScheduledTasksInfo()
 		{
-			if (this.infos == null)
-			{
-				this.refreshLocalScheduledTasksData();
-			}
-			return this.infos;
+			global::com.hp.ifc.rep.IAppInfo[] iaiarrSaved = this.infos;
+			global::com.hp.ifc.util.AppHashTable indexSaved = this.indexInfos;
+			this.refreshLocalScheduledTasksData();
+			global::com.hp.ifc.rep.IAppInfo[] iaiarrLocal = this.infos;
+			this.infos = iaiarrSaved;
+			this.indexInfos = indexSaved;
+			return iaiarrLocal;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining|global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
