@@ -611,6 +611,8 @@ namespace com.hp.ifc.rep
 			displayName = aaa.displayName;
 			language = aaa.language;
 			timeZone = aaa.timeZone;
+			isConcurrent = aaa.isConcurrent;
+			isIntegration = aaa.isIntegration;
 			dateFormat = aaa.dateFormat;
 			dateTimeFormat = aaa.dateTimeFormat;
 			timeFormat = aaa.timeFormat;
