@@ -69,6 +69,7 @@ public sealed class AppAttributeTypeInfo : AppAbstractInfo, com.hp.ifc.types.IAp
     }
 
     public com.hp.ifc.types.IAppDataType getAppDataType() {
+        initTypeClass();
         return datatype;
     }
 
