@@ -57,12 +57,14 @@ namespace com.hp.ifc.rep
 			    }
 			 } else {
 				// On a server the shared dictionary is switched back to the default locale here.
-				// The call is made only for that side effect on current, so a dictionary picked by
-				// an earlier request thread does not stay active.
+				// The call also resets current, so a dictionary picked by an earlier request
+				// thread does not stay active, and its own result is returned.
 				if (AppSystem.isServer()){
-					if (current.getLocale() != getDefaultLocale()){
-						getInstance(getDefaultLocale());
+					AppDictionary dictionary = current;
+					if (dictionary == null || dictionary.getLocale() != getDefaultLocale()){
+						dictionary = getInstance(getDefaultLocale());
 					}
+					return dictionary;
 				}
 		     }
 			return current;
@@ -76,8 +78,8 @@ namespace com.hp.ifc.rep
 	        if(adictionary != null)
 	            current = adictionary;
 	        else
-	            current = initialize(i);
-	        return current;
+	            current = adictionary = initialize(i);
+	        return adictionary;
 	    }
 	 	
 		public string getAttributeText(AppOID aoid){
