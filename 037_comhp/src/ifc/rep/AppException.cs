@@ -159,11 +159,14 @@ namespace com.hp.ifc.rep {
                 return base.getMessage();
             }
             String s = appdictionary.getMessageText(appexceptioninfo.id);
-            // Outside DEBUG a missing dictionary entry leaves s null and the replacement steps
-            // below receive null.
-            if (AppCompilerDirectives.DEBUG && s == null)
+            // A missing dictionary entry is replaced by a placeholder text; only DEBUG builds
+            // log it.
+            if (s == null)
             {
-                java.lang.System.@out.println(new java.lang.StringBuffer().append("\nYou have to add a message with id ").append(appexceptioninfo.id).append(" in the language with LCID ").append(appdictionary.getLocale()).append("\n").toString());
+                if (AppCompilerDirectives.DEBUG)
+                {
+                    java.lang.System.@out.println(new java.lang.StringBuffer().append("\nYou have to add a message with id ").append(appexceptioninfo.id).append(" in the language with LCID ").append(appdictionary.getLocale()).append("\n").toString());
+                }
                 s = new java.lang.StringBuffer().append("Unknown message id : ").append(appexceptioninfo.id).toString();
             }
             // Order matters: entity, then fields, then parameters, so text brought in by a
