@@ -78,8 +78,12 @@ namespace com.hp.ifc.rep
 			mValues = (com.hp.ifc.util.AppHashTable) AppRepository.refresh(155814L, new java.lang.StringBuffer().append(com.hp.ifc.sys.AppSystem.getCacheFolder()).append("gensetting.rep").toString(), "com.hp.ifc.bus.AppSrvRepository", "loadGeneralSettings", null);
 			// This must follow the refresh because it reads the newly loaded table. The OID's long
 			// value is cast down to int.
-			int defaultLocale = (int)getValueAsOID(366265L).longValue();
-			AppDictionary.setDefaultLocale(defaultLocale);
+			com.hp.ifc.types.AppOID defaultLocaleOID = getValueAsOID(366265L);
+			if (defaultLocaleOID != null)
+			{
+				int defaultLocale = (int)defaultLocaleOID.longValue();
+				AppDictionary.setDefaultLocale(defaultLocale);
+			}
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
