@@ -271,6 +271,11 @@ namespace java.util
         public bool nextBoolean() => next(1) != 0;
     }
 
+    public static class Arrays
+    {
+        public static byte[] copyOfRange(byte[] a, int from, int to) { var r = new byte[to - from]; System.Array.Copy(a, from, r, 0, System.Math.Min(a.Length - from, r.Length)); return r; }
+    }
+
     public static class Collections
     {
         public static void sort(Vector list, Comparator c)

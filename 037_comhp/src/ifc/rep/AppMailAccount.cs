@@ -15,8 +15,8 @@ namespace com.hp.ifc.rep
 		internal sealed class AppThreadLocal : global::java.lang.Object
 		{
 			/// <summary>
-			/// Maps each Thread to its own Hashtable of values keyed by id. Entries are never
-			/// removed, so every thread that calls set stays in this map.
+			/// Maps each Thread to its own Hashtable of values keyed by id. Entries of threads
+			/// that have ended are removed when a new thread is added to this map.
 			/// </summary>
 			private static global::java.util.Hashtable threadMap;
 
@@ -44,6 +44,7 @@ namespace com.hp.ifc.rep
 				if (hashtable == null) // Creates a hash table for a thread if it doesn't have one in the threadMap
 				{
 					hashtable = new global::java.util.Hashtable();
+					removeDeadThreads();
 					threadMap.put(thread, hashtable);
 				}
 				
@@ -56,6 +57,20 @@ namespace com.hp.ifc.rep
 				else
 				{
 					hashtable.put(id, value);
+				}
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			private static void removeDeadThreads()
+			{
+				global::java.util.Enumeration e = threadMap.keys();
+				while (e.hasMoreElements())
+				{
+					global::java.lang.Thread t = (global::java.lang.Thread)e.nextElement();
+					if (!t.isAlive())
+					{
+						threadMap.remove(t);
+					}
 				}
 			}
 
@@ -400,9 +415,10 @@ namespace com.hp.ifc.rep
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void printBase64Lines(global::java.io.PrintWriter socketWriter, string str)
 		{
-			int length = str.Length;
+			byte[] data = global::java.lang.String.instancehelper_getBytes(str);
+			int length = data.Length;
 			// 57 input bytes encode to exactly 76 base64 characters, which is the MIME line limit.
-			// For example, 120 characters gives 2 full lines plus one line for the last 6.
+			// For example, 120 bytes gives 2 full lines plus one line for the last 6.
 			int numOfLines = length / 57;
 			int lineWidth = 57;
 			int endIndex = 0;
@@ -413,17 +429,16 @@ namespace com.hp.ifc.rep
 			{
 				endIndex += lineWidth;
 				string tmpStr;
-				if (endIndex < str.Length)
+				if (endIndex < length)
 				{
-					// Converts each piece with the platform default charset, not a mail charset.
-					// Splitting is done by characters, so a piece can produce more than 57 bytes.
-					byte[] bytes = global::java.lang.String.instancehelper_getBytes(str.Substring(beginIndex, endIndex - beginIndex));
+					// The text is converted once with the platform default charset, not a mail
+					// charset. Splitting is done by bytes, so each piece is at most 57 bytes.
+					byte[] bytes = global::java.util.Arrays.copyOfRange(data, beginIndex, endIndex);
 					tmpStr = global::com.hp.ifc.util.AppBase64.encode(bytes);
 				}
 				else
 				{
-					string innerstr = str.Substring(beginIndex, str.Length - beginIndex);
-					byte[] bytes = global::java.lang.String.instancehelper_getBytes(innerstr);
+					byte[] bytes = global::java.util.Arrays.copyOfRange(data, beginIndex, length);
 					tmpStr = global::com.hp.ifc.util.AppBase64.encode(bytes);
 				}
 				socketWriter.print(tmpStr);
