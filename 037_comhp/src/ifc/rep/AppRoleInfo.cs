@@ -250,11 +250,11 @@ namespace com.hp.ifc.rep
                         AppOID[] folders = (AppOID[])htViewFolders.get(aei.getID());
                         AppOID[] folders1 = (AppOID[])htAssignedToPersonFolders.get(aei.getID());
                         AppOID[] folders2 = (AppOID[])htAssignedToWorkgroupFolders.get(aei.getID());
-                        // If any folder list exists for this entity, view is granted here without
-                        // checking the record's own folder. Row limits then come from the where
-                        // clauses built in changeWhereForAuthorization.
+                        // View is granted here by the view right of the record's own folder entry.
+                        // Row limits for queries come from the where clauses built in
+                        // changeWhereForAuthorization.
                         bool onlySpecified = folders != null || folders1 != null || folders2 != null;
-                        if (aifa.viewAllowed() || onlySpecified)
+                        if (aifa.viewAllowed())
                         {
                             return true;
                         }
@@ -903,7 +903,8 @@ namespace com.hp.ifc.rep
         public void getWhereStatus(IAppEntity iae, AppWhere aw)
         {
             // Adds a status criterion on 21 that lists every status whose ordering lies in the
-            // role's range. A bound of 0 does not switch the filter on. A negative bound is open.
+            // role's range. A bound of 0 does not switch the filter on. A negative bound, or an
+            // upper bound of 0, is open.
             // Criteria are only added, never cleared.
             if (getStatusEntitlement() && iae != null && aw != null)
             {
@@ -933,7 +934,7 @@ namespace com.hp.ifc.rep
                                 // from 3 and to -1 keeps every ordering of 3 or more.
                                 if (l >= statusFrom || statusFrom < 0)
                                 {
-                                    if (l <= statusTo || statusTo < 0)
+                                    if (l <= statusTo || statusTo <= 0)
                                     {
                                         v.addElement(AppOIDPool.getOID(f1.getLong()));
                                     }
