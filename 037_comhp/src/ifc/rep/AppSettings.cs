@@ -378,7 +378,7 @@ namespace com.hp.ifc.rep
 						}
 						// Checked only when the target is not in this folder. It may retry the
 						// search one level up.
-						if (java.lang.String.instancehelper_lastIndexOf(path, "bin") == appFile.length() - 4L)
+						if (java.lang.String.instancehelper_lastIndexOf(path, "bin") == java.lang.String.instancehelper_length(path) - 4)
 						{
 							// Dropping the last five characters turns "C:\app\bin\" into "C:\app".
 							// The recursive call adds the separator back.
