@@ -178,7 +178,10 @@ namespace com.hp.ifc.rep
 			for (int i = 0; i < allZones.Length; i++)
 			{
 				TimeZone timeZone = customizeTimeZone(allZones[i].getShortName());
-				put2AllHashTZs(timeZone.getID(), timeZone);
+				if ((object)timeZone != null)
+				{
+					put2AllHashTZs(timeZone.getID(), timeZone);
+				}
 			}
 		}
 
@@ -239,7 +242,7 @@ namespace com.hp.ifc.rep
 		{
 			SimpleTimeZone simpleTimeZone = null;
 			// Null or empty names yield null, as does a name absent from the short-name table;
-			// initializeAllHashTZs then calls getID on that null.
+			// initializeAllHashTZs then skips that zone.
 			if (str == null || "".Equals(str))
 			{
 				return null;
