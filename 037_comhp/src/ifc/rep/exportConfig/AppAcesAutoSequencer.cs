@@ -211,6 +211,14 @@ private void determineRelationalEdges(com.hp.ifc.util.AppList b, com.hp.ifc.util
 							i.getID()
 						});
 					}
+					else
+					{
+						b.addItem(new com.hp.ifc.types.AppOID[2]
+						{
+							i.getID(),
+							i.getID()
+						});
+					}
 				}
 			}
 		}
