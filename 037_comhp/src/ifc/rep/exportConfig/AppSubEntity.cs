@@ -316,8 +316,8 @@ namespace com.hp.ifc.rep.exportConfig
 
     public virtual object getParent()
     {
-      // Asks the wrapped parent for its parent, so the result is never the wrapped entity itself.
-      return parentEntity.getParent();
+      // Returns the entity this part was created under.
+      return parentEntity;
     }
 
     public virtual AppOID getParentAttribute()
