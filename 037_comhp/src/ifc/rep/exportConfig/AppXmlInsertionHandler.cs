@@ -462,13 +462,17 @@ namespace com.hp.ifc.rep.exportConfig
 	        if (cancelableParent != null)
 	        {
 	            // Blocks the parsing thread while the parent asks to pause; wait() on this handler
-	            // releases its monitor, and interruptions are ignored so the loop rechecks the
-	            // condition.
+	            // releases its monitor. Nothing notifies this handler when the parent resumes, so
+	            // each wait ends after a second and the loop rechecks the condition; interruptions
+	            // are ignored.
 	            while (cancelableParent.shouldPause())
 	            {
 	                try
 	                {
-	                    java.lang.Object.instancehelper_wait(this);
+	                    lock (this)
+	                    {
+	                        java.lang.Object.instancehelper_wait(this, 1000L);
+	                    }
 	                }
 	                catch (Exception)
 	                {
@@ -649,6 +653,8 @@ namespace com.hp.ifc.rep.exportConfig
 	        // Per-document parsing state is reset here so the handler can be reused for another
 	        // file.
 	        parsing = true;
+	        cancelState = 0;
+	        cancelListeners = null;
 	        path = new java.util.Stack();
 	        currentTopEntityState = 0;
 	        currentTopEntityID = null;
