@@ -19,14 +19,15 @@ namespace com.hp.ifc.rep.exportConfigWizard {
 			// The path must be set before the reader is built, because the reader's constructor
 			// reads it back through getConfigFile().
 			configFile = str;
-			// A missing or unreadable file is swallowed here, which leaves configFileReader (and,
-			// if the reader threw, configFileWriter) null; every lookup below then throws on first
-			// use.
+			// A missing or unreadable file is reported here, at construction, rather than leaving
+			// configFileReader or configFileWriter null for the lookups below.
 			try {
 				configFileReader = new ECW_ConfigFileReader(this);
 				configFileWriter = new ECW_ConfigFileWriter(this);
-			} catch (java.io.FileNotFoundException) {
-			} catch (java.io.IOException) {
+			} catch (java.io.FileNotFoundException e) {
+				throw new System.InvalidOperationException("Config file not found: " + configFile, e);
+			} catch (java.io.IOException e) {
+				throw new System.InvalidOperationException("Config file could not be read: " + configFile, e);
 			}
 		}
 		
