@@ -71,7 +71,7 @@ namespace com.hp.ifc.rep.exportConfigWizard {
 					} else if (k > 0) {
 						System.String s2;
 						System.String s2a;
-						s2 = this.line.Substring(0, k);
+						s2 = (this.line.Substring(0, k)).Trim();
 						s2a = (this.line.Substring(k + 1)).Trim();
 						// All spaces are removed from the value, not just the ends. For example,
 						// "a, b" becomes "a,b".
