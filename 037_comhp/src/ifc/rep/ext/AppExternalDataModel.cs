@@ -29,6 +29,8 @@ namespace com.hp.ifc.rep.ext
 		// entry wins on a duplicate name.
 		private static void setRedundantFields()
 		{
+			aLoadSettingOIDs = null;
+			aLoadSettingNames = null;
 			mLoadSettingIndex = AppRepository.buildIndex(aLoadSettings);
 			if (aLoadSettings != null)
 			{
@@ -46,8 +48,8 @@ namespace com.hp.ifc.rep.ext
 			AppCacheManager.addListener(this);
 		}
 		
-		// Built lazily from the index and kept afterwards. A reload through initialize does not
-		// reset it, so the list can keep ids from before the reload.
+		// Built lazily from the index and kept until the next rebuild of the indexes, which
+		// resets it.
 		public static AppOID[] getAvailableLoadSettings()
 		{
 			if (aLoadSettingOIDs == null)
