@@ -191,7 +191,6 @@ namespace com.hp.ifc.rep.ext.extr
                 case 2:
                 case 4:
                 case 5:
-                case 7:
                     if (IntegerType == null)
                     {
                         IntegerType = LoadClass("com.hp.ifc.types.AppInteger");
@@ -200,6 +199,7 @@ namespace com.hp.ifc.rep.ext.extr
 
                 case 3:
                 case 6:
+                case 7:
                 case 8:
                     if (DoubleType == null)
                     {
@@ -293,7 +293,7 @@ namespace com.hp.ifc.rep.ext.extr
             {
                 return this.toSQLName(classInfo, useTableName);
             }
-            return ("'" + this.getFreeText()) + "'";
+            return ("'" + this.getFreeText().Replace("'", "''")) + "'";
         }
 
         /// <summary>
