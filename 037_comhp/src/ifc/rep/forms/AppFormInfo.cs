@@ -576,6 +576,9 @@ namespace com.hp.ifc.rep.forms {
             if ((this.hash() != afi.hash())) {
                 return false;
             }
+            if ((this.pages.Length != afi.pages.Length)) {
+                return false;
+            }
             for (int l = 0; (l < this.pages.Length); l = (l + 1)) {
                 if ((!(java.lang.Object.instancehelper_equals(this.pages[System.Convert.ToInt32(l)], afi.pages[System.Convert.ToInt32(l)])))) {
                     return false;
