@@ -383,8 +383,9 @@ namespace com.hp.ifc.rep.functions
                     string str3 = (string)p2;
                     int length = java.lang.String.instancehelper_length(str2);
                     int indexOf = java.lang.String.instancehelper_indexOf(replace2, str2);
-                    while (java.lang.String.instancehelper_indexOf(replace2, str2) > -1)
+                    while (length > 0 && indexOf > -1)
                     {
+                        int lengthBefore = java.lang.String.instancehelper_length(replace2);
                         if (indexOf == 0)
                         {
                             replace2 =
@@ -397,7 +398,7 @@ namespace com.hp.ifc.rep.functions
                                     , java.lang.String.instancehelper_length(replace2))).toString();
                         }
                         theResult = replace2;
-                        indexOf = java.lang.String.instancehelper_indexOf(replace2, str2);
+                        indexOf = java.lang.String.instancehelper_indexOf(replace2, str2, indexOf + java.lang.String.instancehelper_length(replace2) - lengthBefore + length);
                     }
                     break;
                 // p1 is a 1-based position and p2 a character count, and the end is clamped to the
@@ -416,7 +417,7 @@ namespace com.hp.ifc.rep.functions
                     if (startIndex < 0)
                     {
                         startIndex = 0;
-                        endIndex = characterCount + 1;
+                        endIndex = java.lang.Math.min(characterCount + 1, java.lang.String.instancehelper_length(scan));
                     }
                     if (startIndex > java.lang.String.instancehelper_length(scan))
                     {
