@@ -152,6 +152,7 @@ namespace com.hp.ifc.rep.rul
 			{
 				global::System.Exception e = global::ikvm.runtime.Util.mapException(exception);
 				com.hp.ifc.util.AppLog.log(e);
+				return result;
 			}
 			try
 			{
