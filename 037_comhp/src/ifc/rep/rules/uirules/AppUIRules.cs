@@ -356,7 +356,8 @@ private AppUIRuleInfo[] getInfosForEntityAndActionObj(AppOID id, int i, com.hp.i
 	}
 	
 	// look for a pre-stored arrayprefiltered with the specific attributes
-	AppUIRuleInfo[] ruleArray = (AppUIRuleInfo[]) hashForEntity[arr];
+	System.String arrKey = keyForAttributes(arr);
+	AppUIRuleInfo[] ruleArray = (AppUIRuleInfo[]) hashForEntity[arrKey];
 	if (ruleArray == null)
 	{
 		// obtain attributes for each rule and
@@ -376,7 +377,7 @@ private AppUIRuleInfo[] getInfosForEntityAndActionObj(AppOID id, int i, com.hp.i
 		vector.CopyTo(ruleArray);
 		// An empty result is cached too, so a set of attributes that matches no rule is not
 		// filtered a second time.
-		hashForEntity[arr] = ruleArray;
+		hashForEntity[arrKey] = ruleArray;
 	}
 	return ruleArray;
 }
@@ -385,6 +386,17 @@ private AppUIRuleInfo[] getInfosForEntityAndActionObj(AppOID id, int i, com.hp.i
 private AppUIRuleInfo[] getInfosForEntityAndActionObj(AppOID id, int i, com.hp.ifc.types.AppOID[] arr)
 {
 	return getInfosForEntityAndActionObj(id, i, arr, null);
+}
+
+// builds a cache key from the contents of the attribute ID array
+private static System.String keyForAttributes(com.hp.ifc.types.AppOID[] arr)
+{
+	System.Text.StringBuilder sb = new System.Text.StringBuilder();
+	for (int k = 0; k < arr.Length; k++)
+	{
+		sb.Append(arr[k] == null ? "null" : arr[k].toString()).Append(',');
+	}
+	return sb.ToString();
 }
 	
 /// <summary>* * Constructor * </summary>
