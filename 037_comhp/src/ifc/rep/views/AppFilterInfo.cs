@@ -123,10 +123,14 @@ namespace com.hp.ifc.rep.views
 				compound.load(iads);
 			}
 			// Versions 3 and 4 have no stored compound, so it is built from the loaded conditions.
-			// Versions 1 and 2 leave compound as it was.
+			// Versions 1 and 2 keep an existing compound, or get an empty one.
 			if (version < 5 && version >= 3)
 			{
 				compound = global::com.hp.ifc.rep.views.AppFilterUtil.convert(conditionInfo, this);
+			}
+			else if (version < 3 && null == (object)compound)
+			{
+				compound = new global::com.hp.ifc.rep.rules.AppRuleConditionCompound();
 			}
 		}
 
