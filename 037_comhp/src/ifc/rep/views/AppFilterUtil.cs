@@ -149,7 +149,7 @@ namespace com.hp.ifc.rep.views
 			if (aci != null && (i == 0 || i == 5 || i == -1))
 			{
 				object value2 = aci.getValue(0);
-				if (value2 != null && java.lang.Object.instancehelper_equals(value2, AppFilterInfo.getSpecialConditionValue()))
+				if (value2 != null && array != null && java.lang.Object.instancehelper_equals(value2, AppFilterInfo.getSpecialConditionValue()))
 				{
 					for (int j = 0; j < array.Length; j++)
 					{
