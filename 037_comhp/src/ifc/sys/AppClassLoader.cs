@@ -142,6 +142,10 @@ namespace com.hp.ifc.sys
 					}
 				}
 			}
+			if (c == null)
+			{
+				throw new java.lang.ClassNotFoundException(name);
+			}
 			if (resolve)
 			{
 				base.resolveClass(c);
