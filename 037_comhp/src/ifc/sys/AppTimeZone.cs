@@ -371,9 +371,10 @@ public sealed class AppTimeZone : java.lang.Object {
     {
         if (b)
         {
-            // When b is true the millisecond offset is scaled by 10,000 to match the unit of l, so
-            // +1 h adds 36,000,000,000 instead of 3,600,000.
-            return l + getOffset(getCurrent().getTimeZone(), new java.util.Date(l)) * 10000L;
+            // When b is true l is in .NET ticks (AppCalendar.toLong), so the offset is taken at
+            // the instant those ticks denote and scaled by 10,000 to match: +1 h adds
+            // 36,000,000,000 instead of 3,600,000.
+            return l + getOffset(getCurrent().getTimeZone(), new java.util.Date((l - 621355968000000000L) / 10000L)) * 10000L;
         }
         return l + getOffset(getCurrent().getTimeZone(), new java.util.Date(l));
     }
@@ -385,7 +386,7 @@ public sealed class AppTimeZone : java.lang.Object {
         {
             // Mirror of toLocalTime(long, bool): the same offset is subtracted, scaled by 10,000
             // when b is true.
-            return l - getOffset(getCurrent().getTimeZone(), new java.util.Date(l)) * 10000L;
+            return l - getOffset(getCurrent().getTimeZone(), new java.util.Date((l - 621355968000000000L) / 10000L)) * 10000L;
         }
         return l - getOffset(getCurrent().getTimeZone(), new java.util.Date(l));
     }
