@@ -146,9 +146,9 @@ namespace com.hp.ifc.sys
 		private int getServicePackBuild(string str)
 		{
 			Integer integer;
-			// Only an exact length of 13 is read here. A string with a version-type suffix is
-			// longer, so its service pack build parses as 0.
-			if (String.instancehelper_length(str) == 13)
+			// Strings of 13 characters or more are read here. A version-type suffix after the
+			// 13th character does not change the service pack build.
+			if (String.instancehelper_length(str) >= 13)
 			{
 				try
 				{
