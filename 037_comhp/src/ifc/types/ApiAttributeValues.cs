@@ -55,9 +55,9 @@ namespace com.hp.ifc.types
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override object clone()
 		{
-			// The private constructor hands this map's sequence and values to the base
+			// The private constructor hands copies of this map's sequence and values to the base
 			// constructor.
-			ApiAttributeValues apiAttributeValues = new ApiAttributeValues(sequence, values);
+			ApiAttributeValues apiAttributeValues = new ApiAttributeValues((AppVector)sequence.clone(), (AppHashTable)values.clone());
 			return apiAttributeValues;
 		}
 
