@@ -420,7 +420,7 @@ namespace com.hp.ifc.types
 			}
 			else if (obj is AppCalendar)
 			{
-				appCalendar = (AppCalendar)obj;
+				appCalendar = (AppCalendar)((AppCalendar)obj).clone();
 			}
 			string result = null;
 			if (appCalendar != null)
@@ -431,8 +431,8 @@ namespace com.hp.ifc.types
 					// Set before formatting so the output shows the current time zone rather than
 					// the formatter's default.
 					simpleDateFormat.setTimeZone(com.hp.ifc.sys.AppTimeZone.getCurrentTimeZone());
-					// When obj is an AppCalendar, the caller's own instance goes to
-					// adjustCalendarTime, not a copy.
+					// When obj is an AppCalendar, a copy goes to adjustCalendarTime, not the
+					// caller's own instance.
 					com.hp.ifc.types.AppAbstractDate.adjustCalendarTime(appCalendar, 1L);
 					result = simpleDateFormat.format(appCalendar.getTime());
 				}
