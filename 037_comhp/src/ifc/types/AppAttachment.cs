@@ -119,19 +119,20 @@ namespace com.hp.ifc.types
 			{
 				return null;
 			}
+			System.String str;
 			if (obj is AppAttachment)
 			{
 				AppAttachment aAttachment = (AppAttachment) obj;
-				AppFile.getFullPath(aAttachment.getFile().ToString());
+				str = AppFile.getFullPath(aAttachment.getFile().ToString());
 			}
 			else
 			{
-				obj.ToString();
+				str = obj.ToString();
 			}
 			try
 			{
 				AppFile.InitializeStatics();
-				AppFile _file = new AppFile(obj.ToString(), AppFile.FILEMODE_OPEN);
+				AppFile _file = new AppFile(str, AppFile.FILEMODE_OPEN);
 				return _file;
 			}
 			catch (System.Exception e)
@@ -162,6 +163,10 @@ namespace com.hp.ifc.types
 			if (obj is AppAttachment)
 			{
 				AppAttachment aAttachment = (AppAttachment) obj;
+				if (aAttachment.getFile() == null)
+				{
+					return flag;
+				}
 				System.String str = aAttachment.getFile().ToString();
 				return AppFile.exists(AppFile.getFullPath(str));
 			}
