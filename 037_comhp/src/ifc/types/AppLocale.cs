@@ -103,12 +103,12 @@ public class AppLocale : java.lang.Object
 
     public virtual string getDateSeparator()
     {
-        // Returns the first character that is not a lowercase letter, digit, space or tab, e.g.
+        // Returns the first character that is not a letter, digit, space or tab, e.g.
         // "." for "d. MMMM yyyy", or "/" when there is none.
         string lngString = getLongDateFormatString();
         string lngChar = "/";
         for ( int i = 0; i < lngString.Length; ++i )
-            if ( "abcdefghijklmnopqrstuvwxyz 0123456789\t".IndexOf( ( lngString[ i ] ) ) == - 1 )
+            if ( "abcdefghijklmnopqrstuvwxyzABCDEFGHIJKLMNOPQRSTUVWXYZ 0123456789\t".IndexOf( ( lngString[ i ] ) ) == - 1 )
             { 
                 lngChar = ""+( lngString[ i ] );
                 break;
