@@ -337,7 +337,8 @@ namespace com.hp.ifc.util
 				global::java.lang.System.@out.println("Writing to log cannot be done before the logfile is opened.");
 				initDefaultLogFile();
 			}
-			logWriter.log(str1, str2);
+			if (logWriter != null)
+				logWriter.log(str1, str2);
 		}
 
 		/**
@@ -385,7 +386,8 @@ namespace com.hp.ifc.util
 				initDefaultLogFile();
 			}
 			// The message and stack trace go both to the log file and to the error stream.
-			logWriter.log(str, t);
+			if (logWriter != null)
+				logWriter.log(str, t);
 			if (str != null){
 				global::java.lang.System.err.println(str);
 			}
@@ -448,7 +450,8 @@ namespace com.hp.ifc.util
 			if (logWriter == null){
 				initDefaultLogFile();
 			}
-			logWriter.log(t);
+			if (logWriter != null)
+				logWriter.log(t);
 			global::java.lang.Throwable.instancehelper_printStackTrace(t);
 		}
 
