@@ -118,6 +118,8 @@ namespace java.awt
     }
     public class Window : Container
     {
+        protected Window owner;
+        public virtual Window getOwner() => owner;
         public virtual void pack() { }
         public virtual void dispose() { }
         public virtual void toFront() { }
@@ -128,7 +130,7 @@ namespace java.awt
     public class Frame : Window { public Frame() { } public Frame(string t) { } public virtual void setTitle(string t) { } public virtual void setIconImage(Image i) { } }
     public class Dialog : Window
     {
-        public Dialog(Frame owner) { } public Dialog(Frame owner, bool modal) { } public Dialog(Frame owner, string title, bool modal) { }
+        public Dialog(Frame owner) { this.owner = owner; } public Dialog(Frame owner, bool modal) : this(owner) { } public Dialog(Frame owner, string title, bool modal) : this(owner) { }
         public virtual void setTitle(string t) { } public virtual void setModal(bool m) { } public virtual void setResizable(bool b) { }
     }
     public class Button : Component { public Button() { } public Button(string label) { } }

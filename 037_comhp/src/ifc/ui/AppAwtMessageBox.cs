@@ -135,7 +135,10 @@ namespace com.hp.ifc.ui
                 // The dialog is modal, so show blocks until action hides it, and only then is the
                 // return value read.
                 dialog.show();
-                return dialog.getReturnValue();
+                int result = dialog.getReturnValue();
+                dialog.dispose();
+                dialog.getOwner().dispose();
+                return result;
             }
 
             /// <summary>
