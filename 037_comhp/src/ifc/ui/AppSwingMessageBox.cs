@@ -139,6 +139,7 @@ namespace com.hp.ifc.ui
             appSwingMessageBox.setBounds(0, 0, 640, 480);
             appSwingMessageBox.createControls(i);
             appSwingMessageBox.setText(str1);
+            appSwingMessageBox.pack();
             dimension = java.awt.Toolkit.getDefaultToolkit().getScreenSize();
             dimension2 = appSwingMessageBox.getSize();
             // AWT getSize returns a copy, so clamping here only affects the centering math, not
@@ -156,10 +157,9 @@ namespace com.hp.ifc.ui
             }
 
             // Example: on a 1920x1080 screen with a 640x480 dialog, the top-left corner is (640,
-            // 300). The location is computed from the size before pack() runs.
+            // 300). The location is computed from the size after pack() runs.
             appSwingMessageBox.setLocation((dimension.width - dimension2.width) / 2, (dimension.height - dimension2.height) / 2);
             appSwingMessageBox.toFront();
-            appSwingMessageBox.pack();
             // The result is read only after show returns. For a modal dialog, that happens once a
             // button has hidden it.
             appSwingMessageBox.show();
@@ -275,6 +275,7 @@ namespace com.hp.ifc.ui
             // Wrapping the text area in a scroll pane lets long text scroll instead of growing the
             // dialog.
             jScrollPane = new JScrollPane(message);
+            jScrollPane.setPreferredSize(new java.awt.Dimension(this.getSize().width - 20, this.getSize().height - 77));
             this.getContentPane().add(jTextArea, "East");
             this.getContentPane().add(jTextArea2, "West");
             this.getContentPane().add(jTextArea3, "North");
