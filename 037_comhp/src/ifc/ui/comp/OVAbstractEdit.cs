@@ -157,7 +157,7 @@ namespace com.hp.ifc.ui.comp
 								break;
 							
 							case global::com.hp.ifc.ui.comp.OVAbstractEdit.POSITIVE_DOUBLE: 
-								global::java.lang.Double.valueOf(str);
+								global::java.lang.Double.valueOf(new global::java.lang.StringBuffer(edit.getText()).insert(offset, str).toString());
 								break;
 							
 							case global::com.hp.ifc.ui.comp.OVAbstractEdit.INTEGER: 
