@@ -140,7 +140,7 @@ namespace javax.swing
         private ListModel model = new DefaultListModel(); private int selected = -1, mode = MULTIPLE_INTERVAL_SELECTION;
         public JList() { } public JList(ListModel m) { model = m; } public JList(object[] items) { var d = new DefaultListModel(); foreach (var o in items) d.addElement(o); model = d; }
         public ListModel getModel() => model; public void setModel(ListModel m) { model = m; }
-        public void setSelectedIndex(int i) { selected = i; } public int getSelectedIndex() => selected;
+        public void setSelectedIndex(int i) { if (i >= 0) selected = i; } public void clearSelection() { selected = -1; } public int getSelectedIndex() => selected;
         public object getSelectedValue() => selected >= 0 && selected < model.getSize() ? model.getElementAt(selected) : null;
         public object[] getSelectedValues() => selected >= 0 && selected < model.getSize() ? new[] { model.getElementAt(selected) } : new object[0];
         public void setSelectedValue(object o, bool scroll) { for (int i = 0; i < model.getSize(); i++) if (java.lang.Object.instancehelper_equals(model.getElementAt(i), o)) selected = i; }

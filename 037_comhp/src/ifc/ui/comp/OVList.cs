@@ -187,7 +187,7 @@ namespace com.hp.ifc.ui.comp
 				// Unlike the combo box, null clears the selection here.
 				if ((object)b == null)
 				{
-					this.list.setSelectedIndex(-1);
+					this.list.clearSelection();
 				}
 				else
 				{
