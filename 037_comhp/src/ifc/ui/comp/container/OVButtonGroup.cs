@@ -37,6 +37,7 @@ namespace com.hp.ifc.ui.comp.container
             // The cell comes from the current button count, so buttons fill slots in the order
             // they are added.
             base.add(iovc, getConstraints(getButtonCount()));
+            setConstraints(glue, getGlueConstraints());
             if (iovc is OVButton) {
                 int i = ((OVButton)iovc).getType();
                 // Only the first button of each standard type can be found again by type; a later
@@ -65,12 +66,10 @@ namespace com.hp.ifc.ui.comp.container
         }
 
         /// <summary>
-        /// For right and bottom orientation the glue sits at index 0, so button n is child n + 1;
-        /// for top and left the glue is last.
+        /// The glue is added first and sits at index 0 for every orientation, so button n is
+        /// child n + 1.
         /// </summary>
         public virtual IOVComponent getButtonNr(int i) {
-            if (orientation == OR_TOP || orientation == OR_LEFT)
-                return (IOVComponent)components.elementAt(i);
             return (IOVComponent)components.elementAt(i + 1);
         }
 
