@@ -86,8 +86,18 @@ namespace com.hp.ifc.ui.comp.container
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual IOVComponent getActiveTab()
 		{
-			// The cast assumes the selected Swing component itself implements IOVComponent.
-			return (IOVComponent)this.tabPane.getSelectedComponent();
+			// The selected Swing component is matched against the wrapped component of each tab.
+			java.awt.Component c = this.tabPane.getSelectedComponent();
+			java.util.Enumeration e = this.tabs.keys();
+			while (e.hasMoreElements())
+			{
+				IOVComponent b = e.nextElement() as IOVComponent;
+				if (b != null && (object)b.getJComponent() == (object)c)
+				{
+					return b;
+				}
+			}
+			return null;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
