@@ -14,8 +14,7 @@ using com.hp.ifc.types;
         // Configuration state.
         private long targetAttribute;			// the attribute to do elmt search on
 		/// <summary>
-		/// This array may be null. toString reads element 0, so an empty or null array makes it
-		/// throw.
+		/// This array may be null. toString reads element 0 only when the array has one.
 		/// </summary>
 		private AppOID[] appOids;				// used to filter the elmts in the search
 		private long selectAttribute;			// the attribute of a found elmt that will be used in parmtarget command
@@ -79,8 +78,8 @@ using com.hp.ifc.types;
 			sb.append(" targetAttribute = ").append(targetAttribute);
 			sb.append(" selectAttribute = ").append(selectAttribute);
 			sb.append(" opCriterium = ").append(opCriterium);
-			// Only the first AppOID is printed, and this fails when the array is empty or null.
-			sb.append(" appOids = ").append((object) appOids[0]);
+			// Only the first AppOID is printed; null is printed when the array is empty or null.
+			sb.append(" appOids = ").append((object) (appOids == null || appOids.Length == 0 ? null : appOids[0]));
 			return sb.toString();
 		}
 
