@@ -102,6 +102,7 @@ namespace com.hp.ifc.ui.layout
                 // next addFrame then creates a new one.
                 if (frames.size() == 1 && frames.firstElement() == lafDialog)
                 {
+                    frames.remove(lafDialog);
                     lafDialog.close();
                     lafDialog = null;
                 }
@@ -311,6 +312,7 @@ namespace com.hp.ifc.ui.layout
 
                 if (frames.size() == 1 && frames.firstElement() == lafDialog)
                 {
+                    frames.remove(lafDialog);
                     lafDialog.close();
                     lafDialog = null;
                 }
