@@ -303,11 +303,11 @@ namespace com.hp.ifc.ui.layout
 					return new OVLayoutConstraints(1, 2, 1, 1, HORIZONTAL, 1.0, 0.0, NORTH, 0, 0, 0, 0);
 				
 				case EAST:  
-					// EAST is placed in column 0 and WEST in column 2.
-					return new OVLayoutConstraints(0, 1, 1, 1, VERTICAL, 0.0, 1.0, EAST, 0, 0, 0, 0);
+					// EAST is placed in column 2 and WEST in column 0.
+					return new OVLayoutConstraints(2, 1, 1, 1, VERTICAL, 0.0, 1.0, EAST, 0, 0, 0, 0);
 				
 				case WEST:  
-					return new OVLayoutConstraints(2, 1, 1, 1, VERTICAL, 0.0, 1.0, WEST, 0, 0, 0, 0);
+					return new OVLayoutConstraints(0, 1, 1, 1, VERTICAL, 0.0, 1.0, WEST, 0, 0, 0, 0);
 				
 				case CENTER: 
 					return new OVLayoutConstraints(1, 1, 1, 1, BOTH, 1.0, 1.0, CENTER, 0, 0, 0, 0);
