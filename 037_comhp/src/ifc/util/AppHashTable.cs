@@ -297,7 +297,7 @@ namespace com.hp.ifc.util
 			while (enumeration.hasMoreElements())
 			{
 				object key = enumeration.nextElement();
-				result[index++] = key;
+				result[index++] = (key != AppHashTable.NULL_VALUE) ? key : null;
 			}
 			return result;
 		}
@@ -459,15 +459,15 @@ namespace com.hp.ifc.util
 			public bool atEnd() { return this.end; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public bool hasMoreElements() { return this.keys.hasMoreElements(); }
+			public bool hasMoreElements() { return !this.end; }
 
-			// Moves first and then returns the value, so the entry that was current before the
-			// call is skipped.
+			// Returns the current value and then moves to the next entry.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public object nextElement()
 			{
+				object current = value();
 				this.advance();
-				return value();
+				return current;
 			}
 
 			
