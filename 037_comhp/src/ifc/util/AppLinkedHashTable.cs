@@ -40,7 +40,7 @@ namespace com.hp.ifc.util
 			base.clear();
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
 		public override object put(object obj1, object obj2)
 		{
 			// A null key is stored under the NULL_VALUE sentinel, so the table and the key list
@@ -71,10 +71,11 @@ namespace com.hp.ifc.util
 			return keyList.getItemEnumerator();
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
 		public override object clone()
 		{
 			AppLinkedHashTable appLinkedHashTable = (AppLinkedHashTable)base.clone();
+			appLinkedHashTable.keyList = (AppList)keyList.clone();
 			return appLinkedHashTable;
 		}
 
