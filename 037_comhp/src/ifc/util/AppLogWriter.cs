@@ -204,6 +204,15 @@ namespace com.hp.ifc.util
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void close()
 		{
+			logDaemon.interrupt();
+			try
+			{
+				logDaemon.join();
+			}
+			catch (java.lang.InterruptedException)
+			{
+				java.lang.Thread.currentThread().interrupt();
+			}
 			writer.close();
 		}
         
