@@ -347,6 +347,7 @@ namespace com.hp.ifc.util
 				{
 					global::java.lang.Runnable runnable = null;
 					bool hasJob = false;
+					global::com.hp.ifc.util.AppThreadPool.ThreadElement element = null;
 					lock (this._lock)
 					{
 						if (global::com.hp.ifc.util.AppThreadPool.pendingJobsOf(this._pool).getSize() == 0)
@@ -362,7 +363,8 @@ namespace com.hp.ifc.util
 							{
 								return;
 							}
-							global::com.hp.ifc.util.AppThreadPool.ThreadElement.setIdle((global::com.hp.ifc.util.AppThreadPool.ThreadElement)global::com.hp.ifc.util.AppThreadPool.availableThreadsOf(this._pool).elementAt(num2), true);
+							element = (global::com.hp.ifc.util.AppThreadPool.ThreadElement)global::com.hp.ifc.util.AppThreadPool.availableThreadsOf(this._pool).elementAt(num2);
+							global::com.hp.ifc.util.AppThreadPool.ThreadElement.setIdle(element, true);
 						}
 						else
 						{
@@ -373,9 +375,16 @@ namespace com.hp.ifc.util
 					if (hasJob)
 					{
 						// Runs outside the pool lock so other workers and addJob are not blocked
-						// while a job runs. An exception thrown by the job ends this thread and
-						// leaves its entry in the list.
-						runnable.run();
+						// while a job runs. An exception thrown by the job is printed and caught, so
+						// this thread stays in the pool.
+						try
+						{
+							runnable.run();
+						}
+						catch (global::System.Exception e)
+						{
+							global::java.lang.Throwable.instancehelper_printStackTrace(e);
+						}
 						global::com.hp.ifc.util.AppThreadPool.incrementHandledJobs(this._pool);
 						continue;
 					}
@@ -383,7 +392,11 @@ namespace com.hp.ifc.util
 					{
 						lock (this)
 						{
-							if (global::com.hp.ifc.util.AppThreadPool.maxIdleTimeOf(this._pool) == -1)
+							if (!global::com.hp.ifc.util.AppThreadPool.ThreadElement.isIdle(element))
+							{
+								// addJob already handed this thread a job, so it does not wait.
+							}
+							else if (global::com.hp.ifc.util.AppThreadPool.maxIdleTimeOf(this._pool) == -1)
 							{
 								// Without maxIdleTime the wait has no end, and only notify or
 								// interrupt can wake it.
