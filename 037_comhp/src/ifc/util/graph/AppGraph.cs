@@ -87,8 +87,7 @@ public class AppGraph : global::java.lang.Object {
                         }
                         else if (existAt != - 1) {
                             if (grayAdjVec.contains(icObj)) {
-                                string errMsg = "There is a circle in the given graph.";
-                                throw new global::com.hp.ifc.rep.AppException(errMsg);
+                                continue;
                             }
                             for (int jc = 0; jc <= vertices.Length - 1; jc += 1) {
                                 if (adj[icObj.intValue()][jc]) {
