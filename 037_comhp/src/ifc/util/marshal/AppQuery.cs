@@ -194,9 +194,9 @@ namespace com.hp.ifc.util.marshal
                         stringBuffer.append(new StringBuffer().append("\n     WAAR ").append(this.mWhere).toString());
                         break;
                     case 1:
-                        // Select calls toString on the selection directly, so a null selection
-                        // throws here. The count branch appends it through StringBuffer instead.
-                        stringBuffer.append(new StringBuffer().append("     GEEF ").append(this.mAttribSelection.toString()).toString());
+                        // Select appends the selection through StringBuffer, as the count branch
+                        // does, so a null selection prints as null.
+                        stringBuffer.append(new StringBuffer().append("     GEEF ").append(this.mAttribSelection).toString());
                         stringBuffer.append(new StringBuffer().append("\n     VAN  ").append(AppObjectModel.getEntityInfo(this.iEntityID).getName()).toString());
                         stringBuffer.append(new StringBuffer().append("\n     LCID ").append(this.lcid).toString());
                         stringBuffer.append(new StringBuffer().append("\n     WAAR ").append(this.mWhere).toString());
