@@ -177,6 +177,12 @@ namespace com.hp.ifc.util.marshal.recordset
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override int compareTo(object obj)
+		{
+			return compare(obj);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual int compare(object obj)
 		{
 			bool flag = true;
