@@ -11,7 +11,8 @@ namespace com.hp.ifc.util.marshal.recordset
 {
 	/// <summary>
 	/// Holds an arbitrary object, using a private sentinel instead of null. Type code 9 is set only
-	/// by the constructor that takes an argument.
+	/// by the constructor that takes an object; the stream constructor reads the type and null
+	/// flag that save wrote. The object itself is not saved, so it reads back as null.
 	/// </summary>
 	[SourceFile(null)]
 	public class AppObjectValue : AppValue
@@ -33,6 +34,12 @@ namespace com.hp.ifc.util.marshal.recordset
 		{
 			// The parameterless constructor stores the sentinel and never calls setType.
 			value = nullObject;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public AppObjectValue(IAppDataStream iads) : base()
+		{
+			load(iads);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

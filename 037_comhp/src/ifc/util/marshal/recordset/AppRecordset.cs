@@ -281,8 +281,8 @@ namespace com.hp.ifc.util.marshal.recordset
 			setSort(new int[] { i });
 		}
 
-		// Setting a filter reopens and positions on the first passing row. Clearing it drops every
-		// cached filter result so a later filter re-evaluates all rows.
+		// Setting a filter reopens and positions on the first passing row. Setting or clearing it
+		// drops every cached filter result, so the next filter re-evaluates all rows.
 		public virtual void setFilter(AppRecordsetFilter arf)
 		{
 			if (filter != arf)
@@ -292,6 +292,14 @@ namespace com.hp.ifc.util.marshal.recordset
 				{
 					arf.parse(this);
 					open();
+					for (int i = 0; i < rowSequence.Length; i++)
+					{
+						if (rowSequence[i] != null)
+						{
+							rowSequence[i].setFilterState(FILTER_NONE);
+						}
+					}
+					filteredCount = -1;
 					moveFirst();
 				}
 				else
@@ -495,6 +503,7 @@ namespace com.hp.ifc.util.marshal.recordset
 					}
 				}
 				rowCount = rows;
+				delCount = 0;
 				newRowPtr = rowCount;
 				for (int row = 0; row < rows; row++)
 				{
@@ -568,6 +577,9 @@ namespace com.hp.ifc.util.marshal.recordset
 			if (filteredCount == -1)
 			{
 				int savedRowNum = curRowNum;
+				int savedRowPtr = curRowPtr;
+				bool savedEOF = EOF;
+				bool savedBOF = BOF;
 				filteredCount = 0;
 				moveFirst();
 				while (!getEOF())
@@ -575,7 +587,17 @@ namespace com.hp.ifc.util.marshal.recordset
 					filteredCount++;
 					moveNext();
 				}
-				move(savedRowNum, true);
+				if (savedRowNum >= 0 && savedRowNum < rowCount)
+				{
+					move(savedRowNum, true);
+				}
+				else
+				{
+					curRowNum = savedRowNum;
+					curRowPtr = savedRowPtr;
+					EOF = savedEOF;
+					BOF = savedBOF;
+				}
 			}
 			checkConsistancy();
 			return filteredCount;
@@ -591,7 +613,7 @@ namespace com.hp.ifc.util.marshal.recordset
 				throw new java.lang.RuntimeException("You cannot move to a target row if the recordset has a filter. Use moveFirst() and moveNext() instead.");
 			}
 			checkOpen();
-			if (i < 0 || i > rowCount)
+			if (i < 0 || i >= rowCount)
 			{
 				throw new java.lang.RuntimeException(i + " is not a valid row number");
 			}
@@ -872,7 +894,7 @@ namespace com.hp.ifc.util.marshal.recordset
 				case 9:
 					for (int row = 0; row < rowCount + delCount; row++)
 					{
-						aValues[col][row] = new AppObjectValue((object)iads);
+						aValues[col][row] = new AppObjectValue(iads);
 					}
 					break;
 				case 10:
