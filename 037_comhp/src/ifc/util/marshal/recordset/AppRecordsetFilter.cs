@@ -1172,7 +1172,8 @@ namespace com.hp.ifc.util.marshal.recordset
             public global::System.Boolean filter()
             {
                 // Exact match through compareTo, with the filter value as the receiver.
-                return global::java.lang.String.instancehelper_compareTo(this.value, this.field.getString()) == 0;
+                global::System.String text = this.field.getString();
+                return text != null && global::java.lang.String.instancehelper_compareTo(this.value, text) == 0;
             }
             
             private global::com.hp.ifc.util.marshal.recordset.AppField field;
@@ -1193,7 +1194,8 @@ namespace com.hp.ifc.util.marshal.recordset
             
             public global::System.Boolean filter()
             {
-                return global::java.lang.String.instancehelper_compareTo(this.value, this.field.getString()) != 0;
+                global::System.String text = this.field.getString();
+                return text != null && global::java.lang.String.instancehelper_compareTo(this.value, text) != 0;
             }
             
             private global::com.hp.ifc.util.marshal.recordset.AppField field;
@@ -1217,7 +1219,8 @@ namespace com.hp.ifc.util.marshal.recordset
                 // Operands are reversed: value.compareTo(fieldText) > 0 means the field text sorts
                 // before the filter value. So this is "field < value". Example: value "m", field
                 // "a" gives a positive result, so the row passes.
-                return global::java.lang.String.instancehelper_compareTo(this.value, this.field.getString()) > 0;
+                global::System.String text = this.field.getString();
+                return text != null && global::java.lang.String.instancehelper_compareTo(this.value, text) > 0;
             }
             
             private global::com.hp.ifc.util.marshal.recordset.AppField field;
@@ -1240,7 +1243,8 @@ namespace com.hp.ifc.util.marshal.recordset
             {
                 // Reversed operands, as in the smaller filter: a result >= 0 means the field text
                 // sorts at or before the filter value, which is "field <= value".
-                return global::java.lang.String.instancehelper_compareTo(this.value, this.field.getString()) >= 0;
+                global::System.String text = this.field.getString();
+                return text != null && global::java.lang.String.instancehelper_compareTo(this.value, text) >= 0;
             }
             
             private global::com.hp.ifc.util.marshal.recordset.AppField field;
@@ -1264,7 +1268,8 @@ namespace com.hp.ifc.util.marshal.recordset
                 // Reversed operands: a negative result means the field text sorts after the filter
                 // value, which is "field > value". Example: value "a", field "m" gives a negative
                 // result, so the row passes.
-                return global::java.lang.String.instancehelper_compareTo(this.value, this.field.getString()) < 0;
+                global::System.String text = this.field.getString();
+                return text != null && global::java.lang.String.instancehelper_compareTo(this.value, text) < 0;
             }
             
             private global::com.hp.ifc.util.marshal.recordset.AppField field;
@@ -1287,7 +1292,8 @@ namespace com.hp.ifc.util.marshal.recordset
             {
                 // Reversed operands: a result <= 0 means the field text sorts at or after the
                 // filter value, which is "field >= value".
-                return global::java.lang.String.instancehelper_compareTo(this.value, this.field.getString()) <= 0;
+                global::System.String text = this.field.getString();
+                return text != null && global::java.lang.String.instancehelper_compareTo(this.value, text) <= 0;
             }
             
             private global::com.hp.ifc.util.marshal.recordset.AppField field;
@@ -2037,7 +2043,8 @@ namespace com.hp.ifc.util.marshal.recordset
             
             public global::System.Boolean filter()
             {
-                return global::java.lang.String.instancehelper_compareTo(this.value, this.field.getString()) == 0;
+                global::System.String text = this.field.getString();
+                return text != null && global::java.lang.String.instancehelper_compareTo(this.value, text) == 0;
             }
             
             private global::com.hp.ifc.util.marshal.recordset.AppField field;
@@ -2058,7 +2065,8 @@ namespace com.hp.ifc.util.marshal.recordset
             
             public global::System.Boolean filter()
             {
-                return global::java.lang.String.instancehelper_compareTo(this.value, this.field.getString()) != 0;
+                global::System.String text = this.field.getString();
+                return text != null && global::java.lang.String.instancehelper_compareTo(this.value, text) != 0;
             }
             
             private global::com.hp.ifc.util.marshal.recordset.AppField field;
@@ -2081,7 +2089,8 @@ namespace com.hp.ifc.util.marshal.recordset
             {
                 // Same reversed operand order as the string filters. A positive result means the
                 // memo text sorts before the filter value.
-                return global::java.lang.String.instancehelper_compareTo(this.value, this.field.getString()) > 0;
+                global::System.String text = this.field.getString();
+                return text != null && global::java.lang.String.instancehelper_compareTo(this.value, text) > 0;
             }
             
             private global::com.hp.ifc.util.marshal.recordset.AppField field;
@@ -2104,7 +2113,8 @@ namespace com.hp.ifc.util.marshal.recordset
             {
                 // Reversed operands: a result >= 0 means the memo text is at or before the filter
                 // value.
-                return global::java.lang.String.instancehelper_compareTo(this.value, this.field.getString()) >= 0;
+                global::System.String text = this.field.getString();
+                return text != null && global::java.lang.String.instancehelper_compareTo(this.value, text) >= 0;
             }
             
             private global::com.hp.ifc.util.marshal.recordset.AppField field;
@@ -2127,7 +2137,8 @@ namespace com.hp.ifc.util.marshal.recordset
             {
                 // Reversed operands: a negative result means the memo text sorts after the filter
                 // value.
-                return global::java.lang.String.instancehelper_compareTo(this.value, this.field.getString()) < 0;
+                global::System.String text = this.field.getString();
+                return text != null && global::java.lang.String.instancehelper_compareTo(this.value, text) < 0;
             }
             
             private global::com.hp.ifc.util.marshal.recordset.AppField field;
@@ -2150,7 +2161,8 @@ namespace com.hp.ifc.util.marshal.recordset
             {
                 // Reversed operands: a result <= 0 means the memo text is at or after the filter
                 // value.
-                return global::java.lang.String.instancehelper_compareTo(this.value, this.field.getString()) <= 0;
+                global::System.String text = this.field.getString();
+                return text != null && global::java.lang.String.instancehelper_compareTo(this.value, text) <= 0;
             }
             
             private global::com.hp.ifc.util.marshal.recordset.AppField field;
