@@ -22,8 +22,8 @@ namespace com.hp.ifc.util.marshal.recordset
 		}
 
 		/// <summary>
-		/// Internal code 4 receives NUMERIC four times, and this method sets no driver code for
-		/// internal 2, 3 or 5. Code 6 takes both TIMESTAMP and DATE, and 10 takes CLOB. A missing
+		/// Internal codes 1 to 5 each receive NUMERIC; 4 is registered last, so a NUMERIC column
+		/// reads as double. Code 6 takes both TIMESTAMP and DATE, and 10 takes CLOB. A missing
 		/// field is logged before rethrowing. Other failures, including a null typeLib, are
 		/// rethrown without logging.
 		/// </summary>
@@ -39,15 +39,15 @@ namespace com.hp.ifc.util.marshal.recordset
 				global::java.lang.reflect.Field field2 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("NUMERIC"));
 				object obj2 = default(object);
 				int num2 = field2.getInt(obj2);
-				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(4, num2);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(2, num2);
 				global::java.lang.reflect.Field field3 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("NUMERIC"));
 				object obj3 = default(object);
 				int num3 = field3.getInt(obj3);
-				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(4, num3);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(3, num3);
 				global::java.lang.reflect.Field field4 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("NUMERIC"));
 				object obj4 = default(object);
 				int num4 = field4.getInt(obj4);
-				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(4, num4);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(5, num4);
 				global::java.lang.reflect.Field field5 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("NUMERIC"));
 				object obj5 = default(object);
 				int num5 = field5.getInt(obj5);
