@@ -154,8 +154,8 @@ namespace com.hp.ifc.util.taskman
 			else
 				atimertask = new global::com.hp.ifc.util.taskman.AppTimerTask(threadGroup, runnable, deamonTasks);
 			// Ids come from this counter, which cancel() walks from 1 up to its last value.
-			taskID = taskID + 1;
-			atimertask.setId(taskID);
+			int newId = global::System.Threading.Interlocked.Increment(ref taskID);
+			atimertask.setId(newId);
 			// Registered before the timer is asked to schedule, so getTask can find it at once.
 			tasks.put(new global::java.lang.Integer(atimertask.getId()), (global::System.Object) atimertask);
 			return atimertask;
