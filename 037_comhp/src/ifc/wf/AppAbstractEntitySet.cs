@@ -2232,8 +2232,7 @@ namespace com.hp.ifc.wf
                 AppAbstractEntitySet abstractEntitySet = (AppAbstractEntitySet)enumeration2.nextElement();
                 // Child sets are audited against the parent in a fixed order: inserted, then
                 // modified, then deleted. v2 is never empty inside this loop, so the modified
-                // branch applies whenever the parent is not inserted, and the deleted branch is
-                // never reached.
+                // branch applies whenever the parent is neither inserted nor deleted.
                 if (abstractEntitySet.isChanged())
                 {
                     if (parent != null && parent.inserted)
@@ -2242,7 +2241,7 @@ namespace com.hp.ifc.wf
                     }
                     else
                     {
-                        if (parent != null && (parent.modified || v2.size() > 0))
+                        if (parent != null && !parent.deleted && (parent.modified || v2.size() > 0))
                         {
                             AppAudit.audit(parent, abstractEntitySet, 633318752190542L);
 						}
