@@ -235,7 +235,7 @@ namespace com.hp.ifc.wf
 		{
 			// A record whose ID is the master audit switch is audited even when accept fails or
 			// the switch is off, so switching auditing off is itself logged.
-			if ((ae != null && accept(ae, l) && AppGeneralSettings.getValueAsBoolean(633318734365004L)) || ae.getID().equals(633318734365004L))
+			if ((ae != null && accept(ae, l) && AppGeneralSettings.getValueAsBoolean(633318734365004L)) || (ae != null && ae.getID().equals(633318734365004L)))
 			{
 				// General settings records are logged as modifications whatever action was passed.
 				// Each is written as one line built by getGeneralSettingsAuditLine.
