@@ -59,11 +59,17 @@ namespace com.hp.ifc.wf
 			entity.addAttributeCalculator(attribute);
 			// calculated is set only after value is assigned, so a caller that sees isReady()
 			// return true can read getCalculatedValue().
-			value = calculate();
-			calculated = true;
-			entity.removeAttributeCalculator(attribute);
-			// Frees a slot and wakes the manager if it is waiting for the active count to drop.
-			manager.removeCalculater(this);
+			try
+			{
+				value = calculate();
+			}
+			finally
+			{
+				calculated = true;
+				entity.removeAttributeCalculator(attribute);
+				// Frees a slot and wakes the manager if it is waiting for the active count to drop.
+				manager.removeCalculater(this);
+			}
 			return;
 		}
 
