@@ -285,6 +285,7 @@ namespace com.hp.ifc.wf {
                         str = new java.lang.StringBuffer().append(com.hp.ifc.sys.AppSystem.getCacheFolder()).append(entityInfo.getName()).append(".chc").toString();
                         loadedRecordset = (com.hp.ifc.util.marshal.recordset.AppRecordset)com.hp.ifc.rep.AppCacheManager.loadLocally(entityInfo.getID().longValue(), str);
                     }
+                    cachedRecordset = loadedRecordset;
                     cachedSelection = getSelectionFromCachedRecordSet();
                     appWfQuery = new AppWfQuery(loadedRecordset, cachedSelection);
                     com.hp.ifc.util.marshal.AppAttributeValues[] result = appWfQuery.getResult();
@@ -428,12 +429,21 @@ namespace com.hp.ifc.wf {
                     int operatorCode;
                     // A range becomes two filters on the same column, one per bound, with the
                     // bounds passed as text. Negation selects the other operator code for each
-                    // bound.
+                    // bound and puts both in one group filter, so either bound may match.
                     if (value.getFromValue() != null && value.getToValue() != null) {
                         operatorCode = (negated == 0) ? 6 : 3;
-                        vector.addElement(new com.hp.ifc.util.marshal.recordset.AppRecordsetFilter(fieldNr, operatorCode, value.getFromValue().ToString()));
+                        com.hp.ifc.util.marshal.recordset.AppRecordsetFilter fromFilter = new com.hp.ifc.util.marshal.recordset.AppRecordsetFilter(fieldNr, operatorCode, value.getFromValue().ToString());
                         operatorCode = (negated == 0) ? 4 : 5;
-                        vector.addElement(new com.hp.ifc.util.marshal.recordset.AppRecordsetFilter(fieldNr, operatorCode, value.getToValue().ToString()));
+                        com.hp.ifc.util.marshal.recordset.AppRecordsetFilter toFilter = new com.hp.ifc.util.marshal.recordset.AppRecordsetFilter(fieldNr, operatorCode, value.getToValue().ToString());
+                        if (negated == 0) {
+                            vector.addElement(fromFilter);
+                            vector.addElement(toFilter);
+                        } else {
+                            com.hp.ifc.util.marshal.recordset.AppRecordsetFilter rangeFilter = new com.hp.ifc.util.marshal.recordset.AppRecordsetFilter(2, false);
+                            rangeFilter.addFilter(fromFilter);
+                            rangeFilter.addFilter(toFilter);
+                            vector.addElement(rangeFilter);
+                        }
                     } else if (value.getFromValue() != null && value.getToValue() == null) {
                         // An OID array becomes one group filter holding an equality filter per
                         // OID, each value passed as a Long. Negation is set on the group. An empty
