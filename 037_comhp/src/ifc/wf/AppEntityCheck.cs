@@ -304,6 +304,9 @@ namespace com.hp.ifc.wf {
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void checkSelection(global::com.hp.ifc.rep.AppEntityInfo aei, global::com.hp.ifc.util.marshal.AppAttributeSelection aas) {
+            if (aas == null) {
+                return;
+            }
             var attrs = aei.getAttributes();
             for (int jj = 0; jj < attrs.Length; jj++) {
                 if ((aei.isRequired(attrs[jj]) 
