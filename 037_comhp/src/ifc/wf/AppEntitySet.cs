@@ -109,12 +109,14 @@ namespace com.hp.ifc.wf {
 
             // Filled only when addNew ran before a result set existed; it is a Hashtable, so
             // elements() walks its values, not the ids.
-            enumeration = addedNewRecords.elements();
-            while (enumeration.hasMoreElements()) {
-                AppEntity anEntity = (AppEntity)enumeration.nextElement();
-                bool flag12 = anEntity.isChanged();
-                if (flag12) {
-                    anEntity.saveEdit(ate, v1, v2, v3);
+            if (addedNewRecords != null) {
+                enumeration = addedNewRecords.elements();
+                while (enumeration.hasMoreElements()) {
+                    AppEntity anEntity = (AppEntity)enumeration.nextElement();
+                    bool flag12 = anEntity.isChanged();
+                    if (flag12) {
+                        anEntity.saveEdit(ate, v1, v2, v3);
+                    }
                 }
             }
 
