@@ -27,7 +27,7 @@ namespace com.hp.ifc.wf
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void unSelect(com.hp.ifc.types.AppOID aoid)
 		{
-			if (selectedIds.contains(aoid))
+			while (selectedIds.contains(aoid))
 			{
 				selectedIds.removeElement(aoid);
 			}
@@ -135,6 +135,7 @@ namespace com.hp.ifc.wf
 					}
 					currentValue.moveNext();
 				}
+				selectedIds.removeAllElements();
 			}
 		}
 
