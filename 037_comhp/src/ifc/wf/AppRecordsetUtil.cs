@@ -46,7 +46,11 @@ namespace com.hp.ifc.wf
                 }
                 if (attributeInfo.getSystemType() == 372965378L)
                 {
-                    // Attributes of this system type are skipped without using a column.
+                    // Attributes of this system type are not written; a plain one still uses up its column.
+                    if (!appAttributeSelection.containsSubSelection(i))
+                    {
+                        column++;
+                    }
                     continue;
                 }
                 int num3 = 0;
