@@ -54,7 +54,7 @@ namespace com.hp.ifc.wf
 			com.hp.ifc.util.marshal.AppQuery query = new com.hp.ifc.util.marshal.AppQuery();
 			query.setInsertQuery(aoid, aav);
 			System.Object id = aav.getValue(21L);
-			// Only inserts whose attribute 21 holds a value are queued. A repeated id for the same
+			// Inserts without a value in attribute 21 are always queued. A repeated id for the same
 			// aoid is logged and not queued again.
 			if (id != null)
 			{
@@ -75,6 +75,8 @@ namespace com.hp.ifc.wf
 					com.hp.ifc.util.AppDebug.println("AppTransactionEx : Double id in transaction. You may want to check this.");
 				}
 			}
+			else
+				queries.putValue(query);
 		}
 		
 		public virtual void  update(com.hp.ifc.types.AppOID aoid1, com.hp.ifc.types.AppOID aoid2, int i, com.hp.ifc.util.marshal.AppAttributeValues aav)
