@@ -32,27 +32,14 @@ namespace com.hp.itsm.api.impl
 				IPersonCategory[] array = new IPersonCategory[aavs.Length];
 				while (true)
 				{
-					// A Java-side failure while opening one row stops the loop, and the array is
-					// returned with that slot and all later slots left null. Other .NET exceptions
-					// are rethrown.
-					try
+					// A failure while opening one row reaches the caller, so no partial array is
+					// returned.
+					if (num >= aavs.Length)
 					{
-						if (num >= aavs.Length)
-						{
-							break;
-						}
-						array[num] = (IPersonCategory)(object)entityOpen((ApiAttributeValues)aavs[num]);
-						num++;
-						continue;
+						break;
 					}
-					catch (Exception ex)
-					{
-						if (!(ex is java.lang.Throwable))
-						{
-							throw;
-						}
-					}
-					break;
+					array[num] = (IPersonCategory)(object)entityOpen((ApiAttributeValues)aavs[num]);
+					num++;
 				}
 				return array;
 			}
@@ -115,7 +102,7 @@ namespace com.hp.itsm.api.impl
 		}
 
 		// Each find overload runs the base search and converts the rows, so callers see the same
-		// null and partial-result rules as convertSearchResult.
+		// null and error rules as convertSearchResult.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual IPersonCategory[] findPersonCategory(IPersonCategoryWhere ipcw)
 		{
