@@ -16,15 +16,17 @@ namespace com.hp.ifc.rep.exportConfig {
 		
 		protected internal int depth;
 		
-		// Blocks while the parent asks to pause. wait() needs this object's monitor, and this
-		// method does not take it, so the call throws and the exception is swallowed; the loop
-		// then spins instead of sleeping.
+		// Blocks while the parent asks to pause. The wait runs under this object's monitor, as
+		// wait() needs; nothing notifies this visitor when the parent resumes, so each wait ends
+		// after a second and the loop rechecks the condition.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void handlePauseRequest() {
 			if (cancelableParent != null) {
 				while (cancelableParent.shouldPause()) {
 					try {
-						wait();
+						lock (this) {
+							wait(1000L);
+						}
 					} catch (java.lang.Exception) {
 					}
 				}
