@@ -141,9 +141,12 @@ namespace com.hp.ifc.rep
                 dict = AppDictionary.getInstance();
             }
             string message = dict.getMessageText(id);
-            if (com.hp.ifc.util.AppCompilerDirectives.DEBUG && message == null)
+            if (message == null)
             {
-                global::java.lang.System.@out.println("\nYou have to add a message with id " + id + " in the language with LCID " + dict.getLocale() + "\n");
+                if (com.hp.ifc.util.AppCompilerDirectives.DEBUG)
+                {
+                    global::java.lang.System.@out.println("\nYou have to add a message with id " + id + " in the language with LCID " + dict.getLocale() + "\n");
+                }
                 message = "Unknown message id : " + id;
             }
             // The entity name is lowercased for use inside a sentence; capitalize restores the
