@@ -311,7 +311,7 @@ namespace com.hp.ifc.rep
 		}
 
 		// Returns the first attribute of this system type whose non-abstract target has an
-		// attribute pointing at entity 224.
+		// attribute pointing at entity 204, the language (as AppEntity.setAllLocales expects).
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public AppOID getAttributeIDLocalizedData()
 		{
