@@ -123,6 +123,10 @@ namespace com.hp.ifc.types
 			if (obj is AppAttachment)
 			{
 				AppAttachment aAttachment = (AppAttachment) obj;
+				if (aAttachment.getFile() == null)
+				{
+					return null;
+				}
 				str = AppFile.getFullPath(aAttachment.getFile().ToString());
 			}
 			else
