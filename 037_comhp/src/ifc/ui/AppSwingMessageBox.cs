@@ -163,7 +163,10 @@ namespace com.hp.ifc.ui
             // The result is read only after show returns. For a modal dialog, that happens once a
             // button has hidden it.
             appSwingMessageBox.show();
-            return appSwingMessageBox.getReturnValue();
+            int result = appSwingMessageBox.getReturnValue();
+            appSwingMessageBox.dispose();
+            jFrame.dispose();
+            return result;
         }
 
         private void createControls(int b)
