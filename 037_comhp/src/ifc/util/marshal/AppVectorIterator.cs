@@ -52,16 +52,15 @@ namespace com.hp.ifc.util.marshal
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool hasMoreElements()
 		{
-			return this.enumeration.hasMoreElements();
+			return !this.end;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public object nextElement()
 		{
-			// Moves the shared enumeration without changing index or end, so mixing it with
-			// advance() makes key() miss elements.
-			object obj = this.enumeration.nextElement();
-			this.curObject = obj;
+			// Returns the current element and then moves to the next one.
+			object obj = this.curObject;
+			this.advance();
 			return obj;
 		}
 
