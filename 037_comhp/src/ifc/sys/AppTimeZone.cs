@@ -374,7 +374,7 @@ public sealed class AppTimeZone : java.lang.Object {
             // When b is true l is in .NET ticks (AppCalendar.toLong), so the offset is taken at
             // the instant those ticks denote and scaled by 10,000 to match: +1 h adds
             // 36,000,000,000 instead of 3,600,000.
-            return l + getOffset(getCurrent().getTimeZone(), new java.util.Date((l - 621355968000000000L) / 10000L)) * 10000L;
+            return l + getOffset(getCurrent().getTimeZone(), new java.util.Date((l - com.hp.ifc.types.AppCalendar.UnixEpochTicks) / 10000L)) * 10000L;
         }
         return l + getOffset(getCurrent().getTimeZone(), new java.util.Date(l));
     }
@@ -386,7 +386,7 @@ public sealed class AppTimeZone : java.lang.Object {
         {
             // Mirror of toLocalTime(long, bool): the same offset is subtracted, scaled by 10,000
             // when b is true.
-            return l - getOffset(getCurrent().getTimeZone(), new java.util.Date((l - 621355968000000000L) / 10000L)) * 10000L;
+            return l - getOffset(getCurrent().getTimeZone(), new java.util.Date((l - com.hp.ifc.types.AppCalendar.UnixEpochTicks) / 10000L)) * 10000L;
         }
         return l - getOffset(getCurrent().getTimeZone(), new java.util.Date(l));
     }

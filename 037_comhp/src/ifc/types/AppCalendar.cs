@@ -7,7 +7,7 @@ namespace com.hp.ifc.types
 	{
 		public static readonly global::java.util.TimeZone TZ_UTC = global::java.util.TimeZone.getTimeZone("UTC");
 		private const long OleEpochTicks = 599264352000000000L;   // 1899-12-30 in .NET ticks
-		private const long UnixEpochTicks = 621355968000000000L;  // 1970-01-01 in .NET ticks
+		internal const long UnixEpochTicks = 621355968000000000L;  // 1970-01-01 in .NET ticks
 		private global::java.util.Calendar cal;
 
 		public AppCalendar() : this(global::java.util.TimeZone.getDefault())
