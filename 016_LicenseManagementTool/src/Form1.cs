@@ -77,7 +77,7 @@ namespace LicenseManagementTool
             // the details form receives.
             string buttonname = s.Name;
             //Create the detailform
-            Form from = new Form2(buttonname);
+            Form from = new LicenseDetailsForm(buttonname);
             from.Text = "Details of: " + buttonname + "";
             from.Show();
         }

@@ -221,14 +221,14 @@ namespace LicenseManagementTool.Tests
         }
 
         [Fact]
-        public void Details_opens_the_licence_in_Form2()
+        public void Details_opens_the_licence_in_LicenseDetailsForm()
         {
             string active = Lic(Icm, "a.lic", "ICM", Day(30));
             var form = Open();
 
             ClickRow(form, "ICM", active, "Details");
 
-            var details = Application.OpenForms.OfType<Form2>().Single();
+            var details = Application.OpenForms.OfType<LicenseDetailsForm>().Single();
             Assert.Equal("Details of: " + active, details.Text);
             Assert.Equal(File.ReadAllText(active), details.Controls.OfType<TextBox>().Single().Text);
             details.Close();

@@ -1,6 +1,6 @@
 namespace LicenseManagementTool
 {
-    partial class Form2
+    partial class LicenseDetailsForm
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -17,27 +17,27 @@ namespace LicenseManagementTool
 
         private void InitializeComponent()
         {
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.licenseText = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
-            // textBox1
+            // licenseText
             // 
-            this.textBox1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.textBox1.Font = new System.Drawing.Font("Verdana", 10F);
-            this.textBox1.Multiline = true;
-            this.textBox1.Name = "textBox1";
-            this.textBox1.ReadOnly = true;
-            this.textBox1.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-            this.textBox1.TabIndex = 0;
-            this.textBox1.WordWrap = false;
+            this.licenseText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.licenseText.Font = new System.Drawing.Font("Verdana", 10F);
+            this.licenseText.Multiline = true;
+            this.licenseText.Name = "licenseText";
+            this.licenseText.ReadOnly = true;
+            this.licenseText.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.licenseText.TabIndex = 0;
+            this.licenseText.WordWrap = false;
             // 
-            // Form2
+            // LicenseDetailsForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(600, 400);
-            this.Controls.Add(this.textBox1);
-            this.Name = "Form2";
+            this.Controls.Add(this.licenseText);
+            this.Name = "LicenseDetailsForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Details";
             this.ResumeLayout(false);
@@ -47,6 +47,6 @@ namespace LicenseManagementTool
 
         #endregion
 
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox licenseText;
     }
 }

@@ -4,13 +4,13 @@ using System.Windows.Forms;
 
 namespace LicenseManagementTool
 {
-    public partial class Form2 : Form
+    public partial class LicenseDetailsForm : Form
     {
-        public Form2(string path)
+        public LicenseDetailsForm(string path)
         {
             InitializeComponent();
             // Shows the licence file as it is, read-only.
-            textBox1.Text = File.ReadAllText(path);
+            licenseText.Text = File.ReadAllText(path);
         }
     }
 }
