@@ -170,8 +170,8 @@ namespace LicenseManagementTool
                     {
                         // GetFiles with a three-letter extension pattern also returns longer
                         // extensions such as ".licx"; the EndsWith check drops those.
-                        bool isExcelFile = fileEntries[i].EndsWith(".lic");
-                        if (isExcelFile == true)
+                        bool isLicenseFile = fileEntries[i].EndsWith(".lic");
+                        if (isLicenseFile == true)
                         {
                             // buttonname is a full path built from the same root by GetFiles
                             // during the load, so plain string equality finds the clicked file.
@@ -187,8 +187,8 @@ namespace LicenseManagementTool
                     }
                     for (int i = 0; i < fileEntries2.Length; i++)
                     {
-                        bool isExcelFile = fileEntries2[i].EndsWith(".lmtTemp");
-                        if (isExcelFile == true)
+                        bool isTempFile = fileEntries2[i].EndsWith(".lmtTemp");
+                        if (isTempFile == true)
                         {
                             if (fileEntries2[i] != buttonname)
                             {
@@ -413,8 +413,8 @@ namespace LicenseManagementTool
                 for (int q = 0; q < fileEntries.Length; q++)
                 {
                     // Lower-casing first lets an upper-case ".LIC" extension pass the check too.
-                    bool isExcelFile = fileEntries[q].ToLower().EndsWith(".lic");
-                    if (isExcelFile == true)
+                    bool isLicenseFile = fileEntries[q].ToLower().EndsWith(".lic");
+                    if (isLicenseFile == true)
                     {
 
                         //Path of the license file and the information to pick out
@@ -816,8 +816,8 @@ namespace LicenseManagementTool
                 {
                     // These rows follow the .lic rows because lastlocation carries on from the
                     // first loop. Their expiry is not read, so they show "Not available".
-                    bool isExcelFile = fileEntries2[q].EndsWith(".lmtTemp");
-                    if (isExcelFile == true)
+                    bool isTempFile = fileEntries2[q].EndsWith(".lmtTemp");
+                    if (isTempFile == true)
                     {
 
 
