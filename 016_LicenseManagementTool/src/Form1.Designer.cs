@@ -30,7 +30,7 @@ namespace LicenseManagementTool
             this.ImportLicense = new System.Windows.Forms.OpenFileDialog();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
-            this.button1 = new System.Windows.Forms.Label();
+            this.importButton = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
             // 
@@ -66,19 +66,19 @@ namespace LicenseManagementTool
             this.notifyIcon1.Text = "SYVIVO LicenseManagementTool";
             this.notifyIcon1.Visible = true;
             // 
-            // button1
+            // importButton
             // 
-            this.button1.BackColor = System.Drawing.Color.Transparent;
-            this.button1.Image = global::LicenseManagementTool.Properties.Resources.import_normal;
-            this.button1.Location = new System.Drawing.Point(9, 20);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(100, 50);
-            this.button1.TabIndex = 3;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
-            this.button1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.button1_MouseDown);
-            this.button1.MouseEnter += new System.EventHandler(this.button1_MouseEnter);
-            this.button1.MouseLeave += new System.EventHandler(this.button1_MouseLeave);
-            this.button1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.button1_MouseUp);
+            this.importButton.BackColor = System.Drawing.Color.Transparent;
+            this.importButton.Image = global::LicenseManagementTool.Properties.Resources.import_normal;
+            this.importButton.Location = new System.Drawing.Point(9, 20);
+            this.importButton.Name = "importButton";
+            this.importButton.Size = new System.Drawing.Size(100, 50);
+            this.importButton.TabIndex = 3;
+            this.importButton.Click += new System.EventHandler(this.importButton_Click);
+            this.importButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.importButton_MouseDown);
+            this.importButton.MouseEnter += new System.EventHandler(this.importButton_MouseEnter);
+            this.importButton.MouseLeave += new System.EventHandler(this.importButton_MouseLeave);
+            this.importButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.importButton_MouseUp);
             // 
             // Form1
             // 
@@ -87,7 +87,7 @@ namespace LicenseManagementTool
             this.BackColor = System.Drawing.SystemColors.Control;
             this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("$this.BackgroundImage")));
             this.ClientSize = new System.Drawing.Size(1119, 723);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.importButton);
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.tabControl);
             this.DoubleBuffered = true;
@@ -109,6 +109,6 @@ namespace LicenseManagementTool
         private System.Windows.Forms.OpenFileDialog ImportLicense;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.NotifyIcon notifyIcon1;
-        private System.Windows.Forms.Label button1;
+        private System.Windows.Forms.Label importButton;
     }
 }

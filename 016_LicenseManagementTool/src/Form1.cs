@@ -9,7 +9,7 @@ namespace LicenseManagementTool
 {
     public partial class Form1 : Form
     {
-        public OpenFileDialog test;
+        public OpenFileDialog importDialog;
         /// <summary>
         /// Field initializers run in order, so this line must stay above rootpaths and
         /// productnames. Constructing settings is what fills the static arrays they read.
@@ -31,14 +31,14 @@ namespace LicenseManagementTool
             // d is the tab to select after loading, or "s" for none.
             tabnaam = d;
             InitializeComponent();
-            test = new OpenFileDialog();
-            test.Filter = "License file|*.lic";
-            test.FileName = "*.lic";
-            test.DefaultExt = "lic";
-            test.Title = "Select license";
+            importDialog = new OpenFileDialog();
+            importDialog.Filter = "License file|*.lic";
+            importDialog.FileName = "*.lic";
+            importDialog.DefaultExt = "lic";
+            importDialog.Title = "Select license";
             // Multiselect lets one import copy several files, which the import handler walks in
             // order.
-            test.Multiselect = true;
+            importDialog.Multiselect = true;
         }
 
         //Method to make STA thread to show dialog
@@ -967,15 +967,15 @@ namespace LicenseManagementTool
 
 
         //Method to hanle Clicking Import files button
-        private void button1_Click(object sender, EventArgs e)
+        private void importButton_Click(object sender, EventArgs e)
         {
-            DialogResult result = STAShowDialog(test);
+            DialogResult result = STAShowDialog(importDialog);
             if (result == DialogResult.OK)
             {
                 // FileNames and SafeFileNames are parallel: SafeFileNames[p] is the bare name of
                 // FileNames[p], and it becomes the name in the product folder.
-                string[] files = test.FileNames;
-                string[] Safefiles = test.SafeFileNames;
+                string[] files = importDialog.FileNames;
+                string[] Safefiles = importDialog.SafeFileNames;
                 for (int p = 0; p < files.Length; p++)
                 {
                     //Check for wich product index
@@ -1178,7 +1178,7 @@ namespace LicenseManagementTool
                         }
                     }
                 }
-                test.Dispose();
+                importDialog.Dispose();
             }
         }
 
@@ -1197,32 +1197,32 @@ namespace LicenseManagementTool
 
         //Import button State methods
 
-        private void button1_MouseEnter(object sender, EventArgs e)
+        private void importButton_MouseEnter(object sender, EventArgs e)
         {
-            // button1 is a Label, so it has its own image handlers rather than the Button-casting
+            // importButton is a Label, so it has its own image handlers rather than the Button-casting
             // ones used by the row buttons.
-            button1.Image = global::LicenseManagementTool.Properties.Resources.import_hover;
-            button1.BackColor = Color.Transparent;
+            importButton.Image = global::LicenseManagementTool.Properties.Resources.import_hover;
+            importButton.BackColor = Color.Transparent;
 
         }
 
-        private void button1_MouseLeave(object sender, EventArgs e)
+        private void importButton_MouseLeave(object sender, EventArgs e)
         {
-            button1.Image = global::LicenseManagementTool.Properties.Resources.import_normal;
-            button1.BackColor = Color.Transparent;
+            importButton.Image = global::LicenseManagementTool.Properties.Resources.import_normal;
+            importButton.BackColor = Color.Transparent;
 
         }
 
-        private void button1_MouseDown(object sender, MouseEventArgs e)
+        private void importButton_MouseDown(object sender, MouseEventArgs e)
         {
-            button1.Image = global::LicenseManagementTool.Properties.Resources.import_active;
-            button1.BackColor = Color.Transparent;
+            importButton.Image = global::LicenseManagementTool.Properties.Resources.import_active;
+            importButton.BackColor = Color.Transparent;
         }
 
-        private void button1_MouseUp(object sender, MouseEventArgs e)
+        private void importButton_MouseUp(object sender, MouseEventArgs e)
         {
-            button1.Image = global::LicenseManagementTool.Properties.Resources.import_normal;
-            button1.BackColor = Color.Transparent;
+            importButton.Image = global::LicenseManagementTool.Properties.Resources.import_normal;
+            importButton.BackColor = Color.Transparent;
 
         }
         //Class definitions

@@ -113,11 +113,11 @@ namespace LicenseManagementTool.Tests
                             f.Invoke((Action)(() => f.DialogResult = f.Controls.OfType<Button>().Any(b => b.Text.Contains("Yes")) ? DialogResult.Yes : DialogResult.OK));
                         }
                     }
-                    var dialog = pick == null ? null : Field<Form>(form.test, "form", typeof(FileDialog));
+                    var dialog = pick == null ? null : Field<Form>(form.importDialog, "form", typeof(FileDialog));
                     if (dialog != null && dialog.Visible)
                     {
-                        var names = Field<ComboBox>(form.test, "fileNameComboBox", typeof(FileDialog));
-                        var ok = Field<Button>(form.test, "openSaveButton", typeof(FileDialog));
+                        var names = Field<ComboBox>(form.importDialog, "fileNameComboBox", typeof(FileDialog));
+                        var ok = Field<Button>(form.importDialog, "openSaveButton", typeof(FileDialog));
                         dialog.Invoke((Action)(() => { names.Text = pick; ok.PerformClick(); }));
                         pick = null;
                     }
@@ -167,10 +167,10 @@ namespace LicenseManagementTool.Tests
             // "SIS+ Service" is a licence name of the OIP Service product.
             string file = Lic(Path.Combine(root, "in") + "/", "new.lic", "SIS+ Service", Day(30));
             var form = Open();
-            form.test.InitialDirectory = Path.Combine(root, "in");
+            form.importDialog.InitialDirectory = Path.Combine(root, "in");
             Watch(form, file);
 
-            Click(form.Controls.OfType<Label>().Single(l => l.Name == "button1"));
+            Click(form.Controls.OfType<Label>().Single(l => l.Name == "importButton"));
 
             Assert.Equal("ICM", Reloaded(form));
             Assert.Equal(File.ReadAllText(file), File.ReadAllText(Oip + "new.lic"));
@@ -260,10 +260,10 @@ namespace LicenseManagementTool.Tests
         {
             string file = Lic(Path.Combine(root, "in") + "/", "new.lic", product, Day(days));
             var form = Open();
-            form.test.InitialDirectory = Path.Combine(root, "in");
+            form.importDialog.InitialDirectory = Path.Combine(root, "in");
             Watch(form, file);
 
-            Click(form.Controls.OfType<Label>().Single(l => l.Name == "button1"));
+            Click(form.Controls.OfType<Label>().Single(l => l.Name == "importButton"));
 
             Assert.Equal("ICM", Reloaded(form));
             Assert.Equal(new[] { message }, messages);
