@@ -14,13 +14,13 @@ namespace LicenseManagementTool
         /// Field initializers run in order, so this line must stay above rootpaths and
         /// productnames. Constructing settings is what fills the static arrays they read.
         /// </summary>
-        settings tedd = new settings();
+        settings productSettings = new settings();
         /// <summary>
         /// Parallel to productnames: rootpaths[i] is the folder of productnames[i]. Tabs,
         /// activation and import all rely on that shared index.
         /// </summary>
-        string[] rootpaths = settings.Data2;
-        string[] productnames = settings.Data1;
+        string[] rootpaths = settings.RootPaths;
+        string[] productnames = settings.ProductNames;
         public string tabnaam = "";
         public string currenttab = "";
 
@@ -77,9 +77,9 @@ namespace LicenseManagementTool
             // the details form receives.
             string buttonname = s.Name;
             //Create the detailform
-            Form from = new LicenseDetailsForm(buttonname);
-            from.Text = "Details of: " + buttonname + "";
-            from.Show();
+            Form detailsForm = new LicenseDetailsForm(buttonname);
+            detailsForm.Text = "Details of: " + buttonname + "";
+            detailsForm.Show();
         }
 
         //Method to make delete button work
@@ -1231,8 +1231,8 @@ namespace LicenseManagementTool
         {
             //This defines what a settings object looks like.
             //Private arrays are only accessible inside this class
-            private static string[] data1;
-            private static string[] data2;
+            private static string[] productNames;
+            private static string[] rootPaths;
 
             /// <summary>
             /// Each construction reloads Products.xml and replaces both static arrays. Every Form1
@@ -1271,8 +1271,8 @@ namespace LicenseManagementTool
                 }
 
                 // create arrays for the amount of childnodes found
-                data1 = new string[node_count];
-                data2 = new string[node_count];
+                productNames = new string[node_count];
+                rootPaths = new string[node_count];
 
                 //iterate list then Add items to arrays
                 int j = 0;
@@ -1281,31 +1281,31 @@ namespace LicenseManagementTool
                     // XML element names cannot hold spaces, so a hyphen in Products.xml stands for
                     // one. An element named DM-Portal yields "DM Portal", which must match the
                     // product names tested in the load and import exactly.
-                    data1[j] = eachNode.Name.Replace("-", " ").Trim();
+                    productNames[j] = eachNode.Name.Replace("-", " ").Trim();
                     // The content is used as the product folder, and file names are appended to it
                     // with no separator, so each path must end with a backslash. A root of
                     // "Prod\ICM\" and a file "a.lic" give "Prod\ICM\a.lic".
-                    data2[j] = eachNode.InnerXml;
+                    rootPaths[j] = eachNode.InnerXml;
 
                     j++;
                 }
             }
             //the below functions are called properties and allow data to be retrieved (and in special cases) set outside the settings class
             //In this case, an array is returned
-            public static string[] Data1
+            public static string[] ProductNames
             {
                 get
                 {
                     // The array itself is returned, so a change to one element is seen by every
                     // holder.
-                    return data1;
+                    return productNames;
                 }
             }
-            public static string[] Data2
+            public static string[] RootPaths
             {
                 get
                 {
-                    return data2;
+                    return rootPaths;
                 }
             }
         }
