@@ -12,7 +12,7 @@ namespace Generate_Installer_Overview
             // The folder path is joined with no separator, so args[0] must end with a path
             // separator. The file is overwritten on every run, not appended.
             StreamWriter streamWriter = new StreamWriter(SolutionDir + @"InstallOverview.rtf", false);
-            string InputString = args[1].ToString();
+            string InputString = args[1];
             // An empty argument yields one empty entry, which is written as a blank line.
             string[] arrInputAll = InputString.Split(',');
             string label;
