@@ -37,14 +37,13 @@ namespace Base.Service.ServiceContracts
 
         protected override object CreateBehavior()
         {
-            var r = new WebHttpJsonBehavior
+            return new WebHttpJsonBehavior
                     {
                         DefaultBodyStyle = WebMessageBodyStyle.WrappedRequest,
                         DefaultOutgoingResponseFormat = WebMessageFormat.Json,
                         DefaultOutgoingRequestFormat = WebMessageFormat.Json,
                         AutomaticFormatSelectionEnabled = false
                     };
-            return r;
         }
 
         public class WebHttpJsonBehavior : WebHttpBehavior
@@ -79,9 +78,7 @@ namespace Base.Service.ServiceContracts
 
             protected override IDispatchMessageFormatter GetReplyDispatchFormatter(OperationDescription operationDescription, ServiceEndpoint endpoint)
             {
-                var mf = new MessageFormatter { ReplyFormatter = base.GetReplyDispatchFormatter(operationDescription, endpoint) };
-
-                return mf;
+                return new MessageFormatter { ReplyFormatter = base.GetReplyDispatchFormatter(operationDescription, endpoint) };
             }
 
             protected override IDispatchMessageFormatter GetRequestDispatchFormatter(OperationDescription operationDescription, ServiceEndpoint endpoint)
