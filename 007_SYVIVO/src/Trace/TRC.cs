@@ -110,11 +110,11 @@ namespace SYVIVO.Trace
         }
 
         /// <summary>
-        /// The instance is created before qxTracer because the DMTracer constructor rejects a null
+        /// The instance is created before sharedTracer because the DMTracer constructor rejects a null
         /// TRC; the field initializers run in textual order.
         /// </summary>
         private static TRC instance = new TRC();
-        private static DMTracer qxTracer = new DMTracer(instance);
+        private static DMTracer sharedTracer = new DMTracer(instance);
 
         /// <summary>
         /// Registers the built-in trace points and emits a connect event once per process, before
@@ -122,8 +122,8 @@ namespace SYVIVO.Trace
         /// </summary>
         static TRC()
         {
-            qxTracer.ParseTP(TP.Instance());
-            qxTracer.Trace(TP.CLIENT_CONNECTED);
+            sharedTracer.ParseTP(TP.Instance());
+            sharedTracer.Trace(TP.CLIENT_CONNECTED);
         }
 
         /// <summary>
@@ -135,8 +135,8 @@ namespace SYVIVO.Trace
         {
             // Every call parses tp again into the same shared tracer; callers share one ITracer
             // for all trace point sets.
-            qxTracer.ParseTP(tp);
-            return qxTracer;
+            sharedTracer.ParseTP(tp);
+            return sharedTracer;
         }
 
 
@@ -571,7 +571,7 @@ namespace SYVIVO.Trace
         {
             if(!TraceEnabled)
                 return;
-            qxTracer.Trace(TP.CLIENT_DISCONNECTED);
+            sharedTracer.Trace(TP.CLIENT_DISCONNECTED);
             lock(lockBuffer)
                 FlushBuffer();
             Dispose();
