@@ -343,7 +343,7 @@ namespace SYVIVO.Trace
                         if(domainName == "ICM.exe")
                         {
                             // Separate Trace Agents for all ETLUI instances
-                            ident = $"ETLUI_{Guid.NewGuid().ToString("N").ToString()}";
+                            ident = $"ETLUI_{Guid.NewGuid().ToString("N")}";
                             internalAgentStream = new SafeWriterPipeStream(pipeName, WritingBlocked, GetTraceTempFolder(), ident, null, 104857600L, 536870912L);
 
                             mutTraceID = new Mutex(true, ident);
