@@ -575,7 +575,7 @@ namespace SYVIVO.Store
 			case LogType.CHAR:
 				// Top two bits of the tag: 0 means a single UTF-16 char, 1 a one-byte length, 2 a
 				// two-byte length, 3 a four-byte length, each followed by that many UTF-8 bytes.
-				var flagged = (((byte)type & 0xC0) >> 6);
+				var flagged = (((byte)type & (byte)LogType.ARRAYBITBOTH) >> 6);
 				var len = -1;
 				switch (flagged)
 				{
@@ -730,7 +730,7 @@ namespace SYVIVO.Store
 				if (strLen <= 0xff)
 				{
 					// 0x40 marks a one-byte length, for up to 255 UTF-8 bytes.
-					buffer[offset++] |= (byte)0x40;
+					buffer[offset++] |= (byte)LogType.ARRAYBIT1;
 					// 2 = Lowest len indicter + 1 length indicter 
 					// 1 = Lowest len indicter
 					if (offset + 1 + strLen > buffer.Length)
@@ -747,7 +747,7 @@ namespace SYVIVO.Store
 				else if (strLen <= 0xffFF)
 				{
 					// 0x80 marks a two-byte length, for up to 65535 UTF-8 bytes.
-					buffer[offset++] |= (byte)0x80;
+					buffer[offset++] |= (byte)LogType.ARRAYBIT2;
 					// 2 = Lowest len indicter + 1 length indicter 
 					// 2 = 2 byte length
 					if (offset + 2 + strLen > buffer.Length)
@@ -762,7 +762,7 @@ namespace SYVIVO.Store
 				else
 				{
 					// 0xC0 marks a four-byte length for anything longer.
-					buffer[offset++] |= (byte)0xC0;
+					buffer[offset++] |= (byte)LogType.ARRAYBITBOTH;
 					// 2 = Lowest len indicter + 1 length indicter 
 					// 4 = 4 byte length
 					if (offset + 4 + strLen > buffer.Length)
