@@ -75,8 +75,7 @@ namespace InstallerCore
                 temp[i] = String.Join("=", pair);
                 i++;
             }
-            String result = String.Join(";", temp);
-            return result;
+            return String.Join(";", temp);
         }
         #endregion
     }
