@@ -230,7 +230,7 @@ namespace InstallerCore
                 // Traceing action
                 int index = 0;
                 // Holds the failed step; it stays null when every action succeeds.
-                Step tempStep = null;
+                Step failedStep = null;
                 for (index = 0; index < actions.Count; index++)
                 {
                     Step step = actions[index];
@@ -247,18 +247,18 @@ namespace InstallerCore
                         {
                             // Trace the ERROR
                             T.Trace(step.ItemError);
-                            tempStep = step;
+                            failedStep = step;
                             break;
                         }
                     }
                 }
 
-                if (tempStep != null)
+                if (failedStep != null)
                 {
                     // Rollback starts at the failed step itself and walks back to index 0, so the
                     // failed step's own rollback runs too.
-                    T.Trace(TP.INST_ROLLBACKSTART, tempStep.Item.Key);
-                    bool flg = false;
+                    T.Trace(TP.INST_ROLLBACKSTART, failedStep.Item.Key);
+                    bool rollbackAborted = false;
                     for (; index >= 0; index--)
                     {
                         Step item = actions[index];
@@ -268,16 +268,16 @@ namespace InstallerCore
                         if (!(item?.RollbackAction?.Invoke() ?? true))
                         {
                             // let it finish
-                            flg = true;
+                            rollbackAborted = true;
                             T.Trace(item.RollBackActionItem);
                             break;
                         }
                     }
-                    if (!flg)
+                    if (!rollbackAborted)
                         T.Trace(TP.INST_ROLLBACKSUCCESS);
                     // The caller gets the failed step's error message, whether or not the rollback
                     // completed; "OK!" means every step ran.
-                    return tempStep.ItemError.Message;
+                    return failedStep.ItemError.Message;
                 }
 
                 return "OK!";
