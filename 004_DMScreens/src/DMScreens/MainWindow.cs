@@ -30,7 +30,7 @@ namespace DMScreens
         /// </summary>
         private readonly IScreenActions actions;
         /// <summary>
-        /// Maps control Name to its value, built by GebriteTros and passed whole to
+        /// Maps control Name to its value, built by CollectControlValues and passed whole to
         /// actions.Install. Keys must be unique: dict.Add throws on a name collected twice, so dict
         /// is rebuilt before each collection pass.
         /// </summary>
@@ -193,7 +193,7 @@ namespace DMScreens
         /// CheckBox and PasswordBox are taken; subclasses and nested children are skipped. Check
         /// states are stored as bool? ToString(), which gives "True", "False" or "" for null.
         /// </summary>
-        public void GebriteTros(Grid grid)
+        public void CollectControlValues(Grid grid)
         {
             foreach (UIElement c in grid.Children) 
             {
@@ -286,15 +286,15 @@ namespace DMScreens
             // Fresh instances, so repeated Next clicks do not collide on Add.
             dict = new Dictionary<String, String>();
             fNames = new Dictionary<string, string>();
-            GebriteTros(grdDB);
-            GebriteTros(grdDBOptions);
-            GebriteTros(grdEULA);
-            GebriteTros(grdReady);
-            GebriteTros(grdSetupType);
-            GebriteTros(grdWelcome);
-            GebriteTros(grdFilePath);
-            GebriteTros(grdModules);
-            GebriteTros(grdSecurity);
+            CollectControlValues(grdDB);
+            CollectControlValues(grdDBOptions);
+            CollectControlValues(grdEULA);
+            CollectControlValues(grdReady);
+            CollectControlValues(grdSetupType);
+            CollectControlValues(grdWelcome);
+            CollectControlValues(grdFilePath);
+            CollectControlValues(grdModules);
+            CollectControlValues(grdSecurity);
             string dbString = "", setupType="";
             // Casting bool? to bool throws InvalidOperationException if IsChecked is null, for
             // example on a three-state control left indeterminate.

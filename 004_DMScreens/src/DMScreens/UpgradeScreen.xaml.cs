@@ -110,7 +110,7 @@ namespace DMScreens
 		private void btnUpgrade_Click (object sender, RoutedEventArgs e)
 		{
 			// Add user input to the dict.
-			GebriteTros (grdStart);
+			CollectControlValues (grdStart);
 
 			// Change stepper to the upgrading step.
 			btnExitApp.IsEnabled = false;
@@ -197,7 +197,7 @@ namespace DMScreens
 		#endregion
 		#region Get user input from forms.
 		// Get the user input.
-		public void GebriteTros (Grid grid)
+		public void CollectControlValues (Grid grid)
 		{
 			// Only the exact types TextBox, RadioButton, CheckBox and PasswordBox are collected,
 			// and only direct children of the grid; the control name becomes the key and checkbox
