@@ -331,33 +331,33 @@ namespace DMScreens
             fNames.Add("setupType", setupType);
             // Module list for the summary, one name per "\r". With "all modules" checked the fixed
             // list is used instead of the individual boxes.
-            string p = "";
+            string moduleList = "";
             if ((bool)chkCheckAllModules.IsChecked)
             {
-                p += "ETL+\rETL+ Agent\r\n" +
+                moduleList += "ETL+\rETL+ Agent\r\n" +
                     "ESB\rESB Agent\rESB Trigger\r" +
                     "DMP\rGWSC\rSDA\rSP Agent";
             }
             else
             {
                 if ((bool)chkETL.IsChecked)
-                    p += "ETL+\r";
+                    moduleList += "ETL+\r";
                 if ((bool)chkETLAgent.IsChecked)
-                    p += "ETL+ Agent\r";
+                    moduleList += "ETL+ Agent\r";
                 if ((bool)chkESB.IsChecked)
-                    p += "ESB\r";
+                    moduleList += "ESB\r";
                 if ((bool)chkESBAgent.IsChecked)
-                    p += "ESB Agent\r";
+                    moduleList += "ESB Agent\r";
                 if ((bool)chkESBTrigger.IsChecked)
-                    p += "ESB Trigger\r";
+                    moduleList += "ESB Trigger\r";
                 if ((bool)chkDMP.IsChecked)
-                    p += "DMP\r";
+                    moduleList += "DMP\r";
                 if ((bool)chkGWSC.IsChecked)
-                    p += "GWSC\r";
+                    moduleList += "GWSC\r";
                 if ((bool)chkSDA.IsChecked)
-                    p += "SDA\r";
+                    moduleList += "SDA\r";
                 if ((bool)chkSPAgent.IsChecked)
-                    p += "SP Agent\r"; 
+                    moduleList += "SP Agent\r"; 
             }
 
             
@@ -386,7 +386,7 @@ namespace DMScreens
             txtVerifyBox.Text += "ETL Data: " + txtSqlETLData.Text + "\r";
             txtVerifyBox.Text += "GenericWS: " + txtSqlGenWS.Text + "\r\r";
 
-            txtVerifyBox.Text += "Modules: \r"+p;
+            txtVerifyBox.Text += "Modules: \r"+moduleList;
            
         }
 
