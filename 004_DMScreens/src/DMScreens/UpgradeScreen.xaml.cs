@@ -50,7 +50,7 @@ namespace DMScreens
 			lblCurVersion.Content = "After upgrade: " + actions.curVersion;
 			lblPrevVersion.Content = "Your current version: " + actions.prevVersion;
 			lblBackupSize.Content = string.Format ("Approximate backup size: {0} MB",
-				getMBs ((long)actions.GetDirectorySize ()));
+				getMBs (actions.GetDirectorySize ()));
 
 			// A WPF Label treats a single underscore as an access key marker and hides it, so each
 			// underscore is doubled to show the install path exactly as it is.
@@ -254,7 +254,7 @@ namespace DMScreens
 		{
 			lblBackupSize.Content = "Approximate backup size: Calculating...";
 			lblBackupSize.Content = string.Format ("Approximate backup size: {0} MB",
-				getMBs ((long)actions.GetDirectorySize ()));
+				getMBs (actions.GetDirectorySize ()));
 		}
 		// Convert byte to MB.
 		private string getMBs (long bytes)
