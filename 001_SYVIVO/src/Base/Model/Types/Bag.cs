@@ -68,7 +68,7 @@ namespace Base.Model.Types
             }
         }
 
-        private Dictionary<int, object> tl;
+        private Dictionary<int, object> typesByIndex;
 
         /// <summary>
         /// Type objects cannot be sent as data, so each one is swapped for a "{t:Name}" marker
@@ -77,20 +77,20 @@ namespace Base.Model.Types
         [OnSerializing]
         public void OnSerializing(StreamingContext context)
         {
-            if (tl == null)
+            if (typesByIndex == null)
             {
-                tl = new Dictionary<int, object>();
+                typesByIndex = new Dictionary<int, object>();
             }
-            tl.Clear();
+            typesByIndex.Clear();
             for (int ii = 0; ii < ItemsArray.Length; ii++)
             {
                 Type type = ItemsArray[ii] as Type;
                 if (type != null)
                 {
                     string str = string.Format("{{t:{0}}}", type.Name);
-                    // tl is cleared before each serialization, so only indexes from this pass are
+                    // typesByIndex is cleared before each serialization, so only indexes from this pass are
                     // restored afterwards.
-                    tl[ii] = type;
+                    typesByIndex[ii] = type;
                     ItemsArray[ii] = str;
                 }
             }
@@ -102,13 +102,13 @@ namespace Base.Model.Types
         [OnSerialized]
         public void OnSerialized(StreamingContext context)
         {
-            if (tl == null)
+            if (typesByIndex == null)
             {
                 return;
             }
-            foreach (int ii in tl.Keys)
+            foreach (int ii in typesByIndex.Keys)
             {
-                ItemsArray[ii] = tl[ii];
+                ItemsArray[ii] = typesByIndex[ii];
             }
         }
 
@@ -120,9 +120,9 @@ namespace Base.Model.Types
         [OnDeserialized]
         public void OnDeserialized(StreamingContext context)
         {
-            if (tl == null)
+            if (typesByIndex == null)
             {
-                tl = new Dictionary<int, object>();
+                typesByIndex = new Dictionary<int, object>();
             }
             for (int ii = 0; ii < ItemsArray.Length; ii++)
             {

@@ -9,7 +9,7 @@ namespace Base.Model.Types {
     [DataContract(Namespace = "http://schemas.jalrotra.com/ws", IsReference = true)]
     [KnownType(typeof(Layout))]
     public class Bag : BaseObject, IEnumerable {
-        private Dictionary<int, object> tl;
+        private Dictionary<int, object> typesByIndex;
         protected Bag _parentBag;
         private object[] _items;
         /// <summary>
@@ -49,12 +49,12 @@ namespace Base.Model.Types {
 
         /// <summary>
         /// Type objects cannot be written as data members, so each is swapped for a "{t:Name}"
-        /// string before writing and remembered by index in tl.
+        /// string before writing and remembered by index in typesByIndex.
         /// </summary>
         [OnSerializing]
         public void OnSerializing(StreamingContext context) {
-            if (tl == null) {
-                tl = new Dictionary<int, object>();
+            if (typesByIndex == null) {
+                typesByIndex = new Dictionary<int, object>();
             }
             // Throws NullReferenceException if ItemsArray is null; a Bag built through its
             // constructors always holds an array, even an empty one.
@@ -62,7 +62,7 @@ namespace Base.Model.Types {
                 if ((ItemsArray[i] as Type) != null) {
                     Type type = ItemsArray[i] as Type;
                     String replacement = String.Format("{{t:{0}}}", type.Name);
-                    tl[i] = type;
+                    typesByIndex[i] = type;
                     ItemsArray[i] = replacement;
                 }
             }
@@ -73,23 +73,23 @@ namespace Base.Model.Types {
         /// </summary>
         [OnSerialized]
         public void OnSerialized(StreamingContext context) {
-            if (tl == null) {
+            if (typesByIndex == null) {
                 return;
             }
-            // tl is cleared after restoring, so entries from an earlier serialization are not
+            // typesByIndex is cleared after restoring, so entries from an earlier serialization are not
             // reapplied later.
-            foreach (int index in tl.Keys) {
-                ItemsArray[index] = tl[index];
+            foreach (int index in typesByIndex.Keys) {
+                ItemsArray[index] = typesByIndex[index];
             }
-            tl.Clear();
+            typesByIndex.Clear();
         }
         [OnDeserializing]
         public void OnDeserializing(StreamingContext context) {
         }
         [OnDeserialized]
         public void OnDeserialized(StreamingContext context) {
-            if (tl == null) {
-                tl = new Dictionary<int, object>();
+            if (typesByIndex == null) {
+                typesByIndex = new Dictionary<int, object>();
             }
             // Reverses the "{t:Name}" marker: only strings longer than two characters that are
             // wrapped in braces are parsed, other values pass through.
