@@ -83,7 +83,7 @@ namespace SYVIVO.Trace.API
             // connection reads it.
             mainFile = new FileStream(mainFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
-            byte[] head = new byte[512];
+            byte[] head = new byte[cHeadSize];
             mainFile.Read(head, 0, head.Length);
 
             int pos = 0;
