@@ -9,9 +9,9 @@ namespace cytevio.client {
         public ESBAPIClient (string address, IFormatter formatter) : base(address, formatter) {}
 
         /// <summary>
-        /// Null is cast to Context, so no context is passed.
+        /// No context is passed.
         /// </summary>
-        public IData LongPoll(IData request) => Send("LongPoll", request, (Context)null);
+        public IData LongPoll(IData request) => Send("LongPoll", request, null);
 
     }
 

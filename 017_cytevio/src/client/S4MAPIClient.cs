@@ -9,11 +9,11 @@ namespace cytevio.client {
         public S4MAPIClient (string address, IFormatter formatter) : base(address, formatter) {}
 
         /// <summary>
-        /// The null is typed as Context so both calls bind to Send's Context parameter.
+        /// Neither call passes a context.
         /// </summary>
-        public IData Retrieve(IData request) => Send("retrieve", request, (Context)null);
+        public IData Retrieve(IData request) => Send("retrieve", request, null);
 
-        public IData Execute(IData request) => Send("Execute", request, (Context)null);
+        public IData Execute(IData request) => Send("Execute", request, null);
 
     }
 
