@@ -75,22 +75,22 @@ namespace cytevio.communication {
             // split across reads is not found.
             var n = stream.Read(buf, 0, buf.Length);
             // look for delim
-            var o = -1;
+            var headerEnd = -1;
             for (var i = 0; i < n - 1; i++) {
                 if (buf[i] == '\n' && buf[i + 1] == '\n') {
-                    o = i;
+                    headerEnd = i;
                     break;
                 }
             }
-            // If no blank line was found, o stays -1 and GetString throws.
-            var parts = Encoding.UTF8.GetString(buf, 0, o).Split('\n');
+            // If no blank line was found, headerEnd stays -1 and GetString throws.
+            var parts = Encoding.UTF8.GetString(buf, 0, headerEnd).Split('\n');
             // Status line is "HTTP/1.1 code text"; the text is limited to a third part so it may
             // hold spaces.
             var status = parts[0].Split(new[] {' '}, 3);
             int.TryParse(status[1], out var code);
             var msg = status.Length == 3 ? status[2] : "";
             var data = factory.Create();
-            var cl = 0;
+            var contentLength = 0;
             foreach (var s in parts.Skip(1)) {
                 // Splitting on every colon keeps only the text before a second colon, so such
                 // header values are cut short.
@@ -99,14 +99,14 @@ namespace cytevio.communication {
                 var v = kv[1].Trim();
                 data[k] = v;
                 if (k.ToLower() == "content-length") {
-                    int.TryParse(v, out cl);
+                    int.TryParse(v, out contentLength);
                 }
             }
-            var ms = new MemoryStream(cl);
+            var ms = new MemoryStream(contentLength);
             // Body bytes already read with the header: everything after the two newlines.
-            var m = n - (o + 2);
-            ms.Write(buf, o + 2, m);
-            var remaining = cl - m;
+            var bodyRead = n - (headerEnd + 2);
+            ms.Write(buf, headerEnd + 2, bodyRead);
+            var remaining = contentLength - bodyRead;
             // Reads the rest of the body up to Content-Length; an early end of stream stops with a
             // short body.
             while (remaining > 0) {
@@ -138,20 +138,20 @@ namespace cytevio.communication {
         public IHttpClientResponse Post(string url, string content, string contentType = "application/json") {
             var name = GetName(url);
             CheckConnection(url, name);
-            var content_b = Encoding.UTF8.GetBytes(content);
-            var r = $"POST {url} HTTP/1.1\nAccept: application/json\nContent-Type: {contentType}\nPipe: {name}\nContent-Length: {content_b.Length}\n\n";
+            var contentBytes = Encoding.UTF8.GetBytes(content);
+            var r = $"POST {url} HTTP/1.1\nAccept: application/json\nContent-Type: {contentType}\nPipe: {name}\nContent-Length: {contentBytes.Length}\n\n";
             WriteString(r);
-            stream.Write(content_b, 0, content_b.Length);
+            stream.Write(contentBytes, 0, contentBytes.Length);
             return ParseResponse();
         }
 
         public IHttpClientResponse Put(string url, string content, string contentType = "application/json") {
             var name = GetName(url);
             CheckConnection(url, name);
-            var content_b = Encoding.UTF8.GetBytes(content);
-            var r = $"PUT {url} HTTP/1.1\nAccept: application/json\nContent-Type: {contentType}\nPipe: {name}\nContent-Length: {content_b.Length}\n\n";
+            var contentBytes = Encoding.UTF8.GetBytes(content);
+            var r = $"PUT {url} HTTP/1.1\nAccept: application/json\nContent-Type: {contentType}\nPipe: {name}\nContent-Length: {contentBytes.Length}\n\n";
             WriteString(r);
-            stream.Write(content_b, 0, content_b.Length);
+            stream.Write(contentBytes, 0, contentBytes.Length);
             return ParseResponse();
         }
 
