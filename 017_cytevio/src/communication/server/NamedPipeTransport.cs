@@ -58,26 +58,26 @@ namespace cytevio.communication.server
             private IHttpServerTransportRequest ParseRequest()
             {
                 var buf = new Byte[4096];
-                var l = stream.Read(buf, 0, buf.Length);
+                var firstRead = stream.Read(buf, 0, buf.Length);
                 var splitIndex = -1;
                 //Scan for the end of the headers (combination of double newlines)
-                for (var i = 1; i < l; i += 2) {
+                for (var i = 1; i < firstRead; i += 2) {
                     if(buf[i] == '\n') {
                         if(buf[i-1] == '\n') {
                             splitIndex = i - 1;
                             break;
                         }
-                        if(i + 1 < l && buf[i+1] == '\n') {
+                        if(i + 1 < firstRead && buf[i+1] == '\n') {
                             splitIndex = i;
                             break;
                         }
                     }
                 }
-                if (splitIndex < 0) splitIndex = l;
+                if (splitIndex < 0) splitIndex = firstRead;
                 var headers = Encoding.UTF8.GetString(buf, 0, splitIndex).Split('\n');
-                string[] method_url = headers[0].Split(new[] { ' ' }, 3);
-                var method = method_url[0];
-                var url = method_url[1];
+                string[] requestLine = headers[0].Split(new[] { ' ' }, 3);
+                var method = requestLine[0];
+                var url = requestLine[1];
                 var hdr = factory.Create();
                 var contentLength = 0;
                 foreach (var a in headers.Skip(1)) {
@@ -88,7 +88,7 @@ namespace cytevio.communication.server
                     if (k.ToLower() == "content-length") int.TryParse(v, out contentLength);
                 }
                 var mStream = new MemoryStream();
-                var extra = Math.Max(0, l - (splitIndex + 2));
+                var extra = Math.Max(0, firstRead - (splitIndex + 2));
                 if (extra > 0) mStream.Write(buf, splitIndex + 2, extra);
                 var remaining = contentLength - extra;
                 while (remaining > 0) {
