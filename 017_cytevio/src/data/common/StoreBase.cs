@@ -56,8 +56,7 @@ namespace cytevio.data.common
             if (!types.TryGetValue(id, out var versions)) {
                 return RV<T>.AsRV(MsgType.Warning, "Unknown id");
             }
-            var ic = versions.Count;
-            if (ic == 0) {
+            if (versions.Count == 0) {
                 return RV<T>.AsRV(MsgType.Warning, "No versions");
             }
             // Version -1 means the highest stored version, e.g. versions 1, 3, 7 resolve to 7.
@@ -81,8 +80,7 @@ namespace cytevio.data.common
             if (!types.TryGetValue(id, out var versions)) {
                 return false.AsRV(MsgType.Notice, "id not found");
             }
-            var ic = versions.Count;
-            if (ic == 0) {
+            if (versions.Count == 0) {
                 false.AsRV(MsgType.Notice, "no versions found");
             }
             if (version == -1) {
