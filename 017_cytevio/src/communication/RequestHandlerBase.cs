@@ -20,11 +20,11 @@ namespace cytevio.communication {
         }
 
         public void AddFilter(string path, Func<IData, bool> func) {
-            if (!paths.TryGetValue(path, out var fl)) {
-                fl = new List<Func<IData, bool>>();
-                paths.Add(path, fl);
+            if (!paths.TryGetValue(path, out var filters)) {
+                filters = new List<Func<IData, bool>>();
+                paths.Add(path, filters);
             }
-            fl.Add(func);
+            filters.Add(func);
         }
 
         #endregion
@@ -36,10 +36,10 @@ namespace cytevio.communication {
             if (paths.Count == 0) { // no filters added, still alive
                 return true;
             }
-            if (paths.TryGetValue(path, out var l)) {
+            if (paths.TryGetValue(path, out var filters)) {
                 // Every filter on the path must accept the request; a path without filters is
                 // refused.
-                return l.All(x => x(request));
+                return filters.All(filter => filter(request));
             }
             return false;
         }
