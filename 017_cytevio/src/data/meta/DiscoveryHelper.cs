@@ -57,8 +57,7 @@ namespace cytevio.data.meta
 		public static bool IsSimpleType(this Type type)
 		{
 			if (type == null) throw new ArgumentNullException(nameof(type));
-			var x = type.FullName;
-			switch (x)
+			switch (type.FullName)
 			{
 				case "System.String":
 				case "System.Type": 
