@@ -93,7 +93,7 @@ namespace cytevio.communication.server
                 String path = lrw.Url.LocalPath;
                 if (path.Length > this.prefixLength) path = path.Substring(this.prefixLength);
 
-                inputDoc.GetOptions(out bool firstOption, out bool secondOption);
+                inputDoc.GetOptions(out bool indented, out bool includeNulls);
 
                 var header = this.factory.Create();
                 foreach (var k in lrw.Headers.AllKeys) header[k] = lrw.Headers[k];
@@ -128,7 +128,7 @@ namespace cytevio.communication.server
                 {
                     Object o = result2.Value.AsData ?? (Object)result2.Value.AsList;
                     if (result2.Value.FormatOptions != null) resultString = this.formatter.Serialize(o, result2.Value.FormatOptions);
-                    else resultString = formatter.Serialize(o, firstOption, secondOption, true, true);
+                    else resultString = formatter.Serialize(o, indented, includeNulls, true, true);
                 }
                 PostProcessResult(ref resultString);
 

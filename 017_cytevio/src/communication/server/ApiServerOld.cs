@@ -138,7 +138,7 @@ namespace cytevio.communication.server {
 
 					// Reads the output options out of the request itself so the reply is shaped
 					// the way the caller asked.
-					pars.GetOptions(out var skipEmpty, out var nullEmpty);
+					pars.GetOptions(out var indented, out var includeNulls);
 
 					// build base query
 
@@ -218,7 +218,7 @@ namespace cytevio.communication.server {
 					}
 					else
 					{
-						resultString = formatter.Serialize(resultRequest.Value.AsData ?? (object)resultRequest.Value.AsList, skipEmpty, nullEmpty);
+						resultString = formatter.Serialize(resultRequest.Value.AsData ?? (object)resultRequest.Value.AsList, indented, includeNulls);
 					}
 
 					response.StatusCode = ctx.ResponseCode;
