@@ -85,69 +85,69 @@ namespace cytevio.communication.server
             try
             {
 
-                var lrw = context.Request;
-                var hrw = context.Response;
-                String input = new StreamReader(lrw.InputStream, lrw.ContentEncoding).ReadToEnd();
+                var request = context.Request;
+                var response = context.Response;
+                String input = new StreamReader(request.InputStream, request.ContentEncoding).ReadToEnd();
                 var inputDoc = this.formatter.Deserialize(input) as IData ?? this.factory.Create();
 
-                String path = lrw.Url.LocalPath;
+                String path = request.Url.LocalPath;
                 if (path.Length > this.prefixLength) path = path.Substring(this.prefixLength);
 
                 inputDoc.GetOptions(out bool indented, out bool includeNulls);
 
                 var header = this.factory.Create();
-                foreach (var k in lrw.Headers.AllKeys) header[k] = lrw.Headers[k];
+                foreach (var k in request.Headers.AllKeys) header[k] = request.Headers[k];
                 var cookies = this.factory.Create();
-                foreach (Cookie c in lrw.Cookies) cookies[c.Name] = this.factory.From(c, false);
+                foreach (Cookie c in request.Cookies) cookies[c.Name] = this.factory.From(c, false);
 
-                var query = lrw.Query;
+                var query = request.Query;
 
-                var ctx = new Context(context.Request.HttpMethod, path, lrw.RawUrl, header, query, cookies);
+                var ctx = new Context(context.Request.HttpMethod, path, request.RawUrl, header, query, cookies);
                 ctx.ResponseCode = 200;
                 ctx.ResponseDescription = "OK";
                 ctx.ResponseContentType = "application/json";
-                var result2 = this.dispatcher.ProcessRequest(inputDoc, ctx);
-                if (result2.Failure) {
-                    var msg = result2.Info();
+                var processed = this.dispatcher.ProcessRequest(inputDoc, ctx);
+                if (processed.Failure) {
+                    var msg = processed.Info();
                     if(msg.StartsWith("Error: unknown action")) {
-                        hrw.StatusCode = 404;
-                        hrw.StatusDescription = "Not Found";
+                        response.StatusCode = 404;
+                        response.StatusDescription = "Not Found";
                         context.Response.Close();
                         if (activeListener == this.listener) activeListener.BeginGetContext(ListenerCallback, activeListener);
                         return;
                     }
                     throw new ProcessingException(msg);
                 }
-                IData resultDoc = result2.Value.AsData ?? this.factory.Create();
+                IData resultDoc = processed.Value.AsData ?? this.factory.Create();
                 String resultString;
                 if(resultDoc.Contains("__body")) {
                     resultString = resultDoc.Str("__body");
                 }
-                else if (result2.Value.StringData != null) resultString = result2.Value.StringData;
+                else if (processed.Value.StringData != null) resultString = processed.Value.StringData;
                 else
                 {
-                    Object o = result2.Value.AsData ?? (Object)result2.Value.AsList;
-                    if (result2.Value.FormatOptions != null) resultString = this.formatter.Serialize(o, result2.Value.FormatOptions);
+                    Object o = processed.Value.AsData ?? (Object)processed.Value.AsList;
+                    if (processed.Value.FormatOptions != null) resultString = this.formatter.Serialize(o, processed.Value.FormatOptions);
                     else resultString = formatter.Serialize(o, indented, includeNulls, true, true);
                 }
                 PostProcessResult(ref resultString);
 
-                hrw.StatusCode = ctx.ResponseCode;
-                hrw.StatusDescription = ctx.ResponseDescription;
-                hrw.ContentType = ctx.ResponseContentType;
-                var encodedOutput = lrw.ContentEncoding.GetBytes(resultString);
-                hrw.OutputStream.Write(encodedOutput, 0, encodedOutput.Length);
+                response.StatusCode = ctx.ResponseCode;
+                response.StatusDescription = ctx.ResponseDescription;
+                response.ContentType = ctx.ResponseContentType;
+                var encodedOutput = request.ContentEncoding.GetBytes(resultString);
+                response.OutputStream.Write(encodedOutput, 0, encodedOutput.Length);
             }
             catch (Exception e)
             {
                 // Only ProcessingException messages reach the client; any other exception is
                 // answered with a fixed text.
                 var err = "Server error:" + (e is ProcessingException ? e.Message : "An internal error occurred while processing the request");
-                var hrw = context.Response;
-                var encodedOutput = hrw.ContentEncoding.GetBytes(err);
-                hrw.StatusCode = 500;
-                hrw.StatusDescription = "Internal Server Error";
-                hrw.OutputStream.Write(encodedOutput, 0, encodedOutput.Length);
+                var response = context.Response;
+                var encodedOutput = response.ContentEncoding.GetBytes(err);
+                response.StatusCode = 500;
+                response.StatusDescription = "Internal Server Error";
+                response.OutputStream.Write(encodedOutput, 0, encodedOutput.Length);
             }
 
             context.Response.Close();
