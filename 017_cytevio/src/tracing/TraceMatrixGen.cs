@@ -14,9 +14,9 @@ namespace cytevio.tracing
             if (!Directory.Exists(path))
                 throw new DirectoryNotFoundException();
             GenTracer genTracer = new GenTracer();
-            var files1 = Directory.GetFiles(path, "*.exe", SearchOption.AllDirectories);
-            var files2 = Directory.GetFiles(path, "*.dll", SearchOption.AllDirectories);
-            var files = files1.Concat(files2);
+            var exeFiles = Directory.GetFiles(path, "*.exe", SearchOption.AllDirectories);
+            var dllFiles = Directory.GetFiles(path, "*.dll", SearchOption.AllDirectories);
+            var files = exeFiles.Concat(dllFiles);
             var matrixLines = new HashSet<string>();
             foreach (var file in files)
             {
