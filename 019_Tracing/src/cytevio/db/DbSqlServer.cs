@@ -268,8 +268,8 @@ namespace cytevio.db {
                             return res.AsRV(MsgType.Error, "No record returned from query");
                         }
 
-                        var skipNul = query.Get("skipNulls", false);
-                        if (skipNul) {
+                        var skipNulls = query.Get("skipNulls", false);
+                        if (skipNulls) {
                             for (int i = 0; i < fCount; i++)
                                 if (!reader.IsDBNull(i))
                                     res[reader.GetName(i)] = reader.GetValue(i);
@@ -329,13 +329,13 @@ namespace cytevio.db {
         /// <returns>The open connection</returns>
         SqlConnection CreateConnection() {
 
-            var csb = connectionData.Str("connectionString");
-            if (csb == null) {
+            var connectionString = connectionData.Str("connectionString");
+            if (connectionString == null) {
                 var ds = connectionData.Get<string>("datasource");
                 var cat = connectionData.Get<string>("catalog");
                 var usr = connectionData.Get<string>("user");
                 var pass = connectionData.Get<string>("password");
-                csb = new SqlConnectionStringBuilder {
+                connectionString = new SqlConnectionStringBuilder {
                     { "data source", ds },
                     { "initial catalog", cat },
                     { "user id", usr },
@@ -343,7 +343,7 @@ namespace cytevio.db {
                 }.ToString();
             }
 
-            return new SqlConnection(csb);
+            return new SqlConnection(connectionString);
         }
 
         /// <summary>
