@@ -604,9 +604,9 @@ namespace cytevio.db {
                         else
                             type = fdDef.Type;
 
-                        var dotnetType = TypeMapping.DotNetType2SqlType(type, true, fdDef.Length);
+                        var sqlType = TypeMapping.DotNetType2SqlType(type, true, fdDef.Length);
                         var nullable = fdDef.AllowNull ? "NULL" : "NOT NULL";
-                        ensureSB.Append(string.Format("[{0}] {1} {2}, ", s, dotnetType, nullable));
+                        ensureSB.Append(string.Format("[{0}] {1} {2}, ", s, sqlType, nullable));
                     }
 
                     // NOW remove the last ", "...
@@ -835,8 +835,7 @@ namespace cytevio.db {
 
                 var stmnt = new SqlCommand(sb.ToString(), transactionConnection, transaction);
 
-                var paramList = names;
-                foreach (var n in paramList) {
+                foreach (var n in names) {
                     var fDef = dict[n];
                     SqlParameter param;
 
