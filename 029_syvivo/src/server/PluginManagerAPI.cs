@@ -73,31 +73,31 @@ namespace syvivo.server
                             List<IData> instances = new List<IData>();
                             plugin.Set("data", instances);
 
-                            string[] inst_dirs = Directory.GetDirectories(dir);
-                            foreach (string inst_dir in inst_dirs)
+                            string[] instanceDirs = Directory.GetDirectories(dir);
+                            foreach (string instanceDir in instanceDirs)
                             {
-                                string paras = Path.Combine(inst_dir, "parameters.txt");
+                                string parametersFile = Path.Combine(instanceDir, "parameters.txt");
                                 // Subfolders without parameters.txt are not treated as instances.
-                                if (File.Exists(paras))
+                                if (File.Exists(parametersFile))
                                 {
-                                    string id_file = Path.Combine(inst_dir, "id.txt");
+                                    string idFile = Path.Combine(instanceDir, "id.txt");
 
                                     // Listing writes a fresh id.txt for instances that lack one,
                                     // so a read request can change the disk.
-                                    if (!File.Exists(id_file))
+                                    if (!File.Exists(idFile))
                                     {
-                                        File.WriteAllText(id_file, Guid.NewGuid().ToString("N"));
+                                        File.WriteAllText(idFile, Guid.NewGuid().ToString("N"));
                                     }
 
-                                    string id = File.ReadAllText(id_file);
+                                    string id = File.ReadAllText(idFile);
 
                                     IData instance = factory.CreateData();
                                     instance.SetMeta("trace/plugin/" + typeFolder.ToLower(), id);
-                                    instance.GetData("meta")["name"] = Path.GetFileName(inst_dir);
+                                    instance.GetData("meta")["name"] = Path.GetFileName(instanceDir);
                                     
                                     bool active = false;
 
-                                    var lines = File.ReadLines(paras);
+                                    var lines = File.ReadLines(parametersFile);
                                     lines = lines.Select(x => x.Trim()).Where(x => !x.StartsWith("#"));
                                     // Only the first "active" line counts. Commented lines were
                                     // removed just before, so "#Active: true" is ignored.
@@ -199,8 +199,8 @@ namespace syvivo.server
                         // A leading '#' marks a parameter as disabled. The flag holds true for
                         // commented-out lines, which is why the value stored below is its
                         // negation.
-                        bool enabled = name.StartsWith("#");
-                        if (enabled)
+                        bool commentedOut = name.StartsWith("#");
+                        if (commentedOut)
                         {
                             name = name.Substring(1);
                         }
@@ -227,7 +227,7 @@ namespace syvivo.server
                         parameter["value"] = val;
                         // Inverted so that "enabled" in the response is true for uncommented
                         // lines. For example, "#Port: 80" gives enabled = false.
-                        parameter["enabled"] = !enabled;
+                        parameter["enabled"] = !commentedOut;
 
                         paras.Add(parameter);
                     }
@@ -333,22 +333,22 @@ namespace syvivo.server
 
             List<IData> list = data.List("parameters") as List<IData>;
 
-            IData nameP = factory.CreateData();
-            nameP["name"] = "Plugin Name";
-            nameP["value"] = newPluginDir;
-            nameP["enabled"] = true;
-            list.Add(nameP);
+            IData nameParam = factory.CreateData();
+            nameParam["name"] = "Plugin Name";
+            nameParam["value"] = newPluginDir;
+            nameParam["enabled"] = true;
+            list.Add(nameParam);
 
             List<ParamAttribute> pAttr = GetPluginParams(typeTree[2]);
 
             foreach (ParamAttribute attr in pAttr)
             {
-                IData data2 = factory.CreateData();
-                data2["name"] = attr.Name;
-                data2["value"] = attr.DefValue;
-                data2["enabled"] = attr.DefEnabled;
+                IData parameter = factory.CreateData();
+                parameter["name"] = attr.Name;
+                parameter["value"] = attr.DefValue;
+                parameter["enabled"] = attr.DefEnabled;
                
-                list.Add(data2);
+                list.Add(parameter);
             }
 
             list.Sort((x, y) => x.Get<string>("name").CompareTo(y.Get<string>("name")));
@@ -555,7 +555,7 @@ namespace syvivo.server
                         }
                     }
 
-                    List<string> plugin_raw = new List<string>();
+                    List<string> pluginLines = new List<string>();
 
                     foreach (string rawLine in lines)
                     {
@@ -566,8 +566,8 @@ namespace syvivo.server
                             string name = cols[0].Trim();
                             string value = cols[1].Trim();
 
-                            bool enabled = name.StartsWith("#");
-                            if (enabled)
+                            bool commentedOut = name.StartsWith("#");
+                            if (commentedOut)
                             {
                                 name = name.Substring(1);
                             }
@@ -577,15 +577,15 @@ namespace syvivo.server
                             {
                                 // Converts the request's enabled flag back into the file
                                 // convention, where true means write the line with a leading '#'.
-                                enabled = !para.Get<bool>("enabled");
+                                commentedOut = !para.Get<bool>("enabled");
 
                                 object val = para["value"];
 
                                 // Known parameters are rewritten in place as "name: value", so
                                 // their order in the file is kept.
-                                string cond = string.Format("{0}{1}: {2}", enabled ? "#" : "", name, val);
+                                string line = string.Format("{0}{1}: {2}", commentedOut ? "#" : "", name, val);
 
-                                plugin_raw.Add(cond);
+                                pluginLines.Add(line);
 
                                 paraDict.Remove(name);
                             }
@@ -593,12 +593,12 @@ namespace syvivo.server
                             {
                                 // Lines whose name is not among the sent parameters are copied
                                 // unchanged, comments and blank lines included.
-                                plugin_raw.Add(rawLine);
+                                pluginLines.Add(rawLine);
                             }
                         }
                         else
                         {
-                            plugin_raw.Add(rawLine);
+                            pluginLines.Add(rawLine);
                         }
                     }
 
@@ -611,16 +611,16 @@ namespace syvivo.server
                         {
                             continue;
                         }
-                        IData v = paraDict[paramName];
+                        IData parameter = paraDict[paramName];
 
-                        bool enabled = !v.Get<bool>("enabled");
+                        bool commentedOut = !parameter.Get<bool>("enabled");
 
-                        object val = v["value"];
+                        object val = parameter["value"];
 
                         // Parameters not yet in the file are appended after the existing lines.
-                        string tmp = string.Format("{0}{1}:{2}", enabled ? "#" : "", paramName, val);
+                        string line = string.Format("{0}{1}:{2}", commentedOut ? "#" : "", paramName, val);
 
-                        plugin_raw.Add(tmp);
+                        pluginLines.Add(line);
                     }
 
                     // monitor needs to know if pipeline has changed
@@ -631,14 +631,14 @@ namespace syvivo.server
 
                     // The previous parameters.txt is kept as parameters.old. Any older backup is
                     // deleted first so that File.Move does not fail on an existing file.
-                    string lhlpaths = Path.ChangeExtension(pluginFile, ".old");
+                    string backupFile = Path.ChangeExtension(pluginFile, ".old");
                     if (File.Exists(pluginFile))
                     {
-                        if (File.Exists(lhlpaths))
+                        if (File.Exists(backupFile))
                         {
-                            File.Delete(lhlpaths);
+                            File.Delete(backupFile);
                         }
-                        File.Move(pluginFile, lhlpaths);
+                        File.Move(pluginFile, backupFile);
                     }
                     // Blocks until the folder holding the target file exists. After a rename, this
                     // waits for the renamed folder to appear.
@@ -647,7 +647,7 @@ namespace syvivo.server
                         Thread.Sleep(250);
                     }
 
-                    File.WriteAllLines(pluginFile, plugin_raw);
+                    File.WriteAllLines(pluginFile, pluginLines);
                 }
 
                 // The saved file is read back so the response matches what is on disk. After a
@@ -738,14 +738,14 @@ namespace syvivo.server
 
             foreach (string plugin in plugins)
             {
-                var id_file = Path.Combine(plugin, "id.txt");
+                var idFile = Path.Combine(plugin, "id.txt");
 
-                if (!File.Exists(id_file))
+                if (!File.Exists(idFile))
                 {
-                    File.WriteAllText(id_file, Guid.NewGuid().ToString("N"));
+                    File.WriteAllText(idFile, Guid.NewGuid().ToString("N"));
                 }
 
-                if (File.ReadAllText(id_file).Equals(id, StringComparison.OrdinalIgnoreCase))
+                if (File.ReadAllText(idFile).Equals(id, StringComparison.OrdinalIgnoreCase))
                 {
                     return Path.GetFileName(plugin);
                 }
