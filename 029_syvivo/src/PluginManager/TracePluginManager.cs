@@ -55,29 +55,29 @@ namespace SYVIVO.PluginManager
                     // the trace agent that sets the event is not in the repo, and a named event is process-local
                     // on Mono: new data is also looked for once a second
                     serverHandle.WaitOne(TimeSpan.FromSeconds(1));
-                    string c = "";
+                    string configFolder = "";
                     foreach (var plugin in pluginDict.Values.ToList())
                     {
                         try
                         {
-                            c = plugin.ConfigFolder;
+                            configFolder = plugin.ConfigFolder;
                             plugin.NewData();
                         }
                         catch (Exception ex)
                         {
-                            LogInternal.Error(c, ex, "NewData", -1, -1);
+                            LogInternal.Error(configFolder, ex, "NewData", -1, -1);
                         }
                     }
                 }
             })
             { IsBackground = true }.Start();
 
-            var cf = new ConfigurationFactory();
-            var jf = new JsonFormatter(cf);
-            var rd = new RequestDispatcher();
-            var api = new PluginManagerAPI(cf, pluginRoot);
-            rd.AddRequestHandler(api);
-            this.api = new RestApi(jf, rd);
+            var factory = new ConfigurationFactory();
+            var formatter = new JsonFormatter(factory);
+            var dispatcher = new RequestDispatcher();
+            var pluginManagerApi = new PluginManagerAPI(factory, pluginRoot);
+            dispatcher.AddRequestHandler(pluginManagerApi);
+            this.api = new RestApi(formatter, dispatcher);
             this.api.Start(uri, siteRoot);
             Console.WriteLine("SYVIVO Plugin Manager Configurator running: " + uri);
         }
