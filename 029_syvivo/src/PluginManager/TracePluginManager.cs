@@ -205,10 +205,10 @@ namespace SYVIVO.PluginManager
                             }
                             else
                                 newFolder = instanceFolder;
-                            var action = Activator.CreateInstance(tracePlugin) as ITracePlugin;
-                            action.Created = DateTime.Now;
-                            action.ParameterData = data;
-                            var thPlugin = new Thread((x) =>
+                            var newPlugin = Activator.CreateInstance(tracePlugin) as ITracePlugin;
+                            newPlugin.Created = DateTime.Now;
+                            newPlugin.ParameterData = data;
+                            var pluginThread = new Thread((x) =>
                             {
                                 bool doStart = false;
                                 ITracePlugin plugin = null;
@@ -245,9 +245,9 @@ namespace SYVIVO.PluginManager
                                     }
                                 }
                             });
-                            action.State = thPlugin;
-                            thPlugin.Start(action);
-                            pluginDict[newFolder] = action;
+                            newPlugin.State = pluginThread;
+                            pluginThread.Start(newPlugin);
+                            pluginDict[newFolder] = newPlugin;
                         }
                     }
                 }
