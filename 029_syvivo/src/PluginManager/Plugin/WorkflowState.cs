@@ -245,7 +245,7 @@ namespace SYVIVO.PluginManager.Plugin
                     " [WorkflowName] = @wfName", con);
                 cmd.Parameters.AddWithValue("@wfName", wfName);
                 // A null state is sent as an empty string, not as a database null.
-                cmd.Parameters.AddWithValue("@wfState", (object)(values[iWorkflowState]?.ToString() ?? ""));
+                cmd.Parameters.AddWithValue("@wfState", values[iWorkflowState]?.ToString() ?? "");
                 cmd.ExecuteNonQuery();
             }
         }
