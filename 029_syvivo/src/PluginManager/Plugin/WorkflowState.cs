@@ -220,7 +220,7 @@ namespace SYVIVO.PluginManager.Plugin
         /// Running, and the error count is reset to null; otherwise the workflow is marked Failed,
         /// the count rises by one and the pending error moves to LastErrorMessage.
         /// </summary>
-        void DbWorflowDone(string wfName, object[] values)
+        void DbWorkflowDone(string wfName, object[] values)
         {
             using (SqlConnection con = new SqlConnection(ConnectionString))
             {
@@ -280,10 +280,10 @@ namespace SYVIVO.PluginManager.Plugin
                                         DbInitWorkflow(wfName, values);
                                         break;
                                     case "Finished":
-                                        DbWorflowDone(wfName, values);
+                                        DbWorkflowDone(wfName, values);
                                         break;
                                     case "Canceled":
-                                        DbWorflowDone(wfName, values);
+                                        DbWorkflowDone(wfName, values);
                                         break;
                                 }
                                 break;
