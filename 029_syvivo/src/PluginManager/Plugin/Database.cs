@@ -172,22 +172,22 @@ namespace SYVIVO.PluginManager.Plugin
 
                     // Starts from all configured fields and removes those the table already has,
                     // leaving only the ones to add.
-                    List<string> TableFields = new List<string>(Fields);
+                    List<string> missingFields = new List<string>(Fields);
                     using (var reader = cmd.ExecuteReader())
                     {
                         while (reader.Read())
                         {
                             var colname = reader.GetString(0);
-                            TableFields.Remove(colname);
+                            missingFields.Remove(colname);
                         }
                     }
 
 
-                    if(TableFields.Count > 0)
+                    if(missingFields.Count > 0)
                     {
                         StringBuilder sb = new StringBuilder();
                         sb.Append(string.Format("ALTER TABLE [{0}].[{1}] ADD ", Owner, TableName));
-                        foreach (var fldName in TableFields)
+                        foreach (var fldName in missingFields)
                         {
                             var type = TraceHelper.FieldType(fldName);
                             if (type == null)
