@@ -30,7 +30,7 @@ namespace syvivo.server
     {
         private static IFormatter formatter;
         private static IRequestDispatcher dispatcher;
-        private ResbriteTrolerController controller;
+        private RestApiController controller;
         public static string SiteRoot;
 
         public RestApi(IFormatter formatter, IRequestDispatcher dispatcher)
@@ -43,7 +43,7 @@ namespace syvivo.server
 
         void IApi.Start(string uri, string siteRoot)
         {
-            controller = new ResbriteTrolerController();
+            controller = new RestApiController();
             controller.Start(uri, siteRoot);
         }
 
@@ -59,11 +59,11 @@ namespace syvivo.server
 
 
         [RoutePrefix("")]
-        public class ResbriteTrolerController : ApiController, IDisposable
+        public class RestApiController : ApiController, IDisposable
         {
             private HttpSelfHostServer server;
 
-            public ResbriteTrolerController()
+            public RestApiController()
             {
             }
 
