@@ -160,10 +160,10 @@ namespace syvivo.server
                 {
                     string content = await request.Content.ReadAsStringAsync();
                     IData data = formatter.Deserialize(content) as IData;
-                    data.GetOptions(out bool includeNulls, out bool indented);
+                    data.GetOptions(out bool indented, out bool includeNulls);
                     var response = dispatcher.ProcessRequest(data, new Context("PUT", name));
                     var result = new HttpResponseMessage(HttpStatusCode.OK);
-                    string json = formatter.Serialize(response.Value.AsData, includeNulls, indented);
+                    string json = formatter.Serialize(response.Value.AsData, indented, includeNulls);
                     result.Content = new StringContent(json, Encoding.UTF8, "application/json");
                     return result;
                 }
