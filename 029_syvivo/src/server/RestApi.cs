@@ -71,25 +71,25 @@ namespace syvivo.server
             {
                 if (string.IsNullOrEmpty(file))
                 {
-                    file = Path.Combine("index.html");
+                    file = "index.html";
                     alternatives = new string[] { "index.htm", "default.html", "default.htm" };
                 }
                 if (file.Contains("..")) throw new SecurityException();
                 var ext = Path.GetExtension(file).ToLower().TrimStart('.');
-                string fp = Path.GetFullPath(Path.Combine(SiteRoot, file));
-                if (!fp.StartsWith(SiteRoot)) throw new SecurityException();
-                if (!File.Exists(fp))
+                string path = Path.GetFullPath(Path.Combine(SiteRoot, file));
+                if (!path.StartsWith(SiteRoot)) throw new SecurityException();
+                if (!File.Exists(path))
                 {
                     foreach (string alt in alternatives)
                     {
-                        var fp2 = Path.GetFullPath(Path.Combine(SiteRoot, alt));
-                        if (File.Exists(fp2)) { fp = fp2; break; }
+                        var alternativePath = Path.GetFullPath(Path.Combine(SiteRoot, alt));
+                        if (File.Exists(alternativePath)) { path = alternativePath; break; }
                     }
                 }
-                if (File.Exists(fp))
+                if (File.Exists(path))
                 {
                     var res = new HttpResponseMessage(HttpStatusCode.OK);
-                    res.Content = new StreamContent(File.OpenRead(fp));
+                    res.Content = new StreamContent(File.OpenRead(path));
                     res.Content.Headers.ContentType = this.GetContentType(file);
                     return res;
                 }
