@@ -40,8 +40,7 @@ namespace SYVIVO.Trace.API.Filter
             this.valueProvider = valueProvider;
             try
             {
-                bool result = (bool)Visit(this.tree);
-                return result;
+                return (bool)Visit(this.tree);
             }
             finally
             {
