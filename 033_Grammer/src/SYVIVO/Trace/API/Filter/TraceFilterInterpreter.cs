@@ -209,12 +209,12 @@ namespace SYVIVO.Trace.API.Filter
                 // converted to the type of the tested value so that IndexOf can match by Equals.
                 for (int i = 1; i < ctxs.Length; i++)
                 {
-                    var tmp = Visit(ctxs[i]);
+                    var item = Visit(ctxs[i]);
 
-                    if (left.GetType() != tmp.GetType())
-                        tmp = Convert.ChangeType(tmp, left.GetType());
+                    if (left.GetType() != item.GetType())
+                        item = Convert.ChangeType(item, left.GetType());
 
-                    result.Add(tmp);
+                    result.Add(item);
                 }
 
                 return result;
