@@ -181,7 +181,7 @@ namespace SYVIVO.Trace.API
 
             Dictionary<int, TracePoint>  traceItems;
             Dictionary<int, string>      traceNames;
-            Dictionary<string, int>      nm2idx  = new Dictionary<string, int>();
+            Dictionary<string, int>      columnIndexes = new Dictionary<string, int>();
 
 
             DateTime traceDT;
@@ -223,7 +223,7 @@ namespace SYVIVO.Trace.API
 
                 for (int i = 0; i < this.columns.Count; i++)
                 {
-                    nm2idx[this.columns[i]] = i;
+                    columnIndexes[this.columns[i]] = i;
                 }
 
                 traceItems   = TracePoint.ParseConfigFile(Path.Combine(rootPath, "Config", "TraceMatrix.csv"));
@@ -341,10 +341,10 @@ namespace SYVIVO.Trace.API
                                     return value;
                                 else if (value is DateTime)
                                 {
-                                    var veli = (DateTime) value;
+                                    var date = (DateTime) value;
                                     // Dates come back as text in a fixed sortable format, not as
                                     // DateTime.
-                                    return veli.ToString("yyyy.MM.dd HH:mm:ss.fff");
+                                    return date.ToString("yyyy.MM.dd HH:mm:ss.fff");
                                 }
                                 return value.ToString();
                             }
@@ -415,8 +415,8 @@ namespace SYVIVO.Trace.API
                     {
                         argsFile.GetBuffer(argsPos, ref argBuffer);
                         // Offset 4 skips the block length prefix.
-                        int len = 4; // size attribute already read so we just skip it
-                        currentArgs = argBuffer.ReadArray(ref len);
+                        int offset = 4; // size attribute already read so we just skip it
+                        currentArgs = argBuffer.ReadArray(ref offset);
                     }
                     else
                         currentArgs = new object[0];
@@ -554,7 +554,7 @@ namespace SYVIVO.Trace.API
             public int GetOrdinal(string name)
             {
                 // An unknown column name throws KeyNotFoundException.
-                return nm2idx[name];
+                return columnIndexes[name];
             }
 
             public bool GetBoolean(int i)
