@@ -13,8 +13,8 @@ namespace cytevio.interfaces {
     /// <summary>
     /// Query of all rows of one table.
     /// </summary>
-    public class f<T> : QueryBase {
-        public f(string table) {
+    public class TableQuery<T> : QueryBase {
+        public TableQuery(string table) {
             this.table = table;
         }
     }

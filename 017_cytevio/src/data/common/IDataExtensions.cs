@@ -561,9 +561,9 @@ namespace cytevio.data.common {
             this IDatabase db,
             string table, string key,
             bool uniqueKey = true) {
-            IData f = factory.From(new f<string>(table));
+            IData query = factory.From(new TableQuery<string>(table));
             // Throws if MultiRow returns no value, since Value is used without any check.
-            return db.MultiRow(f).Value.CreateIndex(key, uniqueKey);
+            return db.MultiRow(query).Value.CreateIndex(key, uniqueKey);
         }
     }
 }
