@@ -177,11 +177,9 @@ namespace cytevio.data.common
 			// reported with its 1-based position.
 			if (parseResult == ArgumentParseResult.OK && index != args.Length)
 			{
-				var p1 = args[index].ToString();
-				var p2 = (index + 1).ToString();
 				parseResult = ArgumentParseResult.ToManyArguments;
-				param1 = p1;
-				param2 = p2;
+				param1 = args[index].ToString();
+				param2 = (index + 1).ToString();
 			}
 			return parseResult != ArgumentParseResult.OK
 				? RVHelper.AsRV(result, MsgType.Error, GetMsg(parseResult, param1, param2))
