@@ -191,9 +191,9 @@ namespace cytevio.util
             }
 
             string trans;
-            (string str, int num) t;
+            (string text, int lineNumber) entry;
 
-            if (!translations.TryGetValue(phrase, out t))
+            if (!translations.TryGetValue(phrase, out entry))
             {
                 // In numbers mode an untranslated phrase gets the prefix "N/A|", and a found one
                 // gets its line number, as in "12|text".
@@ -203,11 +203,11 @@ namespace cytevio.util
             {
                 if (numbers)
                 {
-                    trans = string.Format("{0}|{1}", t.num, t.str);
+                    trans = string.Format("{0}|{1}", entry.lineNumber, entry.text);
                 }
                 else
                 {
-                    trans = t.str;
+                    trans = entry.text;
                 }
             }
             return trans;
