@@ -98,8 +98,7 @@ namespace cytevio.data.common
                         // shared serializer.
                         try
                         {
-                            var res = this.serializerDeserialize.Deserialize(jsonReader, type);
-                            return res;
+                            return this.serializerDeserialize.Deserialize(jsonReader, type);
                         }
                         finally
                         {
@@ -167,7 +166,7 @@ namespace cytevio.data.common
                         serializer.Converters.Add(dc);
                         try
                         {
-                            serializer.Serialize((JsonWriter)(jsonWriter), configuration);
+                            serializer.Serialize(jsonWriter, configuration);
                         }
                         finally
                         {
@@ -202,10 +201,10 @@ namespace cytevio.data.common
         {
             if (collected.Contains(data))
             {
-                referenced.Add(data as IData);
+                referenced.Add(data);
                 return;
             }
-            collected.Add(data as IData);
+            collected.Add(data);
             foreach (var propKey in data.Keys)
             {
                 var propVal = data[propKey];
