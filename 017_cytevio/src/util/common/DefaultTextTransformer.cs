@@ -15,7 +15,7 @@ namespace cytevio.util.common
         /// </summary>
         public object TransformValue(string s, Type type)
         {
-            var res = (object)s;
+            object res = s;
             // Both "null" and the empty string mean null, so an empty string value cannot be
             // represented.
             if (s == "null" || s == "")
