@@ -40,13 +40,13 @@ namespace cytevio.data.common
 				{
 					// Reads through the obsolete ConfigurationSettings API and copies every key as
 					// a string value.
-					var ac = System.Configuration.ConfigurationSettings.AppSettings;
-					if (ac != null)
+					var appSettings = System.Configuration.ConfigurationSettings.AppSettings;
+					if (appSettings != null)
 					{
 						var cfg = factory.Create();
-						foreach (string key in ac.AllKeys)
+						foreach (string key in appSettings.AllKeys)
 						{
-							cfg[key] = ac[key];
+							cfg[key] = appSettings[key];
 						}
 						return cfg;
 					}
@@ -55,11 +55,11 @@ namespace cytevio.data.common
 				{
 					var doc = new System.Xml.XmlDocument();
 					doc.Load(fname);
-					var ac = doc.SelectSingleNode("//appSettings")?.ChildNodes;
-					if (ac != null)
+					var appSettings = doc.SelectSingleNode("//appSettings")?.ChildNodes;
+					if (appSettings != null)
 					{
 						var cfg = factory.Create();
-						foreach(var node in ac) 
+						foreach(var node in appSettings) 
 						{ if (node is System.Xml.XmlElement el) 
 							{
 								var key = el.GetAttribute("key");
@@ -80,9 +80,7 @@ namespace cytevio.data.common
 
 			JsonFormatter jf = new JsonFormatter(factory);
 			result = System.IO.File.ReadAllText(fname);
-			var odata = (IData)jf.Deserialize(result, typeof(IData), false);
-
-			return odata;
+			return (IData)jf.Deserialize(result, typeof(IData), false);
 		}
 
 		public static IData Update(IData cfg, string folder = null, string configName = "config.json")
