@@ -75,7 +75,7 @@ namespace cytevio.util.common
                 {
                     return false;
                 }
-                Throtte();
+                Throttle();
                 object[] row = new object[columnCount];
 
                 // Keys not listed in the field defs throw. Missing keys stay null.
@@ -93,7 +93,7 @@ namespace cytevio.util.common
                 {
                     return false;
                 }
-                Throtte();
+                Throttle();
                 // Without copy, the caller's array is queued as is and must not be reused after
                 // the push.
                 if (copy)

@@ -152,7 +152,7 @@ namespace cytevio.util.common
                 }
 
                 // Waits here if the consumer falls behind, before queuing.
-                Throtte();
+                Throttle();
                 rowQueue.Enqueue(row);
                 ctx.RowCount++;
             }

@@ -49,7 +49,7 @@ namespace cytevio.util.common
             {
                 while (!disposed && baseReader.Read())
                 {
-                    Throtte();
+                    Throttle();
                     // A new array per row is needed because queued rows are read later.
                     object[] row = new object[columnCount];
                     baseReader.GetValues(row);

@@ -17,7 +17,7 @@ namespace cytevio.util.common
         /// <summary>
         /// Once the queue passes 5000, the producer waits until it drops to 1250.
         /// </summary>
-        public const int resumeLimt = maxQueueSize / 4;
+        public const int resumeLimit = maxQueueSize / 4;
         protected int columnCount;
         protected ConcurrentQueue<object[]> rowQueue = new ConcurrentQueue<object[]>();
         public int lastIndex = -1;
@@ -36,7 +36,7 @@ namespace cytevio.util.common
         protected Exception loaderError;
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        protected void Throtte()
+        protected void Throttle()
         {
             checkCounter++;
             // The queue size is checked only every 1000 rows, so the queue can grow up to about
@@ -48,7 +48,7 @@ namespace cytevio.util.common
                 {
                     queueFullCounter++;
                     // Waits with 2 ms sleeps until the consumer drains the queue or the reader is disposed.
-                    while (rowQueue.Count > resumeLimt && !disposed)
+                    while (rowQueue.Count > resumeLimit && !disposed)
                     {
                         Thread.Sleep(2);
                         queueWaitDropCounter++;
