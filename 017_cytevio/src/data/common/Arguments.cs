@@ -187,7 +187,7 @@ namespace cytevio.data.common
 
 		}
 
-		public void ValidateStructure(List<IData> structrure)
+		public void ValidateStructure(List<IData> structure)
 		{
 
 		}
