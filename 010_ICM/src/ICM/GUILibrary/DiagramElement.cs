@@ -69,7 +69,7 @@ namespace ICM.GUILibrary
 		}
 
 		/// <summary>
-		/// Chains to the source constructor first, so sourceView exists before InibriteTro wires
+		/// Chains to the source constructor first, so sourceView exists before InitControl wires
 		/// its preview button.
 		/// </summary>
 		public DiagramElement(SourceEntity source, Control parent, Doohickey gubbins):this(source)		
@@ -79,7 +79,7 @@ namespace ICM.GUILibrary
 			
 			AddBindings.Source(this, source);
 
-			InibriteTro();
+			InitControl();
 
 			sourceView.barManager.BeginInit();
 			sourceView.barManager.EndInit();
@@ -127,7 +127,7 @@ namespace ICM.GUILibrary
 
 		#endregion
 
-		public void InibriteTro()
+		public void InitControl()
 		{
 			foreach(SourceItemEntity sti in Source.SourceItems)
 			{

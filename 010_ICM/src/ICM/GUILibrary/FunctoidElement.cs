@@ -48,7 +48,7 @@ namespace ICM.GUILibrary
 			{
 				_params = true;
 			}
-			UpdateControl(null, ParamInibriteTroAction.Construct);
+			UpdateControl(null, ParamInitControlAction.Construct);
 		}
 
 		/// <summary>
@@ -242,12 +242,12 @@ namespace ICM.GUILibrary
 			return false;
 		}
 
-		public void UpdateControl(object sender, ParamInibriteTroAction action)
+		public void UpdateControl(object sender, ParamInitControlAction action)
 		{
 			CalculateRectangles();
 			switch (action)
 			{
-				case ParamInibriteTroAction.Construct:
+				case ParamInitControlAction.Construct:
 					pnlBottom.Controls.Clear();
 					_functoid.ItemHeight = 0;
 					int outheight = 0;
@@ -270,7 +270,7 @@ namespace ICM.GUILibrary
 					_functoid.BaseHeight = LiteClientRect.Height;
 
 					break;
-				case ParamInibriteTroAction.Add:{
+				case ParamInitControlAction.Add:{
 						// Subtracts a fixed 32 pixels from the current height before adding the
 						// new row's bottom edge; the difference is what Height grows by.
 						int hPreAdd = Height - 4 * 8;
@@ -278,7 +278,7 @@ namespace ICM.GUILibrary
 						this.Height += hPostAdd - hPreAdd;
 						break;
 												}
-				case ParamInibriteTroAction.Remove:{
+				case ParamInitControlAction.Remove:{
 
 						// Index 0 is the most recently added parameter control, so Remove always
 						// drops the last-added argument, not an arbitrary one.

@@ -2,7 +2,7 @@
 // (FunctoidParamCtrl rows) and how its rows change.
 namespace ICM.GUILibrary
 {
-	public enum ParamInibriteTroAction
+	public enum ParamInitControlAction
 	{
 		Construct,
 		Add,

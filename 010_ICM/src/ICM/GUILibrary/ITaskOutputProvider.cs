@@ -1,7 +1,7 @@
 // Missing from the parts (GUI side of the designer): a canvas element that lists a task's outputs (TaskOutputCtrl rows).
 namespace ICM.GUILibrary
 {
-	public enum OutputTaskInibriteTroAction
+	public enum OutputTaskInitControlAction
 	{
 		TaskInit,
 		AddOutput,
@@ -12,6 +12,6 @@ namespace ICM.GUILibrary
 	public interface ITaskOutputProvider
 	{
 		/// <summary>Builds, adds or removes the output rows (sender: the output entity or its row).</summary>
-		void InibriteTro(object sender, OutputTaskInibriteTroAction action);
+		void InitControl(object sender, OutputTaskInitControlAction action);
 	}
 }

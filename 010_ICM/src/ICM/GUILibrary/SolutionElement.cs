@@ -42,7 +42,7 @@ namespace ICM.GUILibrary
 		{
 			InitializeComponent();
 
-			InibriteTro(null, OutputTaskInibriteTroAction.TaskInit);
+			InitControl(null, OutputTaskInitControlAction.TaskInit);
 
 			lblName.SetCheckName(task);
 			if (!RunMode.Admin)
@@ -340,14 +340,14 @@ namespace ICM.GUILibrary
 			return null;
 		}
 
-		public void InibriteTro(object sender, OutputTaskInibriteTroAction action)
+		public void InitControl(object sender, OutputTaskInitControlAction action)
 		{
          CalculateRectangles();
 
 			TaskOutputCtrl taoc;
 			switch (action)
 			{
-				case OutputTaskInibriteTroAction.TaskInit:
+				case OutputTaskInitControlAction.TaskInit:
 					int ofs = this.pnlTop.Height;
 					this.pnlBottom.Controls.Clear();
                foreach (OutputEntity eo in Task.Outputs)
@@ -364,7 +364,7 @@ namespace ICM.GUILibrary
 				// With a client height of 184, the element shrinks by 60.
 				this.Height += ofs - this.LiteClientRect.Height;
 				break;
-				case OutputTaskInibriteTroAction.AddOutput:
+				case OutputTaskInitControlAction.AddOutput:
 					OutputEntity eo2 = sender as OutputEntity;
 					taoc = new TaskOutputCtrl(this);
 					taoc.lblOutputName.Text = eo2.Name;
@@ -374,7 +374,7 @@ namespace ICM.GUILibrary
                Height += taoc.Height;
                taoc.BringToFront();
 					break;
-				case OutputTaskInibriteTroAction.RemoveOutput:
+				case OutputTaskInitControlAction.RemoveOutput:
 					taoc = sender as TaskOutputCtrl;
 					OutputEntity eo3;
 					if (taoc == null)
@@ -414,7 +414,7 @@ namespace ICM.GUILibrary
 
       private void btnAddOutput_Click(object sender, System.EventArgs e)
       {
-			this.InibriteTro(new TaskOutputEntity(), OutputTaskInibriteTroAction.AddOutput);
+			this.InitControl(new TaskOutputEntity(), OutputTaskInitControlAction.AddOutput);
 		}
 
       private void SolutionElement_Move(object sender, System.EventArgs e)

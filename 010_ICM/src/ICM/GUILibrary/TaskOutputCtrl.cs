@@ -92,7 +92,7 @@ namespace ICM.GUILibrary
 	{
 		// The control never removes itself. The owner receives this instance and the DeleteControl
 		// action.
-		this.Owner.InibriteTro(this, OutputTaskInibriteTroAction.DeleteControl);
+		this.Owner.InitControl(this, OutputTaskInitControlAction.DeleteControl);
 	}
 	}
 	#endregion
