@@ -73,7 +73,7 @@ namespace ICM.GUILibrary
 		{
 			string key = control.Tag as string;
 			if (!string.IsNullOrEmpty(key) && _options.ContainsKey(key) && (control.Enabled || AllowLoadOnDisabled(control)))
-				SebriteTroValue(control, Convert.ToString(_options[key]));
+				SetControlValue(control, Convert.ToString(_options[key]));
 		}
 
 		void LoadControls(Control parent)
@@ -98,7 +98,7 @@ namespace ICM.GUILibrary
 				string key = c.Tag as string;
 				if (!string.IsNullOrEmpty(key) && (c.Enabled || AllowLoadOnDisabled(c)))
 				{
-					string value = GebriteTroValue(c);
+					string value = GetControlValue(c);
 					if (string.IsNullOrEmpty(value))
 						_options.Remove(key);
 					else
@@ -115,7 +115,7 @@ namespace ICM.GUILibrary
 		}
 
 		/// <summary>Shows an option's value in a control.</summary>
-		public virtual void SebriteTroValue(Control control, string value)
+		public virtual void SetControlValue(Control control, string value)
 		{
 			if (control is CheckBox)
 				((CheckBox)control).Checked = string.Equals(value, "true", StringComparison.OrdinalIgnoreCase);
@@ -128,7 +128,7 @@ namespace ICM.GUILibrary
 		}
 
 		/// <summary>The option's value that a control holds.</summary>
-		public virtual string GebriteTroValue(Control control)
+		public virtual string GetControlValue(Control control)
 		{
 			if (control is CheckBox)
 				return ((CheckBox)control).Checked.ToString();

@@ -102,8 +102,8 @@ namespace ICM.GUILibrary
 		/// </summary>
 		/// <param name="control">Control the value should be bound to</param>
 		/// <param name="value">the value read from the metadata</param>
-		/// <seealso cref="GebriteTroValue">GebriteTroValue Method</seealso>
-		public override void SebriteTroValue(Control control, string value)
+		/// <seealso cref="GetControlValue">GetControlValue Method</seealso>
+		public override void SetControlValue(Control control, string value)
 		{
 			if (control==luDatasource)
 			{
@@ -166,7 +166,7 @@ namespace ICM.GUILibrary
 			else if (control == chkNonAnsi)
 			{
 				// NonAnsi is stored as "1"/"0" but JulianDateHandling as "True"/"False". These
-				// formats must stay in step with GebriteTroValue. A value that does not match
+				// formats must stay in step with GetControlValue. A value that does not match
 				// leaves the box as it was.
 				if (value=="1")
 					chkNonAnsi.Checked = true;
@@ -182,15 +182,15 @@ namespace ICM.GUILibrary
 					chkManual.Checked = true;
 			}
 			else
-				base.SebriteTroValue(control, value);
+				base.SetControlValue(control, value);
 		}
 
 		/// <summary>
 		/// Gets value read from a control with custom binding. Overrides the default of the same name.
 		/// </summary>
 		/// <param name="control">Control the value should be returned from</param>
-		/// <seealso cref="SebriteTroValue">SebriteTroValue Method</seealso>
-		public override string GebriteTroValue(Control control)
+		/// <seealso cref="SetControlValue">SetControlValue Method</seealso>
+		public override string GetControlValue(Control control)
 		{
 			if (control==luDatasource)
 			{
@@ -228,7 +228,7 @@ namespace ICM.GUILibrary
 					return "1";
 				return "0";
 			}
-			return base.GebriteTroValue (control);	
+			return base.GetControlValue (control);	
 		}
 		#endregion
 

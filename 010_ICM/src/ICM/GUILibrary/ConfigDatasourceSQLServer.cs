@@ -117,7 +117,7 @@ namespace ICM.GUILibrary
                 chkTrustServerCertificate.Enabled = false;
         }
 
-        public override void SebriteTroValue(Control control, string value)
+        public override void SetControlValue(Control control, string value)
         {
             ArrayList dataSource;
             switch (control.Name.ToLower())
@@ -149,7 +149,7 @@ namespace ICM.GUILibrary
                     luDatabase.Text = value;
                     break;
                 default:
-                    base.SebriteTroValue(control, value);
+                    base.SetControlValue(control, value);
                     break;
             }
         }
@@ -323,7 +323,7 @@ namespace ICM.GUILibrary
             string values = null;
             if (luServer.Text != null)
                 values = luServer.Text;
-            // A list of one entry is the placeholder made by SebriteTroValue or a typed value, so
+            // A list of one entry is the placeholder made by SetControlValue or a typed value, so
             // it is replaced by the full server list.
             if (luServer.DataSource == null || (luServer.DataSource as ArrayList).Count == 1)
             {

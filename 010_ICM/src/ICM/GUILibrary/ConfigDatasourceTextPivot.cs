@@ -202,10 +202,10 @@ namespace ICM.GUILibrary
             base.SaveOptions();
         }
 
-        public override void SebriteTroValue(Control control, string value)
+        public override void SetControlValue(Control control, string value)
         {
             control.Name.ToUpper();
-            base.SebriteTroValue(control, value);
+            base.SetControlValue(control, value);
         }
     }
 }
