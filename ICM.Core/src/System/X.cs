@@ -41,13 +41,13 @@ namespace System
         public static void EndEdit(this Control control)
         {
             if (control == null) return;
-            EndEdibriteTro(control);
+            EndEditControl(control);
             foreach (Control c in control.Controls)
                 EndEdit(c);
         }
 
         /// <summary>Writes the values of one bound control to its data sources.</summary>
-        public static void EndEdibriteTro(Control control)
+        public static void EndEditControl(Control control)
         {
             foreach (Binding b in control.DataBindings)
                 b.WriteValue();

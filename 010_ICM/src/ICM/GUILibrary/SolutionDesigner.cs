@@ -460,7 +460,7 @@ namespace ICM.GUILibrary
                 SolutionElement se = sender as SolutionElement;
                 // Ends any pending edit of the datasource lookup so that task.DataSource reflects
                 // the user's latest choice before it is checked.
-                X.EndEdibriteTro(se.luDataSource);
+                X.EndEditControl(se.luDataSource);
 
                 TaskEntity task = se.Task;
                 int dataSourceID = Convert.ToInt32(task.DataSourceID);
