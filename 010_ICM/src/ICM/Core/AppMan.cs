@@ -74,7 +74,7 @@ namespace ICM.Core
 				if (CurrentPlugin is DiagramDesigner)
 				{
 					task = DiagramCreator.TaskToEdit;
-					if (task.DataSource.DataSourceType != (int) DataSourceType.Task)
+					if (task.DataSource.DataSourceType != DataSourceType.Task)
 						return;
 
 					GotoSolution();

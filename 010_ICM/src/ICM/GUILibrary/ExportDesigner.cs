@@ -30,7 +30,7 @@ namespace ICM.GUILibrary
             {
                 if (designer is SolutionDesigner)
                 {
-                    TaskCollection tasks = ((SolutionEntityBase)((SolutionDesigner)designer).Solution).Tasks;
+                    TaskCollection tasks = ((SolutionDesigner)designer).Solution.Tasks;
                     // Start at int.MaxValue so the first task sets both minimums; shifting by them
                     // puts the top-left task at the image origin, e.g. tasks at (120,80) and
                     // (300,40) draw at (0,40) and (180,0).
@@ -64,7 +64,7 @@ namespace ICM.GUILibrary
                                                    task.Width - 10, 20));
                         // The name sits 10 below the box top and the data source 45 below it, both
                         // indented 5 and clipped to the box width minus 10.
-                        g.DrawString(((DataSourceEntity)task.DataSource).Name, ft, Brushes.Black,
+                        g.DrawString(task.DataSource.Name, ft, Brushes.Black,
                                      new Rectangle(task.Left - minLeft + 5, task.Top - minTop + 5 + 40,
                                                    task.Width - 10, 20));
                     }

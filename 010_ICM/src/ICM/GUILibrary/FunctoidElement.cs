@@ -252,7 +252,7 @@ namespace ICM.GUILibrary
 					_functoid.ItemHeight = 0;
 					int outheight = 0;
 
-					foreach (FunctoidParam m in ((FunctoidEntity) (Functoid)).FunctoidParams)
+					foreach (FunctoidParam m in Functoid.FunctoidParams)
 					{
 						outheight = CreateFunctoidParamControl(m);
 

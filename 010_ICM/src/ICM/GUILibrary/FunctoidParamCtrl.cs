@@ -202,7 +202,7 @@ namespace ICM.GUILibrary
 
         private void FunctoidParamCtrl_Load(object sender, EventArgs e)
         {
-            (btnLiteral as Control).GotFocus +=
+            btnLiteral.GotFocus +=
                 new EventHandler(btnLiteral_Defocus);
         }
         #endregion

@@ -135,7 +135,7 @@ namespace ICM.GUILibrary
 
         public void BuildTree(HierarchicalField field, TreeListNode parent)
 		{
-			foreach (HierarchicalField child in field.ChildFields as List<DSField>)
+			foreach (HierarchicalField child in field.ChildFields)
 			{
 				var isSelected = false;
 				string alias = child.Name;

@@ -59,20 +59,20 @@ namespace ICM.GUILibrary
 
                         var receiveData = new List<Component>
                         {
-                            (Component)btnAdd,
-                            (Component)btnDelete,
-                            (Component)btnDown,
-                            (Component)btnOpen,
-                            (Component)btnReCreate,
-                            (Component)btnUp,
-                            (Component)cboOnError,
-                            (Component)miDeleteGroup,
-                            (Component)miNewGroup,
-                            (Component)miRenameGroup,
-                            (Component)mniTogglePar,
-                            (Component)miSeparator,
-                            (Component)menuItem2,
-                            (Component)label4
+                            btnAdd,
+                            btnDelete,
+                            btnDown,
+                            btnOpen,
+                            btnReCreate,
+                            btnUp,
+                            cboOnError,
+                            miDeleteGroup,
+                            miNewGroup,
+                            miRenameGroup,
+                            mniTogglePar,
+                            miSeparator,
+                            menuItem2,
+                            label4
                         };
                         foreach (var item in receiveData)
                         {
@@ -901,7 +901,7 @@ namespace ICM.GUILibrary
                     if ((MessageBox.Show("Are you sure you want to remove the current task from this group ?", "Remove task", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes))
                     {
                         JobGroupItemEntity jg = source[index] as JobGroupItemEntity;
-                        JobGroupEntity parent = jg.JobGroup as JobGroupEntity;
+                        JobGroupEntity parent = jg.JobGroup;
 
                         source.RemoveAt(index);
                         jg.Delete();

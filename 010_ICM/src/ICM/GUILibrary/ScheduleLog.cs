@@ -430,7 +430,7 @@ namespace ICM.GUILibrary
 			{
 				System.Array vals = ((DataTable)this.selectJobRun.Properties.DataSource).Rows[0].ItemArray;
 				// Column 0 is RowID, the run's JobLogID. The change handler casts it to int.
-				this.selectJobRun.EditValue = (System.Object)vals.GetValue(0);
+				this.selectJobRun.EditValue = vals.GetValue(0);
 			}
 		}
 
@@ -455,7 +455,7 @@ namespace ICM.GUILibrary
 			filter.Add(ICM.FactoryClasses.PredicateFactory.CompareValue(ScheduleLogItemFieldIndex.LogID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.RunID));
 			ICM.CollectionClasses.ScheduleLogItemCollection logs = new ICM.CollectionClasses.ScheduleLogItemCollection();
 			logs.GetMulti(filter);
-			return (ICM.CollectionClasses.ScheduleLogItemCollection)logs;
+			return logs;
 		}
 		#endregion
 

@@ -733,7 +733,7 @@ namespace ICM.GUILibrary
         
 			// Puts the name label straight into edit mode so the user can type the task name at
 			// once.
-			obj.lblName.StartEdit((object) task);
+			obj.lblName.StartEdit(task);
             
 			Invalidate();
 

@@ -414,7 +414,7 @@ namespace ICM.GUILibrary
       int idx = this.viewFields.ViewRowHandleToDataSourceIndex(viewFields.FocusedRowHandle);
       // This check must come before indexing, because an empty list has no focused item.
       if (this.Relation.RelationItems.Count == 0) { this.Relation.Delete(); return; } // geen fields meer, remove relation
-      SourceRelationEntity deletedItem = this.Relation.RelationItems[idx] as SourceRelationEntity;
+      SourceRelationEntity deletedItem = this.Relation.RelationItems[idx];
       // Priorities stay contiguous after the delete: removing 2 of 4 turns 3 and 4 into 2 and 3.
       foreach (SourceRelationEntity r in Relation.RelationItems)
         if (r.Prio > deletedItem.Prio) r.Prio--; // alle items die verder lagen met een omlaag schuiven

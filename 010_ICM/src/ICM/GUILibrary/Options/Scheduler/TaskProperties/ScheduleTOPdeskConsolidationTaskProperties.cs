@@ -36,8 +36,8 @@ namespace ICM.GUILibrary.Options.Scheduler.TaskProperties
     {
       var relationSelected = this.chkRelations.Checked;
       this.chkImportRelations.Enabled = relationSelected;
-      ((DevExpress.XtraEditors.BaseEdit)this.chkLogOnlyRelations).Enabled = relationSelected;
-      ((DevExpress.XtraEditors.BaseEdit)this.chkUnrelateItems).Enabled = relationSelected;
+      this.chkLogOnlyRelations.Enabled = relationSelected;
+      this.chkUnrelateItems.Enabled = relationSelected;
     }
 
     /// <summary>
