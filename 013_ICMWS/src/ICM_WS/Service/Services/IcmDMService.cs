@@ -304,7 +304,7 @@ namespace ICM_WS.Service.Services
             for(int i=0; i<result.fields.Length; i++)
             {
                 string[] fields = result.fields[i];
-                object[] values = ((object[][]) result.values)[i];
+                object[] values = result.values[i];
                 sb.AppendFormat("UPDATE [{0}] SET ",QuoteIdentifier(inputTable));
                 string s4midFilter = "";
                 object s4midValue = null;
