@@ -166,7 +166,7 @@ namespace Scheduler
       ProcessLog log = new ProcessLog();
       tp.Controls.Add(log);
       log.Dock = DockStyle.Fill;
-      ((ProcessItem)job).Log += new LogHandler(log.AddLog);
+      job.Log += new LogHandler(log.AddLog);
       log.Process = job.Process;
       pls.Add(log);
 
