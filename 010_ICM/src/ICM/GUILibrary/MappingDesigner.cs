@@ -1058,9 +1058,9 @@ namespace ICM.GUILibrary
 
         private void btnDeleteMapping_Click(object sender, System.EventArgs e)
         {
-            // -999999 is the grid's invalid row handle, meaning no row is focused.
+            // The invalid row handle means no row is focused.
             int row = viewMappings.FocusedRowHandle;
-            if (row == -999999)
+            if (row == DevExpress.XtraGrid.GridControl.InvalidRowHandle)
                 return;
 
             row = viewMappings.RowHandle2VisibleIndex(row);

@@ -281,8 +281,8 @@ namespace ICM.GUILibrary
 		public void CurrentClick(int handle)
 		{
 			ICM.Datasource.DSOwner owner = null;
-			// -999999 clears the selection, and Click is raised with a null owner.
-			if(handle != -999999)
+			// The invalid row handle clears the selection, and Click is raised with a null owner.
+			if(handle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
 				// Rows are sorted by Name, so a view handle is not a position in the list.
 				// DataSource must be an ArrayList.

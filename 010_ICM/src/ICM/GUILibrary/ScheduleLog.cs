@@ -438,9 +438,9 @@ namespace ICM.GUILibrary
 		{
 			this.gridLog.DataSource = dataSource;
 
-			// -999999 is the grid's invalid row handle, meaning the source has no rows and there
+			// The invalid row handle means the source has no rows and there
 			// is nothing to expand.
-			if(this.viewLog.FocusedRowHandle != -999999)
+			if(this.viewLog.FocusedRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
 				this.viewLog.MoveFirst();
 				// The view is grouped by Run, descending, so this opens the first group.

@@ -241,7 +241,7 @@ namespace ICM.GUILibrary
 			}
 			int rh = unionView.FocusedRowHandle;
 			int i = unionView.ViewRowHandleToDataSourceIndex(rh);
-			if (i == -999999)
+			if (i == DevExpress.XtraGrid.GridControl.InvalidRowHandle)
 			{
 				return;
 			}
