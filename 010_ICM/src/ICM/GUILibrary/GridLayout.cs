@@ -202,8 +202,7 @@ namespace ICM.GUILibrary
         {
             // Example: a 150 pixel column in a 600 pixel view is stored as 25. A zero view width
             // gives Infinity or NaN instead of throwing, because this is double division.
-            double widthPercent = ((double)currentWidth / (double)viewWidth) * 100;
- 	        return widthPercent;
+            return ((double)currentWidth / viewWidth) * 100;
         }
 
         // het percentage van de gridbreedte omrekenen naar de breedte van de huidige kolom
