@@ -165,13 +165,13 @@ namespace com.hp.ifc.api
 			return this.locale;
 		}
 
-		protected internal static ApiLoginResult connect(string str1, string str2, string str3)
+		protected internal static ApiLoginResult connect(string serverAddress, string userName, string password)
 		{
 			try
 			{
 				// Sets the process-wide default address that the proxyOf call without a URL below
 				// uses. A bad host is rethrown unchecked with its message.
-				AppORB.setDefaultServerAddress(str1);
+				AppORB.setDefaultServerAddress(serverAddress);
 			}
 			catch (UnknownHostException ex)
 			{
@@ -179,17 +179,16 @@ namespace com.hp.ifc.api
 				throw new RuntimeException(message);
 			}
 			IApiServerSession iApiServerSession = (IApiServerSession)AppORB.proxyOf(IKVM.Runtime.ClassLiteral<IApiServerSession>.Value);
-			ApiLoginResult loginResult = iApiServerSession.login(str2, str3);
-			return loginResult;
+			return iApiServerSession.login(userName, password);
 		}
 
-		public static Long searchPerson(string str1, string str2, string str3, string str4, string str5)
+		public static Long searchPerson(string serverAddress, string firstName, string lastName, string email, string accountName)
 		{
 			try
 			{
 				// If the address cannot be set, the trace is printed and the search still goes to
 				// the default address set earlier.
-				AppORB.setDefaultServerAddress(str1);
+				AppORB.setDefaultServerAddress(serverAddress);
 			}
 			catch (System.Exception ex)
 			{
@@ -201,14 +200,14 @@ namespace com.hp.ifc.api
 				Throwable.instancehelper_printStackTrace(mapped);
 			}
 			IApiServerSession iApiServerSession = (IApiServerSession)AppORB.proxyOf(IKVM.Runtime.ClassLiteral<IApiServerSession>.Value);
-			return iApiServerSession.searchPerson(str2, str3, str4, str5);
+			return iApiServerSession.searchPerson(firstName, lastName, email, accountName);
 		}
 
-		public static Hashtable verifySPAccount(string str, Long l)
+		public static Hashtable verifySPAccount(string serverAddress, Long personId)
 		{
 			try
 			{
-				AppORB.setDefaultServerAddress(str);
+				AppORB.setDefaultServerAddress(serverAddress);
 			}
 			catch (System.Exception ex)
 			{
@@ -220,14 +219,14 @@ namespace com.hp.ifc.api
 				Throwable.instancehelper_printStackTrace(mapped);
 			}
 			IApiServerSession iApiServerSession = (IApiServerSession)AppORB.proxyOf(IKVM.Runtime.ClassLiteral<IApiServerSession>.Value);
-			return iApiServerSession.verifySPAccount(l);
+			return iApiServerSession.verifySPAccount(personId);
 		}
 
-		public static void createSPAccount(string str, Long l)
+		public static void createSPAccount(string serverAddress, Long personId)
 		{
 			try
 			{
-				AppORB.setDefaultServerAddress(str);
+				AppORB.setDefaultServerAddress(serverAddress);
 			}
 			catch (System.Exception ex)
 			{
@@ -239,7 +238,7 @@ namespace com.hp.ifc.api
 				Throwable.instancehelper_printStackTrace(mapped);
 			}
 			IApiServerSession iApiServerSession = (IApiServerSession)AppORB.proxyOf(IKVM.Runtime.ClassLiteral<IApiServerSession>.Value);
-			iApiServerSession.createSPAccount(l);
+			iApiServerSession.createSPAccount(personId);
 		}
 
 		public virtual void setRoleCacheUnfresh()
