@@ -67,10 +67,10 @@ namespace com.hp.itsm.api
 		// connect unchanged and in the same order. Empty or null values are not checked here, so
 		// their handling is left entirely to connect.
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static ApiSDSession openSession(System.String str1, System.String str2, System.String str3)
+		public static ApiSDSession openSession(System.String serverAddress, System.String userName, System.String password)
 		{
 			// connect runs before the constructor. If it throws, no session object is created.
-			return new com.hp.itsm.api.ApiSDSession(connect(str1, str2, str3));
+			return new com.hp.itsm.api.ApiSDSession(connect(serverAddress, userName, password));
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
