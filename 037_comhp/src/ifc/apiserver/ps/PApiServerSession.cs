@@ -62,11 +62,11 @@ namespace com.hp.ifc.apiserver.ps {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public global::java.lang.Long searchPerson(string first, string second,
-                                                   string third, string fourth) {
+        public global::java.lang.Long searchPerson(string firstName, string lastName,
+                                                   string email, string accountName) {
             try {
                 return (global::java.lang.Long) this.__objectInvoke(
-                    3, new object[] { first, second, third, fourth });
+                    3, new object[] { firstName, lastName, email, accountName });
             } catch (global::System.Exception caught) {
                 global::java.lang.Exception error =
                     global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(
