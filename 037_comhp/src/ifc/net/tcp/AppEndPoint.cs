@@ -74,14 +74,14 @@ namespace com.hp.ifc.net.tcp
         }
 
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
-        public void removeProcess(java.lang.Long l)
+        public void removeProcess(java.lang.Long processId)
         {
             // Nothing to remove unless this endpoint keys processes by their own id.
             if (!this.usePortAsProcessID())
             {
-                object obj = this.remoteProcesses.get((object)l);
+                object obj = this.remoteProcesses.get(processId);
                 if (obj != null)
-                    this.remoteProcesses.remove((object)l);
+                    this.remoteProcesses.remove(processId);
             }
         }
 
@@ -89,11 +89,11 @@ namespace com.hp.ifc.net.tcp
         [Throws(new string[] { "java.io.IOException" })]
         public void start()
         {
-            string str1 = this.threadGroup.getName();
+            string serviceName = this.threadGroup.getName();
             try
             {
                 if (this.redirect)
-                    com.hp.ifc.util.AppLog.log("System", new java.lang.StringBuffer().append("Port in use, redirecting to port:").append(this.getPort()).append(" for service:").append(str1).toString());
+                    com.hp.ifc.util.AppLog.log("System", new java.lang.StringBuffer().append("Port in use, redirecting to port:").append(this.getPort()).append(" for service:").append(serviceName).toString());
                 // getPort() is read again here, so a port changed by a failed earlier attempt
                 // takes effect on the retry.
                 this.serverSocket = new java.net.ServerSocket(this.getPort(), this.backlog);
@@ -107,14 +107,14 @@ namespace com.hp.ifc.net.tcp
             }
             catch (java.net.SocketException bex)
             {
-                int num = 0;
+                int bindFailed = 0;
                 // A bind failure is caught either as BindException or as a SocketException whose
                 // message ends in "JVM_Bind".
                 if (bex is java.net.BindException || java.lang.String.instancehelper_endsWith(java.lang.Throwable.instancehelper_getMessage(bex), "JVM_Bind"))
-                    num = 1;
+                    bindFailed = 1;
                 // With static allocation, or on any other socket error, the exception is rethrown
                 // below.
-                if (!this.staticPortAllocation && num != 0)
+                if (!this.staticPortAllocation && bindFailed != 0)
                 {
                     // Only clients and ITP handlers move to a neighbouring port; other services
                     // are logged as disabled and start() returns without a socket.
@@ -139,7 +139,7 @@ namespace com.hp.ifc.net.tcp
                         this.start();
                         return;
                     }
-                    com.hp.ifc.util.AppLog.log("System", new java.lang.StringBuffer().append("Service: ").append(str1).append(" on port ").append(this.getPort()).append(" disabled. Error: ").append(java.lang.Throwable.instancehelper_getMessage(bex)).toString());
+                    com.hp.ifc.util.AppLog.log("System", new java.lang.StringBuffer().append("Service: ").append(serviceName).append(" on port ").append(this.getPort()).append(" disabled. Error: ").append(java.lang.Throwable.instancehelper_getMessage(bex)).toString());
                     return;
                 }
                 throw;
@@ -147,7 +147,7 @@ namespace com.hp.ifc.net.tcp
             // The connection set must exist before the thread starts, because run() passes it to
             // its own thread.
             this.connectionSet = new AppConnectionSet(this);
-            java.lang.Thread thread = new java.lang.Thread(this.threadGroup, (java.lang.Runnable)this, this.toString());
+            java.lang.Thread thread = new java.lang.Thread(this.threadGroup, this, this.toString());
             // Non-daemon, so this thread keeps the process alive.
             thread.setDaemon(false);
             thread.start();
@@ -190,7 +190,7 @@ namespace com.hp.ifc.net.tcp
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public AppEndPoint(java.lang.ThreadGroup tg, AppRequestHandler arh, int i)
+        public AppEndPoint(java.lang.ThreadGroup tg, AppRequestHandler arh, int port)
         {
             this.backlog = 50;
             this.port = 0;
@@ -203,19 +203,17 @@ namespace com.hp.ifc.net.tcp
             this.redirect = false;
             this.threadGroup = tg;
             this.requestHandler = arh;
-            this.port = i;
+            this.port = port;
         }
 
-        // b1 turns on static port allocation (no move on bind failure); b2 picks the direction of
-        // the move, up when true.
+        // staticPortAllocation keeps the port on a bind failure (no move); onFailMoveUp picks the
+        // direction of the move, up when true.
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public AppEndPoint(java.lang.ThreadGroup tg, AppRequestHandler arh, int i, bool b1, bool b2)
-            : this(tg, arh, i)
+        public AppEndPoint(java.lang.ThreadGroup tg, AppRequestHandler arh, int port, bool staticPortAllocation, bool onFailMoveUp)
+            : this(tg, arh, port)
         {
-            int num1 = b1 ? 1 : 0;
-            int num2 = b2 ? 1 : 0;
-            this.staticPortAllocation = num1 != 0;
-            this.onFailMoveUp = num2 != 0;
+            this.staticPortAllocation = staticPortAllocation;
+            this.onFailMoveUp = onFailMoveUp;
         }
 
         public bool isStarted()
@@ -257,13 +255,13 @@ namespace com.hp.ifc.net.tcp
         // Synchronized with removeProcess, so two callers with the same id always get the same
         // AppConnectionsPerProcess.
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
-        public AppConnectionsPerProcess getConnectionPerProcess(java.lang.Long l)
+        public AppConnectionsPerProcess getConnectionPerProcess(java.lang.Long processId)
         {
-            object obj = this.remoteProcesses.get((object)l);
+            object obj = this.remoteProcesses.get(processId);
             if (obj == null)
             {
-                obj = (object)new AppConnectionsPerProcess(this, l);
-                this.remoteProcesses.put((object)l, (object)(AppConnectionsPerProcess)obj);
+                obj = new AppConnectionsPerProcess(this, processId);
+                this.remoteProcesses.put(processId, obj);
             }
             return (AppConnectionsPerProcess)obj;
         }
@@ -272,7 +270,7 @@ namespace com.hp.ifc.net.tcp
         public void run()
         {
             // The connection set runs on its own thread; this one only starts it and returns.
-            java.lang.Thread thread = new java.lang.Thread((java.lang.Runnable)this.connectionSet);
+            java.lang.Thread thread = new java.lang.Thread(this.connectionSet);
             thread.start();
         }
     }
