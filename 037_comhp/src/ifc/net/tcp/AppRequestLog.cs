@@ -102,18 +102,15 @@ namespace com.hp.ifc.net.tcp
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string toString()
         {
-            string str1 = "";
+            string lines = "";
             AppRequestMetric[] appRequestMetricArray = this.getRequests();
             // One line per metric, each ending in a newline; empty when nothing was logged.
             for (int index = 0; index < appRequestMetricArray.Length; ++index)
             {
-                string str2 = str1;
-                StringBuffer stringBuffer = new StringBuffer().append(str2).append(appRequestMetricArray[index].toString());
-                System.String str3 = "\n";
-
-                str1 = stringBuffer.append(str3).toString();
+                StringBuffer stringBuffer = new StringBuffer().append(lines).append(appRequestMetricArray[index].toString());
+                lines = stringBuffer.append("\n").toString();
             }
-            return str1;
+            return lines;
         }
     }
 }
