@@ -79,9 +79,9 @@ namespace com.hp.ifc.net.tcp
 		//
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setCurrentRequest(System.String str1, System.String str2, System.Object[] objarr)
+		public virtual void setCurrentRequest(System.String className, System.String methodName, System.Object[] args)
 		{
-			requests.setCurrentRequest(new AppRequestLogEntry(str1, str2, objarr), false);
+			requests.setCurrentRequest(new AppRequestLogEntry(className, methodName, args), false);
 		}
 
 		public virtual AppRequestLog getRequestLog()
@@ -254,9 +254,9 @@ namespace com.hp.ifc.net.tcp
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setCurrentRequest(System.String str1, System.String str2, System.Object[] objarr, bool b)
+		public virtual void setCurrentRequest(System.String className, System.String methodName, System.Object[] args, bool b)
 		{
-			requests.setCurrentRequest(new AppRequestLogEntry(str1, str2, objarr), b);
+			requests.setCurrentRequest(new AppRequestLogEntry(className, methodName, args), b);
 		}
 	}
 }

@@ -19,11 +19,11 @@ namespace com.hp.ifc.net.tcp
         private Long requestTime;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public AppRequestLogEntry(string str1, string str2, object[] objarr)
+        public AppRequestLogEntry(string className, string methodName, object[] args)
         {
-            this.className = str1;
-            this.methodName = str2;
-            this.args = objarr;
+            this.className = className;
+            this.methodName = methodName;
+            this.args = args;
             this.queryTimes = new java.util.Vector();
         }
 

@@ -33,11 +33,11 @@ namespace com.hp.ifc.net.tcp
       return ((double) totalRequestTime) / ((double) size);
     }
 
-    public AppRequestMetric(string str1, string str2) {
+    public AppRequestMetric(string className, string methodName) {
       maxRequestTime = 0;
       totalRequestTime = 0;
-      className = str1;
-      methodName = str2;
+      this.className = className;
+      this.methodName = methodName;
       maxQueryTimes = new Vector();
       response = new AppResponse(null);
     }
