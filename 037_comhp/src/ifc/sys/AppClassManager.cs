@@ -155,11 +155,11 @@ namespace com.hp.ifc.sys
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [Throws(new string[] { "java.lang.ClassNotFoundException" })]
-        public static global::java.lang.Class getClass(string str1, string str2)
+        public static global::java.lang.Class getClass(string classSource, string className)
         {
-            // Each call builds a new loader for str1, which is never cached in currentLoader.
-            AppClassLoader appClassLoader = new AppClassLoader(str1);
-            return appClassLoader.loadClass(str2);
+            // Each call builds a new loader for classSource, which is never cached in currentLoader.
+            AppClassLoader appClassLoader = new AppClassLoader(classSource);
+            return appClassLoader.loadClass(className);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -208,20 +208,20 @@ namespace com.hp.ifc.sys
                 }
                 return false;
             }
-            int num = 0;
+            int index = 0;
             while (true)
             {
-                int num2;
-                if (num < array.Length)
+                int modifiers;
+                if (index < array.Length)
                 {
                     try
                     {
-                        num2 = array[num].getModifiers();
+                        modifiers = array[index].getModifiers();
                         // Reading a field that is not both static and final returns true on the
                         // first read that succeeds. A failed read moves on to the next field.
-                        if (!global::java.lang.reflect.Modifier.isStatic(num2) || !global::java.lang.reflect.Modifier.isFinal(num2))
+                        if (!global::java.lang.reflect.Modifier.isStatic(modifiers) || !global::java.lang.reflect.Modifier.isFinal(modifiers))
                         {
-                            array[num].@get(null, AppClassManager.GetCallerId());
+                            array[index].@get(null, AppClassManager.GetCallerId());
                             return true;
                         }
                     }
@@ -237,7 +237,7 @@ namespace com.hp.ifc.sys
                 {
                     break;
                 }
-                num++;
+                index++;
             }
             return false;
         }
