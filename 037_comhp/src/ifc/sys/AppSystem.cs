@@ -240,7 +240,7 @@ namespace com.hp.ifc.sys
 		}
 
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private)]
-        private static void runAsServer(global::com.hp.ifc.ui.AppPrintStream aps, string str, string[] strarr)
+        private static void runAsServer(global::com.hp.ifc.ui.AppPrintStream aps, string logFile, string[] args)
         {
             // Both flags are set on every call, even after the server has started. Only settings,
             // folders, log and the start event are guarded by serverStarted.
@@ -248,11 +248,11 @@ namespace com.hp.ifc.sys
             global::com.hp.ifc.sys.AppSystem.connected = true;
             if (!global::com.hp.ifc.sys.AppSystem.serverStarted)
             {
-                global::com.hp.ifc.rep.AppSettings.initializeServer(strarr);
+                global::com.hp.ifc.rep.AppSettings.initializeServer(args);
                 global::com.hp.ifc.sys.AppSystem.initialize();
                 // Runs after the settings and folders are initialized, because the fallback log
                 // path depends on the user folder and the server settings.
-                global::com.hp.ifc.sys.AppSystem.setLogFileServer(str);
+                global::com.hp.ifc.sys.AppSystem.setLogFileServer(logFile);
                 if (aps != null)
                 {
                     global::com.hp.ifc.util.AppLog.setLogOutputStream(aps);
@@ -317,34 +317,33 @@ namespace com.hp.ifc.sys
 		/// "logFileName", then "logserver.txt" in the log folder. Only the first call in the
 		/// process has any effect.
 		/// </summary>
-		private static void setLogFileServer(string str)
+		private static void setLogFileServer(string logFile)
 		{
 			if (!global::com.hp.ifc.sys.AppSystem.logFileOpened)
 			{
-				string str1 = str;
 				try
 				{
-					if (str1 == null)
+					if (logFile == null)
 					{
 						try
 						{
-							str1 = global::com.hp.ifc.rep.AppSettings.getServerSettings().getProperty("logFileName");
+							logFile = global::com.hp.ifc.rep.AppSettings.getServerSettings().getProperty("logFileName");
 						}
 						catch (global::System.Exception)
 						{
 						}
 						// A failure while reading the setting is ignored and treated like a
 						// missing value.
-						if (str1 == null)
+						if (logFile == null)
 						{
-							str1 = new global::java.lang.StringBuffer().append(global::com.hp.ifc.sys.AppSystem.getLogFolder()).append(global::com.hp.ifc.sys.AppSystem.logFileServer).toString();
+							logFile = new global::java.lang.StringBuffer().append(global::com.hp.ifc.sys.AppSystem.getLogFolder()).append(global::com.hp.ifc.sys.AppSystem.logFileServer).toString();
 						}
 					}
-					global::com.hp.ifc.util.AppLog.setLogFile(str1);
+					global::com.hp.ifc.util.AppLog.setLogFile(logFile);
 				}
 				catch (global::java.io.IOException)
 				{
-					global::java.lang.System.err.println(new global::java.lang.StringBuffer().append("Couldn't open logfile ").append(str1).toString());
+					global::java.lang.System.err.println(new global::java.lang.StringBuffer().append("Couldn't open logfile ").append(logFile).toString());
 					global::java.lang.System.err.println("Writing to log has been disabled.");
 				}
 				// Set even when opening failed, so the log file is never retried and later calls
@@ -624,21 +623,21 @@ namespace com.hp.ifc.sys
         }
 		
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Public)]
-		public static void runAsServer(string str)
+		public static void runAsServer(string logFile)
 		{
-			runAsServer(null, str, null);
+			runAsServer(null, logFile, null);
 		}
 		
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Public)]
-		public static void runAsServer(string[] strarr)
+		public static void runAsServer(string[] args)
 		{
-			runAsServer(null, null, strarr);
+			runAsServer(null, null, args);
 		}
 		
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Public)]
-		public static void runAsServer(global::com.hp.ifc.ui.AppPrintStream aps, string[] strarr)
+		public static void runAsServer(global::com.hp.ifc.ui.AppPrintStream aps, string[] args)
 		{
-			runAsServer(aps, null, strarr);
+			runAsServer(aps, null, args);
 		}
 		
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Public)]
