@@ -260,8 +260,7 @@ public sealed class AppTimeZone : java.lang.Object {
     public static string getCurrentID()
     {
         // The stored zone's ID, not the server override that getTimeZone() may apply.
-        string @string = com.hp.ifc.sys.AppTimeZone.current.timezone.getID();
-        return @string;
+        return com.hp.ifc.sys.AppTimeZone.current.timezone.getID();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -284,29 +283,27 @@ public sealed class AppTimeZone : java.lang.Object {
     }
 
     /// <summary>
-    /// Day-number variant: a null d is returned as is, and str may be any code getTimeZone accepts.
+    /// Day-number variant: a null d is returned as is, and zoneCode may be any code getTimeZone accepts.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static java.lang.Double toLocalTime(string str, java.lang.Double d)
+    public static java.lang.Double toLocalTime(string zoneCode, java.lang.Double d)
     {
-        java.lang.Double double1;
+        java.lang.Double result;
         if ((object)d != null)
         {
             double value = d.doubleValue();
-            java.util.TimeZone timeZone = getTimeZone(str);
+            java.util.TimeZone timeZone = getTimeZone(zoneCode);
             // The offset is the one in force at the instant the unconverted day number denotes.
             long offset = getOffset(timeZone, com.hp.ifc.util.AppUtilities.doubleToDate(d.doubleValue()));
-            double double2 = toOffsetDays(offset);
+            double offsetDays = toOffsetDays(offset);
             // With a +2 h zone, 45000.5 becomes 45000.5 + 0.08333... = 45000.58333...
-            double num2 = value + double2;
-            java.lang.Double double3 = new java.lang.Double(num2);
-            double1 = double3;
+            result = new java.lang.Double(value + offsetDays);
         }
         else
         {
-            double1 = d;
+            result = d;
         }
-        return double1;
+        return result;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -344,26 +341,24 @@ public sealed class AppTimeZone : java.lang.Object {
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static java.lang.Double toUTC(string str, java.lang.Double d)
+    public static java.lang.Double toUTC(string zoneCode, java.lang.Double d)
     {
-        java.lang.Double double1;
+        java.lang.Double result;
         if ((object)d != null)
         {
             double value = d.doubleValue();
-            java.util.TimeZone timeZone = getTimeZone(str);
+            java.util.TimeZone timeZone = getTimeZone(zoneCode);
             long offset = getOffset(timeZone, com.hp.ifc.util.AppUtilities.doubleToDate(d.doubleValue()));
-            double double2 = toOffsetDays(offset);
+            double offsetDays = toOffsetDays(offset);
             // Subtracts the same offset that toLocalTime(string, Double) adds, taken at the input
             // value's instant.
-            double num2 = value - double2;
-            java.lang.Double double3 = new java.lang.Double(num2);
-            double1 = double3;
+            result = new java.lang.Double(value - offsetDays);
         }
         else
         {
-            double1 = d;
+            result = d;
         }
-        return double1;
+        return result;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -762,18 +757,18 @@ public sealed class AppTimeZone : java.lang.Object {
         {
             // Whole hours are truncated toward zero and the remainder becomes minutes: 5.75 gives
             // "+05:45", and -3.5 gives "-03:30".
-            java.lang.Double double2 = new java.lang.Double((atzi.getOffset() <= 0f ? java.lang.Math.ceil(atzi.getOffset()) : java.lang.Math.floor(atzi.getOffset())));
-            double num = java.lang.Math.abs(atzi.getOffset() - double2.doubleValue());
-            java.lang.Double double4 = new java.lang.Double(60.0 * num);
+            java.lang.Double hours = new java.lang.Double((atzi.getOffset() <= 0f ? java.lang.Math.ceil(atzi.getOffset()) : java.lang.Math.floor(atzi.getOffset())));
+            double hourFraction = java.lang.Math.abs(atzi.getOffset() - hours.doubleValue());
+            java.lang.Double minutes = new java.lang.Double(60.0 * hourFraction);
             java.text.DecimalFormat decimalFormat = new java.text.DecimalFormat();
             StringBuffer stringBuffer = new StringBuffer();
             // "+00;-00" forces an explicit sign and two digits; ":00" prefixes the minutes with a
             // colon.
             decimalFormat.applyPattern("+00;-00");
-            stringBuffer.append(decimalFormat.format((long)double2.intValue()));
+            stringBuffer.append(decimalFormat.format((long)hours.intValue()));
             decimalFormat.applyPattern(":00");
-            stringBuffer.append(decimalFormat.format((long)double4.intValue()));
-            string str = stringBuffer.toString();
+            stringBuffer.append(decimalFormat.format((long)minutes.intValue()));
+            string offsetText = stringBuffer.toString();
             StringBuffer stringBuffer2 = new StringBuffer("");
             atzi.getDstUsable();
             if (atzi.getDstUsable())
@@ -784,18 +779,17 @@ public sealed class AppTimeZone : java.lang.Object {
             {
                 stringBuffer2.append(")");
             }
-            string str2 = stringBuffer2.toString();
+            string dstSuffix = stringBuffer2.toString();
             // The result has the form "(UTC+05:45 DST) - long name - short name"; a null atzi
             // gives "".
-            string str3 = new StringBuffer().append("(UTC")
-                .append(str)
-                .append(str2)
+            @string = new StringBuffer().append("(UTC")
+                .append(offsetText)
+                .append(dstSuffix)
                 .append(" - ")
                 .append(atzi.getLongName())
                 .append(" - ")
                 .append(atzi.getShortName())
                 .toString();
-            @string = str3;
         }
         return @string;
     }
