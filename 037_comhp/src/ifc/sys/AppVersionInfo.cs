@@ -51,14 +51,12 @@ namespace com.hp.ifc.sys
 		{
 			string toReturn = toLongVersionString();
 			string versionType = getVersionType();
-			bool flag = !String.instancehelper_equals("", (object) versionType);
-			if (flag)
+			if (!String.instancehelper_equals("", versionType))
 			{
 				versionType = new StringBuffer().append(" ").append(versionType).toString();
 			}
-			bool flag2 = servicepacknumber == 0;
 			string result;
-			if (flag2)
+			if (servicepacknumber == 0)
 			{
 				result = new StringBuffer().append(toReturn).append(versionType).toString();
 			}
@@ -78,19 +76,19 @@ namespace com.hp.ifc.sys
 			return new StringBuffer().append(productName).append(" ").append(toShortVersionString()).toString();
 		}
 		
-		public AppVersionInfo(int i1, int i2, int i3, int i4, string str1, string str2, string str3, string str4, string str5, int i5, string str6)
+		public AppVersionInfo(int major, int minor, int build, int servicepacknumber, string productName, string companyName, string description, string copyright, string productID, int servicepackbuild, string versionType)
 		{
-			this.major = i1;
-			this.minor = i2;
-			this.build = i3;
-			this.servicepacknumber = i4;
-			this.productName = str1;
-			this.companyName = str2;
-			this.description = str3;
-			this.copyright = str4;
-			this.productID = str5;
-			this.servicepackbuild = i5;
-			this.versionType = str6;
+			this.major = major;
+			this.minor = minor;
+			this.build = build;
+			this.servicepacknumber = servicepacknumber;
+			this.productName = productName;
+			this.companyName = companyName;
+			this.description = description;
+			this.copyright = copyright;
+			this.productID = productID;
+			this.servicepackbuild = servicepackbuild;
+			this.versionType = versionType;
 		}
 		
 		/// <summary>
@@ -466,16 +464,16 @@ namespace com.hp.ifc.sys
 		/// This constructor sets no service pack, product ID or version type, so both service pack
 		/// fields are 0 and the other two are null.
 		/// </summary>
-		public AppVersionInfo(int i1, int i2, int i3, string str1, string str2, string str3, string str4)
+		public AppVersionInfo(int major, int minor, int build, string productName, string companyName, string description, string copyright)
 		{
-			this.major = i1;
-			this.minor = i2;
-			this.build = i3;
+			this.major = major;
+			this.minor = minor;
+			this.build = build;
 			this.servicepacknumber = 0;
-			this.productName = str1;
-			this.companyName = str2;
-			this.description = str3;
-			this.copyright = str4;
+			this.productName = productName;
+			this.companyName = companyName;
+			this.description = description;
+			this.copyright = copyright;
 			this.servicepackbuild = 0;
 			this.productID = null;
 			this.versionType = null;
@@ -529,9 +527,8 @@ namespace com.hp.ifc.sys
 			StringBuffer stringBuffer = new StringBuffer();
 			stringBuffer.append(new StringBuffer().append("Acronym:\t").append(AppVersionInfo.getApplAcronym()).toString());
 			stringBuffer.append("\r\n");
-			StringBuffer stringBuffer2 = stringBuffer;
 			AppVersionInfo appVersionInfo2 = AppVersionInfo.getApplicationVersion();
-			stringBuffer2.append(new StringBuffer().append("Version:\t").append(appVersionInfo2.toLongVersionStringHelpAbout()).toString());
+			stringBuffer.append(new StringBuffer().append("Version:\t").append(appVersionInfo2.toLongVersionStringHelpAbout()).toString());
 			stringBuffer.append("\r\n");
 			stringBuffer.append(new StringBuffer().append("Company:\t").append(appVersionInfo.getCompanyName()).toString());
 			stringBuffer.append("\r\n");
