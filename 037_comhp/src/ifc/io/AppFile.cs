@@ -434,10 +434,10 @@ namespace com.hp.ifc.io
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] {
 			"java.io.IOException"})]
-		public static void rename(string str1, string str2)
+		public static void rename(string source, string target)
 		{
-			File file = new File(str1);
-			File file2 = new File(str2);
+			File file = new File(source);
+			File file2 = new File(target);
 			// The result of renameTo is ignored, so a failed rename is silent.
 			file.renameTo(file2);
 		}
@@ -445,14 +445,13 @@ namespace com.hp.ifc.io
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] {
 			"java.io.IOException"})]
-		public static void copyOver(string str1, string str2)
+		public static void copyOver(string source, string target)
 		{
-			bool flag = AppFile.exists(str2);
-			if (flag)
+			if (AppFile.exists(target))
 			{
-				AppFile.delete(str2);
+				AppFile.delete(target);
 			}
-			AppFile.copy(str1, str2);
+			AppFile.copy(source, target);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -477,8 +476,7 @@ namespace com.hp.ifc.io
 			File file = new File(str);
 			// Only a directory is deleted; File.delete refuses a non-empty one, and that result is
 			// not checked.
-			bool flag = file.isDirectory();
-			if (flag)
+			if (file.isDirectory())
 			{
 				file.delete();
 			}
@@ -532,50 +530,49 @@ namespace com.hp.ifc.io
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string combine(string str1, string str2)
+		public static string combine(string folder, string path)
 		{
 			string result = null;
-			if (str1 != null && str2 != null)
+			if (folder != null && path != null)
 			{
-				string text = null;
+				string canonicalPath = null;
 				try
 				{
-					File file = new File(str2);
-					text = file.getCanonicalPath();
+					File file = new File(path);
+					canonicalPath = file.getCanonicalPath();
 				}
 				catch (IOException)
 				{
-					result = str1;
+					result = folder;
 				}
-				if (text != null)
+				if (canonicalPath != null)
 				{
-					if (!java.lang.String.instancehelper_equals(text, str2))
+					if (!java.lang.String.instancehelper_equals(canonicalPath, path))
 					{
-						str1 = AppFile.addSeparator(str1);
-						bool flag = java.lang.String.instancehelper_startsWith(str2, File.separator);
-						if (flag)
+						folder = AppFile.addSeparator(folder);
+						if (java.lang.String.instancehelper_startsWith(path, File.separator))
 						{
-							str2 = java.lang.String.instancehelper_substring(str2, File.separator.Length);
+							path = java.lang.String.instancehelper_substring(path, File.separator.Length);
 						}
-						result = new StringBuffer().append(str1).append(str2).toString();
+						result = new StringBuffer().append(folder).append(path).toString();
 					}
 					else
 					{
-						result = str2;
+						result = path;
 					}
 				}
 			}
 			else
 			{
-				if (str1 == null && str2 != null)
+				if (folder == null && path != null)
 				{
-					result = str2;
+					result = path;
 				}
 				else
 				{
-					if (str1 != null && str2 == null)
+					if (folder != null && path == null)
 					{
-						result = str1;
+						result = folder;
 					}
 				}
 			}
