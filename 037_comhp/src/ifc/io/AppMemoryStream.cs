@@ -210,9 +210,9 @@ namespace com.hp.ifc.io
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void writeByte(byte b)
 		{
-			int num = (int)b;
-			int num2 = shiftWritePosition(1);
-			buf[num2 - 1] = (byte)num;
+			int value = (int)b;
+			int end = shiftWritePosition(1);
+			buf[end - 1] = (byte)value;
 		}
 
 		public override int read()
@@ -308,11 +308,11 @@ namespace com.hp.ifc.io
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void writeShort(short s)
 		{
-			int num = (int)s;
-			int num2 = shiftWritePosition(2);
+			int value = (int)s;
+			int end = shiftWritePosition(2);
 			byte[] array = buf;
-			array[num2 - 2] = (byte)num;
-			array[num2 - 1] = (byte)(num >> 8);
+			array[end - 2] = (byte)value;
+			array[end - 1] = (byte)(value >> 8);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -347,11 +347,11 @@ namespace com.hp.ifc.io
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void writeChar(char ch)
 		{
-			int num = (int)ch;
-			int num2 = shiftWritePosition(2);
+			int value = (int)ch;
+			int end = shiftWritePosition(2);
 			byte[] array = buf;
-			array[num2 - 2] = (byte)num;
-			array[num2 - 1] = (byte)(num >> 8);
+			array[end - 2] = (byte)value;
+			array[end - 1] = (byte)(value >> 8);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -365,26 +365,26 @@ namespace com.hp.ifc.io
 		public override string readStringNull()
 		{
 			byte[] array = buf;
-			int num = position;
-			// Scans two bytes at a time from position for a two-zero-byte terminator; num2 keeps
-			// num + 1 inside the data.
-			int num2 = length - 2;
+			int index = position;
+			// Scans two bytes at a time from position for a two-zero-byte terminator;
+			// lastPairStart keeps index + 1 inside the data.
+			int lastPairStart = length - 2;
 			while (true)
 			{
-				if (num > num2)
+				if (index > lastPairStart)
 				{
 					global::com.hp.ifc.io.AppDataStream.eofError();
 				}
-				if (array[num] == 0 && array[num + 1] == 0)
+				if (array[index] == 0 && array[index + 1] == 0)
 				{
 					break;
 				}
-				num += 2;
+				index += 2;
 			}
 			// The chars before the terminator are decoded; position then skips the two terminator
 			// bytes.
-			string text = readStringChars((num - position) / 2);
-			position = num + 2;
+			string text = readStringChars((index - position) / 2);
+			position = index + 2;
 			return text;
 		}
 
@@ -392,24 +392,24 @@ namespace com.hp.ifc.io
 		public override string readStringNullAnsi()
 		{
 			byte[] array = buf;
-			int num = position;
-			int num2 = length;
+			int index = position;
+			int end = length;
 			while (true)
 			{
 				// End reached with no zero byte is an end-of-stream error.
-				if (num == num2)
+				if (index == end)
 				{
 					global::com.hp.ifc.io.AppDataStream.eofError();
 				}
-				if (array[num] == 0)
+				if (array[index] == 0)
 				{
 					break;
 				}
-				num++;
+				index++;
 			}
-			string result = global::java.lang.String.newhelper(array, position, num - position);
+			string result = global::java.lang.String.newhelper(array, position, index - position);
 			// Steps past the zero terminator.
-			position = num + 1;
+			position = index + 1;
 			return result;
 		}
 
