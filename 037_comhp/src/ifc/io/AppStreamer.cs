@@ -65,23 +65,23 @@ namespace com.hp.ifc.io
 
         public static string readUTF(IAppDataStream iads)
         {
-            return (sbyte)iads.readByte() != 110 ? iads.readUTF() : null;
+            return (sbyte)iads.readByte() != NULL ? iads.readUTF() : null;
         }
 
         public static string readString(IAppDataStream iads)
         {
-            return (sbyte)iads.readByte() != 110 ? iads.readString() : null;
+            return (sbyte)iads.readByte() != NULL ? iads.readString() : null;
         }
 
         public static void writeUTF(IAppDataStream iads, string str)
         {
             if (str == null)
             {
-                iads.writeByte(110);
+                iads.writeByte(NULL);
             }
             else
             {
-                iads.writeByte(115);
+                iads.writeByte(STRING);
                 iads.writeUTF(str);
             }
         }
@@ -90,11 +90,11 @@ namespace com.hp.ifc.io
         {
             if (str == null)
             {
-                iads.writeByte(110);
+                iads.writeByte(NULL);
             }
             else
             {
-                iads.writeByte(115);
+                iads.writeByte(STRING);
                 iads.writeString(str);
             }
         }
@@ -104,17 +104,17 @@ namespace com.hp.ifc.io
             int type = (sbyte)iads.readByte();
             switch (type)
             {
-                case 110:
+                case NULL:
                 {
                     return null;
                 }
 
-                case 111:
+                case OID:
                 {
                     return new com.hp.ifc.types.AppOID(iads.readLong());
                 }
 
-                case 112:
+                case PERSISTABLE:
                 {
                     string text1 = null;
                     try
@@ -143,45 +143,45 @@ namespace com.hp.ifc.io
                     }
                 }
 
-                case 115:
+                case STRING:
                 {
                     return iads.readUTF();
                 }
 
-                case 74:
+                case LONG:
                     return new java.lang.Long(iads.readLong());
-                case 73:
+                case INTEGER:
                     return new java.lang.Integer(iads.readInt());
-                case 90:
+                case BOOLEAN:
                     return new java.lang.Boolean(iads.readBoolean());
-                case 68:
+                case DOUBLE:
                     return new java.lang.Double(iads.readDouble());
-                case 70:
+                case FLOAT:
                     return new java.lang.Float(iads.readFloat());
-                case 66:
+                case BYTE:
                     return new java.lang.Byte((byte)(sbyte)iads.readByte());
-                case 67:
+                case CHARACTER:
                     return new java.lang.Character(iads.readChar());
-                case 83:
+                case SHORT:
                     return new java.lang.Short(iads.readShort());
-                case 91:
+                case ARRAY:
                 {
                     if (iads.readBoolean())
                     {
                         type = (sbyte)iads.readByte();
                         switch (type)
                         {
-                            case 74:
+                            case LONG:
                             {
                                 return iads.readLongs(iads.readInt());
                             }
 
-                            case 73:
+                            case INTEGER:
                             {
                                 return iads.readInts(iads.readInt());
                             }
 
-                            case 90:
+                            case BOOLEAN:
                             {
                                 int num3 = iads.readInt();
                                 bool[] flagArray1 = new bool[num3];
@@ -192,27 +192,27 @@ namespace com.hp.ifc.io
                                 return flagArray1;
                             }
 
-                            case 68:
+                            case DOUBLE:
                             {
                                 return iads.readDoubles(iads.readInt());
                             }
 
-                            case 70:
+                            case FLOAT:
                             {
                                 return iads.readFloats(iads.readInt());
                             }
 
-                            case 66:
+                            case BYTE:
                             {
                                 return iads.readBytes(iads.readInt());
                             }
 
-                            case 67:
+                            case CHARACTER:
                             {
                                 return iads.readChars(iads.readInt());
                             }
 
-                            case 83:
+                            case SHORT:
                             {
                                 return iads.readShorts(iads.readInt());
                             }
@@ -241,13 +241,13 @@ namespace com.hp.ifc.io
                     }
                 }
 
-                case 116:
+                case INVOCATIONTARGETEXCEPTION:
                 {
                     Exception exception5 = (Exception)readValue(iads);
                     return new java.lang.reflect.InvocationTargetException(exception5);
                 }
 
-                case 76:
+                case SERIALIZABLE:
                 {
                     try
                     {
@@ -278,17 +278,17 @@ namespace com.hp.ifc.io
         {
             if (obj is com.hp.ifc.types.AppOID)
             {
-                iads.writeByte(111);
+                iads.writeByte(OID);
                 iads.writeLong(((com.hp.ifc.types.AppOID)obj).longValue());
             }
             else if (obj is string)
             {
-                iads.writeByte(115);
+                iads.writeByte(STRING);
                 iads.writeUTF((string)obj);
             }
             else if (obj is IAppPersistable)
             {
-                iads.writeByte(112);
+                iads.writeByte(PERSISTABLE);
                 iads.writeUTF(java.lang.Object.instancehelper_getClass(obj).getName());
                 try
                 {
@@ -311,7 +311,7 @@ namespace com.hp.ifc.io
             }
             else if (obj == null)
             {
-                iads.writeByte(110);
+                iads.writeByte(NULL);
             }
             else
             {
@@ -319,27 +319,27 @@ namespace com.hp.ifc.io
                 if (class1.isArray())
                 {
                     class1 = class1.getComponentType();
-                    iads.writeByte(91);
+                    iads.writeByte(ARRAY);
                     if (class1.isPrimitive())
                     {
                         iads.writeBoolean(true);
                         if (class1 == java.lang.Long.TYPE)
                         {
-                            iads.writeByte(74);
+                            iads.writeByte(LONG);
                             long[] numArray1 = (long[])obj;
                             iads.writeInt(numArray1.Length);
                             iads.writeLongs(numArray1);
                         }
                         else if (class1 == java.lang.Integer.TYPE)
                         {
-                            iads.writeByte(73);
+                            iads.writeByte(INTEGER);
                             int[] numArray2 = (int[])obj;
                             iads.writeInt(numArray2.Length);
                             iads.writeInts(numArray2);
                         }
                         else if (class1 == java.lang.Boolean.TYPE)
                         {
-                            iads.writeByte(90);
+                            iads.writeByte(BOOLEAN);
                             bool[] flagArray1 = (bool[])obj;
                             iads.writeInt(flagArray1.Length);
                             for (int num1 = 0; num1 < flagArray1.Length; num1++)
@@ -349,35 +349,35 @@ namespace com.hp.ifc.io
                         }
                         else if (class1 == java.lang.Double.TYPE)
                         {
-                            iads.writeByte(68);
+                            iads.writeByte(DOUBLE);
                             double[] numArray3 = (double[])obj;
                             iads.writeInt(numArray3.Length);
                             iads.writeDoubles(numArray3);
                         }
                         else if (class1 == java.lang.Float.TYPE)
                         {
-                            iads.writeByte(70);
+                            iads.writeByte(FLOAT);
                             float[] numArray4 = (float[])obj;
                             iads.writeInt(numArray4.Length);
                             iads.writeFloats(numArray4);
                         }
                         else if (class1 == java.lang.Byte.TYPE)
                         {
-                            iads.writeByte(66);
+                            iads.writeByte(BYTE);
                             byte[] bufferArray1 = (byte[])obj;
                             iads.writeInt(bufferArray1.Length);
                             iads.writeBytes(bufferArray1);
                         }
                         else if (class1 == java.lang.Character.TYPE)
                         {
-                            iads.writeByte(67);
+                            iads.writeByte(CHARACTER);
                             char[] bufferArray2 = (char[])obj;
                             iads.writeInt(bufferArray2.Length);
                             iads.writeChars(bufferArray2);
                         }
                         else if (class1 == java.lang.Short.TYPE)
                         {
-                            iads.writeByte(83);
+                            iads.writeByte(SHORT);
                             short[] numArray5 = (short[])obj;
                             iads.writeInt(numArray5.Length);
                             iads.writeShorts(numArray5);
@@ -397,17 +397,17 @@ namespace com.hp.ifc.io
                 }
                 else if (obj is java.lang.Long)
                 {
-                    iads.writeByte(74);
+                    iads.writeByte(LONG);
                     iads.writeLong(((java.lang.Long)obj).longValue());
                 }
                 else if (obj is java.lang.Integer)
                 {
-                    iads.writeByte(73);
+                    iads.writeByte(INTEGER);
                     iads.writeInt(((java.lang.Integer)obj).intValue());
                 }
                 else if (obj is java.lang.Boolean)
                 {
-                    iads.writeByte(90);
+                    iads.writeByte(BOOLEAN);
                     iads.writeBoolean(((java.lang.Boolean)obj).booleanValue());
                 }
                 else if (obj is java.lang.reflect.InvocationTargetException)
@@ -420,7 +420,7 @@ namespace com.hp.ifc.io
                     }
                     else
                     {
-                        iads.writeByte(116);
+                        iads.writeByte(INVOCATIONTARGETEXCEPTION);
                     }
                     writeValue(iads, exception2);
                 }
@@ -432,7 +432,7 @@ namespace com.hp.ifc.io
                         FilteringObjectOutputStream stream2 = new FilteringObjectOutputStream((java.io.OutputStream)stream1);
                         stream2.writeObject(obj);
                         stream2.flush();
-                        iads.writeByte(76);
+                        iads.writeByte(SERIALIZABLE);
                         byte[] bufferArray3 = stream1.toByteArray();
                         iads.writeInt(bufferArray3.Length);
                         iads.writeBytes(bufferArray3);
@@ -454,27 +454,27 @@ namespace com.hp.ifc.io
                 }
                 else if (obj is java.lang.Double)
                 {
-                    iads.writeByte(68);
+                    iads.writeByte(DOUBLE);
                     iads.writeDouble(((java.lang.Double)obj).doubleValue());
                 }
                 else if (obj is java.lang.Float)
                 {
-                    iads.writeByte(70);
+                    iads.writeByte(FLOAT);
                     iads.writeFloat(((java.lang.Float)obj).floatValue());
                 }
                 else if (obj is java.lang.Byte)
                 {
-                    iads.writeByte(66);
+                    iads.writeByte(BYTE);
                     iads.writeByte((byte)(sbyte)((java.lang.Byte)obj).byteValue());
                 }
                 else if (obj is java.lang.Character)
                 {
-                    iads.writeByte(67);
+                    iads.writeByte(CHARACTER);
                     iads.writeChar(((java.lang.Character)obj).charValue());
                 }
                 else if (obj is java.lang.Short)
                 {
-                    iads.writeByte(83);
+                    iads.writeByte(SHORT);
                     iads.writeShort(((java.lang.Short)obj).shortValue());
                 }
                 else
