@@ -131,9 +131,9 @@ namespace com.hp.ifc.io
                             AppDataStreamClass = LoadClass("com.hp.ifc.io.IAppDataStream");
                         }
                         java.lang.reflect.Method method1 = class1.getMethod("load", new java.lang.Class[] { AppDataStreamClass });
-                        object obj2 = constructor1.newInstance(new object[0]);
-                        method1.invoke(obj2, new object[] { iads });
-                        return obj2;
+                        object instance = constructor1.newInstance(new object[0]);
+                        method1.invoke(instance, new object[] { iads });
+                        return instance;
                     }
                     catch (Exception exception2)
                     {
@@ -183,11 +183,11 @@ namespace com.hp.ifc.io
 
                             case BOOLEAN:
                             {
-                                int num3 = iads.readInt();
-                                bool[] flagArray1 = new bool[num3];
-                                for (int num4 = 0; num4 < num3; num4++)
+                                int length = iads.readInt();
+                                bool[] flagArray1 = new bool[length];
+                                for (int index = 0; index < length; index++)
                                 {
-                                    flagArray1[num4] = iads.readBoolean();
+                                    flagArray1[index] = iads.readBoolean();
                                 }
                                 return flagArray1;
                             }
@@ -227,9 +227,9 @@ namespace com.hp.ifc.io
                     try
                     {
                         object[] objArray1 = (object[])java.lang.reflect.Array.newInstance(getClassFromName(iads.readUTF()), iads.readInt());
-                        for (int num2 = 0; num2 < objArray1.Length; num2++)
+                        for (int index = 0; index < objArray1.Length; index++)
                         {
-                            objArray1[num2] = readValue(iads);
+                            objArray1[index] = readValue(iads);
                         }
                         return objArray1;
                     }
@@ -251,12 +251,11 @@ namespace com.hp.ifc.io
                 {
                     try
                     {
-                        int num5 = iads.readInt();
-                        byte[] bufferArray1 = iads.readBytes(num5);
+                        int length = iads.readInt();
+                        byte[] bufferArray1 = iads.readBytes(length);
                         java.io.ByteArrayInputStream stream1 = new java.io.ByteArrayInputStream(bufferArray1);
                         java.io.ObjectInputStream stream2 = new java.io.ObjectInputStream(stream1);
-                        object obj3 = stream2.readObject();
-                        return obj3;
+                        return stream2.readObject();
                     }
                     catch (Exception exception7)
                     {
@@ -342,9 +341,9 @@ namespace com.hp.ifc.io
                             iads.writeByte(BOOLEAN);
                             bool[] flagArray1 = (bool[])obj;
                             iads.writeInt(flagArray1.Length);
-                            for (int num1 = 0; num1 < flagArray1.Length; num1++)
+                            for (int index = 0; index < flagArray1.Length; index++)
                             {
-                                iads.writeBoolean(flagArray1[num1]);
+                                iads.writeBoolean(flagArray1[index]);
                             }
                         }
                         else if (class1 == java.lang.Double.TYPE)
@@ -389,9 +388,9 @@ namespace com.hp.ifc.io
                         iads.writeUTF(class1.getName());
                         object[] objArray1 = (object[])obj;
                         iads.writeInt(objArray1.Length);
-                        for (int num2 = 0; num2 < objArray1.Length; num2++)
+                        for (int index = 0; index < objArray1.Length; index++)
                         {
-                            writeValue(iads, objArray1[num2]);
+                            writeValue(iads, objArray1[index]);
                         }
                     }
                 }
@@ -538,9 +537,9 @@ namespace com.hp.ifc.io
             else
             {
                 iads.writeInt(iaparr.Length);
-                for (int num1 = 0; num1 < iaparr.Length; num1++)
+                for (int index = 0; index < iaparr.Length; index++)
                 {
-                    iaparr[num1].save(iads);
+                    iaparr[index].save(iads);
                 }
             }
         }
@@ -548,22 +547,22 @@ namespace com.hp.ifc.io
         [Obsolete]
         public static object[] readArray(IAppDataStream iads, java.lang.Class c)
         {
-            int num1 = iads.readInt();
-            if (num1 == -1)
+            int count = iads.readInt();
+            if (count == -1)
             {
                 return null;
             }
             try
             {
-                object[] objArray1 = (object[])java.lang.reflect.Array.newInstance(c, num1);
+                object[] objArray1 = (object[])java.lang.reflect.Array.newInstance(c, count);
                 if (AppDataStreamClass == null)
                 {
                     AppDataStreamClass = LoadClass("com.hp.ifc.io.IAppDataStream");
                 }
                 java.lang.reflect.Constructor constructor1 = c.getConstructor(new java.lang.Class[] { AppDataStreamClass });
-                for (int num3 = 0; num3 < num1; num3++)
+                for (int index = 0; index < count; index++)
                 {
-                    objArray1[num3] = constructor1.newInstance(new object[] { iads });
+                    objArray1[index] = constructor1.newInstance(new object[] { iads });
                 }
                 return objArray1;
             }
