@@ -32,36 +32,33 @@ namespace com.hp.ifc.net
 
         [Throws(new string[] { "java.net.UnknownHostException" })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public AppURL(string str1, string str2, int i)
+        public AppURL(string protocol, string host, int port)
         {
             // The host and the port are checked before any lookup happens. The port must be 1 or
             // more, with no upper limit.
-            if (str2 == null)
+            if (host == null)
             {
-                string msg = "Host cannot be null";
-                throw new global::java.lang.IllegalArgumentException(msg);
+                throw new global::java.lang.IllegalArgumentException("Host cannot be null");
             }
-            if (i <= 0)
+            if (port <= 0)
             {
-                string msg2 = "Port cannot be less or equal than 0";
-                throw new global::java.lang.IllegalArgumentException(msg2);
+                throw new global::java.lang.IllegalArgumentException("Port cannot be less or equal than 0");
             }
-            int num = 0;
+            int colonIndex = 0;
             checked
             {
                 // Everything from the first ':' (char 58) onward is dropped, so "host:8080"
                 // resolves just "host". The port comes only from the argument.
-                num = global::java.lang.String.instancehelper_indexOf(str2, 58);
-                if (num >= 0)
+                colonIndex = global::java.lang.String.instancehelper_indexOf(host, 58);
+                if (colonIndex >= 0)
                 {
-                    string str3 = global::java.lang.String.instancehelper_substring(str2, 0, num);
-                    str2 = str3;
+                    host = global::java.lang.String.instancehelper_substring(host, 0, colonIndex);
                 }
-                this.protocol = str1;
+                this.protocol = protocol;
                 // This may do a name lookup and throws UnknownHostException when the host cannot
                 // be resolved.
-                this.address = global::java.net.InetAddress.getByName(str2);
-                this.port = i;
+                this.address = global::java.net.InetAddress.getByName(host);
+                this.port = port;
             }
         }
 
@@ -75,23 +72,21 @@ namespace com.hp.ifc.net
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Throws(new string[] { "java.net.UnknownHostException" })]
-        public AppURL(string str, global::java.net.InetAddress ia, int i)
+        public AppURL(string protocol, global::java.net.InetAddress address, int port)
         {
-            if (ia == null)
+            if (address == null)
             {
-                string msg = "Host cannot be null";
-                throw new global::java.lang.IllegalArgumentException(msg);
+                throw new global::java.lang.IllegalArgumentException("Host cannot be null");
             }
-            if (i <= 0)
+            if (port <= 0)
             {
-                string msg2 = "Port cannot be less or equal than 0";
-                throw new global::java.lang.IllegalArgumentException(msg2);
+                throw new global::java.lang.IllegalArgumentException("Port cannot be less or equal than 0");
             }
-            this.protocol = str;
+            this.protocol = protocol;
             checked
             {
-                this.address = ia;
-                this.port = i;
+                this.address = address;
+                this.port = port;
             }
         }
 
