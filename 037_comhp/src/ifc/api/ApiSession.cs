@@ -117,7 +117,7 @@ namespace com.hp.ifc.api
 				}
 				else
 				{
-					appURL = new AppURL("ITP", server, 30999);
+					appURL = new AppURL("ITP", server, com.hp.ifc.net.itp.AppItpRequest.DEFAULT_PORT);
 				}
 			}
 			catch (UnknownHostException)

@@ -33,7 +33,7 @@ namespace com.hp.ifc.sys
 			int i = java.lang.String.instancehelper_indexOf(str, 58);
 			if (i == - 1)
 			{
-				setDefaultServerURL(new com.hp.ifc.net.AppURL("ITP", str, 30999));
+				setDefaultServerURL(new com.hp.ifc.net.AppURL("ITP", str, com.hp.ifc.net.itp.AppItpRequest.DEFAULT_PORT));
 			}
 			else
 			{

@@ -150,11 +150,11 @@ namespace com.hp.ifc.sys
 		{
 			try
 			{
-				return global::com.hp.ifc.rep.AppSettings.getServerSettings().getSubGroup("itp").getPropertyAsInt("port", 30999);
+				return global::com.hp.ifc.rep.AppSettings.getServerSettings().getSubGroup("itp").getPropertyAsInt("port", global::com.hp.ifc.net.itp.AppItpRequest.DEFAULT_PORT);
 			}
 			catch (global::System.Exception)
 			{
-				return 30999;
+				return global::com.hp.ifc.net.itp.AppItpRequest.DEFAULT_PORT;
 			}
 		}
 

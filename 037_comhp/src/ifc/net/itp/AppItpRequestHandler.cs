@@ -34,7 +34,7 @@ namespace com.hp.ifc.net.itp
 		}
 		
 		public override int getDefaultPort() {
-			return 30999;
+			return AppItpRequest.DEFAULT_PORT;
 		}
 		
 		public void usedForApplicationServer() {

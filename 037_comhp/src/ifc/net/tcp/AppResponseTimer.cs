@@ -64,7 +64,7 @@ namespace com.hp.ifc.net.tcp
     internal AppResponseTimer(AppTcpThread[] atths, int port){
       threads = atths;
       this.metricsPort = port;
-      this.port = AppSettings.getServerSettings().getSubGroup("itp").getPropertyAsInt("port",30999);
+      this.port = AppSettings.getServerSettings().getSubGroup("itp").getPropertyAsInt("port",com.hp.ifc.net.itp.AppItpRequest.DEFAULT_PORT);
       connections=new Vector();
       try{
         ServerSocket ss = new ServerSocket(port);
