@@ -29,13 +29,12 @@ namespace com.hp.ifc.util
 		private static string newline;
 		
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void logContext(string str)
+        public static void logContext(string context)
 		{
 			// Context tags are appended upper-cased and comma-separated to a static string shared
 			// by all instances.
-			string str1 = new java.lang.StringBuffer().append(ctxString).append(","
-				).append(java.lang.String.instancehelper_toUpperCase(str)).toString();
-			ctxString = str1;
+			ctxString = new java.lang.StringBuffer().append(ctxString).append(","
+				).append(java.lang.String.instancehelper_toUpperCase(context)).toString();
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -73,9 +72,9 @@ namespace com.hp.ifc.util
         }
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void log(string str1, string str2)
+		public void log(string context, string message)
 		{
-			logQueue.put(new com.hp.ifc.util.AppLogWriter.Log(this, str1, str2, null));
+			logQueue.put(new com.hp.ifc.util.AppLogWriter.Log(this, context, message, null));
 			checkQueueSize();
 		}
 		
@@ -103,10 +102,10 @@ namespace com.hp.ifc.util
 				// trace is kept only when there is no message or reading it fails.
 				try
 				{
-					string str1 = java.lang.Throwable.instancehelper_getMessage(t);
-					if (str1 != null)
+					string message = java.lang.Throwable.instancehelper_getMessage(t);
+					if (message != null)
 					{
-						logQueue.put(new com.hp.ifc.util.AppLogWriter.Log(this, CTX_TRACE, str1, null));
+						logQueue.put(new com.hp.ifc.util.AppLogWriter.Log(this, CTX_TRACE, message, null));
 					}
 					else
 					{
@@ -194,11 +193,11 @@ namespace com.hp.ifc.util
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void logDirect(long l, string str1, string str2)
+		public void logDirect(long time, string context, string message)
 		{
 			// Written at once on the caller's thread with the given time, bypassing the queue and
 			// the size check.
-			logDaemon.writeLog(new com.hp.ifc.util.AppLogWriter.Log(this, l, str1, str2, null));
+			logDaemon.writeLog(new com.hp.ifc.util.AppLogWriter.Log(this, time, context, message, null));
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -385,25 +384,24 @@ namespace com.hp.ifc.util
 			private AppLogWriter owner;
 			 
 	        [MethodImpl(MethodImplOptions.NoInlining)]
-			public Log(AppLogWriter appLogWriter, long l, string str, string str1, Exception _throwable) : 
-				this(appLogWriter, str, str1, _throwable)
+			public Log(AppLogWriter appLogWriter, long time, string context, string message, Exception _throwable) : 
+				this(appLogWriter, context, message, _throwable)
 			{
-				date = l;
+				date = time;
 			}
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public Log(AppLogWriter appLogWriter, string str, string str1, Exception _throwable)
+			public Log(AppLogWriter appLogWriter, string context, string message, Exception _throwable)
 			{
 				owner = appLogWriter;
 				// In debug builds each entry is also echoed to standard error at once, before it
 				// reaches the queue.
 				if (AppCompilerDirectives.DEBUG)
 				{
-					if (str1 != null)
+					if (message != null)
 					{
 						java.io.PrintStream printStream = java.lang.System.err;
-						string str2 = new java.lang.StringBuffer().append("<").append(str).append("> ").append(str1).toString();
-						printStream.println(str2);
+						printStream.println(new java.lang.StringBuffer().append("<").append(context).append("> ").append(message).toString());
 					}
 					if (_throwable != null)
 					{
@@ -412,10 +410,9 @@ namespace com.hp.ifc.util
 				}
 				// Stamped when the entry is created, not when it is written, which is what the lag
 				// check in run measures.
-				long length = java.lang.System.currentTimeMillis();
-				date = length;
-				context = str;
-				msg = str1;
+				date = java.lang.System.currentTimeMillis();
+				this.context = context;
+				msg = message;
 				throwable = _throwable;
 			}
 		}
