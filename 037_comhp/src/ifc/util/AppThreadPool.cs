@@ -61,55 +61,51 @@ namespace com.hp.ifc.util
 			}
 			else
 			{
-				string text = (string) p.getProperty("owner");
-				if (text != null)
+				string owner = p.getProperty("owner");
+				if (owner != null)
 				{
-					this._threadpoolname = global::System.Convert.ToString(text);
+					this._threadpoolname = global::System.Convert.ToString(owner);
 				}
-				string text2 = (string) p.getProperty("maxThreads");
-				if (text2 != null)
+				string value = p.getProperty("maxThreads");
+				if (value != null)
 				{
-					int num = global::java.lang.Integer.parseInt(text2);
-					if (num < 1)
+					int maxThreads = global::java.lang.Integer.parseInt(value);
+					if (maxThreads < 1)
 					{
-						string text3 = "maxThreads must be an integral value greater than 0";
-						throw new global::java.lang.IllegalArgumentException(text3);
+						throw new global::java.lang.IllegalArgumentException("maxThreads must be an integral value greater than 0");
 					}
-					this._maxThreads = num;
+					this._maxThreads = maxThreads;
 				}
-				text2 = (string) p.getProperty("minThreads");
-				if (text2 != null)
+				value = p.getProperty("minThreads");
+				if (value != null)
 				{
-					int num2 = global::java.lang.Integer.parseInt(text2);
-					if (num2 < 0)
+					int minThreads = global::java.lang.Integer.parseInt(value);
+					if (minThreads < 0)
 					{
-						string text4 = "minThreads must be an integral value greater than or equal to 0";
-						throw new global::java.lang.IllegalArgumentException(text4);
+						throw new global::java.lang.IllegalArgumentException("minThreads must be an integral value greater than or equal to 0");
 					}
 					// Compared against the value already parsed, so minThreads must not exceed
 					// maxThreads; if maxThreads is absent it is still -1 and any minThreads above
 					// -1 is rejected here.
-					if (num2 > this._maxThreads)
+					if (minThreads > this._maxThreads)
 					{
-						string text5 = "minThreads cannot be greater than maxThreads";
-						throw new global::java.lang.IllegalArgumentException(text5);
+						throw new global::java.lang.IllegalArgumentException("minThreads cannot be greater than maxThreads");
 					}
-					this._minThreads = num2;
+					this._minThreads = minThreads;
 				}
-				text2 = (string) p.getProperty("maxIdleTime");
-				if (text2 != null)
+				value = p.getProperty("maxIdleTime");
+				if (value != null)
 				{
-					int num3 = global::java.lang.Integer.parseInt(text2);
-					if (num3 < 1)
+					int maxIdleTime = global::java.lang.Integer.parseInt(value);
+					if (maxIdleTime < 1)
 					{
-						string text6 = "maxIdleTime must be an integral value greater than 0";
-						throw new global::java.lang.IllegalArgumentException(text6);
+						throw new global::java.lang.IllegalArgumentException("maxIdleTime must be an integral value greater than 0");
 					}
-					this._maxIdleTime = num3;
+					this._maxIdleTime = maxIdleTime;
 				}
 				// Only presence counts: any value, even "false", turns debug output on.
-				text2 = (string) p.getProperty("debug");
-				if (text2 != null)
+				value = p.getProperty("debug");
+				if (value != null)
 				{
 					this._debug = true;
 				}
@@ -238,16 +234,16 @@ namespace com.hp.ifc.util
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private int findNumIdleThreads()
 		{
-			int num = 0;
-			int num2 = this._availableThreads.size();
-			for (int i = 0; i < num2; i++)
+			int idleCount = 0;
+			int threadCount = this._availableThreads.size();
+			for (int i = 0; i < threadCount; i++)
 			{
 				if (AppThreadPool.ThreadElement.isIdle((AppThreadPool.ThreadElement)this._availableThreads.elementAt(i)))
 				{
-					num++;
+					idleCount++;
 				}
 			}
-			return num;
+			return idleCount;
 		}
 
 		internal static AppQueue pendingJobsOf(AppThreadPool pool)
@@ -356,14 +352,14 @@ namespace com.hp.ifc.util
 							{
 								global::com.hp.ifc.util.AppDebug.println("Idle Thread...");
 							}
-							int num2 = global::com.hp.ifc.util.AppThreadPool.findMeOf(this._pool);
+							int index = global::com.hp.ifc.util.AppThreadPool.findMeOf(this._pool);
 							// The thread was already removed from the list, so it exits rather
 							// than set an idle flag on another entry.
-							if (num2 == -1)
+							if (index == -1)
 							{
 								return;
 							}
-							element = (global::com.hp.ifc.util.AppThreadPool.ThreadElement)global::com.hp.ifc.util.AppThreadPool.availableThreadsOf(this._pool).elementAt(num2);
+							element = (global::com.hp.ifc.util.AppThreadPool.ThreadElement)global::com.hp.ifc.util.AppThreadPool.availableThreadsOf(this._pool).elementAt(index);
 							global::com.hp.ifc.util.AppThreadPool.ThreadElement.setIdle(element, true);
 						}
 						else
