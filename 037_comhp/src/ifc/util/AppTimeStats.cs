@@ -50,7 +50,7 @@ namespace com.hp.ifc.util
 			{
 				if (AppCompilerDirectives.TIMEDEBUG)
 				{
-					global::java.lang.Long @long = (global::java.lang.Long)(object)global::com.hp.ifc.util.AppTimeStats.times.get(str);
+					global::java.lang.Long @long = (global::java.lang.Long)global::com.hp.ifc.util.AppTimeStats.times.get(str);
 					if (@long == null)
 					{
 						// A first entry adds 2^32 for one call plus the duration l.
@@ -82,7 +82,7 @@ namespace com.hp.ifc.util
 				global::com.hp.ifc.util.AppTimeStats.nrNotPrinted = 0L;
 				if (str != null)
 				{
-					global::java.lang.Long @long = (global::java.lang.Long)(object)global::com.hp.ifc.util.AppTimeStats.times.get(str);
+					global::java.lang.Long @long = (global::java.lang.Long)global::com.hp.ifc.util.AppTimeStats.times.get(str);
 					if (@long != null)
 					{
 						// The named entry's time, not its call count, becomes the base for the
@@ -139,18 +139,18 @@ namespace com.hp.ifc.util
 					{
 						continue;
 					}
-					long num = ((global::java.lang.Long)(object)global::com.hp.ifc.util.AppTimeStats.times.get(text)).longValue();
-					int num2 = (int)(num & 4294967295L);
-					int num3 = (int)(num >> 32);
+					long packed = ((global::java.lang.Long)global::com.hp.ifc.util.AppTimeStats.times.get(text)).longValue();
+					int millis = (int)(packed & 4294967295L);
+					int calls = (int)(packed >> 32);
 					// Entries of 50 ms or less are not listed; their time and count go into the
 					// not-printed summary.
-					if (num2 > 50)
+					if (millis > 50)
 					{
-						global::com.hp.ifc.util.AppTimeStats.s.append(" " + global::com.hp.ifc.util.AppUtilities.postfill(global::com.hp.ifc.util.AppUtilities.prefill(" ", ' ', depth) + text, ' ', 52) + global::com.hp.ifc.util.AppUtilities.prefill("" + num2, ' ', 9) + " ms  " + global::com.hp.ifc.util.AppUtilities.prefill("" + num3, ' ', 5) + global::com.hp.ifc.util.AppUtilities.prefill(global::com.hp.ifc.util.AppTimeStats.measuredTotal == 0L ? "" : "" + ((long)(100 * num2) / global::com.hp.ifc.util.AppTimeStats.measuredTotal), ' ', 7) + "\n");
+						global::com.hp.ifc.util.AppTimeStats.s.append(" " + global::com.hp.ifc.util.AppUtilities.postfill(global::com.hp.ifc.util.AppUtilities.prefill(" ", ' ', depth) + text, ' ', 52) + global::com.hp.ifc.util.AppUtilities.prefill("" + millis, ' ', 9) + " ms  " + global::com.hp.ifc.util.AppUtilities.prefill("" + calls, ' ', 5) + global::com.hp.ifc.util.AppUtilities.prefill(global::com.hp.ifc.util.AppTimeStats.measuredTotal == 0L ? "" : "" + ((long)(100 * millis) / global::com.hp.ifc.util.AppTimeStats.measuredTotal), ' ', 7) + "\n");
 					}
 					else
 					{
-						global::com.hp.ifc.util.AppTimeStats.notPrintedTotal += (long)num2;
+						global::com.hp.ifc.util.AppTimeStats.notPrintedTotal += (long)millis;
 						global::com.hp.ifc.util.AppTimeStats.nrNotPrinted += 1L;
 					}
 				}
@@ -211,21 +211,21 @@ namespace com.hp.ifc.util
 		{
 			// Merges the entries into the current table and does not replace them; call counts and
 			// times are added half by half.
-			int num = ams.readInt();
-			for (int i = 0; i < num; i++)
+			int entryCount = ams.readInt();
+			for (int i = 0; i < entryCount; i++)
 			{
-				string str = ams.readUTF();
-				long num2 = ams.readLong();
-				global::java.lang.Long @long = (global::java.lang.Long)(object)global::com.hp.ifc.util.AppTimeStats.times.get(str);
+				string key = ams.readUTF();
+				long packed = ams.readLong();
+				global::java.lang.Long @long = (global::java.lang.Long)global::com.hp.ifc.util.AppTimeStats.times.get(key);
 				if (@long == null)
 				{
-					global::com.hp.ifc.util.AppTimeStats.times.put(str, new global::java.lang.Long(num2));
+					global::com.hp.ifc.util.AppTimeStats.times.put(key, new global::java.lang.Long(packed));
 				}
 				else
 				{
 					// The call count is masked to 32 bits before shifting, but a carry out of the
 					// time half can still reach the count.
-					global::com.hp.ifc.util.AppTimeStats.times.put(str, new global::java.lang.Long(((long)(((@long.longValue() >> 32) + (num2 >> 32)) & 4294967295L) << 32) + (long)((int)(@long.longValue() & 4294967295L)) + (long)((int)(num2 & 4294967295L))));
+					global::com.hp.ifc.util.AppTimeStats.times.put(key, new global::java.lang.Long(((long)(((@long.longValue() >> 32) + (packed >> 32)) & 4294967295L) << 32) + (long)((int)(@long.longValue() & 4294967295L)) + (long)((int)(packed & 4294967295L))));
 				}
 			}
 		}
@@ -240,7 +240,7 @@ namespace com.hp.ifc.util
 			{
 				string text = (string)enumeration.nextElement();
 				ams.writeUTF(text);
-				ams.writeLong(((global::java.lang.Long)(object)global::com.hp.ifc.util.AppTimeStats.times.get(text)).longValue());
+				ams.writeLong(((global::java.lang.Long)global::com.hp.ifc.util.AppTimeStats.times.get(text)).longValue());
 			}
 			// Marshal empties the table, so each measurement is sent once; the receiver merges it
 			// with unmarshal.
