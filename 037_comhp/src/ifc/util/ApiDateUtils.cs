@@ -177,10 +177,10 @@ namespace com.hp.ifc.util
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static java.util.Date double2Date(java.lang.Double d)
 		{
-			double num = d.doubleValue();
-			double num2 = num - 25569.0;
-			long num3 = ByteCodeHelper.d2l(86400000.0 * num2);
-			return new java.util.Date(num3);
+			double days = d.doubleValue();
+			double daysSince1970 = days - diffDays;
+			long millis = ByteCodeHelper.d2l(millisecondsInOneDay * daysSince1970);
+			return new java.util.Date(millis);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -196,11 +196,9 @@ namespace com.hp.ifc.util
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static java.lang.Double date2Double(java.util.Date d)
 		{
-			double num = d.getTime();
-			double num2 = 8.64E+07;
-			double num3 = num / num2;
-			double num4 = num3 + 25569.0;
-			return new java.lang.Double(num4);
+			double millis = d.getTime();
+			double daysSince1970 = millis / millisecondsInOneDay;
+			return new java.lang.Double(daysSince1970 + diffDays);
 		}
 
 		/// <summary>
