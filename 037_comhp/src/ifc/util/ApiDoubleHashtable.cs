@@ -28,17 +28,17 @@ namespace com.hp.ifc.util
 		/// Hashtable rejects them.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual void put(object obj1, object obj2, object obj3)
+		public virtual void put(object firstKey, object secondKey, object value)
 		{
-			java.util.Hashtable hashtable = (java.util.Hashtable)this.firstHash.get(obj1);
+			java.util.Hashtable hashtable = (java.util.Hashtable)this.firstHash.get(firstKey);
 			if (hashtable != null)
 			{
-				hashtable.put(obj2, obj3);
+				hashtable.put(secondKey, value);
 				return;
 			}
 			hashtable = new java.util.Hashtable();
-			hashtable.put(obj2, obj3);
-			this.firstHash.put(obj1, hashtable);
+			hashtable.put(secondKey, value);
+			this.firstHash.put(firstKey, hashtable);
 		}
 
 		/// <summary>
@@ -46,12 +46,12 @@ namespace com.hp.ifc.util
 		/// because Hashtable holds no nulls.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual object get(object obj1, object obj2)
+		public virtual object get(object firstKey, object secondKey)
 		{
-			java.util.Hashtable hashtable = (java.util.Hashtable)this.firstHash.get(obj1);
+			java.util.Hashtable hashtable = (java.util.Hashtable)this.firstHash.get(firstKey);
 			if (hashtable != null)
 			{
-				return hashtable.get(obj2);
+				return hashtable.get(secondKey);
 			}
 			return null;
 		}
