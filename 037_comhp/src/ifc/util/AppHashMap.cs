@@ -94,36 +94,36 @@ public class AppHashMap : java.util.Dictionary, com.hp.ifc.io.IAppPersistable {
   slotLength = slot.Length;
  }
  [MethodImpl(MethodImplOptions.NoInlining)]
- public override System.Object put(System.Object obj1, System.Object obj2) {
-  obj1 = maskNull(obj1);
-  System.Object b = null;
-  int c = findSlotIndex(obj1);
-  AppHashMap.Entry d = slot[c];
-  if((System.Object)d == null) {
+ public override System.Object put(System.Object key, System.Object value) {
+  key = maskNull(key);
+  System.Object previous = null;
+  int index = findSlotIndex(key);
+  AppHashMap.Entry entry = slot[index];
+  if((System.Object)entry == null) {
    // An empty slot takes the new entry as the head of its chain.
-   slot[c] = new AppHashMap.Entry(obj1, obj2);
+   slot[index] = new AppHashMap.Entry(key, value);
    count++;
   }
   else {
    // The chain is walked to its tail: an equal key has its value replaced and the old value
    // returned, otherwise the entry is appended and count grows. A duplicate key therefore never
    // adds an entry.
-   while((System.Object)d != null) {
-    if(java.lang.Object.instancehelper_equals(obj1, d.key)) {
-     b = d.value;
-     d.value = obj2;
+   while((System.Object)entry != null) {
+    if(java.lang.Object.instancehelper_equals(key, entry.key)) {
+     previous = entry.value;
+     entry.value = value;
      break;
     }
-    if((System.Object)d.next == null) {
-     d.next = new AppHashMap.Entry(obj1, obj2);
+    if((System.Object)entry.next == null) {
+     entry.next = new AppHashMap.Entry(key, value);
      count++;
      break;
     }
-    d = d.next;
+    entry = entry.next;
    }
   }
   // Null is returned both for a new key and for a key whose old value was null.
-  return b;
+  return previous;
  }
  private static System.Object maskNull(System.Object b) {
   return b != null?b:NULL_OBJECT;

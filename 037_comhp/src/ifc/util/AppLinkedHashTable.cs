@@ -41,20 +41,20 @@ namespace com.hp.ifc.util
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
-		public override object put(object obj1, object obj2)
+		public override object put(object key, object value)
 		{
 			// A null key is stored under the NULL_VALUE sentinel, so the table and the key list
 			// hold the same object for it.
-			object obj3 = ((obj1 == null) ? AppHashTable.NULL_VALUE : obj1);
-			object obj4 = base.put(obj3, obj2);
+			object storedKey = ((key == null) ? AppHashTable.NULL_VALUE : key);
+			object previous = base.put(storedKey, value);
 			// A non-null previous value means the key was already present; removing it before
 			// appending keeps one list entry per key and moves a replaced key to the end.
-			if (obj4 != null)
+			if (previous != null)
 			{
-				keyList.removeItem(obj3);
+				keyList.removeItem(storedKey);
 			}
-			keyList.addItem(obj3);
-			return obj4;
+			keyList.addItem(storedKey);
+			return previous;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
