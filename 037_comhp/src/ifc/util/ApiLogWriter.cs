@@ -242,9 +242,9 @@ namespace com.hp.ifc.util
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void log(string str1, string str2)
+		public void log(string context, string message)
 		{
-			this.logQueue.put(new Log(this, str1, str2, null));
+			this.logQueue.put(new Log(this, context, message, null));
 			this.checkQueueSize();
 		}
 
