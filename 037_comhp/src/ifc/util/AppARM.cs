@@ -18,11 +18,11 @@ namespace com.hp.ifc.util
 		/// <summary>
 		/// this() loads the module first, so the name is set only on a loaded module.
 		/// </summary>
-		public AppARM(string str) : this()
+		public AppARM(string transactionName) : this()
 		{
 			if (this.oMsARM != null)
 			{
-				this.oMsARM.setTransactionName(str);
+				this.oMsARM.setTransactionName(transactionName);
 			}
 		}
 		public void initTransaction()
@@ -144,11 +144,11 @@ namespace com.hp.ifc.util
 				sg_user_settings.save();
 			}
 		}
-		public AppARM(string str1, string str2) : this(str1)
+		public AppARM(string transactionName, string transactionDetail) : this(transactionName)
 		{
 			if (this.oMsARM != null)
 			{
-				this.oMsARM.setTransactionDetail(str2);
+				this.oMsARM.setTransactionDetail(transactionDetail);
 			}
 		}
 		public string getTransactionName()
