@@ -61,7 +61,7 @@ namespace com.hp.ifc.util
 		{
 			// The clock starts before the class and proxy are looked up, so any first-call setup
 			// counts toward the network time.
-			long num = java.lang.System.currentTimeMillis();
+			long start = java.lang.System.currentTimeMillis();
 			try
 			{
 				if (DispatchClass == null)
@@ -84,8 +84,8 @@ namespace com.hp.ifc.util
 				// A failed round trip reports 0 rather than a partial elapsed time.
 				return 0L;
 			}
-			long num2 = java.lang.System.currentTimeMillis();
-			return num2 - num;
+			long end = java.lang.System.currentTimeMillis();
+			return end - start;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
