@@ -71,8 +71,7 @@ namespace com.hp.ifc.util
 					string text = (string)this.jTable1.getModel().getValueAt(i, 0);
 					string text2 = (string)this.jTable1.getModel().getValueAt(i, 1);
 					// Any value other than exactly "true" is saved as false.
-					bool flag = text2.Equals("true");
-					if (flag)
+					if (text2.Equals("true"))
 					{
 						java.lang.Class.forName("com.hp.ifc.util.AppCompilerDirectives", GetCallerId()).getField(text, GetCallerId()).setBoolean(text, true, GetCallerId());
 					}
@@ -124,8 +123,7 @@ namespace com.hp.ifc.util
 					Vector vector3 = new Vector();
 					string name = fields[i].getName();
 					string name2 = fields[i].getType().getName();
-					bool flag = name2.Equals("boolean");
-					if (flag)
+					if (name2.Equals("boolean"))
 					{
 						int num = fields[i].getBoolean(name, GetCallerId()) ? 1 : 0;
 						vector3.addElement(name);
@@ -184,13 +182,11 @@ namespace com.hp.ifc.util
 			Dimension size = this.getSize();
 			// Clamp to the screen so the centered position is never negative; for example, 450x350
 			// on a 1024x768 screen is placed at (287, 209).
-			bool flag = size.height > screenSize.height;
-			if (flag)
+			if (size.height > screenSize.height)
 			{
 				size.height = screenSize.height;
 			}
-			bool flag2 = size.width > screenSize.width;
-			if (flag2)
+			if (size.width > screenSize.width)
 			{
 				size.width = screenSize.width;
 			}
