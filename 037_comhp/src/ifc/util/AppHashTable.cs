@@ -191,19 +191,18 @@ namespace com.hp.ifc.util
 		}
 
 		/// <summary>
-		///     Method    : put(Object obj1, Object obj2)
+		///     Method    : put(Object key, Object value)
 		///     Overrides : put in class Hashtable
 		///     This method is used to store an object with its key. A null key or
 		///     value is stored as NULL_VALUE.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override object put(object obj1, object obj2)
+		public override object put(object key, object value)
 		{
 			// Null keys and values are stored as the NULL_VALUE marker because the underlying
 			// Hashtable does not accept null.
-			object previous = base.put((obj1 != null) ? obj1 : AppHashTable.NULL_VALUE,
-				(obj2 != null) ? obj2 : AppHashTable.NULL_VALUE);
-			return previous;
+			return base.put((key != null) ? key : AppHashTable.NULL_VALUE,
+				(value != null) ? value : AppHashTable.NULL_VALUE);
 		}
 
 		/// <summary>
