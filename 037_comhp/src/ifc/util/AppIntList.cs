@@ -43,8 +43,7 @@ namespace com.hp.ifc.util
 		{
 			if (i >= this.elementCount)
 			{
-				string str = new java.lang.StringBuffer().append(new java.lang.Integer(i)).append(" >= ").append(new java.lang.Integer(this.elementCount)).toString();
-				throw new java.lang.ArrayIndexOutOfBoundsException(str);
+				throw new java.lang.ArrayIndexOutOfBoundsException(new java.lang.StringBuffer().append(new java.lang.Integer(i)).append(" >= ").append(new java.lang.Integer(this.elementCount)).toString());
 			}
 			try
 			{
@@ -52,8 +51,7 @@ namespace com.hp.ifc.util
 			}
 			catch (System.IndexOutOfRangeException)
 			{
-				string str2 = new java.lang.StringBuffer().append(new java.lang.Integer(i)).append(" < 0").toString();
-				throw new java.lang.ArrayIndexOutOfBoundsException(str2);
+				throw new java.lang.ArrayIndexOutOfBoundsException(new java.lang.StringBuffer().append(new java.lang.Integer(i)).append(" < 0").toString());
 			}
 		}
 		
@@ -62,13 +60,11 @@ namespace com.hp.ifc.util
 		{
 			if (i >= this.elementCount)
 			{
-				string str = new java.lang.StringBuffer().append(new java.lang.Integer(i)).append(" >= ").append(new java.lang.Integer(this.elementCount)).toString();
-				throw new java.lang.ArrayIndexOutOfBoundsException(str);
+				throw new java.lang.ArrayIndexOutOfBoundsException(new java.lang.StringBuffer().append(new java.lang.Integer(i)).append(" >= ").append(new java.lang.Integer(this.elementCount)).toString());
 			}
 			if (i < 0)
 			{
-				string str2 = new java.lang.StringBuffer().append(new java.lang.Integer(i)).append(" < 0").toString();
-				throw new java.lang.ArrayIndexOutOfBoundsException(str2);
+				throw new java.lang.ArrayIndexOutOfBoundsException(new java.lang.StringBuffer().append(new java.lang.Integer(i)).append(" < 0").toString());
 			}
 			// Number of elements after i; for count 5 and i 1, three values move one slot left.
 			int num = this.elementCount - i - 1;
@@ -149,8 +145,7 @@ namespace com.hp.ifc.util
 			int num = this.elementCount + 1;
 			if (i2 >= num)
 			{
-				string str = new java.lang.StringBuffer().append(new java.lang.Integer(i2)).append(" > ").append(new java.lang.Integer(this.elementCount)).toString();
-				throw new java.lang.ArrayIndexOutOfBoundsException(str);
+				throw new java.lang.ArrayIndexOutOfBoundsException(new java.lang.StringBuffer().append(new java.lang.Integer(i2)).append(" > ").append(new java.lang.Integer(this.elementCount)).toString());
 			}
 			if (num > this.elementData.Length)
 			{
@@ -198,8 +193,7 @@ namespace com.hp.ifc.util
 		{
 			if (i2 >= this.elementCount)
 			{
-				string str = new java.lang.StringBuffer().append(new java.lang.Integer(i2)).append(" >= ").append(new java.lang.Integer(this.elementCount)).toString();
-				throw new java.lang.ArrayIndexOutOfBoundsException(str);
+				throw new java.lang.ArrayIndexOutOfBoundsException(new java.lang.StringBuffer().append(new java.lang.Integer(i2)).append(" >= ").append(new java.lang.Integer(this.elementCount)).toString());
 			}
 			this.elementData[i2] = i1;
 		}
