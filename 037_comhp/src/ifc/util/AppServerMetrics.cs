@@ -279,17 +279,17 @@ namespace com.hp.ifc.util
 			private global::java.util.Vector maxQueryTimes;
 			private global::java.util.Hashtable responseTimes;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public Metrics(string str1, string str2, int i, long l1, long l2, double d, global::java.util.Hashtable h, global::java.util.Vector v)
+			public Metrics(string className, string methodName, int size, long max, long min, double avg, global::java.util.Hashtable responseTimes, global::java.util.Vector maxQueryTimes)
 			{
-				responseTimes = new global::java.util.Hashtable();
-				className = str1;
-				methodName = str2;
-				size = i;
-				max = l1;
-				min = l2;
-				avg = d;
-				responseTimes = h;
-				maxQueryTimes = v;
+				this.responseTimes = new global::java.util.Hashtable();
+				this.className = className;
+				this.methodName = methodName;
+				this.size = size;
+				this.max = max;
+				this.min = min;
+				this.avg = avg;
+				this.responseTimes = responseTimes;
+				this.maxQueryTimes = maxQueryTimes;
 			}
 
 			[global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
