@@ -658,36 +658,36 @@ namespace com.hp.ifc.rep
 		// Adding an id already present, or removing one that is absent, does nothing, so the
 		// vector never gets duplicates through this path.
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void setRequired(AppOID aoid, bool flag)
+		public void setRequired(AppOID aoid, bool required)
 		{
 			if (vRequiredFields == null)
 			{
 				vRequiredFields = new Vector();
 			}
-			bool flag2 = vRequiredFields.contains(aoid);
-			if (flag2 && !flag)
+			bool present = vRequiredFields.contains(aoid);
+			if (present && !required)
 			{
 				vRequiredFields.removeElement(aoid);
 			}
-			else if (!flag2 && flag)
+			else if (!present && required)
 			{
 				vRequiredFields.addElement(aoid);
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void setShowRelatedDataInLookup(AppOID aoid, bool flag)
+		public void setShowRelatedDataInLookup(AppOID aoid, bool show)
 		{
 			if (vShowRelatedDataInLookup == null)
 			{
 				vShowRelatedDataInLookup = new Vector();
 			}
-			bool flag2 = vShowRelatedDataInLookup.contains(aoid);
-			if (flag2 && !flag)
+			bool present = vShowRelatedDataInLookup.contains(aoid);
+			if (present && !show)
 			{
 				vShowRelatedDataInLookup.removeElement(aoid);
 			}
-			else if (!flag2 && flag)
+			else if (!present && show)
 			{
 				vShowRelatedDataInLookup.addElement(aoid);
 			}
@@ -931,45 +931,45 @@ namespace com.hp.ifc.rep
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public AppOID[] getAttribute(string str)
+		public AppOID[] getAttribute(string path)
 		{
-			return getAttribute(str, ";");
+			return getAttribute(path, ";");
 		}
 
 		// Zero ids for parent, cartridge, parent attribute, search attribute and find view become
 		// null, so all these arguments must be non-null. The module id is kept even when zero. The
 		// vectors are created here because setRedundantInfo appends to them without checking.
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public AppEntityInfo(AppOID aoid1, string str1, AppOID aoid2, bool flag, int i, long l, AppOID aoid3, string str2, string str3, string str4, AppOID aoid4, AppOID aoid5, string str5, bool flag2, AppOID aoid6, AppOID aoid7, bool flag3, bool flag4, bool flag5, AppOID aoid8, bool flag6, string str6, Vector appVector, Vector appVector2, bool flag7)
+		public AppEntityInfo(AppOID id, string name, AppOID inheritedFrom, bool cached, int queryRestriction, long queryRestrictionDirection, AppOID module, string homeClass, string entityClass, string serverEntityClass, AppOID label, AppOID cartridge, string entitySetClass, bool isAbstract, AppOID parentAttributeId, AppOID searchAttributeId, bool code, bool trackVersion, bool showInCodeScreen, AppOID findResultTableViewId, bool authorizable, string iconName, Vector requiredFields, Vector showRelatedDataInLookup, bool usedByApi)
 		{
 			vChilds = new Vector();
 			vReferencedBy = new Vector();
 			vReferencedAttributeBy = new Vector();
-			setID(aoid1);
-			sName = str1;
-			iInheritedFrom = ((aoid2.longValue() != 0L) ? aoid2 : null);
-			bAbstract = flag2;
-			bCached = flag;
-			bCode = flag3;
-			iQueryRestriction = i;
-			lQueryRestrictionDirection = l;
-			sHomeClass = str2;
-			sEntityClass = str3;
-			sServerEntityClass = str4;
-			sEntitySetClass = str5;
-			iLabel = aoid4;
-			iCartridge = ((aoid5.longValue() != 0L) ? aoid5 : null);
-			iParentAttributeId = ((aoid6.longValue() != 0L) ? aoid6 : null);
-			iSearchAttributeId = ((aoid7.longValue() != 0L) ? aoid7 : null);
-			iModule = aoid3;
-			bTrackVersion = flag4;
-			bShowInCodeScreen = flag5;
-			bAuthorizable = flag6;
-			iFindResultTableViewID = ((aoid8.longValue() != 0L) ? aoid8 : null);
-			sIconName = str6;
-			vRequiredFields = appVector;
-			vShowRelatedDataInLookup = appVector2;
-			bUsedByApi = flag7;
+			setID(id);
+			sName = name;
+			iInheritedFrom = ((inheritedFrom.longValue() != 0L) ? inheritedFrom : null);
+			bAbstract = isAbstract;
+			bCached = cached;
+			bCode = code;
+			iQueryRestriction = queryRestriction;
+			lQueryRestrictionDirection = queryRestrictionDirection;
+			sHomeClass = homeClass;
+			sEntityClass = entityClass;
+			sServerEntityClass = serverEntityClass;
+			sEntitySetClass = entitySetClass;
+			iLabel = label;
+			iCartridge = ((cartridge.longValue() != 0L) ? cartridge : null);
+			iParentAttributeId = ((parentAttributeId.longValue() != 0L) ? parentAttributeId : null);
+			iSearchAttributeId = ((searchAttributeId.longValue() != 0L) ? searchAttributeId : null);
+			iModule = module;
+			bTrackVersion = trackVersion;
+			bShowInCodeScreen = showInCodeScreen;
+			bAuthorizable = authorizable;
+			iFindResultTableViewID = ((findResultTableViewId.longValue() != 0L) ? findResultTableViewId : null);
+			sIconName = iconName;
+			vRequiredFields = requiredFields;
+			vShowRelatedDataInLookup = showRelatedDataInLookup;
+			bUsedByApi = usedByApi;
 		}
 
 		// An empty icon name counts as unset, so the ancestors' name is used.
@@ -1079,13 +1079,13 @@ namespace com.hp.ifc.rep
 		// "a.b". The result is null unless every token was consumed and the last one matched. The
 		// path also stops at an attribute without a target entity.
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public AppOID[] getAttribute(string str1, string str2)
+		public AppOID[] getAttribute(string path, string delimiters)
 		{
-			StringTokenizer appStringTokenizer = new StringTokenizer(str1, str2);
+			StringTokenizer appStringTokenizer = new StringTokenizer(path, delimiters);
 			StringBuffer appString = new StringBuffer();
 			Vector appVector = new Vector();
 			AppEntityInfo appEntityInfo = this;
-			bool flag = false;
+			bool lastMatched = false;
 			while (appStringTokenizer.hasMoreTokens() && appEntityInfo != null)
 			{
 				appString.append(appStringTokenizer.nextToken());
@@ -1097,17 +1097,17 @@ namespace com.hp.ifc.rep
 				}
 				if (attributeInfo == null)
 				{
-					flag = false;
+					lastMatched = false;
 				}
 				else
 				{
 					appVector.addElement(attributeInfo.getID());
 					appEntityInfo = attributeInfo.getEntityToInfo();
 					appString = new StringBuffer();
-					flag = true;
+					lastMatched = true;
 				}
 			}
-			if (flag && !appStringTokenizer.hasMoreTokens() && appVector.size() > 0)
+			if (lastMatched && !appStringTokenizer.hasMoreTokens() && appVector.size() > 0)
 			{
 				AppOID[] array = new AppOID[appVector.size()];
 				appVector.copyInto(array);
@@ -1126,9 +1126,9 @@ namespace com.hp.ifc.rep
 			if (str != null)
 			{
 				AppAttributeInfo[] attributes = getAttributes();
-				int num = attributes.Length;
+				int attributeCount = attributes.Length;
 				Vector appVector = new Vector();
-				for (int i = 0; i < num; i++)
+				for (int i = 0; i < attributeCount; i++)
 				{
 					if (java.lang.String.instancehelper_equalsIgnoreCase(attributes[i].getName(), str) || java.lang.String.instancehelper_equalsIgnoreCase(attributes[i].getText(), str))
 					{
@@ -1137,19 +1137,19 @@ namespace com.hp.ifc.rep
 				}
 				if (!appVector.isEmpty())
 				{
-					int num2 = -1;
-					int num3 = appVector.size();
-					for (int j = 0; j < num3; j++)
+					int shownIndex = -1;
+					int matchCount = appVector.size();
+					for (int j = 0; j < matchCount; j++)
 					{
 						if (((AppAttributeInfo)appVector.elementAt(j)).isShowInFieldSelector())
 						{
-							num2 = j;
+							shownIndex = j;
 							break;
 						}
 					}
-					if (yesNo && num2 > -1)
+					if (yesNo && shownIndex > -1)
 					{
-						appAttributeInfo = (AppAttributeInfo)appVector.elementAt(num2);
+						appAttributeInfo = (AppAttributeInfo)appVector.elementAt(shownIndex);
 					}
 					else
 					{
