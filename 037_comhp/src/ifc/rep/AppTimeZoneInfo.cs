@@ -78,37 +78,37 @@ namespace com.hp.ifc.rep
 			Calendar calendar = Calendar.getInstance();
 			calendar.setTimeZone(tz);
 			calendar.setTime(d);
-			int num = calendar.get(11);
-			num *= 60;
-			num += calendar.get(12);
-			num *= 60;
-			num += calendar.get(13);
-			num *= 1000;
-			num += calendar.get(14);
+			int millisOfDay = calendar.get(Calendar.HOUR_OF_DAY);
+			millisOfDay *= 60;
+			millisOfDay += calendar.get(Calendar.MINUTE);
+			millisOfDay *= 60;
+			millisOfDay += calendar.get(Calendar.SECOND);
+			millisOfDay *= 1000;
+			millisOfDay += calendar.get(Calendar.MILLISECOND);
 			// The last argument is milliseconds since local midnight, built from hour, minute,
 			// second and millisecond; era, year, month, day and weekday come from the same
 			// calendar so the offset includes daylight saving on that date.
-			float num2 = tz.getOffset(calendar.get(0), calendar.get(1), calendar.get(2), calendar.get(5), calendar.get(7), num);
-			num2 = num2 / 3600000f;
+			float offset = tz.getOffset(calendar.get(Calendar.ERA), calendar.get(Calendar.YEAR), calendar.get(Calendar.MONTH), calendar.get(Calendar.DAY_OF_MONTH), calendar.get(Calendar.DAY_OF_WEEK), millisOfDay);
+			offset = offset / 3600000f;
 			// Truncates toward zero so the hour keeps the offset's sign; for -3.5 this gives -3,
 			// not -4.
-			Double double2 = new Double((num2 > 0f) ? (Math.floor((double)num2)) : (Math.ceil((double)num2)));
+			Double hours = new Double((offset > 0f) ? (Math.floor((double)offset)) : (Math.ceil((double)offset)));
 			// The fractional part is taken as an absolute value so the minutes print without a
 			// second sign; -3.5 gives 0.5, i.e. 30 minutes, and the result is "-03:30".
-			double num3 = Math.abs((double)num2 - double2.doubleValue());
-			Double double3 = new Double(60.0 * new Double(num3).doubleValue());
-			int num4 = double2.intValue();
-			int num5 = double3.intValue();
+			double hourFraction = Math.abs((double)offset - hours.doubleValue());
+			Double minutes = new Double(60.0 * new Double(hourFraction).doubleValue());
+			int hourCount = hours.intValue();
+			int minuteCount = minutes.intValue();
 			StringBuffer stringBuffer = new StringBuffer();
 			DecimalFormat decimalFormat = new DecimalFormat();
 			// The pattern gives two digits with an explicit sign, so 5 prints as "+05" and -5 as
 			// "-05".
 			decimalFormat.applyPattern("+00;-00");
-			stringBuffer.append(decimalFormat.format((long)num4));
+			stringBuffer.append(decimalFormat.format((long)hourCount));
 			// The minutes get only a colon and two digits; together with the hours an offset of
 			// 5.75 hours prints as "+05:45".
 			decimalFormat.applyPattern(":00");
-			stringBuffer.append(decimalFormat.format((long)num5));
+			stringBuffer.append(decimalFormat.format((long)minuteCount));
 			return stringBuffer.ToString();
 		}
 
@@ -232,9 +232,9 @@ namespace com.hp.ifc.rep
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void put2AllHashTZInfos(object obj1, object obj2)
+		public static void put2AllHashTZInfos(object key, object value)
 		{
-			allHashTZInfos.put(obj1, obj2);
+			allHashTZInfos.put(key, value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -270,9 +270,9 @@ namespace com.hp.ifc.rep
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void put2AllHashTZs(object obj1, object obj2)
+		public static void put2AllHashTZs(object key, object value)
 		{
-			allHashTZs.put(obj1, obj2);
+			allHashTZs.put(key, value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -522,15 +522,15 @@ namespace com.hp.ifc.rep
 			// of this zone's id, so daylight saving is not included.
 			float hoursRawOffset = AppTimeZone.getHoursRawOffset(this.getID());
 
-			Double double2 = new Double((hoursRawOffset > 0f) ? (Math.floor((double)hoursRawOffset)) : (Math.ceil((double)hoursRawOffset)));
+			Double hours = new Double((hoursRawOffset > 0f) ? (Math.floor((double)hoursRawOffset)) : (Math.ceil((double)hoursRawOffset)));
 
-			double num = Math.abs((double)hoursRawOffset - double2.doubleValue());
+			double hourFraction = Math.abs((double)hoursRawOffset - hours.doubleValue());
 
-			Double double3 = new Double(60.0 * new Double(num).doubleValue());
+			Double minutes = new Double(60.0 * new Double(hourFraction).doubleValue());
 
-			int num2 = double2.intValue();
+			int hourCount = hours.intValue();
 
-			int num3 = double3.intValue();
+			int minuteCount = minutes.intValue();
 
 			StringBuffer stringBuffer = new StringBuffer();
 
@@ -538,11 +538,11 @@ namespace com.hp.ifc.rep
 
 			decimalFormat.applyPattern("+00;-00");
 
-			stringBuffer.append(decimalFormat.format((long)num2));
+			stringBuffer.append(decimalFormat.format((long)hourCount));
 
 			decimalFormat.applyPattern(":00");
 
-			stringBuffer.append(decimalFormat.format((long)num3));
+			stringBuffer.append(decimalFormat.format((long)minuteCount));
 
 			return stringBuffer.ToString();
 		}
