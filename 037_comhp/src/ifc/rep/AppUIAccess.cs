@@ -205,17 +205,17 @@ namespace com.hp.ifc.rep
             AppEntityInfo aei)
         {
             AppFormInfo appFormInfo1;
-            object obj1 = this.htDefaultFormsAccount.get((object) aei.getID());
-            if (obj1 is AppOID)
+            object accountDefault = this.htDefaultFormsAccount.get(aei.getID());
+            if (accountDefault is AppOID)
             {
-                appFormInfo1 = AppForms.getFormInfo((AppOID) obj1);
+                appFormInfo1 = AppForms.getFormInfo((AppOID) accountDefault);
                 if (appFormInfo1 != null && this.accessToForm(ari, appFormInfo1))
                     return appFormInfo1;
             }
-            object obj2 = this.htDefaultForms.get((object) aei.getID());
-            if (obj2 is AppOID)
+            object roleDefault = this.htDefaultForms.get(aei.getID());
+            if (roleDefault is AppOID)
             {
-                appFormInfo1 = AppForms.getFormInfo((AppOID) obj2);
+                appFormInfo1 = AppForms.getFormInfo((AppOID) roleDefault);
                 if (appFormInfo1 != null && this.accessToForm(ari, appFormInfo1))
                     return appFormInfo1;
             }
@@ -224,7 +224,7 @@ namespace com.hp.ifc.rep
             {
                 // A match found by the scan is remembered as the role default, so later calls stop
                 // at the role-default step.
-                if (forms[index].getEntityInfoID().equals((object) aei.getID()) && String.instancehelper_equals(forms[index].toString(), aei.getText()) && this.accessToForm(ari, forms[index]))
+                if (forms[index].getEntityInfoID().equals(aei.getID()) && String.instancehelper_equals(forms[index].toString(), aei.getText()) && this.accessToForm(ari, forms[index]))
                 {
                     this.setDefaultForm(aei, forms[index].getID());
                     return forms[index];
@@ -232,7 +232,7 @@ namespace com.hp.ifc.rep
             }
             for (int index = 0; index < forms.Length; ++index)
             {
-                if (forms[index].getEntityInfoID().equals((object) aei.getID()) && this.accessToForm(ari, forms[index]))
+                if (forms[index].getEntityInfoID().equals(aei.getID()) && this.accessToForm(ari, forms[index]))
                 {
                     this.setDefaultForm(aei, forms[index].getID());
                     return forms[index];
@@ -255,7 +255,7 @@ namespace com.hp.ifc.rep
                     }
                 }
             }
-            return (AppFormInfo) null;
+            return null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -263,18 +263,18 @@ namespace com.hp.ifc.rep
             AppRoleInfo ari,
             AppEntityInfo aei)
         {
-            object obj1 = this.htDefaultTemplatesAccount.get((object) aei.getID());
-            if (obj1 is AppOID)
+            object accountDefault = this.htDefaultTemplatesAccount.get(aei.getID());
+            if (accountDefault is AppOID)
             {
-                AppOID appOid = (AppOID) obj1;
+                AppOID appOid = (AppOID) accountDefault;
                 AppTemplateInfo templateInfo = AppTemplates.getTemplate(appOid);
                 if (templateInfo != null && ari.accessToTemplate(templateInfo))
                     return appOid;
             }
-            object obj2 = this.htDefaultTemplates.get((object) aei.getID());
-            if (obj2 is AppOID)
+            object roleDefault = this.htDefaultTemplates.get(aei.getID());
+            if (roleDefault is AppOID)
             {
-                AppOID appOid = (AppOID) obj2;
+                AppOID appOid = (AppOID) roleDefault;
                 AppTemplateInfo templateInfo = AppTemplates.getTemplate(appOid);
                 if (templateInfo != null && ari.accessToTemplate(templateInfo))
                     return appOid;
@@ -297,15 +297,15 @@ namespace com.hp.ifc.rep
         {
             if (aei != null)
             {
-                object obj1 = this.htDefaultViewsAccount.get((object) aei.getID());
-                if (obj1 != null && obj1 is AppOID)
-                    return (AppOID) obj1;
+                object accountDefault = this.htDefaultViewsAccount.get(aei.getID());
+                if (accountDefault != null && accountDefault is AppOID)
+                    return (AppOID) accountDefault;
                 IAppIterator iterator = this.htDefaultViews.getIterator();
                 while (!iterator.atEnd())
                 {
                     AppOID appOid = (AppOID) iterator.key();
                     IAppViewInfo view = AppViews.getView(appOid);
-                    if (view != null && view.getEntityInfo().getID().equals((object) aei.getID()))
+                    if (view != null && view.getEntityInfo().getID().equals(aei.getID()))
                         return appOid;
                     iterator.advance();
                 }
