@@ -47,13 +47,12 @@ namespace com.hp.ifc.net.itp
             return (callerId == null) ? (callerId = new AppItpRequest.DefaultCallerId()) : callerId;
         }
 
-        public void setValues(bool b, string str, int i, object[] objarr)
+        public void setValues(bool keepAliveConnection, string proxyClassName, int methodIndex, object[] args)
         {
-            int c = b ? 1 : 0;
-            keepAliveConnection = c != 0;
-            proxyClassName = str;
-            methodIndex = i;
-            args = objarr;
+            this.keepAliveConnection = keepAliveConnection;
+            this.proxyClassName = proxyClassName;
+            this.methodIndex = methodIndex;
+            this.args = args;
         }
         private int MAXLENGTH;
         public bool keepAliveConnection;
@@ -156,7 +155,7 @@ namespace com.hp.ifc.net.itp
                     this.args = (object[])adsx.readObject();
                     }
                     catch (global::System.Exception ix) {
-                        this.args = new object[1] { (object)new AppLoginArguments() };
+                        this.args = new object[1] { new AppLoginArguments() };
                     }
                 }
                 break;
@@ -171,36 +170,33 @@ namespace com.hp.ifc.net.itp
         internal object localInvoke()
         {
             if (this.proxyClassName == null)
-                return (object)null;
+                return null;
             try
             {
-                AppItpSkeleton skeleton = (AppItpSkeleton)skeletons.get((object)this.proxyClassName);
+                AppItpSkeleton skeleton = (AppItpSkeleton)skeletons.get(this.proxyClassName);
                 if (skeleton == null)
                 {
                     string skeletonName = AppItpUtil.getSkeletonName(this.proxyClassName);
                     skeleton = (AppItpSkeleton)java.lang.Class.forName(skeletonName, GetCallerId()).newInstance(GetCallerId());
                     skeleton.initialize();
-                    skeletons.put((object)this.proxyClassName, (object)skeleton);
+                    skeletons.put(this.proxyClassName, skeleton);
                 }
 
                 AppItpTransaction transaction = AppItpTransaction.getCurrentTransaction();
                 if (transaction != null)
                     transaction.setCurrentRequest(this.proxyClassName, skeleton.getMethod(this.methodIndex).getName(), this.args);
 
-                object o2 = skeleton.getMethod(this.methodIndex).invoke(skeleton.getBase(), this.args, GetCallerId());
-                return o2;
+                return skeleton.getMethod(this.methodIndex).invoke(skeleton.getBase(), this.args, GetCallerId());
             }
             catch (java.lang.IllegalAccessException ex)
             {
                 AppDebug.error(ex);
-                string str = ByteCodeHelper.MapException<java.lang.IllegalAccessException>(ex, ByteCodeHelper.MapFlags.NoRemapping).toString();
-                throw new ClassNotFoundException(str);
+                throw new ClassNotFoundException(ByteCodeHelper.MapException<java.lang.IllegalAccessException>(ex, ByteCodeHelper.MapFlags.NoRemapping).toString());
             }
             catch (InstantiationException ex)
             {
                 AppDebug.error(ex);
-                string str = ByteCodeHelper.MapException<InstantiationException>(ex, ByteCodeHelper.MapFlags.NoRemapping).toString();
-                throw new ClassNotFoundException(str);
+                throw new ClassNotFoundException(ByteCodeHelper.MapException<InstantiationException>(ex, ByteCodeHelper.MapFlags.NoRemapping).toString());
             }
         }
         private sealed class DefaultCallerId : CallerID
