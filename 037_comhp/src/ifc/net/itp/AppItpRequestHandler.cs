@@ -72,13 +72,13 @@ namespace com.hp.ifc.net.itp
 			if (!this.accept(atc)) {
 				request.read(appIn);
 				global::com.hp.ifc.util.AppLog.log(this.getProtocol(), new global::java.lang.StringBuffer().append("Access denied: ").append(atc.getRemoteURL()).toString());
-				this.sendResult(appOut, (object)new global::com.hp.ifc.net.AppAccessException("Access denied"));
+				this.sendResult(appOut, new global::com.hp.ifc.net.AppAccessException("Access denied"));
 				return ;
 			}
 			request.read(appIn);
 			object result;
 			try {
-				result = (object)request.localInvoke();
+				result = request.localInvoke();
 			} catch (global::System.Exception ex) {
 				global::System.Exception t = global::IKVM.Runtime.ByteCodeHelper.MapException<global::System.Exception>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (!(t is global::java.lang.ClassNotFoundException) && !(t is global::java.lang.reflect.InvocationTargetException)) {
@@ -96,7 +96,7 @@ namespace com.hp.ifc.net.itp
 							global::com.hp.ifc.util.AppLog.log(t);
 					}
 				}
-				result = (object)t;
+				result = t;
 			}
 			this.sendResult(appOut, result);
 			if (result is global::com.hp.ifc.util.marshal.recordset.AppRecordset)
