@@ -26,27 +26,27 @@ namespace com.hp.ifc.net.tcp
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static AppRequestPool consolidate(AppRequestPool[] arparr)
         {
-            java.util.Hashtable hashtable1 = new java.util.Hashtable();
+            java.util.Hashtable merged = new java.util.Hashtable();
             for (int index = 0; index < arparr.Length; ++index)
             {
-                java.util.Hashtable hashtable2 = arparr[index].requests;
-                java.util.Enumeration enumeration = hashtable2.keys();
+                java.util.Hashtable poolRequests = arparr[index].requests;
+                java.util.Enumeration enumeration = poolRequests.keys();
                 while (enumeration.hasMoreElements())
                 {
                     string key = (string)enumeration.nextElement();
-                    AppRequestMetric elem1_1 = (AppRequestMetric)hashtable1.get((object)key);
-                    if (elem1_1 == null)
-                        hashtable1.put((object)key, hashtable2.get((object)key));
+                    AppRequestMetric mergedMetric = (AppRequestMetric)merged.get(key);
+                    if (mergedMetric == null)
+                        merged.put(key, poolRequests.get(key));
                     else
                     {
-                        AppRequestMetric appRequestMetric = (AppRequestMetric)hashtable2.get((object)key);
-                        elem1_1.merge(appRequestMetric);
+                        AppRequestMetric appRequestMetric = (AppRequestMetric)poolRequests.get(key);
+                        mergedMetric.merge(appRequestMetric);
                     }
                 }
             }
-            AppRequestPool requests = new AppRequestPool();
-            requests.requests = hashtable1;
-            return requests;
+            AppRequestPool pool = new AppRequestPool();
+            pool.requests = merged;
+            return pool;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -54,12 +54,12 @@ namespace com.hp.ifc.net.tcp
         {
             // No separator, so different class and method pairs with the same joined text
             // ("ab"+"c", "a"+"bc") share one metric.
-            string tmp = arle.getClassName() + arle.getMethodName();
-            AppRequestMetric appRequestMetric = (AppRequestMetric)this.requests.get((object)tmp);
+            string key = arle.getClassName() + arle.getMethodName();
+            AppRequestMetric appRequestMetric = (AppRequestMetric)this.requests.get(key);
             if (appRequestMetric == null)
             {
                 appRequestMetric = new AppRequestMetric(arle.getClassName(), arle.getMethodName());
-                this.requests.put((object)tmp, (object)appRequestMetric);
+                this.requests.put(key, appRequestMetric);
             }
             appRequestMetric.update(arle);
         }
@@ -67,16 +67,16 @@ namespace com.hp.ifc.net.tcp
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int getNumberOfRequests()
         {
-            int num = 0;
+            int total = 0;
             java.util.Enumeration enumeration = this.requests.elements();
             while (enumeration.hasMoreElements())
             {
                 AppRequestMetric appRequestMetric = (AppRequestMetric)enumeration.nextElement();
                 // Adds up each metric's size, the number of logged requests, not the number of
                 // keys.
-                num += appRequestMetric.getSize();
+                total += appRequestMetric.getSize();
             }
-            return num;
+            return total;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -89,11 +89,7 @@ namespace com.hp.ifc.net.tcp
             while (enumeration.hasMoreElements())
             {
                 AppRequestMetric appRequestMetric = (AppRequestMetric)enumeration.nextElement();
-                AppRequestMetric[] appRequestMetricArray1 = appRequestMetricArray;
-                int index1 = index;
-                index = index1 + 1;
-                AppRequestMetric appRequestMetric1 = appRequestMetric;
-                appRequestMetricArray1[index1] = appRequestMetric1;
+                appRequestMetricArray[index++] = appRequestMetric;
             }
             return appRequestMetricArray;
         }
