@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using com.hp.ifc.apiserver.ps;
 using com.hp.ifc.types;
 using java.lang;
+using TopEntityDefEnum = com.hp.ifc.rep.AppRepEnum.TopEntityDefEnum;
 using ServiceDesk;
 
 namespace com.hp.ifc.apiserver
@@ -70,8 +71,8 @@ namespace com.hp.ifc.apiserver
         {
             ApiServerSession.CheckSession(sessionId);
             ApiAttributeValues values = new ApiAttributeValues();
-            values.put(new Long(21L), new Long(EntityStore.NewOid()));
-            values.put(new Long(28L), new Long(entityId));
+            values.put(new Long(TopEntityDefEnum.atObjectId), new Long(EntityStore.NewOid()));
+            values.put(new Long(TopEntityDefEnum.atItemType), new Long(entityId));
             return values;
         }
 
@@ -89,7 +90,7 @@ namespace com.hp.ifc.apiserver
                 throw new RuntimeException("Insert into entity " + entityId + " without an object id");
             if (EntityStore.Get(entityId, objectId.longValue()) != null)
                 throw new RuntimeException("Object " + objectId + " of entity " + entityId + " exists already");
-            values.put(new Long(21L), objectId);
+            values.put(new Long(TopEntityDefEnum.atObjectId), objectId);
             EntityStore.Add(entityId, values);
         }
 

@@ -3,6 +3,7 @@
 using System.Collections.Generic;
 using com.hp.ifc.types;
 using java.lang;
+using TopEntityDefEnum = com.hp.ifc.rep.AppRepEnum.TopEntityDefEnum;
 
 namespace ServiceDesk
 {
@@ -45,9 +46,9 @@ namespace ServiceDesk
                 long id = oid != null ? oid.longValue() : ++lastOid;
                 ApiAttributeValues record = new ApiAttributeValues();
                 Merge(record, values);
-                record.put(new Long(21L), new Long(id));
-                if (record.get(new Long(28L)) == null)
-                    record.put(new Long(28L), new Long(entityId));
+                record.put(new Long(TopEntityDefEnum.atObjectId), new Long(id));
+                if (record.get(new Long(TopEntityDefEnum.atItemType)) == null)
+                    record.put(new Long(TopEntityDefEnum.atItemType), new Long(entityId));
                 Table(entityId)[id] = record;
                 Changed(entityId);
                 return id;
