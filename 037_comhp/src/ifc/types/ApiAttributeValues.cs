@@ -49,7 +49,7 @@ namespace com.hp.ifc.types
 		{
 			// Reads the entry keyed 21. The result is null if absent, and the cast throws if the
 			// entry is not a Long.
-			return (Long)get(new Long(21L));
+			return (Long)get(new Long(com.hp.ifc.rep.AppRepEnum.TopEntityDefEnum.atObjectId));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
