@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using html = System.Net.FtpClient;
+using ftp = System.Net.FtpClient;
 
 namespace SDAttachment.Actions
 {
@@ -18,21 +18,21 @@ namespace SDAttachment.Actions
 
             string sdfilename = null;
             string filepath = null;
-            string localpath2 = null;
-            Dictionary<string, string> d = this.GetConfig();
-            string sdserver = d["sdserver"];
-            string sduser = d["sduser"];
-            string sdpassword = d["sdpassword"];
-            string localpath = d["localpath"];
-            string ftproot = d["ftproot"];
-            string ftpuser = d["ftpuser"];
-            string ftppassword = d["ftppassword"];
-            string ftpserver = d["ftpserver"];
+            string oidFolder = null;
+            Dictionary<string, string> config = this.GetConfig();
+            string sdserver = config["sdserver"];
+            string sduser = config["sduser"];
+            string sdpassword = config["sdpassword"];
+            string localpath = config["localpath"];
+            string ftproot = config["ftproot"];
+            string ftpuser = config["ftpuser"];
+            string ftppassword = config["ftppassword"];
+            string ftpserver = config["ftpserver"];
 
             MySession session = null;
             try
             {
-                string id = args[1];
+                string typeName = args[1];
                 // The entity id is parsed as a long here, as put also does.
                 long entity_id = long.Parse(args[2]);
                 java.lang.Long attachment_oid = new java.lang.Long(long.Parse(args[3]));
@@ -45,21 +45,21 @@ namespace SDAttachment.Actions
                 com.hp.itsm.api.interfaces.IEntityInfoHome entityInfoHome = session.getEntityInfoHome();
                 // The type name is matched case-insensitively against the API's interface names
                 // with an 'i' prefix added; Substring(1) then takes its correctly cased form.
-                Type it = typeof(com.hp.itsm.api.interfaces.IAttachedItemHome).Assembly.GetType("com.hp.itsm.api.interfaces.i" + id, false, true);
-                if (it == null)
+                Type interfaceType = typeof(com.hp.itsm.api.interfaces.IAttachedItemHome).Assembly.GetType("com.hp.itsm.api.interfaces.i" + typeName, false, true);
+                if (interfaceType == null)
                 {
-                    throw new Exception("Type " + id + " not valid!");
+                    throw new Exception("Type " + typeName + " not valid!");
                 }
-                id = it.Name.Substring(1);
+                typeName = interfaceType.Name.Substring(1);
 
-                com.hp.ifc.api.ApiHome apiHome = session.getApiHome("com.hp.itsm.api.impl.Api" + id + "Home") as com.hp.ifc.api.ApiHome;
+                com.hp.ifc.api.ApiHome apiHome = session.getApiHome("com.hp.itsm.api.impl.Api" + typeName + "Home") as com.hp.ifc.api.ApiHome;
                 if (apiHome == null)
                 {
-                    throw new Exception("Type " + id + " not valid!");
+                    throw new Exception("Type " + typeName + " not valid!");
                 }
-                Log_entity_type = id;
+                Log_entity_type = typeName;
 
-                com.hp.itsm.api.interfaces.ILifeCycleObject lifeCycleObject = apiHome.entityOpen((long)entity_id) as com.hp.itsm.api.interfaces.ILifeCycleObject;
+                com.hp.itsm.api.interfaces.ILifeCycleObject lifeCycleObject = apiHome.entityOpen(entity_id) as com.hp.itsm.api.interfaces.ILifeCycleObject;
                 if (lifeCycleObject != null)
                 {
                     com.hp.itsm.api.interfaces.IAttachment attachment = lifeCycleObject.getAttachment();
@@ -74,31 +74,31 @@ namespace SDAttachment.Actions
                             string strPath = ftproot;
                             if (!strPath.EndsWith("/"))
                                 strPath += "/";
-                            strPath += id + "/";
-                            string key2 = String.Format("{0:X32}", ((lifeCycleObject as com.hp.ifc.api.IApiEntity).getOID()).longValue());
-                            while (key2.Length > 0)
+                            strPath += typeName + "/";
+                            string oidHex = String.Format("{0:X32}", ((lifeCycleObject as com.hp.ifc.api.IApiEntity).getOID()).longValue());
+                            while (oidHex.Length > 0)
                             {
-                                if (key2.Length < 3)
+                                if (oidHex.Length < 3)
                                 {
-                                    strPath += key2 + "/";
-                                    key2 = "";
+                                    strPath += oidHex + "/";
+                                    oidHex = "";
                                 }
                                 else
                                 {
-                                    strPath += key2.Substring(0, 3) + "/";
-                                    key2 = key2.Substring(3);
+                                    strPath += oidHex.Substring(0, 3) + "/";
+                                    oidHex = oidHex.Substring(3);
                                 }
                             }
                             filepath = strPath;
                             string attachmentoidhex = String.Format("{0:X32}", ((attachedItem as com.hp.ifc.api.IApiEntity).getOID()).longValue());
                             // The attachment OID as 32 hex digits is read as a GUID, and the file
                             // is stored under its hyphenated "D" form.
-                            Guid bytes = new Guid(attachmentoidhex);
-                            strPath = filepath + bytes.ToString("D");
+                            Guid attachmentGuid = new Guid(attachmentoidhex);
+                            strPath = filepath + attachmentGuid.ToString("D");
                             ftpentryfullfilename = strPath;
                             // Each download goes into its own subfolder named after the decimal
                             // attachment OID.
-                            localpath2 = (((attachedItem as com.hp.ifc.api.IApiEntity).getOID()).longValue()).ToString();
+                            oidFolder = (((attachedItem as com.hp.ifc.api.IApiEntity).getOID()).longValue()).ToString();
                             sdfilename = attachedItem.getBaseName();
                             break;
                         }
@@ -123,10 +123,10 @@ namespace SDAttachment.Actions
             // already been thrown.
             if (ftpentryfullfilename != null)
             {
-                using (html.FtpClient client = new html.FtpClient(ftpuser, ftppassword, ftpserver))
+                using (ftp.FtpClient client = new ftp.FtpClient(ftpuser, ftppassword, ftpserver))
                 {
-                    client.SecurityNotAvailable += new html.SecurityNotAvailable(cl_SecurityNotAvailable);
-                    string localfilepath = Path.Combine(localpath, localpath2);
+                    client.SecurityNotAvailable += new ftp.SecurityNotAvailable(cl_SecurityNotAvailable);
+                    string localfilepath = Path.Combine(localpath, oidFolder);
                     if (!Directory.Exists(localfilepath))
                         Directory.CreateDirectory(localfilepath);
                     // The target folder is compared with the resolved path of the file, so a base
@@ -147,7 +147,7 @@ namespace SDAttachment.Actions
                     Log_filename = sdfilename;
                     Log_fullfilename = localfilepath;
 
-                    client.Download(ftpentryfullfilename, localfilepath, html.FtpDataType.Binary);
+                    client.Download(ftpentryfullfilename, localfilepath, ftp.FtpDataType.Binary);
                 }
             }
         }
@@ -155,7 +155,7 @@ namespace SDAttachment.Actions
         /// Leaving Cancel false lets the connection go on without FTP security when the server does
         /// not offer it.
         /// </summary>
-        void cl_SecurityNotAvailable(html.FtpSecurityNotAvailable e)
+        void cl_SecurityNotAvailable(ftp.FtpSecurityNotAvailable e)
         {
             e.Cancel = false;
         }
