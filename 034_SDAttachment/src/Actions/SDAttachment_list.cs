@@ -14,18 +14,18 @@ namespace SDAttachment.Actions
             MySession session = null;
             try
             {
-                Dictionary<string, string> d = this.GetConfig();
-                session = MySession.openMySession(d["sdserver"], d["sduser"], d["sdpassword"]);
+                Dictionary<string, string> config = this.GetConfig();
+                session = MySession.openMySession(config["sdserver"], config["sduser"], config["sdpassword"]);
                 List<string> names = new List<string>();
-                foreach (Type it in typeof(com.hp.itsm.api.interfaces.IAttachedItemHome).Assembly.GetTypes())
+                foreach (Type interfaceType in typeof(com.hp.itsm.api.interfaces.IAttachedItemHome).Assembly.GetTypes())
                 {
-                    if (!it.IsInterface || it.Namespace != "com.hp.itsm.api.interfaces" || !it.Name.StartsWith("I")
-                        || !typeof(com.hp.itsm.api.interfaces.ILifeCycleObject).IsAssignableFrom(it))
+                    if (!interfaceType.IsInterface || interfaceType.Namespace != "com.hp.itsm.api.interfaces" || !interfaceType.Name.StartsWith("I")
+                        || !typeof(com.hp.itsm.api.interfaces.ILifeCycleObject).IsAssignableFrom(interfaceType))
                         continue;
-                    string id = it.Name.Substring(1);
-                    if (it.Assembly.GetType("com.hp.itsm.api.impl.Api" + id + "Home") != null &&
-                        session.getApiHome("com.hp.itsm.api.impl.Api" + id + "Home") is com.hp.ifc.api.ApiHome)
-                        names.Add(id);
+                    string typeName = interfaceType.Name.Substring(1);
+                    if (interfaceType.Assembly.GetType("com.hp.itsm.api.impl.Api" + typeName + "Home") != null &&
+                        session.getApiHome("com.hp.itsm.api.impl.Api" + typeName + "Home") is com.hp.ifc.api.ApiHome)
+                        names.Add(typeName);
                 }
                 names.Sort(StringComparer.OrdinalIgnoreCase);
                 foreach (string name in names)

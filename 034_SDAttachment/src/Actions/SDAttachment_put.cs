@@ -15,12 +15,12 @@ namespace SDAttachment.Actions
             MySession session = null;
             try
             {
-                Dictionary<string, string> d = this.GetConfig();
-                string server = d["sdserver"];
-                string user = d["sduser"];
-                string password = d["sdpassword"];
+                Dictionary<string, string> config = this.GetConfig();
+                string server = config["sdserver"];
+                string user = config["sduser"];
+                string password = config["sdpassword"];
                 long entity_id = long.Parse(args[2]);
-                string id = args[1];
+                string typeName = args[1];
                 string linkfilename = args[3];
 
                 Log_entity_id = entity_id.ToString();
@@ -29,18 +29,18 @@ namespace SDAttachment.Actions
                 com.hp.itsm.api.interfaces.IAttachedItemHome attachedItemHome = session.getAttachedItemHome();
                 com.hp.itsm.api.interfaces.IEntityInfoHome entityInfoHome = session.getEntityInfoHome();
                 // Same case-insensitive type lookup as in get.
-                Type it = typeof(com.hp.itsm.api.interfaces.IAttachedItemHome).Assembly.GetType("com.hp.itsm.api.interfaces.i" + id, false, true);
-                if (it == null)
+                Type interfaceType = typeof(com.hp.itsm.api.interfaces.IAttachedItemHome).Assembly.GetType("com.hp.itsm.api.interfaces.i" + typeName, false, true);
+                if (interfaceType == null)
                 {
-                    throw new Exception("Type " + id + " not valid!");
+                    throw new Exception("Type " + typeName + " not valid!");
                 }
-                id = it.Name.Substring(1);
-                com.hp.ifc.api.ApiHome apiHome = session.getApiHome("com.hp.itsm.api.impl.Api" + id + "Home") as com.hp.ifc.api.ApiHome;
+                typeName = interfaceType.Name.Substring(1);
+                com.hp.ifc.api.ApiHome apiHome = session.getApiHome("com.hp.itsm.api.impl.Api" + typeName + "Home") as com.hp.ifc.api.ApiHome;
                 if (apiHome == null)
                 {
-                    throw new Exception("Type " + id + " not valid!");
+                    throw new Exception("Type " + typeName + " not valid!");
                 }
-                Log_entity_type = id;
+                Log_entity_type = typeName;
 
                 com.hp.itsm.api.interfaces.ILifeCycleObject lifeCycleObject = apiHome.entityOpen(entity_id) as com.hp.itsm.api.interfaces.ILifeCycleObject;
                 if (lifeCycleObject != null)
