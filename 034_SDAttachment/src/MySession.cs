@@ -8,8 +8,8 @@ namespace SDAttachment
     /// </summary>
     public class MySession:ApiSDSession
     {
-        protected MySession(com.hp.ifc.types.ApiLoginResult paramApiLoginResult)
-            :base(paramApiLoginResult)
+        protected MySession(com.hp.ifc.types.ApiLoginResult loginResult)
+            :base(loginResult)
         {
         }
         /// <summary>
@@ -22,9 +22,9 @@ namespace SDAttachment
         /// <summary>
         /// The arguments are server, user and password, in that order.
         /// </summary>
-        public static MySession openMySession(string paramString1, string paramString2, string paramString3)
+        public static MySession openMySession(string server, string user, string password)
         {
-            return new MySession(com.hp.ifc.api.ApiSession.connect(paramString1, paramString2, paramString3));
+            return new MySession(com.hp.ifc.api.ApiSession.connect(server, user, password));
         }
 
     }
