@@ -467,22 +467,22 @@ namespace com.hp.ifc.rep
 		/// </summary>
 		public static string getNewUserAccountID()
 		{
-			int num = 0;
+			int highest = 0;
 			AppSettingsGroup cUAccounts = AppSettings.getCUAccounts();
 			string[] subGroupNames = cUAccounts.getSubGroupNames();
 			if (subGroupNames != null)
 			{
 				for (int i = 0; i < subGroupNames.Length; i++)
 				{
-					int num2 = java.lang.Integer.parseInt(subGroupNames[i]);
-					if (num2 > num)
+					int accountNumber = java.lang.Integer.parseInt(subGroupNames[i]);
+					if (accountNumber > highest)
 					{
-						num = num2;
+						highest = accountNumber;
 					}
 				}
 			}
-			num++;
-			return "" + num;
+			highest++;
+			return "" + highest;
 		}
 
 		/// <summary>
@@ -533,8 +533,7 @@ namespace com.hp.ifc.rep
 			numberPositiveSuffix = AppStreamer.readUTF(iads);
 			numberNegativePrefix = AppStreamer.readUTF(iads);
 			numberNegativeSuffix = AppStreamer.readUTF(iads);
-			java.lang.Double num2 = new java.lang.Double(iads.readDouble());
-			this.passwordModificationDate = num2;
+			this.passwordModificationDate = new java.lang.Double(iads.readDouble());
 			characterSetTypeDatabase = iads.readInt();
 			allow64kFind = iads.readBoolean();
 			varchar4KToClob = iads.readBoolean();
@@ -895,7 +894,7 @@ namespace com.hp.ifc.rep
 		/// </summary>
 		public static string getNewDatabaseAccountID()
 		{
-			int num = 0;
+			int highest = 0;
 			AppSettingsGroup dBAccounts = AppSettings.getDBAccounts();
 			if (dBAccounts != null)
 			{
@@ -904,16 +903,16 @@ namespace com.hp.ifc.rep
 				{
                     for (int i = 0; i < subGroupNames.Length; i++)
 					{
-						int num2 = java.lang.Integer.parseInt(subGroupNames[i]);
-						if (num2 > num)
+						int accountNumber = java.lang.Integer.parseInt(subGroupNames[i]);
+						if (accountNumber > highest)
 						{
-							num = num2;
+							highest = accountNumber;
 						}
 					}
 				}
 			}
-			num++;
-			return "" + num;
+			highest++;
+			return "" + highest;
 		}
 
         /// <summary>
