@@ -361,25 +361,25 @@ namespace com.hp.ifc.rep
 		public override void load(IAppDataStream iAppDataStream)
 		{
 			base.load(iAppDataStream);
-			int num = iAppDataStream.readInt();
+			int version = iAppDataStream.readInt();
 			// Layout version 3 is the only one accepted. If fields are added or reordered, both
 			// this number and the one in save must change together.
-			if (num != 3)
+			if (version != 3)
 			{
 				throw new AppClassVersionException();
 			}
 			entityID = AppOIDPool.getOID(iAppDataStream.readLong());
-			long num2 = iAppDataStream.readLong();
+			long folderOid = iAppDataStream.readLong();
 			// The value -1 on the stream stands for a null identifier. Save writes -1 for the same
 			// fields, so the two methods must stay in step.
-			folderID = ((num2 != -1) ? AppOIDPool.getOID(num2) : null);
-			long num3 = iAppDataStream.readLong();
-			roleID = ((num3 != -1) ? AppOIDPool.getOID(num3) : null);
+			folderID = ((folderOid != -1) ? AppOIDPool.getOID(folderOid) : null);
+			long roleOid = iAppDataStream.readLong();
+			roleID = ((roleOid != -1) ? AppOIDPool.getOID(roleOid) : null);
 			access = iAppDataStream.readInt();
-			long num4 = iAppDataStream.readLong();
-			statusFrom = ((num4 != -1) ? AppOIDPool.getOID(num4) : null);
-			long num5 = iAppDataStream.readLong();
-			statusTo = ((num5 != -1) ? AppOIDPool.getOID(num5) : null);
+			long statusFromOid = iAppDataStream.readLong();
+			statusFrom = ((statusFromOid != -1) ? AppOIDPool.getOID(statusFromOid) : null);
+			long statusToOid = iAppDataStream.readLong();
+			statusTo = ((statusToOid != -1) ? AppOIDPool.getOID(statusToOid) : null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
