@@ -326,17 +326,17 @@ namespace com.hp.ifc.rep
 
 		internal sealed class LoadSettingsHandler : HandlerBase
 		{
-			public LoadSettingsHandler(AppSettingsGroupRoot A_1, AppSettingsGroup A_2)
+			public LoadSettingsHandler(AppSettingsGroupRoot settingsRoot, AppSettingsGroup rootGroup)
 			{
-				this.appSettingsGroupRoot = A_1;
+				this.appSettingsGroupRoot = settingsRoot;
 				this.root = null;
 				this.current = null;
 				this.property = null;
 				this.valueBuffer = null;
 				this.commentsBuffer = null;
 				this.comments = null;
-				this.root = A_2;
-				this.current = A_2;
+				this.root = rootGroup;
+				this.current = rootGroup;
 			}
 
 			public override InputSource resolveEntity(string publicId, string systemId)
