@@ -53,9 +53,8 @@ namespace com.hp.itsm.api.impl
 			object value = base.getValue(281484070159251L);
 			// The exact-type test has to come before the Number test. A Double is also a Number,
 			// and without this test it would be rewrapped into a new, equal object for no reason.
-			bool flag = value is global::java.lang.Double;
 			global::java.lang.Double result;
-			if (flag)
+			if (value is global::java.lang.Double)
 			{
 				result = (global::java.lang.Double)value;
 			}
@@ -64,8 +63,7 @@ namespace com.hp.itsm.api.impl
 				// This branch covers Integer, Long, BigDecimal and every other Number subclass.
 				// Widening a Long above 2^53 loses precision: 9007199254740993L reads back as
 				// 9007199254740992.0.
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 				}
@@ -73,8 +71,7 @@ namespace com.hp.itsm.api.impl
 				{
 					// Under IKVM a java.lang.String is a System.String, so this test also catches
 					// text that came from the Java side.
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						// Empty text means no value and gives null instead of a parse error. Any
@@ -102,23 +99,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Double getWoCalculatedDatetime2()
 		{
 			object value = base.getValue(281484070159254L);
-			bool flag = value is global::java.lang.Double;
 			global::java.lang.Double result;
-			if (flag)
+			if (value is global::java.lang.Double)
 			{
 				result = (global::java.lang.Double)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Double(text));
@@ -138,23 +132,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Double getWoCalculatedDuration1()
 		{
 			object value = base.getValue(281484070159263L);
-			bool flag = value is global::java.lang.Double;
 			global::java.lang.Double result;
-			if (flag)
+			if (value is global::java.lang.Double)
 			{
 				result = (global::java.lang.Double)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Double(text));
@@ -174,23 +165,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Double getWoCalculatedDuration2()
 		{
 			object value = base.getValue(281484070159266L);
-			bool flag = value is global::java.lang.Double;
 			global::java.lang.Double result;
-			if (flag)
+			if (value is global::java.lang.Double)
 			{
 				result = (global::java.lang.Double)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Double(text));
@@ -211,9 +199,8 @@ namespace com.hp.itsm.api.impl
 			// Number is narrowed with intValue(), non-empty text is parsed, and anything else
 			// gives null.
 			object value = base.getValue(281484070159257L);
-			bool flag = value is global::java.lang.Integer;
 			global::java.lang.Integer result;
-			if (flag)
+			if (value is global::java.lang.Integer)
 			{
 				result = (global::java.lang.Integer)value;
 			}
@@ -222,15 +209,13 @@ namespace com.hp.itsm.api.impl
 				// intValue() drops the fraction toward zero. For a Long it keeps only the low 32
 				// bits, and for a Double it clamps to the int range. So 3.9 reads as 3, -3.9 as
 				// -3, 4294967297L as 1, and 1e10 as 2147483647.
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						// The Integer(String) constructor neither trims nor accepts a fraction.
@@ -255,23 +240,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Integer getWoCalculatedNumber2()
 		{
 			object value = base.getValue(281484070159260L);
-			bool flag = value is global::java.lang.Integer;
 			global::java.lang.Integer result;
-			if (flag)
+			if (value is global::java.lang.Integer)
 			{
 				result = (global::java.lang.Integer)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Integer(text));
@@ -971,23 +953,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Double getWorDuration1()
 		{
 			object value = base.getValue(281478431703130L);
-			bool flag = value is global::java.lang.Double;
 			global::java.lang.Double result;
-			if (flag)
+			if (value is global::java.lang.Double)
 			{
 				result = (global::java.lang.Double)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Double(text));
@@ -1015,23 +994,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Double getWorDuration2()
 		{
 			object value = base.getValue(281478431703134L);
-			bool flag = value is global::java.lang.Double;
 			global::java.lang.Double result;
-			if (flag)
+			if (value is global::java.lang.Double)
 			{
 				result = (global::java.lang.Double)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Double(text));
@@ -1324,23 +1300,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Double getWorkorderDate1()
 		{
 			object value = base.getValue(1082392624L);
-			bool flag = value is global::java.lang.Double;
 			global::java.lang.Double result;
-			if (flag)
+			if (value is global::java.lang.Double)
 			{
 				result = (global::java.lang.Double)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Double(text));
@@ -1367,23 +1340,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Double getWorkorderDate10()
 		{
 			object value = base.getValue(281481730785827L);
-			bool flag = value is global::java.lang.Double;
 			global::java.lang.Double result;
-			if (flag)
+			if (value is global::java.lang.Double)
 			{
 				result = (global::java.lang.Double)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Double(text));
@@ -1409,23 +1379,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Double getWorkorderDate2()
 		{
 			object value = base.getValue(1082392625L);
-			bool flag = value is global::java.lang.Double;
 			global::java.lang.Double result;
-			if (flag)
+			if (value is global::java.lang.Double)
 			{
 				result = (global::java.lang.Double)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Double(text));
@@ -1451,23 +1418,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Double getWorkorderDate3()
 		{
 			object value = base.getValue(1082392626L);
-			bool flag = value is global::java.lang.Double;
 			global::java.lang.Double result;
-			if (flag)
+			if (value is global::java.lang.Double)
 			{
 				result = (global::java.lang.Double)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Double(text));
@@ -1492,23 +1456,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Double getWorkorderDate4()
 		{
 			object value = base.getValue(1082392627L);
-			bool flag = value is global::java.lang.Double;
 			global::java.lang.Double result;
-			if (flag)
+			if (value is global::java.lang.Double)
 			{
 				result = (global::java.lang.Double)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Double(text));
@@ -1533,23 +1494,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Double getWorkorderDate5()
 		{
 			object value = base.getValue(1082392628L);
-			bool flag = value is global::java.lang.Double;
 			global::java.lang.Double result;
-			if (flag)
+			if (value is global::java.lang.Double)
 			{
 				result = (global::java.lang.Double)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Double(text));
@@ -1575,23 +1533,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Double getWorkorderDate6()
 		{
 			object value = base.getValue(281481730785823L);
-			bool flag = value is global::java.lang.Double;
 			global::java.lang.Double result;
-			if (flag)
+			if (value is global::java.lang.Double)
 			{
 				result = (global::java.lang.Double)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Double(text));
@@ -1616,23 +1571,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Double getWorkorderDate7()
 		{
 			object value = base.getValue(281481730785824L);
-			bool flag = value is global::java.lang.Double;
 			global::java.lang.Double result;
-			if (flag)
+			if (value is global::java.lang.Double)
 			{
 				result = (global::java.lang.Double)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Double(text));
@@ -1657,23 +1609,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Double getWorkorderDate8()
 		{
 			object value = base.getValue(281481730785825L);
-			bool flag = value is global::java.lang.Double;
 			global::java.lang.Double result;
-			if (flag)
+			if (value is global::java.lang.Double)
 			{
 				result = (global::java.lang.Double)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Double(text));
@@ -1698,23 +1647,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Double getWorkorderDate9()
 		{
 			object value = base.getValue(281481730785826L);
-			bool flag = value is global::java.lang.Double;
 			global::java.lang.Double result;
-			if (flag)
+			if (value is global::java.lang.Double)
 			{
 				result = (global::java.lang.Double)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Double(((global::java.lang.Number)value).doubleValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Double(text));
@@ -1740,23 +1686,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Integer getWorkorderNumber1()
 		{
 			object value = base.getValue(1082392629L);
-			bool flag = value is global::java.lang.Integer;
 			global::java.lang.Integer result;
-			if (flag)
+			if (value is global::java.lang.Integer)
 			{
 				result = (global::java.lang.Integer)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Integer(text));
@@ -1783,23 +1726,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Integer getWorkorderNumber10()
 		{
 			object value = base.getValue(281481727836687L);
-			bool flag = value is global::java.lang.Integer;
 			global::java.lang.Integer result;
-			if (flag)
+			if (value is global::java.lang.Integer)
 			{
 				result = (global::java.lang.Integer)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Integer(text));
@@ -1824,23 +1764,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Integer getWorkorderNumber2()
 		{
 			object value = base.getValue(1082392630L);
-			bool flag = value is global::java.lang.Integer;
 			global::java.lang.Integer result;
-			if (flag)
+			if (value is global::java.lang.Integer)
 			{
 				result = (global::java.lang.Integer)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Integer(text));
@@ -1865,23 +1802,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Integer getWorkorderNumber3()
 		{
 			object value = base.getValue(1082392631L);
-			bool flag = value is global::java.lang.Integer;
 			global::java.lang.Integer result;
-			if (flag)
+			if (value is global::java.lang.Integer)
 			{
 				result = (global::java.lang.Integer)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Integer(text));
@@ -1906,23 +1840,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Integer getWorkorderNumber4()
 		{
 			object value = base.getValue(1082392632L);
-			bool flag = value is global::java.lang.Integer;
 			global::java.lang.Integer result;
-			if (flag)
+			if (value is global::java.lang.Integer)
 			{
 				result = (global::java.lang.Integer)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Integer(text));
@@ -1947,23 +1878,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Integer getWorkorderNumber5()
 		{
 			object value = base.getValue(1082392633L);
-			bool flag = value is global::java.lang.Integer;
 			global::java.lang.Integer result;
-			if (flag)
+			if (value is global::java.lang.Integer)
 			{
 				result = (global::java.lang.Integer)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Integer(text));
@@ -1989,23 +1917,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Integer getWorkorderNumber6()
 		{
 			object value = base.getValue(281481727836683L);
-			bool flag = value is global::java.lang.Integer;
 			global::java.lang.Integer result;
-			if (flag)
+			if (value is global::java.lang.Integer)
 			{
 				result = (global::java.lang.Integer)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Integer(text));
@@ -2030,23 +1955,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Integer getWorkorderNumber7()
 		{
 			object value = base.getValue(281481727836684L);
-			bool flag = value is global::java.lang.Integer;
 			global::java.lang.Integer result;
-			if (flag)
+			if (value is global::java.lang.Integer)
 			{
 				result = (global::java.lang.Integer)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Integer(text));
@@ -2071,23 +1993,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Integer getWorkorderNumber8()
 		{
 			object value = base.getValue(281481727836685L);
-			bool flag = value is global::java.lang.Integer;
 			global::java.lang.Integer result;
-			if (flag)
+			if (value is global::java.lang.Integer)
 			{
 				result = (global::java.lang.Integer)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Integer(text));
@@ -2112,23 +2031,20 @@ namespace com.hp.itsm.api.impl
 		public virtual global::java.lang.Integer getWorkorderNumber9()
 		{
 			object value = base.getValue(281481727836686L);
-			bool flag = value is global::java.lang.Integer;
 			global::java.lang.Integer result;
-			if (flag)
+			if (value is global::java.lang.Integer)
 			{
 				result = (global::java.lang.Integer)value;
 			}
 			else
 			{
-				bool flag2 = value is global::java.lang.Number;
-				if (flag2)
+				if (value is global::java.lang.Number)
 				{
 					result = new global::java.lang.Integer(((global::java.lang.Number)value).intValue());
 				}
 				else
 				{
-					bool flag3 = value is string;
-					if (flag3)
+					if (value is string)
 					{
 						string text = (string)value;
 						result = ((text.Length == 0) ? null : new global::java.lang.Integer(text));
