@@ -27,25 +27,25 @@ namespace com.hp.itsm.api.impl
         {
             // Field id must equal the one in setAvailablePeriodEnd, the entitlement check and the
             // home label, or the four disagree on which field they mean.
-            object obj2 = this.getValue(281484064129035L);
-            if (obj2 is Double)
+            object value = this.getValue(281484064129035L);
+            if (value is Double)
             {
-                return (Double) obj2;
+                return (Double) value;
             }
-            if (obj2 is Number)
+            if (value is Number)
             {
-                return new Double(((Number) obj2).doubleValue());
+                return new Double(((Number) value).doubleValue());
             }
-            if (obj2 is string)
+            if (value is string)
             {
-                string str = (string) obj2;
+                string text = (string) value;
                 // Empty text means unset, so null is returned; non-numeric text throws from the
                 // Double constructor.
-                if (String.instancehelper_length(str) == 0)
+                if (String.instancehelper_length(text) == 0)
                 {
                     return null;
                 }
-                return new Double(str);
+                return new Double(text);
             }
             return null;
         }
@@ -61,23 +61,23 @@ namespace com.hp.itsm.api.impl
         {
             // Same conversion order as the other getters: Double as is, other Number widened,
             // string parsed, anything else null.
-            object obj2 = this.getValue(281484064129029L);
-            if (obj2 is Double)
+            object value = this.getValue(281484064129029L);
+            if (value is Double)
             {
-                return (Double) obj2;
+                return (Double) value;
             }
-            if (obj2 is Number)
+            if (value is Number)
             {
-                return new Double(((Number) obj2).doubleValue());
+                return new Double(((Number) value).doubleValue());
             }
-            if (obj2 is string)
+            if (value is string)
             {
-                string str = (string) obj2;
-                if (String.instancehelper_length(str) == 0)
+                string text = (string) value;
+                if (String.instancehelper_length(text) == 0)
                 {
                     return null;
                 }
-                return new Double(str);
+                return new Double(text);
             }
             return null;
         }
@@ -93,23 +93,23 @@ namespace com.hp.itsm.api.impl
         {
             // Shares its field id with ApiOccasionalOutageEntitlement and ApiOccasionalOutageHome;
             // change all three together.
-            object obj2 = this.getValue(281481180872727L);
-            if (obj2 is Double)
+            object value = this.getValue(281481180872727L);
+            if (value is Double)
             {
-                return (Double) obj2;
+                return (Double) value;
             }
-            if (obj2 is Number)
+            if (value is Number)
             {
-                return new Double(((Number) obj2).doubleValue());
+                return new Double(((Number) value).doubleValue());
             }
-            if (obj2 is string)
+            if (value is string)
             {
-                string str = (string) obj2;
-                if (String.instancehelper_length(str) == 0)
+                string text = (string) value;
+                if (String.instancehelper_length(text) == 0)
                 {
                     return null;
                 }
-                return new Double(str);
+                return new Double(text);
             }
             return null;
         }
@@ -124,23 +124,23 @@ namespace com.hp.itsm.api.impl
         public virtual Double getOutageStart()
         {
             // Outage start has its own id; nothing here checks that it comes before outage end.
-            object obj2 = this.getValue(281481180872720L);
-            if (obj2 is Double)
+            object value = this.getValue(281481180872720L);
+            if (value is Double)
             {
-                return (Double) obj2;
+                return (Double) value;
             }
-            if (obj2 is Number)
+            if (value is Number)
             {
-                return new Double(((Number) obj2).doubleValue());
+                return new Double(((Number) value).doubleValue());
             }
-            if (obj2 is string)
+            if (value is string)
             {
-                string str = (string) obj2;
-                if (String.instancehelper_length(str) == 0)
+                string text = (string) value;
+                if (String.instancehelper_length(text) == 0)
                 {
                     return null;
                 }
-                return new Double(str);
+                return new Double(text);
             }
             return null;
         }
@@ -156,23 +156,23 @@ namespace com.hp.itsm.api.impl
         {
             // Planning period end; the start and end pairs are read independently and no order
             // between them is enforced here.
-            object obj2 = this.getValue(281481324003337L);
-            if (obj2 is Double)
+            object value = this.getValue(281481324003337L);
+            if (value is Double)
             {
-                return (Double) obj2;
+                return (Double) value;
             }
-            if (obj2 is Number)
+            if (value is Number)
             {
-                return new Double(((Number) obj2).doubleValue());
+                return new Double(((Number) value).doubleValue());
             }
-            if (obj2 is string)
+            if (value is string)
             {
-                string str = (string) obj2;
-                if (String.instancehelper_length(str) == 0)
+                string text = (string) value;
+                if (String.instancehelper_length(text) == 0)
                 {
                     return null;
                 }
-                return new Double(str);
+                return new Double(text);
             }
             return null;
         }
@@ -187,23 +187,23 @@ namespace com.hp.itsm.api.impl
         public virtual Double getPlanningPeriodStart()
         {
             // Planning period start, the partner of the id read in getPlanningPeriodEnd.
-            object obj2 = this.getValue(281481324003330L);
-            if (obj2 is Double)
+            object value = this.getValue(281481324003330L);
+            if (value is Double)
             {
-                return (Double) obj2;
+                return (Double) value;
             }
-            if (obj2 is Number)
+            if (value is Number)
             {
-                return new Double(((Number) obj2).doubleValue());
+                return new Double(((Number) value).doubleValue());
             }
-            if (obj2 is string)
+            if (value is string)
             {
-                string str = (string) obj2;
-                if (String.instancehelper_length(str) == 0)
+                string text = (string) value;
+                if (String.instancehelper_length(text) == 0)
                 {
                     return null;
                 }
-                return new Double(str);
+                return new Double(text);
             }
             return null;
         }
@@ -218,23 +218,23 @@ namespace com.hp.itsm.api.impl
         public virtual Double getAvailablePeriodStart()
         {
             // Available period start, paired with the id used in getAvailablePeriodEnd.
-            object obj2 = this.getValue(281484064129032L);
-            if (obj2 is Double)
+            object value = this.getValue(281484064129032L);
+            if (value is Double)
             {
-                return (Double) obj2;
+                return (Double) value;
             }
-            if (obj2 is Number)
+            if (value is Number)
             {
-                return new Double(((Number) obj2).doubleValue());
+                return new Double(((Number) value).doubleValue());
             }
-            if (obj2 is string)
+            if (value is string)
             {
-                string str = (string) obj2;
-                if (String.instancehelper_length(str) == 0)
+                string text = (string) value;
+                if (String.instancehelper_length(text) == 0)
                 {
                     return null;
                 }
-                return new Double(str);
+                return new Double(text);
             }
             return null;
         }
@@ -249,23 +249,23 @@ namespace com.hp.itsm.api.impl
         public virtual Double getSuggestedPeriodStart()
         {
             // Suggested period start, paired with the id used in getSuggestedPeriodEnd.
-            object obj2 = this.getValue(281484064129026L);
-            if (obj2 is Double)
+            object value = this.getValue(281484064129026L);
+            if (value is Double)
             {
-                return (Double) obj2;
+                return (Double) value;
             }
-            if (obj2 is Number)
+            if (value is Number)
             {
-                return new Double(((Number) obj2).doubleValue());
+                return new Double(((Number) value).doubleValue());
             }
-            if (obj2 is string)
+            if (value is string)
             {
-                string str = (string) obj2;
-                if (String.instancehelper_length(str) == 0)
+                string text = (string) value;
+                if (String.instancehelper_length(text) == 0)
                 {
                     return null;
                 }
-                return new Double(str);
+                return new Double(text);
             }
             return null;
         }

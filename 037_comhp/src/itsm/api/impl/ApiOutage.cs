@@ -28,25 +28,25 @@ namespace com.hp.itsm.api.impl
         {
             // The stored value may come back as Double, another Number or a string, so each form
             // is turned into a Double here.
-            object obj2 = this.getValue(281481180872713L);
-            if (obj2 is Double)
+            object value = this.getValue(281481180872713L);
+            if (value is Double)
             {
-                return (Double) obj2;
+                return (Double) value;
             }
-            if (obj2 is Number)
+            if (value is Number)
             {
-                return new Double(((Number) obj2).doubleValue());
+                return new Double(((Number) value).doubleValue());
             }
-            if (obj2 is string)
+            if (value is string)
             {
-                string str = (string) obj2;
+                string text = (string) value;
                 // An empty string reads as no value and gives null rather than a parse error; any
                 // other text that is not a number makes the Double constructor throw.
-                if (String.instancehelper_length(str) == 0)
+                if (String.instancehelper_length(text) == 0)
                 {
                     return null;
                 }
-                return new Double(str);
+                return new Double(text);
             }
             return null;
         }

@@ -63,18 +63,18 @@ namespace com.hp.itsm.api.impl
 		{
 			// The stored value may be an Integer, another Number, or a string, so each form is
 			// turned into an Integer.
-			object obj1 = getValue(281483914117860L);
+			object value = getValue(281483914117860L);
 
-			if (obj1 is Integer)
-				return (Integer)obj1;
-			if (obj1 is Number)
+			if (value is Integer)
+				return (Integer)value;
+			if (value is Number)
 			{
 				// Any other Number is cut down to an int. For example 3.9 becomes 3.
-				return new Integer(((Number)obj1).intValue());
+				return new Integer(((Number)value).intValue());
 			}
-			if (obj1 is string)
+			if (value is string)
 			{
-				string s = (string)obj1;
+				string s = (string)value;
 				// An empty string gives null. A non-numeric string makes the Integer constructor
 				// throw NumberFormatException. A value of any other type also gives null.
 				return java.lang.String.instancehelper_length(s) == 0 ? null : new Integer(s);
