@@ -23,8 +23,7 @@ namespace com.hp.itsm.api.impl
             com.hp.itsm.api.interfaces.IAgreementHome agreementHome = getSession().getAgreementHome();
             // Uses the same field number the entitlement checks for the agreement, so the two must
             // change together.
-            object obj2 = getRefValue(281478574440482L, agreementHome);
-            return (com.hp.itsm.api.interfaces.IAgreement)obj2;
+            return (com.hp.itsm.api.interfaces.IAgreement)getRefValue(281478574440482L, agreementHome);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setAgreement(com.hp.itsm.api.interfaces.IAgreement Value)
@@ -38,8 +37,7 @@ namespace com.hp.itsm.api.impl
         {
             com.hp.itsm.api.interfaces.IOrganizationHome organizationHome = getSession().getOrganizationHome();
             // Uses the same field number the entitlement checks for the receiver organization.
-            object obj2 = getRefValue(281478574440484L, organizationHome);
-            return (com.hp.itsm.api.interfaces.IOrganization)obj2;
+            return (com.hp.itsm.api.interfaces.IOrganization)getRefValue(281478574440484L, organizationHome);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setReceiverOrganization(com.hp.itsm.api.interfaces.IOrganization Value)
