@@ -58,10 +58,8 @@ namespace com.hp.itsm.api.impl
 			session = ias;
 			entity = 801767456L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICategory";
-			bool flag2 = false;
-			Aggregated = flag2;
-			bool flag3 = true;
-			isCached = flag3;
+			Aggregated = false;
+			isCached = true;
 			// The entitlement is built once from the session's role info, so a later role change
 			// is not seen by this home.
 			entitlement = new ApiCICategoryEntitlement(getSession().getRoleInfo());

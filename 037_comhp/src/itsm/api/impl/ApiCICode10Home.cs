@@ -58,10 +58,8 @@ namespace com.hp.itsm.api.impl
 			// checks.
 			entity = 281481741664792L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCICode10";
-			bool flag2 = false;
-			Aggregated = flag2;
-			bool flag3 = true;
-			isCached = flag3;
+			Aggregated = false;
+			isCached = true;
 			// Needs the session assigned above, since the role info is read through getSession.
 			entitlement = new ApiCICode10Entitlement(getSession().getRoleInfo());
 		}

@@ -32,10 +32,8 @@ namespace com.hp.itsm.api.impl
 			// home.
 			entity = 553451521L;
 			sApiEntity = "com.hp.itsm.api.impl.ApiCategory";
-			bool flag2 = false;
-			Aggregated = flag2;
-			bool flag3 = true;
-			isCached = flag3;
+			Aggregated = false;
+			isCached = true;
 		}
 		
 		// Opens each search row as a category, in order; a null result stays null, while an empty
