@@ -32,17 +32,17 @@ namespace com.hp.itsm.api.impl
 		{
 			if (a != null)
 			{
-				IChangeCode26[] changeCode26Array = new IChangeCode26[checked((int) a.Length)];
-				int num = 0;
-				int num1 = a.Length - 1;
+				IChangeCode26[] changeCode26Array = new IChangeCode26[a.Length];
+				int index = 0;
+				int lastIndex = a.Length - 1;
 				// Loops from 0 to the last index; on an empty input the last index is -1, so it
 				// exits at once.
 				do
 				{
-					if (num <= num1)
+					if (index <= lastIndex)
 					{
-						changeCode26Array[num] = (IChangeCode26)entityOpen(a[num]);
-						num++;
+						changeCode26Array[index] = (IChangeCode26)entityOpen(a[index]);
+						index++;
 					}
 					else
 					{

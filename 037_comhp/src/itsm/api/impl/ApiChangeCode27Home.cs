@@ -33,16 +33,16 @@ namespace com.hp.itsm.api.impl
 		{
 			if (a != null)
 			{
-				IChangeCode27[] changeCode27Array = new IChangeCode27[checked((int) a.Length)];
-				int num = 0;
-				int num1 = a.Length - 1;
-				// With an empty input, num1 is -1 and the loop ends at once.
+				IChangeCode27[] changeCode27Array = new IChangeCode27[a.Length];
+				int index = 0;
+				int lastIndex = a.Length - 1;
+				// With an empty input, lastIndex is -1 and the loop ends at once.
 				do
 				{
-					if (num <= num1)
+					if (index <= lastIndex)
 					{
-						changeCode27Array[num] = (IChangeCode27)entityOpen(a[num]);
-						num++;
+						changeCode27Array[index] = (IChangeCode27)entityOpen(a[index]);
+						index++;
 					}
 					else
 					{

@@ -29,13 +29,13 @@ namespace com.hp.itsm.api.impl
 			if (avs != null)
 			{
 				IIncidentCode4[] array = new IIncidentCode4[avs.Length];
-				int num2 = 0;
-				while (num2 < avs.Length)
+				int index = 0;
+				while (index < avs.Length)
 				{
 					// The cast succeeds only while sApiEntity names a class that implements
 					// IIncidentCode4.
-					array[num2] = (IIncidentCode4)(object)entityOpen(avs[num2]);
-					num2++;
+					array[index] = (IIncidentCode4)(object)entityOpen(avs[index]);
+					index++;
 				}
 				return array;
 			}
