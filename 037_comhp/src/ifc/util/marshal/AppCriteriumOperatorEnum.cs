@@ -397,24 +397,24 @@ namespace com.hp.ifc.util.marshal  {
 		/// "Not" marks negation. For example, "!=" reduces to "=", gives 0 and becomes 1.
 		/// "NotContains" gives 8 and becomes 9.
 		/// </summary>
-		public static int toCriteriumOperatorEnum(string str) {
-			string str2 = str;
+		public static int toCriteriumOperatorEnum(string text) {
+			string operatorName = text;
 			bool negate = false;
 			// A lone "!" is not stripped, so it is looked up as written and gives -1.
-			if (global::java.lang.String.instancehelper_length(str) > 1 && global::java.lang.String.instancehelper_charAt(str, 0) == '!') {
+			if (global::java.lang.String.instancehelper_length(text) > 1 && global::java.lang.String.instancehelper_charAt(text, 0) == '!') {
 				negate = true;
-				str2 = global::java.lang.String.instancehelper_substring(str, 1);
+				operatorName = global::java.lang.String.instancehelper_substring(text, 1);
 			}
 			// The length test uses the original text, so a bare "Not" is looked up unchanged and
 			// gives -1.
-			if (global::java.lang.String.instancehelper_length(str) > 3 && global::java.lang.String.instancehelper_startsWith(str2, "Not")) {
+			if (global::java.lang.String.instancehelper_length(text) > 3 && global::java.lang.String.instancehelper_startsWith(operatorName, "Not")) {
 				negate = true;
-				str2 = global::java.lang.String.instancehelper_substring(str, 3);
+				operatorName = global::java.lang.String.instancehelper_substring(text, 3);
 			}
-			int length = global::java.lang.String.instancehelper_length(str2);
+			int length = global::java.lang.String.instancehelper_length(operatorName);
 			int result = -1;
 			if (length == 1) {
-				switch (global::java.lang.String.instancehelper_charAt(str2, 0)) {
+				switch (global::java.lang.String.instancehelper_charAt(operatorName, 0)) {
 				case '#': 
 					result = opEmpty;
 					break;
@@ -435,7 +435,7 @@ namespace com.hp.ifc.util.marshal  {
 			else if (length == 2) {
 				// Only the first character is checked, so any two-character text that starts with
 				// '<' gives 5, and one that starts with '>' gives 4.
-				switch (global::java.lang.String.instancehelper_charAt(str2, 0)) {
+				switch (global::java.lang.String.instancehelper_charAt(operatorName, 0)) {
 				case '<': 
 					result = 5;
 					break;
@@ -445,104 +445,104 @@ namespace com.hp.ifc.util.marshal  {
 				}
 			}
 			else {
-				switch (global::java.lang.String.instancehelper_charAt(str2, 0)) {
+				switch (global::java.lang.String.instancehelper_charAt(operatorName, 0)) {
 				case 'B': 
-					if (global::java.lang.String.instancehelper_equals(str2, "Between")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "Between")) {
 						result = 6;
 					}
 					break;
 				case 'C': 
-					if (global::java.lang.String.instancehelper_equals(str2, "Contains")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "Contains")) {
 						result = 8;
 					}
-					if (global::java.lang.String.instancehelper_equals(str2, "ContainsOr")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "ContainsOr")) {
 						result = 26;
 					}
 					break;
 				case 'E': 
-					if (global::java.lang.String.instancehelper_equals(str2, "Empty")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "Empty")) {
 						result = 11;
 					}
-					if (global::java.lang.String.instancehelper_equals(str2, "Equal")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "Equal")) {
 						result = 0;
 					}
 					break;
 				case 'G': 
-					if (global::java.lang.String.instancehelper_equals(str2, "GreaterThan")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "GreaterThan")) {
 						result = 2;
 					}
-					if (global::java.lang.String.instancehelper_equals(str2, "GreaterThanOrEqualTo")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "GreaterThanOrEqualTo")) {
 						result = 4;
 					}
 					break;
 				case 'L': 
-					if (global::java.lang.String.instancehelper_equals(str2, "Last7Days")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "Last7Days")) {
 						result = 17;
 					}
-					if (global::java.lang.String.instancehelper_equals(str2, "LastMonth")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "LastMonth")) {
 						result = 22;
 					}
-					if (global::java.lang.String.instancehelper_equals(str2, "LastWeek")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "LastWeek")) {
 						result = 19;
 					}
-					if (global::java.lang.String.instancehelper_equals(str2, "LessThan")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "LessThan")) {
 						result = 3;
 					}
-					if (global::java.lang.String.instancehelper_equals(str2, "LessThanOrEqualTo")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "LessThanOrEqualTo")) {
 						result = 5;
 					}
 					break;
 				case 'N': 
-					if (global::java.lang.String.instancehelper_equals(str2, "Next7Days")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "Next7Days")) {
 						result = 18;
 					}
-					if (global::java.lang.String.instancehelper_equals(str2, "NextMonth")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "NextMonth")) {
 						result = 24;
 					}
-					if (global::java.lang.String.instancehelper_equals(str2, "NextWeek")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "NextWeek")) {
 						result = 21;
 					}
-					if (global::java.lang.String.instancehelper_equals(str2, "NewerThanXDays")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "NewerThanXDays")) {
 						result = 35;
 					}
 					break;
 				case 'O': 
-					if (global::java.lang.String.instancehelper_equals(str2, "OlderThanXDays")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "OlderThanXDays")) {
 						result = 34;
 					}
 					break;
 				case 'S': 
-					if (global::java.lang.String.instancehelper_equals(str2, "StartsWith")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "StartsWith")) {
 						result = 25;
 					}
 					break;
 				case 'T': 
-					if (global::java.lang.String.instancehelper_equals(str2, "ThisMonth")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "ThisMonth")) {
 						result = 23;
 					}
-					if (global::java.lang.String.instancehelper_equals(str2, "ThisWeek")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "ThisWeek")) {
 						result = 20;
 					}
-					if (global::java.lang.String.instancehelper_equals(str2, "Today")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "Today")) {
 						result = 15;
 					}
-					if (global::java.lang.String.instancehelper_equals(str2, "Tomorrow")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "Tomorrow")) {
 						result = 16;
 					}
 					break;
 				case 'Y': 
-					if (global::java.lang.String.instancehelper_equals(str2, "Yesterday")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "Yesterday")) {
 						result = 14;
 					}
 					break;
 				case 'I': 
-					if (global::java.lang.String.instancehelper_equals(str2, "IsTwoYearsAgoOrMore")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "IsTwoYearsAgoOrMore")) {
 						result = 31;
 					}
-					if (global::java.lang.String.instancehelper_equals(str2, "IsOneYearAgoOrMore")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "IsOneYearAgoOrMore")) {
 						result = 32;
 					}
-					if (global::java.lang.String.instancehelper_equals(str2, "IsSixMonthsAgoOrMore")) {
+					if (global::java.lang.String.instancehelper_equals(operatorName, "IsSixMonthsAgoOrMore")) {
 						result = 33;
 					}
 					break;
