@@ -42,50 +42,49 @@ namespace com.hp.ifc.types
 		internal static Class BigIntegerClass;
 		internal static Class BigDecimalClass;
 
-		public virtual DecimalFormat getDecimalFormat(AppSession @as, bool b, string str1, int i1, string str2, int i2, string str3, string str4, string str5, string str6)
+		public virtual DecimalFormat getDecimalFormat(AppSession @as, bool leadingZero, string decimalSeparator, int fractionDigits, string groupingSeparator, int groupingSize, string positivePrefix, string positiveSuffix, string negativePrefix, string negativeSuffix)
 		{
-			int i = (b) ? 1 : 0;
 			DecimalFormat decimalformat = new DecimalFormat();
 			DecimalFormatSymbols decimalformatsymbols = new DecimalFormatSymbols();
-			if (str1 != null && str1.Length > 0)
+			if (decimalSeparator != null && decimalSeparator.Length > 0)
 			{
-				decimalformatsymbols.setDecimalSeparator(str1[0]);
+				decimalformatsymbols.setDecimalSeparator(decimalSeparator[0]);
 			}
 			// Grouping is switched off when there is no separator or the group size is zero or
 			// less.
-			if (str2 != null && str2.Length > 0 && i2 > 0)
+			if (groupingSeparator != null && groupingSeparator.Length > 0 && groupingSize > 0)
 			{
-				decimalformatsymbols.setGroupingSeparator(str2[0]);
+				decimalformatsymbols.setGroupingSeparator(groupingSeparator[0]);
 			}
 			else
 			{
 				decimalformat.setGroupingUsed(false);
 			}
 			decimalformat.setDecimalFormatSymbols(decimalformatsymbols);
-			decimalformat.setGroupingSize(i2);
-			// Minimum and maximum are set alike, so exactly i1 fraction digits are shown, padded
-			// with zeros.
-			decimalformat.setMinimumFractionDigits(i1);
-			decimalformat.setMaximumFractionDigits(i1);
+			decimalformat.setGroupingSize(groupingSize);
+			// Minimum and maximum are set alike, so exactly fractionDigits fraction digits are
+			// shown, padded with zeros.
+			decimalformat.setMinimumFractionDigits(fractionDigits);
+			decimalformat.setMaximumFractionDigits(fractionDigits);
 			// Without a leading zero, 0.5 formats as ".5".
-			decimalformat.setMinimumIntegerDigits((i == 0) ? 0 : 1);
+			decimalformat.setMinimumIntegerDigits(leadingZero ? 1 : 0);
 			// A null affix keeps DecimalFormat's default: "-" before negatives and nothing around
 			// positives.
-			if (str5 != null)
+			if (negativePrefix != null)
 			{
-				decimalformat.setNegativePrefix(str5);
+				decimalformat.setNegativePrefix(negativePrefix);
 			}
-			if (str6 != null)
+			if (negativeSuffix != null)
 			{
-				decimalformat.setNegativeSuffix(str6);
+				decimalformat.setNegativeSuffix(negativeSuffix);
 			}
-			if (str3 != null)
+			if (positivePrefix != null)
 			{
-				decimalformat.setPositivePrefix(str3);
+				decimalformat.setPositivePrefix(positivePrefix);
 			}
-			if (str4 != null)
+			if (positiveSuffix != null)
 			{
-				decimalformat.setPositiveSuffix(str4);
+				decimalformat.setPositiveSuffix(positiveSuffix);
 			}
 			return decimalformat;
 		}
@@ -253,35 +252,35 @@ namespace com.hp.ifc.types
 			}
 			if (obj is string)
 			{
-				string str1 = ((string) obj).Trim();
+				string text = ((string) obj).Trim();
 				try
 				{
-					if (str1.Length == 0)
+					if (text.Length == 0)
 						return null;
 					// A size suffix counts only after a space: "2 K" becomes 2048.0 and "1.5 M"
 					// 1572864.0. "2K" has no space, so it is not scaled.
-					if (str1.ToUpper().EndsWith("K") && str1.IndexOf(' ') > 0)
+					if (text.ToUpper().EndsWith("K") && text.IndexOf(' ') > 0)
 					{
-						string str2 = str1.Substring(0, str1.IndexOf(' '));
-						return new Double(KB * parseDouble(@as, str2).doubleValue());
+						string numberText = text.Substring(0, text.IndexOf(' '));
+						return new Double(KB * parseDouble(@as, numberText).doubleValue());
 					}
-					if (str1.ToUpper().EndsWith("M") && str1.IndexOf(' ') > 0)
+					if (text.ToUpper().EndsWith("M") && text.IndexOf(' ') > 0)
 					{
-						string str2 = str1.Substring(0, str1.IndexOf(' '));
-						return new Double(MB * parseDouble(@as, str2).doubleValue());
+						string numberText = text.Substring(0, text.IndexOf(' '));
+						return new Double(MB * parseDouble(@as, numberText).doubleValue());
 					}
-					if (str1.ToUpper().EndsWith("G") && str1.IndexOf(' ') > 0)
+					if (text.ToUpper().EndsWith("G") && text.IndexOf(' ') > 0)
 					{
-						string str2 = str1.Substring(0, str1.IndexOf(' '));
-						return new Double(GB * parseDouble(@as, str2).doubleValue());
+						string numberText = text.Substring(0, text.IndexOf(' '));
+						return new Double(GB * parseDouble(@as, numberText).doubleValue());
 					}
 					// AppDuration text is read with Java Double syntax, not the account's
 					// separators.
 					if (this is AppDuration)
 					{
-						return parseDouble(str1);
+						return parseDouble(text);
 					}
-					return parseDouble(@as, str1);
+					return parseDouble(@as, text);
 				}
 				catch (System.Exception ex)
 				{
@@ -290,10 +289,10 @@ namespace com.hp.ifc.types
 				{
 					// This fallback keeps the text before the first space, so "12 items" yields
 					// 12.0. Text with no space reports the expected display format.
-					if (str1.Length > 0 && str1.IndexOf(' ') > 0)
+					if (text.Length > 0 && text.IndexOf(' ') > 0)
 					{
-						string str2 = str1.Substring(0, str1.IndexOf(' '));
-						return parseDouble(@as, str2);
+						string numberText = text.Substring(0, text.IndexOf(' '));
+						return parseDouble(@as, numberText);
 					}
 					throw AppMsg.create(281479373717506L, getDisplayFormat(getDisplayFormat(aai, @as)).toString(@as));
 				}
