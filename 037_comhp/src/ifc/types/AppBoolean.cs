@@ -134,21 +134,21 @@ namespace com.hp.ifc.types
 		 */
 		public override string format(global::com.hp.ifc.wf.AppSession @as, object obj, int i)
 		{
-			global::java.lang.Boolean obj2 = null;
+			global::java.lang.Boolean value = null;
 			try
 			{
-				obj2 = (global::java.lang.Boolean)toObject(@as, obj);
+				value = (global::java.lang.Boolean)toObject(@as, obj);
 			}
 			catch (global::System.Exception ex)
 			{
-				// A conversion failure that maps to a Java exception is absorbed and leaves obj2
+				// A conversion failure that maps to a Java exception is absorbed and leaves value
 				// null, so the method returns null. Other failures are rethrown.
 				if (global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.Unused) == null)
 				{
 					throw;
 				}
 			}
-			if (obj2 == null)
+			if (value == null)
 			{
 				return null;
 			}
@@ -156,16 +156,16 @@ namespace com.hp.ifc.types
 			switch (i)
 			{
 			case 1002:
-				result = booleanFormat(obj2, "True/False");
+				result = booleanFormat(value, "True/False");
 				break;
 			case 1003:
-				result = booleanFormat(obj2, "On/Off");
+				result = booleanFormat(value, "On/Off");
 				break;
 			// Format 1004, the default, and 1001 fall through to here, as does any unregistered
 			// id. They use dictionary labels for true and false.
 			default:
 				{
-					long labelId = obj2.booleanValue() ? 1116405761L : 1116405762L;
+					long labelId = value.booleanValue() ? 1116405761L : 1116405762L;
 					result = global::com.hp.ifc.rep.AppDictionary.getInstance().getLabelText(labelId);
 					break;
 				}

@@ -77,25 +77,25 @@ namespace com.hp.ifc.types
         })]
         public override object toObject(AppSession appsession, AppAttributeInfo appattributeinfo, object obj)
         {
-            object obj1 = base.toObject(appsession, appattributeinfo, obj);
-            rangeCheck(appattributeinfo, obj1);
-            if (obj1 is java.lang.Integer)
+            object converted = base.toObject(appsession, appattributeinfo, obj);
+            rangeCheck(appattributeinfo, converted);
+            if (converted is java.lang.Integer)
             {
-                return obj1;
+                return converted;
             }
-            if (obj1 is java.lang.Number)
+            if (converted is java.lang.Number)
             {
-                return new java.lang.Integer(((java.lang.Number)obj1).intValue());
+                return new java.lang.Integer(((java.lang.Number)converted).intValue());
             }
-            if (obj1 is AppOID)
+            if (converted is AppOID)
             {
-                return new java.lang.Integer((int)((AppOID)obj1).longValue());
+                return new java.lang.Integer((int)((AppOID)converted).longValue());
             }
-            if (!(obj1 is string))
+            if (!(converted is string))
             {
                 return null;
             }
-            string s = (string)obj1;
+            string s = (string)converted;
             return parseInteger(appsession, s);
         }
 
