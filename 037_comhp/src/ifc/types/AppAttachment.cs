@@ -27,11 +27,11 @@ namespace com.hp.ifc.types
 		private static ikvm.@internal.CallerID callerId;
         
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public AppAttachment(System.String str1, System.String str2, System.String str3):this()
+		public AppAttachment(System.String displayFilename, System.String truePath, System.String contentType):this()
 		{
-			displayFilename = str1;
-			truePath = str2;
-			contentType = str3;
+			this.displayFilename = displayFilename;
+			this.truePath = truePath;
+			this.contentType = contentType;
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
