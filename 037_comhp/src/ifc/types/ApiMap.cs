@@ -23,13 +23,13 @@ namespace com.hp.ifc.types
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual object put(object obj1, object obj2)
+		public virtual object put(object key, object value)
 		{
-			if (sequence.contains(obj1) == false)
-				sequence.putValue(obj1);
+			if (sequence.contains(key) == false)
+				sequence.putValue(key);
 			// Only a key's first put appends it to sequence, so sequence keeps first-insertion
 			// order and a later put for the same key replaces the value without moving the key.
-			return values.put(obj1, obj2);
+			return values.put(key, value);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -109,11 +109,11 @@ namespace com.hp.ifc.types
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual object putWithoutTrackingSequence(object obj1, object obj2)
+		public virtual object putWithoutTrackingSequence(object key, object value)
 		{
 			// Keys added here never enter sequence, so sequence can lack keys that values holds,
 			// and an ordered walk over sequence skips them.
-			return values.put(obj1, obj2);
+			return values.put(key, value);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
