@@ -496,7 +496,7 @@ namespace com.hp.idk.rep
 			{
 				// Without limitations, the targets are limited to valid modules only for system
 				// type 372965377 with an owning entity.
-				if (!(getParent() is IAppEntitySet) || getSystemType() != 372965377L || ((IAppEntitySet)getParent()).getParent() == null)
+				if (!(getParent() is IAppEntitySet) || getSystemType() != AppSystemTypeEnum.stEntityRef || ((IAppEntitySet)getParent()).getParent() == null)
 					return;
 				AppOID subOID2 = ((IAppEntitySet)getParent()).getParent().getSubOID(281478384844902L);
 				where.putValue(1, new AppCriterium(281478384844902L, ModuleHome.getValidModules(getSession(), subOID2)));
@@ -1064,7 +1064,7 @@ namespace com.hp.idk.rep
 				// on both the regular and the custom-field attribute lists. Abstract targets and
 				// single-reference entities are skipped. Duplicates are dropped, and the custom
 				// codes are appended last.
-				if (array[i].getAttributeTypeInfo().getSystemType() != 372965377L || array[i].isAggregation())
+				if (array[i].getAttributeTypeInfo().getSystemType() != AppSystemTypeEnum.stEntityRef || array[i].isAggregation())
 					continue;
 				AppEntityInfo entityToInfo = array[i].getEntityToInfo();
 				if (!entityToInfo.isAbstract() && !AppEntityInfo.isOnlyOneRefEntity(entityToInfo) && !appList.containsItem(entityToInfo.getID()))

@@ -150,7 +150,7 @@ namespace com.hp.idk.rep
 					{
 						// Attributes of this system type get an "_oid" suffix, e.g.
 						// "cus_customer_oid".
-						if (attributeInfo.getSystemType() == 372965377L) 
+						if (attributeInfo.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef) 
 						{
 							setValue(1052L, getName(new global::java.lang.StringBuffer().append(getAcronym()).append("_").append(global::java.lang.String.instancehelper_toLowerCase(attributeInfo.getName())).append("_oid").toString()), false);
 						}
@@ -167,12 +167,12 @@ namespace com.hp.idk.rep
 						}
 						// This system type marks the row as primary key and names it from the
 						// acronym alone, e.g. "cus_oid", replacing the name set just above.
-						if (attributeInfo.getSystemType() == 372965381L) 
+						if (attributeInfo.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stObjectId) 
 						{
 							setValue(329580546L, global::java.lang.Boolean.TRUE, false);
 							setValue(1052L, getName(new global::java.lang.StringBuffer().append(getAcronym()).append("_oid").toString()), false);
 						}
-						else if (attributeInfo.getSystemType() == 372965379L) 
+						else if (attributeInfo.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stLockseq) 
 						{
 							setValue(1052L, getName(new global::java.lang.StringBuffer().append(getAcronym()).append("_lockseq").toString()), false);
 						}
@@ -283,7 +283,7 @@ namespace com.hp.idk.rep
 			{
 				// The target column can only be edited for attributes of this one system type, the
 				// same type that gets the "_oid" suffix.
-				setEnabled(1081L, attributeInfo.getSystemType() == 372965377L);
+				setEnabled(1081L, attributeInfo.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef);
 			}
 		}
 

@@ -117,7 +117,7 @@ namespace com.hp.idk.rep
 					}
 					else
 					{
-						if (attributeInfo.getSystemType() == 372965378L)
+						if (attributeInfo.getSystemType() == AppSystemTypeEnum.stEntitySetRef)
 						{
 							if (text2 != null)
 							{

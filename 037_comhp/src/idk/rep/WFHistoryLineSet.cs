@@ -110,7 +110,7 @@ public void addEntitySetListeners(global::com.hp.ifc.wf.IAppEntity iae, global::
             for (int i = 0; i < aaiarr.Length; i++) {
                 global::com.hp.ifc.rep.AppAttributeInfo linkInfo = aaiarr[i];
                 if (linkInfo != null) {
-                    if (linkInfo.getSystemType() == 372965378L) {
+                    if (linkInfo.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntitySetRef) {
                         global::com.hp.ifc.rep.AppRoleInfo rolInfo = iae.getSession().getRoleInfo();
                         global::com.hp.ifc.rep.AppEntityInfo entInfo = linkInfo.getEntityToInfo();
                         if (rolInfo != null && entInfo != null && rolInfo.viewAllowed(entInfo)) {
@@ -125,7 +125,7 @@ public void addEntitySetListeners(global::com.hp.ifc.wf.IAppEntity iae, global::
                                 entitySetListeners.addElement(eset);
                             }
                         }
-                    } else if (linkInfo.getSystemType() == 372965377L) {
+                    } else if (linkInfo.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef) {
                         // getEntityToInfo is dereferenced here before the null check on the next
                         // line, so a null target throws at this point.
                         if (linkInfo.isAggregation() && !linkInfo.getEntityToInfo().getID().equals(555024385L)) {
@@ -180,7 +180,7 @@ private string getEntityName(global::com.hp.ifc.wf.IAppEntity iae, global::com.h
             // single reference that is not the parent link sets the name, so later matches replace
             // earlier ones.
             for (int i = 0; i < attrs.Length && attrs.Length <= 3; i++) {
-                if (attrs[i].isAllwaysRequired() && !attrs[i].getID().equals(attr.getRelationToParent()) && attrs[i].getSystemType() == 372965377L) {
+                if (attrs[i].isAllwaysRequired() && !attrs[i].getID().equals(attr.getRelationToParent()) && attrs[i].getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef) {
                     // To display reference in the Audit Line, e.g. bindingInterface in
                     // ConsumedApplicationServiceComponent
                     // contactPerson in Organization
@@ -348,7 +348,7 @@ private static global::com.hp.ifc.rep.AppAttributeInfo getObjectifiedRelationToA
             global::com.hp.ifc.rep.AppAttributeInfo[] attrs = att.getEntityToInfo().getOwnAttributes();
             for (int i = 0; i < attrs.Length; i++) {
                 global::com.hp.ifc.rep.AppAttributeInfo relatedAttribute = attrs[i];
-                if (relatedAttribute.getSystemType() == 372965377L) {
+                if (relatedAttribute.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef) {
                     if (!relatedAttribute.isAggregation() && !relatedAttribute.isDependent() && relatedAttribute.isAllwaysRequired() && !relatedAttribute.getEntityToInfo().isCode() && !att.getRelationToParent().equals(relatedAttribute.getID())) {
                         // Typical this attribute points to a party
                         // Signed by, Representation of
@@ -443,7 +443,7 @@ private void auditObjectifiedRelationWithInfo(global::com.hp.ifc.wf.IAppEntitySe
             } else {
                 for (int j = 0; j < attrs.Length; j++) {
                     // isOneToMany()
-                    if (attrs[j].getSystemType() == 372965378L && attrs[j].getRelationToParent() != null && attrs[j].getRelationToParent().equals(revRelationSide.getID())) {
+                    if (attrs[j].getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntitySetRef && attrs[j].getRelationToParent() != null && attrs[j].getRelationToParent().equals(revRelationSide.getID())) {
                         revrsalattr = attrs[j];
                         break;
                     }
@@ -571,7 +571,7 @@ private void auditReverseRelation(global::com.hp.ifc.wf.IAppEntitySet set, int r
             global::com.hp.ifc.rep.AppAttributeInfo[] attrs = revRelationEntity.getEntityInfo().getOwnAttributes();
             for (int i = 0; i < attrs.Length; i++) {
                 // isOneToMany()
-                if (attrs[i].getSystemType() == 372965378L && attrs[i].getRelationToParent() != null && attrs[i].getRelationToParent().equals(revRelationSide.getID()) && audit(revRelationEntity, new global::com.hp.ifc.wf.AppEntityEvent(1, attrs[i].getID(), revRelationEntity.getID()))) {
+                if (attrs[i].getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntitySetRef && attrs[i].getRelationToParent() != null && attrs[i].getRelationToParent().equals(revRelationSide.getID()) && audit(revRelationEntity, new global::com.hp.ifc.wf.AppEntityEvent(1, attrs[i].getID(), revRelationEntity.getID()))) {
                     string revHLmess = createReverseAuditLine(revRelationEntity, attrs[i], set.getParent(), global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(set.getParentAttribute()));
                     revHLmess = new global::java.lang.StringBuffer().append(revHLmess).append(getSuffix(reason)).toString();
                     ((global::com.hp.idk.rep.WFLFC)set.getParent()).addReverseHistoryItem(revHLmess, attrs[i], revRelationEntity, global::com.hp.ifc.sys.AppTimeZone.getCurrentUTC().toDouble());
@@ -651,10 +651,10 @@ private void zperformSelection(global::com.hp.ifc.rep.AppAttributeInfo leftSide,
 private global::com.hp.ifc.rep.AppAttributeInfo getOneToManyAttribute(global::com.hp.ifc.rep.AppAttributeInfo otmAtt) {
         // Only applies to non-code single references with no parent link; for 1137770506 a back
         // set that points at the owner type also qualifies.
-        if (otmAtt.getSystemType() == 372965377L && otmAtt.getEntityToInfo() != null && !otmAtt.getEntityToInfo().isCode() && otmAtt.getRelationToParent() == null) {
+        if (otmAtt.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef && otmAtt.getEntityToInfo() != null && !otmAtt.getEntityToInfo().isCode() && otmAtt.getRelationToParent() == null) {
             global::com.hp.ifc.rep.AppAttributeInfo[] attrs = otmAtt.getEntityToInfo().getOwnAttributes();
             for (int i = 0; i < attrs.Length; i++) {
-                if (attrs[i].getSystemType() == 372965378L && attrs[i].getEntityToInfo() != null && attrs[i].getRelationToParent() != null) {
+                if (attrs[i].getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntitySetRef && attrs[i].getEntityToInfo() != null && attrs[i].getRelationToParent() != null) {
                     /*
 									Person has:
 										- AppAddress:
@@ -804,7 +804,7 @@ public override void parentEvent(global::com.hp.ifc.wf.IAppEntity iae, global::c
         if (audit(iae, aee)) {
             global::com.hp.ifc.rep.AppAttributeInfo att = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aee.attribute[0]);
             // Set-valued attributes are audited through entitySetEvent instead.
-            if (att.getSystemType() == 372965378L) {
+            if (att.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntitySetRef) {
                 return;
             }
             WFHistoryLineSet.AggregatedItem aggregatedItemsTable = null;
@@ -890,7 +890,7 @@ public override void parentEvent(global::com.hp.ifc.wf.IAppEntity iae, global::c
                     // aggregate removes the line without restoring anything.
                     aggregatedItemsTable.put((object)att, "");
                 }
-                if (att.getSystemType() == 372965377L) {
+                if (att.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef) {
                     if (!isAuditDisabled(iae.getID())) {
                         auditOneToManyRelation(iae, iae, att, oldValue, newValue);
                     }
@@ -909,10 +909,10 @@ private void zprintAssociations(global::com.hp.ifc.wf.IAppEntity iae) {
                 global::com.hp.ifc.rep.AppAttributeInfo rightSide = getObjectifiedRelationToAttribute(atts[i]);
                 if (rightSide != null && rightSide.getEntityToInfo() != null && eInfo.Equals(rightSide.getEntityToInfo())) {
                     string type = "";
-                    if (aai.getSystemType() == 372965377L) {
+                    if (aai.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef) {
                         type = "Entity Ref";
                     }
-                    else if (aai.getSystemType() == 372965378L) {
+                    else if (aai.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntitySetRef) {
                         type = "Entity Set Ref";
                     }
                     global::java.lang.System.@out.println(type + " - " + aai.getEntityInfo() + " - " + aai + " relTo: " + rightSide + " - " + rightSide.getEntityToInfo());

@@ -93,7 +93,7 @@ namespace com.hp.ifc.rep
 		{
 			if (global::com.hp.ifc.util.AppCompilerDirectives.DEBUG)
 			{
-				if (getAttributeTypeInfo().getSystemType() == 372965377L || getAttributeTypeInfo().getSystemType() == 372965378L)
+				if (getAttributeTypeInfo().getSystemType() == AppSystemTypeEnum.stEntityRef || getAttributeTypeInfo().getSystemType() == AppSystemTypeEnum.stEntitySetRef)
 				{
 					if ((object)iEntityTo == null)
 					{
@@ -127,7 +127,7 @@ namespace com.hp.ifc.rep
 		{
 			try
 			{
-				if (value == null && getAttributeTypeInfo().getSystemType() == 372965377L)
+				if (value == null && getAttributeTypeInfo().getSystemType() == AppSystemTypeEnum.stEntityRef)
 				{
 					return null;
 				}
@@ -135,7 +135,7 @@ namespace com.hp.ifc.rep
 				// attribute. An entity value is read directly. An OID is looked up through the
 				// session, and so is an entity whose show text is null, using its ID. Any other
 				// value type yields null.
-				if (getAttributeTypeInfo().getSystemType() == 372965377L)
+				if (getAttributeTypeInfo().getSystemType() == AppSystemTypeEnum.stEntityRef)
 				{
 					AppEntityInfo entityInfo = !(value is com.hp.ifc.wf.IAppEntity) ? getEntityToInfo() : ((com.hp.ifc.wf.IAppEntity)value).getEntityInfo();
 					string text = null;
@@ -351,7 +351,7 @@ namespace com.hp.ifc.rep
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public com.hp.ifc.types.AppOID getRelationToParent()
 		{
-			return getSystemType() != 372965378L ? null : iRelationToParent;
+			return getSystemType() != AppSystemTypeEnum.stEntitySetRef ? null : iRelationToParent;
 		}
 
 		// Copies this attribute's ID into the entity slot matching its system type. At most one
@@ -886,7 +886,7 @@ namespace com.hp.ifc.rep
 		public bool isPartOfIntermediateEntity()
 		{
 			int referenceCount = 0;
-			if (getSystemType() == 372965377L)
+			if (getSystemType() == AppSystemTypeEnum.stEntityRef)
 			{
 				AppEntityInfo entity = getEntityInfo();
 				if (entity.isOnlyDetail())
@@ -896,7 +896,7 @@ namespace com.hp.ifc.rep
 					{
 						if (attributes[index].getEntityInfo().getID().longValue() != 2L)
 						{
-							if (attributes[index].getSystemType() == 372965377L)
+							if (attributes[index].getSystemType() == AppSystemTypeEnum.stEntityRef)
 							{
 								referenceCount++;
 								if (referenceCount > 2)

@@ -170,7 +170,7 @@ namespace com.hp.ifc.rep
 			}
 			// Across unrelated types, only this system type is matched. It matches by text and
 			// needs exactly one match of equal primitive type, otherwise null.
-			if (aai.getSystemType() == 372965384L)
+			if (aai.getSystemType() == AppSystemTypeEnum.stSimpleValue)
 			{
 				AppOID[] array = aei.getAttribute(aai.getText());
 				if (array != null && array.Length == 1)

@@ -236,7 +236,7 @@ namespace com.hp.ifc.rep
 		        if(shouldSkipDependents!=0){
 					AppAttributeInfo tmpAttrInfo = AppObjectModel.getAttributeInfo(aoidarr[i]);
 					if(tmpAttrInfo!=null){
-						hasLongerPath=(tmpAttrInfo.getSystemType()== 372965377L && tmpAttrInfo.isDependent())?1:0;
+						hasLongerPath=(tmpAttrInfo.getSystemType()== AppSystemTypeEnum.stEntityRef && tmpAttrInfo.isDependent())?1:0;
 					}
 		        }
 
@@ -310,7 +310,7 @@ namespace com.hp.ifc.rep
 						int isIntermediary=0;
 				        AppAttributeInfo tmpAttrInfo = AppObjectModel.getAttributeInfo(appattributeselection1.getParentId());
 					    if(shouldSkipDependents!=0){
-					        hasLongerPath=(tmpAttrInfo.getSystemType()== 372965377L && tmpAttrInfo.isDependent())?1:0;
+					        hasLongerPath=(tmpAttrInfo.getSystemType()== AppSystemTypeEnum.stEntityRef && tmpAttrInfo.isDependent())?1:0;
 					    }
 						if(skipLastIfDefault!=0 && hasLongerPath==0){
 							isIntermediary=tmpAttrInfo.isPartOfIntermediateEntity()?1:0;

@@ -250,7 +250,7 @@ namespace com.hp.ifc.rep
 			{
 				if (attributes[i].getEntityInfo().getID().equals(getID().longValue()))
 				{
-					if (attributes[i].getSystemType() != 372965377L || attributes[i].getParentOfRelation() == null)
+					if (attributes[i].getSystemType() != AppSystemTypeEnum.stEntityRef || attributes[i].getParentOfRelation() == null)
 					{
 						return null;
 					}
@@ -320,7 +320,7 @@ namespace com.hp.ifc.rep
 				AppAttributeInfo[] attributes = getAttributes();
 				for (int i = 0; i < attributes.Length; i++)
 				{
-					if (attributes[i].getSystemType() == 372965378L && attributes[i].getEntityToInfo() != null && !attributes[i].getEntityToInfo().isAbstract())
+					if (attributes[i].getSystemType() == AppSystemTypeEnum.stEntitySetRef && attributes[i].getEntityToInfo() != null && !attributes[i].getEntityToInfo().isAbstract())
 					{
 						AppEntityInfo entityToInfo = attributes[i].getEntityToInfo();
 						AppAttributeInfo[] attributes2 = entityToInfo.getAttributes();
@@ -798,11 +798,11 @@ namespace com.hp.ifc.rep
 				AppOID id = attributeInfo.getID();
 				// The key, lockseq and default show checks compare by reference, so they exclude
 				// only the identical AppOID instance. The template id is compared with equals.
-				if ((object)id != aoid && (object)id != lockseqID && (object)id != defaultShowAttributeID && attributeInfo.getSystemType() != 372965378L && attributeInfo.getSystemType() != 157308L && attributeInfo.getSystemType() != 372965385L && !id.equals(getTemplateAttributeID()) && attributeInfo.isShowInFieldSelector() && !attributeInfo.isComputed())
+				if ((object)id != aoid && (object)id != lockseqID && (object)id != defaultShowAttributeID && attributeInfo.getSystemType() != AppSystemTypeEnum.stEntitySetRef && attributeInfo.getSystemType() != 157308L && attributeInfo.getSystemType() != AppSystemTypeEnum.stIcon && !id.equals(getTemplateAttributeID()) && attributeInfo.isShowInFieldSelector() && !attributeInfo.isComputed())
 				{
 					// References are added as a nested selection of the target's default show
 					// attribute. They are skipped when the target has none or is entity 899743745.
-					if (attributeInfo.getSystemType() == 372965377L)
+					if (attributeInfo.getSystemType() == AppSystemTypeEnum.stEntityRef)
 					{
 						if (attributeInfo.getEntityToInfo() != null && attributeInfo.getEntityToInfo().getID().longValue() != 899743745L && attributeInfo.getEntityToInfo().getDefaultShowAttributeID() != null)
 						{
@@ -1304,7 +1304,7 @@ namespace com.hp.ifc.rep
 			{
 				AppAttributeInfo appAttributeInfo = attributes[i];
 				AppOID id = appAttributeInfo.getID();
-				if ((object)id != lockseqID && appAttributeInfo.getSystemType() != 372965378L && appAttributeInfo.getSystemType() != 372965381L && appAttributeInfo.getSystemType() != 157308L && appAttributeInfo.getSystemType() != 372965380L && appAttributeInfo.getSystemType() != 372965385L && appAttributeInfo.isShowInFieldSelector() && !appAttributeInfo.isComputed() && (appAttributeInfo.getSystemType() != 372965377L || appAttributeInfo.getEntityToInfo() == null || (appAttributeInfo.getEntityToInfo().getID().longValue() != 899743745L && !appAttributeInfo.isDependent())) && AppGeneralSettings.getValueAsBoolean(281476954390605L))
+				if ((object)id != lockseqID && appAttributeInfo.getSystemType() != AppSystemTypeEnum.stEntitySetRef && appAttributeInfo.getSystemType() != AppSystemTypeEnum.stObjectId && appAttributeInfo.getSystemType() != 157308L && appAttributeInfo.getSystemType() != AppSystemTypeEnum.stJavaObject && appAttributeInfo.getSystemType() != AppSystemTypeEnum.stIcon && appAttributeInfo.isShowInFieldSelector() && !appAttributeInfo.isComputed() && (appAttributeInfo.getSystemType() != AppSystemTypeEnum.stEntityRef || appAttributeInfo.getEntityToInfo() == null || (appAttributeInfo.getEntityToInfo().getID().longValue() != 899743745L && !appAttributeInfo.isDependent())) && AppGeneralSettings.getValueAsBoolean(281476954390605L))
 				{
 					// Memo-text attributes are left out for accounts that may not find on long
 					// texts.
@@ -1353,7 +1353,7 @@ namespace com.hp.ifc.rep
 					{
 						num = 1;
 					}
-					if (appAttributeInfo.getSystemType() == 372965377L && !appAttributeInfo.isAggregation() && appAttributeInfo.getParentOfRelation() == null)
+					if (appAttributeInfo.getSystemType() == AppSystemTypeEnum.stEntityRef && !appAttributeInfo.isAggregation() && appAttributeInfo.getParentOfRelation() == null)
 					{
 						return false;
 					}
@@ -1494,7 +1494,7 @@ namespace com.hp.ifc.rep
 			if (orderingAttributeID != null)
 			{
 				AppAttributeInfo attributeInfo = AppObjectModel.getAttributeInfo(orderingAttributeID);
-				if (attributeInfo.getPrimitiveType() == 0 && attributeInfo.getSystemType() != 372965382L)
+				if (attributeInfo.getPrimitiveType() == 0 && attributeInfo.getSystemType() != AppSystemTypeEnum.stId)
 				{
 					return true;
 				}
@@ -1814,7 +1814,7 @@ namespace com.hp.ifc.rep
 						// _isOnlyDetail never sees them.
 						if (!entityToInfo.getID().equals(appAttributeInfo2.getEntityInfo().getID()))
 						{
-							if (appAttributeInfo2.getSystemType() == 372965377L)
+							if (appAttributeInfo2.getSystemType() == AppSystemTypeEnum.stEntityRef)
 							{
 								entityToInfo.addReferencedBy(appAttributeInfo2.getEntityInfo());
 							}
@@ -1822,7 +1822,7 @@ namespace com.hp.ifc.rep
 						}
 						// A self-referencing attribute of this system type becomes the entity's
 						// child attribute.
-						if (appAttributeInfo2.getSystemType() == 372965378L && entityToInfo.getID().equals(appAttributeInfo2.getEntityInfo().getID()))
+						if (appAttributeInfo2.getSystemType() == AppSystemTypeEnum.stEntitySetRef && entityToInfo.getID().equals(appAttributeInfo2.getEntityInfo().getID()))
 						{
 							entityToInfo.iChildAttributeId = appAttributeInfo2.getID();
 						}
@@ -1830,7 +1830,7 @@ namespace com.hp.ifc.rep
 						// Otherwise it is found by scanning the target for an attribute pointing
 						// back. The scan has no break, so the last such attribute wins.
 						AppOID appOID = null;
-						if (appAttributeInfo2.getSystemType() == 372965378L)
+						if (appAttributeInfo2.getSystemType() == AppSystemTypeEnum.stEntitySetRef)
 						{
 							if (appAttributeInfo2.getRelationToParent() != null)
 							{
@@ -1969,7 +1969,7 @@ namespace com.hp.ifc.rep
 						for (int k = 0; k < attributes.Length; k++)
 						{
 							AppAttributeInfo appAttributeInfo = attributes[k];
-							bool flag = appAttributeInfo.getSystemType() == 372965377L;
+							bool flag = appAttributeInfo.getSystemType() == AppSystemTypeEnum.stEntityRef;
 							if (flag)
 							{
 								flag = (appAttributeInfo.getEntityToInfo().getID().longValue() != 81687L);

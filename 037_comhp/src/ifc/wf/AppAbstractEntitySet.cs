@@ -1066,7 +1066,7 @@ namespace com.hp.ifc.wf
 							{
 								global::com.hp.ifc.types.AppOID aoid4 = aas.getAttributeId(l);
 								global::com.hp.ifc.rep.AppAttributeInfo aai = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid4);
-								if (aai.getSystemType() == 372965377L)
+								if (aai.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef)
 								{
 									global::com.hp.ifc.wf.IAppEntity iae5 = (global::com.hp.ifc.wf.IAppEntity) ((AppEntity)iae3).getValueAsEntity((long) aoid4.longValue());
 									if (iae5 != null && !iae5.isNew())
@@ -2324,7 +2324,7 @@ namespace com.hp.ifc.wf
 						global::com.hp.ifc.rep.AppAttributeInfo[] aaai = getEntityInfo().getAttributes();
 						for (int j = 0; j < aaai.Length; j++)
 						{
-							if (aaai[j].getSystemType() == 372965377L || aaai[j].getSystemType() == 372965378L)
+							if (aaai[j].getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef || aaai[j].getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntitySetRef)
 							{
 								aas.putValueIfNotExists(aaai[j].getID(), new global::com.hp.ifc.util.marshal.AppAttributeSelection());
 							}

@@ -460,7 +460,7 @@ namespace com.hp.ifc.wf
 				AppAttributeInfo attributeInfo = AppObjectModel.getAttributeInfo(aoid);
 				// Only reference attribute types are resolved to an entity; other values go on to
 				// the formatting checks below.
-				if (attributeInfo.getSystemType() == 372965377L || attributeInfo.getSystemType() == 372965378L)
+				if (attributeInfo.getSystemType() == AppSystemTypeEnum.stEntityRef || attributeInfo.getSystemType() == AppSystemTypeEnum.stEntitySetRef)
 				{
 					IAppEntity appEntity = null;
 					if (obj is AppOID)
@@ -876,7 +876,7 @@ namespace com.hp.ifc.wf
 			AppAttributeTypeInfo attributeTypeInfo = AppObjectModel.getAttributeTypeInfo(appOID);
 			if (attributeTypeInfo != null)
 			{
-				if (attributeTypeInfo.getSystemType() == 372965377L)
+				if (attributeTypeInfo.getSystemType() == AppSystemTypeEnum.stEntityRef)
 				{
 					long num = ae.getID().longValue();
 					long num2 = -1L;

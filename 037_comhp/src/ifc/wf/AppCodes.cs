@@ -183,7 +183,7 @@ namespace com.hp.ifc.wf
 			}
 			else
 			{
-				if (aai.getSystemType() == 372965377L)
+				if (aai.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef)
 				{
 					return aai.getEntityToInfo().isCode() && aai.getEntityToInfo().getOrderingAttributeID() != null;
 				}
@@ -292,7 +292,7 @@ namespace com.hp.ifc.wf
 			if (aoidarr != null && aoidarr.Length >= 2 && aoidarr[aoidarr.Length - 1].equals(281478465519712L))
 			{
 				global::com.hp.ifc.rep.AppAttributeInfo attribute = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoidarr[aoidarr.Length - 2]);
-				if (attribute != null && attribute.getSystemType() == 372965377L)
+				if (attribute != null && attribute.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef)
 				{
 					return attribute.getEntityToInfo().isCode();
 				}

@@ -149,7 +149,7 @@ namespace com.hp.ifc.wf {
 			com.hp.ifc.rep.AppAttributeInfo appattributeinfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid);
 			// For system type 372965381, the stored value must be an AppOID, and it also becomes
 			// this record's id.
-			if (appattributeinfo.getSystemType() == 372965381L)
+			if (appattributeinfo.getSystemType() == AppSystemTypeEnum.stObjectId)
 			{
 				if (obj is com.hp.ifc.types.AppOID)
 					id = (com.hp.ifc.types.AppOID) obj;
@@ -2039,7 +2039,7 @@ namespace com.hp.ifc.wf {
 			com.hp.ifc.rep.AppAttributeInfo[] aappattributeinfo = getEntityInfo().getAttributes();
 			for (int i = 0; i < aappattributeinfo.Length; i++)
 			{
-				if (aappattributeinfo[i].getSystemType() == 372965378L && aappattributeinfo[i].isDependent())
+				if (aappattributeinfo[i].getSystemType() == AppSystemTypeEnum.stEntitySetRef && aappattributeinfo[i].isDependent())
 				{
 					System.Object obj = getValue(aappattributeinfo[i].getID());
 					System.Object obj1 = iappentity.getValue(aappattributeinfo[i].getID());
@@ -2630,7 +2630,7 @@ namespace com.hp.ifc.wf {
 				entityDataChanged = true;
 			
 			com.hp.ifc.rep.AppAttributeInfo appattributeinfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid);
-			if (appattributeinfo.getSystemType() == 372965381L)
+			if (appattributeinfo.getSystemType() == AppSystemTypeEnum.stObjectId)
 			{
 				if (obj is com.hp.ifc.types.AppOID)
 					id = (com.hp.ifc.types.AppOID) obj;

@@ -88,7 +88,7 @@ namespace com.hp.ifc.wf {
                     Object obj2 = appattributevalues.getValue(appoid);
                     // When a nested value set was already stored for this attribute, an id value
                     // is added into it as its primary key instead of replacing it.
-                    if (appattributeinfo.getSystemType() == 372965377L && obj2 is AppAttributeValues)
+                    if (appattributeinfo.getSystemType() == AppSystemTypeEnum.stEntityRef && obj2 is AppAttributeValues)
                     {
                         AppAttributeValues appattributevalues2 = (AppAttributeValues)obj2;
                         if (obj is AppOID)

@@ -44,7 +44,7 @@ namespace com.hp.ifc.wf
                     // lacks, which still uses up its slot.
                     continue;
                 }
-                if (attributeInfo.getSystemType() == 372965378L)
+                if (attributeInfo.getSystemType() == AppSystemTypeEnum.stEntitySetRef)
                 {
                     // Attributes of this system type are not written; a plain one still uses up its column.
                     if (!appAttributeSelection.containsSubSelection(i))

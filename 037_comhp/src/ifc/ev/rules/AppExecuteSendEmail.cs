@@ -278,7 +278,7 @@ namespace com.hp.ifc.ev.rules
 							else if (attributesForEmail.Length == 1)
 							{
 								long emailAttrID = attributesForEmail[0];
-								if (attributeInfo.getSystemType() == 372965378L)
+								if (attributeInfo.getSystemType() == AppSystemTypeEnum.stEntitySetRef)
 								{
 									AppOID[] attribs = AppExecuteSendEmail.formatNewAttrib(attributePath);
 									// The value at the shortened path is cast to IAppEntity and
@@ -352,7 +352,7 @@ namespace com.hp.ifc.ev.rules
 										}
 									}
 								}
-								else if (attributeInfo.getSystemType() == 372965378L)
+								else if (attributeInfo.getSystemType() == AppSystemTypeEnum.stEntitySetRef)
 								{
 									if (lastAttr.longValue() == 787874306L)
 									{
@@ -454,7 +454,7 @@ namespace com.hp.ifc.ev.rules
 							string text;
 							// Values of this system type are read as objects and turned into text
 							// with toString instead of getValueAsString.
-							if (AppObjectModel.getAttributeInfo(attributePath[attributePath.Length - 1]).getSystemType() == 372965382L)
+							if (AppObjectModel.getAttributeInfo(attributePath[attributePath.Length - 1]).getSystemType() == AppSystemTypeEnum.stId)
 							{
 								object paramValue = AppSmartLinkActionInfo.getValue(iae, attributePath);
 								text = paramValue == null ? null : Object.instancehelper_toString(paramValue);
@@ -486,7 +486,7 @@ namespace com.hp.ifc.ev.rules
 						if (attributePath != null)
 						{
 							string text;
-							if (AppObjectModel.getAttributeInfo(attributePath[attributePath.Length - 1]).getSystemType() == 372965382L)
+							if (AppObjectModel.getAttributeInfo(attributePath[attributePath.Length - 1]).getSystemType() == AppSystemTypeEnum.stId)
 							{
 								object paramValue = AppSmartLinkActionInfo.getValue(iae, attributePath);
 								text = paramValue == null ? null : Object.instancehelper_toString(paramValue);

@@ -73,7 +73,7 @@ namespace com.hp.ifc.rep.actions
                     var aai = AppObjectModel.getAttributeInfo(aoidarr[_for]);
                     if (aai != null)
                     {
-                        if (aai.getSystemType() == 372965381L)
+                        if (aai.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stObjectId)
                         {
                             s = new StringBuffer().append(s).append(global::com.hp.ifc.util.AppUtilities.toCaptionWithoutAmpersand(AppDictionary.getInstance().getLabelText(739246081L))).toString();
                         }

@@ -196,7 +196,7 @@ namespace com.hp.ifc.rep.actions
 				// non-empty.
 				AppAttributeInfo aai2 = AppObjectModel.getAttributeInfo(aoidarr[aoidarr.Length - 1]);
 				string text2;
-				if (aai2.getSystemType() == 372965377L)
+				if (aai2.getSystemType() == AppSystemTypeEnum.stEntityRef)
 				{
 					if (obj2 is IAppEntity && ((IAppEntity)obj2).getID() != null)
 					{
@@ -263,7 +263,7 @@ namespace com.hp.ifc.rep.actions
 							// For this system type and for numeric data types, the raw value's
 							// toString is used rather than the display format, so locale
 							// formatting does not enter the string.
-							if (aai.getSystemType() == 372965382L || (!global::System.Object.ReferenceEquals(aai.getAttributeTypeInfo(), null) && aai.getAttributeTypeInfo().getAppDataType() is AppAbstractNumber))
+							if (aai.getSystemType() == AppSystemTypeEnum.stId || (!global::System.Object.ReferenceEquals(aai.getAttributeTypeInfo(), null) && aai.getAttributeTypeInfo().getAppDataType() is AppAbstractNumber))
 							{
 								object obj = getValue(iae, attribute);
 								text2 = (global::System.Object.ReferenceEquals(obj, null) ? null : Object.instancehelper_toString(obj));

@@ -184,7 +184,7 @@ private void determineRelationalEdges(com.hp.ifc.util.AppList b, com.hp.ifc.util
 						com.hp.ifc.types.AppOID r = p.getEntityToInfo().getID();
 						// Attributes of system type 372965377 give an edge from this view's entity
 						// to the target entity. All other attributes give the reverse direction.
-						if (p.getSystemType() == 372965377L)
+						if (p.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef)
 						{
 							b.addItem(new com.hp.ifc.types.AppOID[2]
 							{
@@ -354,7 +354,7 @@ private AppEntityInfo[] determineAssociatesOf(AppEntityInfo b)
 			for (int e = 0; e < c.Length; e++)
 			{
 				AppAttributeInfo f = c[e];
-				if (f.getSystemType() == 372965377L)
+				if (f.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef)
 				{
 					// An associate counts only when its attribute has type 372965377, is always
 					// required, and has a non-null parent-of-relation attribute that is dependent.

@@ -48,7 +48,7 @@ namespace com.hp.ifc.rep.exportConfig
 					global::com.hp.ifc.rep.AppAttributeInfo attributeInfo = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(appOID);
 					// An independent reference to another entity is given as its ID, not the
 					// entity object.
-					if (attributeInfo.getSystemType() == 372965377L && !attributeInfo.isDependent() && this.curObject is global::com.hp.ifc.wf.IAppEntity)
+					if (attributeInfo.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef && !attributeInfo.isDependent() && this.curObject is global::com.hp.ifc.wf.IAppEntity)
 					{
 						this.curObject = ((global::com.hp.ifc.wf.IAppEntity)this.curObject).getID();
 					}

@@ -77,7 +77,7 @@ namespace com.hp.ifc.rep.exportConfig {
                             // && binds tighter than ||, so the isDependent test applies only to
                             // the first system type; the other two are accepted whether dependent
                             // or not.
-                            if (appAttributeInfo.getSystemType() == 372965377L && !appAttributeInfo.isDependent() || appAttributeInfo.getSystemType() == 372965383L || appAttributeInfo.getSystemType() == 372965384L)
+                            if (appAttributeInfo.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef && !appAttributeInfo.isDependent() || appAttributeInfo.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stSearchcode || appAttributeInfo.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stSimpleValue)
                             {
                                 // Always-required and computed fields, fields hidden from the
                                 // field selector, and the attribute with ID 25 never make a type

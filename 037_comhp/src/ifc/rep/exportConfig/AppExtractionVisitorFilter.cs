@@ -68,7 +68,7 @@ namespace com.hp.ifc.rep.exportConfig
 				global::com.hp.ifc.rep.AppAttributeInfo ai = (global::com.hp.ifc.rep.AppAttributeInfo)o;
 				if (this.isValidAttributeForIterator(ai, ei, parentei))
 				{
-					if (ai.getSystemType() == 372965378L)
+					if (ai.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntitySetRef)
 					{
 						// With no depth left, attributes of this type are dropped completely
 						// rather than fetched.
@@ -86,7 +86,7 @@ namespace com.hp.ifc.rep.exportConfig
 							}
 						}
 					}
-					else if (ai.getSystemType() == 372965377L)
+					else if (ai.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef)
 					{
 						if (ai.isDependent())
 						{

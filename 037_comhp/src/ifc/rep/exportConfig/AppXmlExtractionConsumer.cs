@@ -352,7 +352,7 @@ namespace com.hp.ifc.rep.exportConfig
 			{
 				// A TextReference label is added only when text references are on, the system type
 				// matches, the value is an OID and the target entity is known.
-				if (textReferences && aai.getSystemType() == 372965377L
+				if (textReferences && aai.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef
 					 && obj != null && obj is com.hp.ifc.types.AppOID && aai.getEntityToInfo() != null)
 				{
 					com.hp.ifc.types.AppOID aoid = (com.hp.ifc.types.AppOID)obj;

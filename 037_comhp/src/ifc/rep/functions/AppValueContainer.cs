@@ -74,7 +74,7 @@ namespace com.hp.ifc.rep.functions
 					object value = global::com.hp.ifc.rep.actions.AppSmartLinkActionInfo.getValue(iAppEntity, array);
 					return value;
 				}
-				if (attributeInfo.getSystemType() == 372965382L)
+				if (attributeInfo.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stId)
 				{
 					return global::java.lang.Object.instancehelper_toString(global::com.hp.ifc.rep.actions.AppSmartLinkActionInfo.getValue(iAppEntity, attribute));
 				}

@@ -253,7 +253,7 @@ public sealed class AppTemplates : AppAbstractDBInfoManager
 				AppDebug.println("TEMPLATEDEBUG: " + iae.ToString() + "." + atvi.ToString());
 			}
 			AppAttributeInfo attributeInfo = AppObjectModel.getAttributeInfo(atvi.getAttributeID());
-			if (attributeInfo.getSystemType() == 372965378L)
+			if (attributeInfo.getSystemType() == AppSystemTypeEnum.stEntitySetRef)
 			{
 				IAppEntitySet appEntitySet = iae.getValueAsSet(atvi.getAttributeID().longValue());
 				if (appEntitySet == null)
@@ -307,7 +307,7 @@ public sealed class AppTemplates : AppAbstractDBInfoManager
 					}
 				}
 			}
-			else if (atvi.getValueTemplate() != null && attributeInfo.getSystemType() == 372965377L)
+			else if (atvi.getValueTemplate() != null && attributeInfo.getSystemType() == AppSystemTypeEnum.stEntityRef)
 			{
 				bool flag = false;
 				if (iae.getParent() is IAppEntitySet)
@@ -446,11 +446,11 @@ public sealed class AppTemplates : AppAbstractDBInfoManager
 				// Without a default form, dependent links get a full nested selection. Other links
 				// get only the target's default show attribute, and all remaining attributes are
 				// selected plainly.
-				if (attributes[i].getSystemType() == 372965377L && attributes[i].getEntityToInfo() != null && attributes[i].isDependent())
+				if (attributes[i].getSystemType() == AppSystemTypeEnum.stEntityRef && attributes[i].getEntityToInfo() != null && attributes[i].isDependent())
 				{
 					appAttributeSelection.putValue(attributes[i].getID(), getDefaultSelection(attributes[i].getEntityToInfo(), session));
 				}
-				else if (attributes[i].getSystemType() == 372965377L || attributes[i].getSystemType() == 372965378L)
+				else if (attributes[i].getSystemType() == AppSystemTypeEnum.stEntityRef || attributes[i].getSystemType() == AppSystemTypeEnum.stEntitySetRef)
 				{
 					com.hp.ifc.util.marshal.AppAttributeSelection appAttributeSelection2 = new com.hp.ifc.util.marshal.AppAttributeSelection();
 					if (attributes[i].getEntityToInfo() != null && attributes[i].getEntityToInfo().getDefaultShowAttributeID() != null)
@@ -495,11 +495,11 @@ public sealed class AppTemplates : AppAbstractDBInfoManager
 		for (int i = 0; i < attrs.Length; i++)
 		{
 			AppAttributeInfo attributeInfo = AppObjectModel.getAttributeInfo(attrs[i]);
-			if (attributeInfo.getSystemType() == 372965377L && attributeInfo.getEntityToInfo() != null && attributeInfo.isDependent())
+			if (attributeInfo.getSystemType() == AppSystemTypeEnum.stEntityRef && attributeInfo.getEntityToInfo() != null && attributeInfo.isDependent())
 			{
 				selection.putValue(attributeInfo.getID(), getDefaultSelection(attributeInfo.getEntityToInfo(), session));
 			}
-			else if (attributeInfo.getSystemType() == 372965377L && attributeInfo.getEntityToInfo() != null)
+			else if (attributeInfo.getSystemType() == AppSystemTypeEnum.stEntityRef && attributeInfo.getEntityToInfo() != null)
 			{
 				com.hp.ifc.util.marshal.AppAttributeSelection appAttributeSelection = new com.hp.ifc.util.marshal.AppAttributeSelection();
 				if (attributeInfo.getEntityToInfo().getDefaultShowAttributeID() != null)
@@ -512,7 +512,7 @@ public sealed class AppTemplates : AppAbstractDBInfoManager
 				}
 				selection.putValue(attributeInfo.getID(), appAttributeSelection);
 			}
-			else if (attributeInfo.getSystemType() == 372965378L && attributeInfo.getEntityToInfo() != null)
+			else if (attributeInfo.getSystemType() == AppSystemTypeEnum.stEntitySetRef && attributeInfo.getEntityToInfo() != null)
 			{
 				com.hp.ifc.util.marshal.AppAttributeSelection appAttributeSelection2 = new com.hp.ifc.util.marshal.AppAttributeSelection();
 				com.hp.ifc.types.AppOID defaultView = session.getRoleInfo().getDefaultView(attributeInfo.getEntityToInfo());
@@ -856,7 +856,7 @@ public sealed class AppTemplates : AppAbstractDBInfoManager
 			{
 				// Dependent links of system type 372965377 are recursed into, and the link
 				// attribute itself is not added.
-				if (attributes[i].isDependent() && attributes[i].getSystemType() == 372965377L)
+				if (attributes[i].isDependent() && attributes[i].getSystemType() == AppSystemTypeEnum.stEntityRef)
 				{
 					appList.addItems(getAllRequiredAttributes(attributes[i].getEntityToInfo()));
 				}

@@ -267,7 +267,7 @@ namespace com.hp.ifc.rep.views
                 // For this system type, a value enters the selection only when the target is a
                 // code. It then enters as the pair (reference, default show attribute of the
                 // code). Any other target adds no value column, so X becomes the first entry.
-                if (ai.getSystemType() == 372965377L)
+                if (ai.getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef)
                 {
                     if (ai.getEntityToInfo() != null)
                     {
