@@ -135,15 +135,14 @@ namespace com.hp.ifc.wf {
 		/// Stores a raw value without validation. b sets entityDataChanged, and the old value goes
 		/// into the change events. entityDataTransfered is reset on every write.
 		/// </summary>
-		protected internal void setObject(com.hp.ifc.types.AppOID aoid, System.Object obj, bool b_Renamed)
+		protected internal void setObject(com.hp.ifc.types.AppOID aoid, System.Object obj, bool markChanged)
 		{
-			int i = b_Renamed ? 1 : 0;
 			if (entityData == null)
 				entityData = new AppEntityData();
-			System.Object obj1 = entityData.getCurrentValue(aoid);
+			System.Object oldValue = entityData.getCurrentValue(aoid);
 			entityData.putCurrentElement(aoid, obj);
 			entityDataTransfered = false;
-			if (i != 0)
+			if (markChanged)
 				entityDataChanged = true;
 			
 			com.hp.ifc.rep.AppAttributeInfo appattributeinfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid);
@@ -164,8 +163,8 @@ namespace com.hp.ifc.wf {
 			// An aggregated child also reports the change to its parent's listeners, with the
 			// attribute in an array and the old value.
 			if (isAggregated())
-				((AppEntity) parent).notifyListeners(this, new AppEntityEvent(1, new com.hp.ifc.types.AppOID[]{ aoid }, obj1));
-			notifyListeners(new AppEntityEvent(1, aoid, obj1));
+				((AppEntity) parent).notifyListeners(this, new AppEntityEvent(1, new com.hp.ifc.types.AppOID[]{ aoid }, oldValue));
+			notifyListeners(new AppEntityEvent(1, aoid, oldValue));
 			// Calculated fields that depend on this attribute each get their own change event with
 			// a null old value.
 			com.hp.ifc.types.AppOID[] aappoid = appattributeinfo.getDependantCalculatedFields();
@@ -423,13 +422,13 @@ namespace com.hp.ifc.wf {
 						{
 							try
 							{
-								System.Object obj1 = appattributevalues.getValue(aoid2);
+								System.Object value = appattributevalues.getValue(aoid2);
 								// The value may arrive as an AppAttributeValues or as an AppEntity
 								// that is already built. Any other value skips the attribute.
-								if (obj1 is AppAttributeValues)
-									appattributevalues1 = (AppAttributeValues) obj1;
-								else if (obj1 is AppEntity)
-									appattributevalues1 = ((AppEntity) obj1).getAllValues();
+								if (value is AppAttributeValues)
+									appattributevalues1 = (AppAttributeValues) value;
+								else if (value is AppEntity)
+									appattributevalues1 = ((AppEntity) value).getAllValues();
 								else
 									continue;
 							}
@@ -669,17 +668,17 @@ namespace com.hp.ifc.wf {
 				{
 					if (aoidarr[i] == null)
 						return null;
-					System.Object obj1 = ((IAppEntity) obj).getValue(aoidarr[i]);
-					if (obj1 is IAppEntity)
+					System.Object value = ((IAppEntity) obj).getValue(aoidarr[i]);
+					if (value is IAppEntity)
 					{
-						obj = (IAppEntity) obj1;
+						obj = (IAppEntity) value;
 						if (i == aoidarr.Length - 1)
 							return (IAppEntity) obj;
 					}
 					else
 					{
-						if (obj1 != null && i == aoidarr.Length - 1)
-							return obj1;
+						if (value != null && i == aoidarr.Length - 1)
+							return value;
 						return null;
 					}
 				}
@@ -929,10 +928,10 @@ namespace com.hp.ifc.wf {
 				long l = appattributeinfo.getSystemType();
 				if (l == 372965377L)
 				{
-					System.Object obj1 = getValue(aoid);
-					if (obj1 != null && (obj1 is AppEntity))
+					System.Object value = getValue(aoid);
+					if (value != null && (value is AppEntity))
 					{
-						appentity = (AppEntity) obj1;
+						appentity = (AppEntity) value;
 						// A new, separately stored child that this record owns and that already
 						// has an ID is saved first, in the same transaction. The reference is then
 						// written as the child's ID, never as the object.
@@ -1771,8 +1770,8 @@ namespace com.hp.ifc.wf {
 			while (!iappiterator1.atEnd())
 			{
 				AppOID aoid1 = (AppOID) iappiterator1.key();
-				System.Object obj1 = iappiterator1.value();
-				entityData.putOriginalElement(aoid1, obj1);
+				System.Object value = iappiterator1.value();
+				entityData.putOriginalElement(aoid1, value);
 				iappiterator1.advance();
 			}
 		}
@@ -1804,11 +1803,11 @@ namespace com.hp.ifc.wf {
 				com.hp.ifc.types.AppOID[] aappoid = appentityset.getIdList();
 				for (int j = 0; j < aappoid.Length; j++)
 				{
-					System.Object obj1 = appentityset.getAttributeValue(aappoid[j], l);
-					if (obj1 is java.lang.Integer)
+					System.Object value = appentityset.getAttributeValue(aappoid[j], l);
+					if (value is java.lang.Integer)
 					{
-						if (((java.lang.Integer) obj1).intValue() > i)
-							i = ((java.lang.Integer) obj1).intValue();
+						if (((java.lang.Integer) value).intValue() > i)
+							i = ((java.lang.Integer) value).intValue();
 					}
 				}
 			}
@@ -2617,16 +2616,14 @@ namespace com.hp.ifc.wf {
 		/// Works the same as the setObject above, but with b1 false the value is stored without any
 		/// listener events.
 		/// </summary>
-		protected internal void setObject(com.hp.ifc.types.AppOID aoid, System.Object obj, bool b_Renamed, bool b1)
+		protected internal void setObject(com.hp.ifc.types.AppOID aoid, System.Object obj, bool markChanged, bool notify)
 		{
-			int i = b_Renamed ? 1 : 0;
-			int notify = b1 ? 1 : 0;
 			if (entityData == null)
 				entityData = new AppEntityData();
-			System.Object obj1 = entityData.getCurrentValue(aoid);
+			System.Object oldValue = entityData.getCurrentValue(aoid);
 			entityData.putCurrentElement(aoid, obj);
 			entityDataTransfered = false;
-			if (i != 0)
+			if (markChanged)
 				entityDataChanged = true;
 			
 			com.hp.ifc.rep.AppAttributeInfo appattributeinfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid);
@@ -2641,11 +2638,11 @@ namespace com.hp.ifc.wf {
 			}
 			if (isUsedAsUpdater() && obj != null && obj.Equals(makeAttributeEmpty))
 				return ;
-			if (notify != 0)
+			if (notify)
 			{
 				if (isAggregated())
-					((AppEntity) parent).notifyListeners(this, new AppEntityEvent(1, new com.hp.ifc.types.AppOID[]{ aoid }, obj1));
-				notifyListeners(new AppEntityEvent(1, aoid, obj1));
+					((AppEntity) parent).notifyListeners(this, new AppEntityEvent(1, new com.hp.ifc.types.AppOID[]{ aoid }, oldValue));
+				notifyListeners(new AppEntityEvent(1, aoid, oldValue));
 				com.hp.ifc.types.AppOID[] aappoid = appattributeinfo.getDependantCalculatedFields();
 				if (aappoid != null && aappoid.Length > 0)
 				{
