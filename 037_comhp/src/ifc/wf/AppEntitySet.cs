@@ -25,16 +25,14 @@ namespace com.hp.ifc.wf {
                 AppEntity anEntity = (AppEntity)enumeration.nextElement();
                 // A record created and removed before any save was never stored, so it needs no
                 // destroy call.
-                bool flag = !anEntity.isNew();
-                if (flag) {
+                if (!anEntity.isNew()) {
                     anEntity.beforeAction(1);
                     // The lock sequence travels with each id so destroy can check the stored row
                     // was not changed meanwhile; assumes the value is a non-null Integer.
                     java.lang.Integer intObj = (java.lang.Integer)anEntity.getValue(home.getLockseqID());
                     appIdSet.setValue(anEntity.getID(), intObj.intValue());
                     v2.addElement(anEntity);
-                    bool flag2 = superParent != null;
-                    if (flag2) {
+                    if (superParent != null) {
                         anEntity.addEntityListener(superParent);
                         superParent.newRow(anEntity);
                     }
@@ -43,8 +41,7 @@ namespace com.hp.ifc.wf {
 
             // All deletes go out as one destroy call, and only when at least one stored record was
             // removed.
-            bool flag3 = appIdSet.getSize() > 0;
-            if (flag3) {
+            if (appIdSet.getSize() > 0) {
                 ate.destroy(entityId, appIdSet);
             }
 
@@ -53,10 +50,8 @@ namespace com.hp.ifc.wf {
             enumeration = updatedRecords.elements();
             while (enumeration.hasMoreElements()) {
                 AppEntity anEntity = (AppEntity)enumeration.nextElement();
-                bool flag4 = anEntity.isChanged();
-                if (flag4) {
-                    bool flag5 = superParent != null;
-                    if (flag5) {
+                if (anEntity.isChanged()) {
+                    if (superParent != null) {
                         anEntity.addEntityListener(superParent);
                         superParent.newRow(anEntity);
                     }
@@ -68,10 +63,8 @@ namespace com.hp.ifc.wf {
             enumeration = newRecords.elements();
             while (enumeration.hasMoreElements()) {
                 AppEntity anEntity = (AppEntity)enumeration.nextElement();
-                bool flag6 = anEntity.isChanged();
-                if (flag6) {
-                    bool flag7 = superParent != null;
-                    if (flag7) {
+                if (anEntity.isChanged()) {
+                    if (superParent != null) {
                         anEntity.addEntityListener(superParent);
                         superParent.newRow(anEntity);
                     }
@@ -83,8 +76,7 @@ namespace com.hp.ifc.wf {
             enumeration = addedRecords.elements();
             while (enumeration.hasMoreElements()) {
                 AppEntity anEntity = (AppEntity)enumeration.nextElement();
-                bool flag8 = anEntity.isChanged();
-                if (flag8) {
+                if (anEntity.isChanged()) {
                     anEntity.saveEdit(ate, v1, v2, v3);
                 }
             }
@@ -94,13 +86,11 @@ namespace com.hp.ifc.wf {
             enumeration = unrelatedRecords.elements();
             while (enumeration.hasMoreElements()) {
                 AppEntity anEntity = (AppEntity)enumeration.nextElement();
-                bool flag9 = anEntity.isChanged();
-                if (flag9) {
+                if (anEntity.isChanged()) {
                     try {
                         anEntity.saveEdit(ate, v1, v2, v3);
                     } catch (AppException appException) {
-                        bool flag11 = anEntity.isNew() && 1L == appException.getId();
-                        if (!flag11) {
+                        if (!(anEntity.isNew() && 1L == appException.getId())) {
                             throw;
                         }
                     }
@@ -113,8 +103,7 @@ namespace com.hp.ifc.wf {
                 enumeration = addedNewRecords.elements();
                 while (enumeration.hasMoreElements()) {
                     AppEntity anEntity = (AppEntity)enumeration.nextElement();
-                    bool flag12 = anEntity.isChanged();
-                    if (flag12) {
+                    if (anEntity.isChanged()) {
                         anEntity.saveEdit(ate, v1, v2, v3);
                     }
                 }
@@ -146,8 +135,7 @@ namespace com.hp.ifc.wf {
             isAggregation = attributeInfo.isDependent();
             // A parent without a home leaves home null, so later load, open and lock-sequence
             // lookups on this set cannot work.
-            bool flag = iae.getHome() == null;
-            if (flag) {
+            if (iae.getHome() == null) {
                 home = null;
             } else {
                 home = @as.getEntityHome(entityId);
@@ -160,18 +148,15 @@ namespace com.hp.ifc.wf {
             int num = 0;
             java.util.Vector vector = new java.util.Vector();
             while (num == 0 && parent != null) {
-                bool flag2 = current is AppEntity;
-                if (flag2) {
+                if (current is AppEntity) {
                     parent = ((IAppEntity)current).getParent();
                 } else {
                     parent = ((IAppEntitySet)current).getParent();
                 }
 
-                bool flag3 = parent != null;
-                if (flag3) {
+                if (parent != null) {
                     current = parent;
-                    bool flag4 = vector.contains(current);
-                    if (flag4) {
+                    if (vector.contains(current)) {
                         num = 1;
                     } else {
                         vector.addElement(current);
@@ -181,11 +166,9 @@ namespace com.hp.ifc.wf {
 
             // superParent is kept only when the top owner is a free set of the same entity type;
             // otherwise saves do not report rows to it.
-            bool flag5 = current != null && current is AppFreeEntitySet;
-            if (flag5) {
+            if (current != null && current is AppFreeEntitySet) {
                 superParent = (AppFreeEntitySet)current;
-                bool flag6 = superParent.getEntity().longValue() != getEntity().longValue();
-                if (flag6) {
+                if (superParent.getEntity().longValue() != getEntity().longValue()) {
                     superParent = null;
                 }
             }
@@ -213,16 +196,13 @@ namespace com.hp.ifc.wf {
             AppAttributeSelection aas = (AppAttributeSelection)this.attributeSelection.clone();
             aas = aas.merge(attributeSelection);
             IAppEntity iappEntity = open(aoid, aas);
-            bool flag = updatedRecords.contains(iappEntity);
-            if (flag) {
+            if (updatedRecords.contains(iappEntity)) {
                 updatedRecords.removeElement(iappEntity);
             } else {
-                bool flag2 = newRecords.contains(iappEntity);
-                if (flag2) {
+                if (newRecords.contains(iappEntity)) {
                     newRecords.removeElement(iappEntity);
                 } else {
-                    bool flag3 = addedRecords.contains(iappEntity);
-                    if (flag3) {
+                    if (addedRecords.contains(iappEntity)) {
                         addedRecords.removeElement(iappEntity);
                     }
                 }
@@ -230,22 +210,19 @@ namespace com.hp.ifc.wf {
 
             unrelatedRecords.addElement(iappEntity);
             // A record in state 2 must enter edit mode before its value can be changed.
-            bool flag4 = iappEntity.getEntityState() == 2;
-            if (flag4) {
+            if (iappEntity.getEntityState() == 2) {
                 iappEntity.beginEdit();
             }
 
             // The reference field is enabled here because addEntity and addNew disable it;
             // auditing is suspended around the write for WFLFC records only.
             iappEntity.setEnabled(AppObjectModel.getAttributeInfo(parentAttribute).getReferenceAttribute().getID(), true);
-            bool flag5 = iappEntity is WFLFC;
-            if (flag5) {
+            if (iappEntity is WFLFC) {
                 ((WFLFC)iappEntity).setAuditDisabled(true);
             }
 
             iappEntity.setValue(referenceAttribute, null, false);
-            bool flag6 = iappEntity is WFLFC;
-            if (flag6) {
+            if (iappEntity is WFLFC) {
                 ((WFLFC)iappEntity).setAuditDisabled(false);
             }
 
@@ -255,12 +232,10 @@ namespace com.hp.ifc.wf {
             // The filter is lifted so the row is found even if it is hidden, then the sort filter
             // is put back.
             currentValue.setFilter(null);
-            bool flag7 = currentValue.getRecordCount() != 0;
-            if (flag7) {
+            if (currentValue.getRecordCount() != 0) {
                 currentValue.moveFirst();
                 while (!currentValue.getEOF()) {
-                    bool flag8 = pkField.getLong() == aoid.longValue();
-                    if (flag8) {
+                    if (pkField.getLong() == aoid.longValue()) {
                         currentValue.delete();
                         val = 0;
                         break;
@@ -271,8 +246,7 @@ namespace com.hp.ifc.wf {
             }
 
             currentValue.setFilter(currentFilter.getFilter());
-            bool flag9 = val == 0;
-            if (flag9) {
+            if (val == 0) {
                 // Notification 64 goes out only if a row was actually removed from the result set.
                 notifyListeners(this, 64, null);
             }
@@ -294,16 +268,13 @@ namespace com.hp.ifc.wf {
             // Column indexes shift when a sub-selection expands into several columns; e.g. a
             // 3-column sub-selection before the key adds 2 to the key's index.
             for (int i = 0; i < size; i++) {
-                bool flag = attributeSelection.getAttributeId(i).longValue() == aoid.longValue();
-                if (flag) {
+                if (attributeSelection.getAttributeId(i).longValue() == aoid.longValue()) {
                     primaryKeyFieldId = i + offset;
                 } else {
-                    bool flag2 = attributeSelection.getAttributeId(i).longValue() == aoid2.longValue();
-                    if (flag2) {
+                    if (attributeSelection.getAttributeId(i).longValue() == aoid2.longValue()) {
                         lockSequenceFieldId = i + offset;
                     } else {
-                        bool flag3 = attributeSelection.containsSubSelection(i);
-                        if (flag3) {
+                        if (attributeSelection.containsSubSelection(i)) {
                             offset += attributeSelection.getSubSelection(i).getTotalSize() - 1;
                         }
                     }
@@ -313,8 +284,7 @@ namespace com.hp.ifc.wf {
             // Criterion slot 1 always restricts the load to children of this parent, replacing
             // whatever the caller put in slot 1.
             AppCriterium crit = new AppCriterium(new AppOID[] { referenceAttribute }, (object)getParent().getID());
-            bool flag4 = aw == null;
-            if (flag4) {
+            if (aw == null) {
                 aw = new AppWhere();
             }
 
@@ -391,8 +361,7 @@ namespace com.hp.ifc.wf {
         /// type, otherwise AppException is thrown.
         /// </summary>
         public override void addEntity(IAppEntity iae) {
-            bool flag = entityId.longValue() == iae.getEntity().longValue();
-            if (flag) {
+            if (entityId.longValue() == iae.getEntity().longValue()) {
                 beforeAddEntity(iae);
                 ((AppEntity)iae).setParent(this);
                 ((AppEntity)iae).setValue(referenceAttribute, getParent(), false);
@@ -408,8 +377,7 @@ namespace com.hp.ifc.wf {
                 long num = ((AppOID)value).longValue();
                 pkField.setValue(new java.lang.Long(num));
                 // Notification 1 is sent only for records that already exist in the store.
-                bool flag2 = !iae.isNew();
-                if (flag2) {
+                if (!iae.isNew()) {
                     notifyListeners(this, 1, iae.getID());
                 }
 
@@ -459,8 +427,7 @@ namespace com.hp.ifc.wf {
             int num = persistOnAdd ? 1 : 0;
             beforeAddNew();
             AppAttributeSelection aas2;
-            bool flag = aas != null;
-            if (flag) {
+            if (aas != null) {
                 aas2 = (AppAttributeSelection)aas.clone();
                 aas2.merge(attributeSelection);
             } else {
@@ -470,10 +437,8 @@ namespace com.hp.ifc.wf {
             AppEntity anEntity = (AppEntity)home.openNew(aoid1, aoid2, aas2, this, (AppOID)null, true, num != 0);
             // Before a result set exists there is no row to append, so the record is parked in
             // addedNewRecords and the list is created on demand.
-            bool flag2 = currentValue == null;
-            if (flag2) {
-                bool flag3 = addedNewRecords == null;
-                if (flag3) {
+            if (currentValue == null) {
+                if (addedNewRecords == null) {
                     addedNewRecords = new java.util.Hashtable();
                 }
 
@@ -481,8 +446,7 @@ namespace com.hp.ifc.wf {
                 anEntity.setValue(referenceAttribute, getParent(), false);
                 AppOID primaryKeyAttr = anEntity.getPrimaryKeyAttr();
                 object value = anEntity.getValue(primaryKeyAttr);
-                bool flag4 = primaryKeyList == null;
-                if (flag4) {
+                if (primaryKeyList == null) {
                     primaryKeyList = new java.util.Vector();
                 }
 
