@@ -8,49 +8,49 @@ namespace com.hp.ifc.wf {
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-        public static bool isChanged(object obj1, object obj2) {
+        public static bool isChanged(object oldValue, object newValue) {
             // When one side is an entity, it is first reduced to something comparable with the
             // other side: its ID for an AppOID or another entity, its numeric ID for a Long, or
             // its functional ID for a Long when it has no ID yet. Without this an entity and its
             // stored ID would always count as changed.
-            if (obj1 is global::com.hp.ifc.wf.AppEntity) {
-                if (obj2 is global::com.hp.ifc.types.AppOID) {
-                    obj1 = ((global::com.hp.ifc.wf.AppEntity)(obj1)).getID();
-                } else if ((obj2 is global::java.lang.Long) && (((global::com.hp.ifc.wf.AppEntity)(obj1)).getID() != null)) {
-                    obj1 = ((global::com.hp.ifc.wf.AppEntity)(obj1)).getID().toLong();
-                } else if (obj2 is global::java.lang.Long) {
-                    obj1 = ((global::com.hp.ifc.wf.AppEntity)(obj1)).getFunctionalId();
-                } else if (obj2 is global::com.hp.ifc.wf.AppEntity) {
-                    obj2 = ((global::com.hp.ifc.wf.AppEntity)(obj2)).getID();
-                    obj1 = ((global::com.hp.ifc.wf.AppEntity)(obj1)).getID();
-                } else if (obj2 == null) {
-                    obj1 = ((global::com.hp.ifc.wf.AppEntity)(obj1)).getID();
+            if (oldValue is global::com.hp.ifc.wf.AppEntity) {
+                if (newValue is global::com.hp.ifc.types.AppOID) {
+                    oldValue = ((global::com.hp.ifc.wf.AppEntity)(oldValue)).getID();
+                } else if ((newValue is global::java.lang.Long) && (((global::com.hp.ifc.wf.AppEntity)(oldValue)).getID() != null)) {
+                    oldValue = ((global::com.hp.ifc.wf.AppEntity)(oldValue)).getID().toLong();
+                } else if (newValue is global::java.lang.Long) {
+                    oldValue = ((global::com.hp.ifc.wf.AppEntity)(oldValue)).getFunctionalId();
+                } else if (newValue is global::com.hp.ifc.wf.AppEntity) {
+                    newValue = ((global::com.hp.ifc.wf.AppEntity)(newValue)).getID();
+                    oldValue = ((global::com.hp.ifc.wf.AppEntity)(oldValue)).getID();
+                } else if (newValue == null) {
+                    oldValue = ((global::com.hp.ifc.wf.AppEntity)(oldValue)).getID();
                 }
             }
             
             // Strings go through stringsEqual rather than plain equality; only when both sides are
             // strings.
-            if ((obj2 is string) 
-                        && (obj1 is string)) {
-                return !(global::com.hp.ifc.util.AppUtilities.stringsEqual(((string)(obj1)), ((string)(obj2))));
+            if ((newValue is string) 
+                        && (oldValue is string)) {
+                return !(global::com.hp.ifc.util.AppUtilities.stringsEqual(((string)(oldValue)), ((string)(newValue))));
             }
             // Doubles count as changed only when they differ by more than 1e-08, so 0.1 + 0.2
             // against 0.3 (difference about 5.5e-17) is unchanged, while 1.0 against 1.00000002 is
             // changed.
-            if ((obj2 is global::java.lang.Double) 
-                        && (obj1 is global::java.lang.Double)) {
-                var obs = ((double)(((global::java.lang.Double)(obj1)).doubleValue()));
-                var obc = ((double)(((global::java.lang.Double)(obj2)).doubleValue()));
+            if ((newValue is global::java.lang.Double) 
+                        && (oldValue is global::java.lang.Double)) {
+                var obs = ((global::java.lang.Double)(oldValue)).doubleValue();
+                var obc = ((global::java.lang.Double)(newValue)).doubleValue();
                 var diff = global::java.lang.Math.abs(obc - obs);
                 return (diff > 1e-08);
             }
             // View info objects are compared by their serialized string form, so two separate
             // instances with the same content count as unchanged.
-            if ((obj1 is global::com.hp.ifc.rep.views.IAppViewInfo) 
-                        && (obj2 is global::com.hp.ifc.rep.views.IAppViewInfo)) {
-                return !(global::java.lang.String.instancehelper_equals(global::com.hp.ifc.util.AppUtilities.objectToSerializedString(obj1), global::com.hp.ifc.util.AppUtilities.objectToSerializedString(obj2)));
+            if ((oldValue is global::com.hp.ifc.rep.views.IAppViewInfo) 
+                        && (newValue is global::com.hp.ifc.rep.views.IAppViewInfo)) {
+                return !(global::java.lang.String.instancehelper_equals(global::com.hp.ifc.util.AppUtilities.objectToSerializedString(oldValue), global::com.hp.ifc.util.AppUtilities.objectToSerializedString(newValue)));
             }
-            return !(global::com.hp.ifc.util.AppUtilities.equals(obj1, obj2));
+            return !(global::com.hp.ifc.util.AppUtilities.equals(oldValue, newValue));
         }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
