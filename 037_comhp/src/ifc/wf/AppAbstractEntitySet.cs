@@ -362,10 +362,10 @@ namespace com.hp.ifc.wf
 					object obj = appfield.getValue();
 					if (obj != null)
 					{
-						object obj1 = aai.toObject(null, obj);
-						if (obj1 is global::java.lang.Integer)
+						object converted = aai.toObject(null, obj);
+						if (converted is global::java.lang.Integer)
 						{
-							int j = ((global::java.lang.Integer) obj1).intValue();
+							int j = ((global::java.lang.Integer) converted).intValue();
 							if (j > num)
 							{
 								num = j;
@@ -800,28 +800,28 @@ namespace com.hp.ifc.wf
 						int j2 = ((global::java.lang.Integer) enumeration.nextElement()).intValue();
 						global::com.hp.ifc.rep.AppAttributeInfo aai2 = (global::com.hp.ifc.rep.AppAttributeInfo)hashtable.get(new global::java.lang.Integer(j2));
 						global::java.util.Vector v = (global::java.util.Vector) computedFields.get(new global::java.lang.Integer(j2));
-						object obj1 = aappentity;
+						object owner = aappentity;
 						if (v != null)
 						{
 							// The reference path from computedFields is followed from the ghost
 							// entity to the entity that owns the computed attribute.
 							for (int k2 = 0; k2 < v.size(); k2++)
 							{
-								obj1 = (global::com.hp.ifc.wf.IAppEntity) ((global::com.hp.ifc.wf.IAppEntity)obj1).getValue((global::com.hp.ifc.types.AppOID)v.elementAt(k2));
+								owner = (global::com.hp.ifc.wf.IAppEntity) ((global::com.hp.ifc.wf.IAppEntity)owner).getValue((global::com.hp.ifc.types.AppOID)v.elementAt(k2));
 							}
 						}
-						object obj3 = ((global::com.hp.ifc.wf.IAppEntity)obj1).getValue(aai2.getID());
-						if (obj3 != null)
+						object value = ((global::com.hp.ifc.wf.IAppEntity)owner).getValue(aai2.getID());
+						if (value != null)
 						{
 							// Type 6 values come back as a Double and are converted through
 							// AppCalendar to a date before they are stored.
 							if (aappfield3[j2].getType() == 6)
 							{
-								aappfield3[j2].setDate(new global::com.hp.ifc.types.AppCalendar((global::java.lang.Double)obj3).getTime());
+								aappfield3[j2].setDate(new global::com.hp.ifc.types.AppCalendar((global::java.lang.Double)value).getTime());
 							}
 							else
 							{
-								aappfield3[j2].setValue(obj3);
+								aappfield3[j2].setValue(value);
 							}
 						}
 					}
