@@ -878,31 +878,31 @@ namespace com.hp.ifc.wf
 			{
 				if (attributeTypeInfo.getSystemType() == AppSystemTypeEnum.stEntityRef)
 				{
-					long num = ae.getID().longValue();
-					long num2 = -1L;
+					long settingId = ae.getID().longValue();
+					long referencedEntityId = -1L;
 					// Reference-typed settings need a hard-coded map from setting ID to referenced
 					// entity type. An unmapped setting yields a fixed message instead of a line.
-					if (num == 281483244011542L || num == 281483244011552L || num == 281483244011532L || num == 281483244011572L || num == 281483244011522L || num == 281483244011562L || num == 281483244011547L || num == 281483244011557L || num == 281483244011537L || num == 281483244011577L || num == 281483244011527L || num == 281483244011567L)
+					if (settingId == 281483244011542L || settingId == 281483244011552L || settingId == 281483244011532L || settingId == 281483244011572L || settingId == 281483244011522L || settingId == 281483244011562L || settingId == 281483244011547L || settingId == 281483244011557L || settingId == 281483244011537L || settingId == 281483244011577L || settingId == 281483244011527L || settingId == 281483244011567L)
 					{
-						num2 = 670760961L;
+						referencedEntityId = 670760961L;
 					}
-					if (num == 281479227769350L || num == 281479227769362L || num == 281479227769378L || num == 281479227769370L || num == 281479227769366L || num == 281479227769374L || num == 281479227769358L)
+					if (settingId == 281479227769350L || settingId == 281479227769362L || settingId == 281479227769378L || settingId == 281479227769370L || settingId == 281479227769366L || settingId == 281479227769374L || settingId == 281479227769358L)
 					{
-						num2 = 476381185L;
+						referencedEntityId = 476381185L;
 					}
-					if (num == 366265L)
+					if (settingId == 366265L)
 					{
-						num2 = 204L;
+						referencedEntityId = 204L;
 					}
-					if (num == 281478308298754L)
+					if (settingId == 281478308298754L)
 					{
-						num2 = 281484263424002L;
+						referencedEntityId = 281484263424002L;
 					}
-					if (num == 2735931395L || num == 281476946395247L)
+					if (settingId == 2735931395L || settingId == 281476946395247L)
 					{
-						num2 = 2690908176L;
+						referencedEntityId = 2690908176L;
 					}
-					if (num2 == -1L)
+					if (referencedEntityId == -1L)
 					{
 						return "no reference entity found while setting is an entity reference.";
 					}
@@ -910,19 +910,19 @@ namespace com.hp.ifc.wf
 					// by their display text.
 					AppOID appOID2 = new AppOID(text3);
 					AppOID appOID3 = new AppOID(text4);
-					if (num2 == 476381185L)
+					if (referencedEntityId == 476381185L)
 					{
 						text3 = "" + AppViews.getView(appOID2);
 						text4 = "" + AppViews.getView(appOID3);
 					}
-					else if (num2 != -1L)
+					else if (referencedEntityId != -1L)
 					{
-						AppEntityInfo entityInfo = AppObjectModel.getEntityInfo(num2);
+						AppEntityInfo entityInfo = AppObjectModel.getEntityInfo(referencedEntityId);
 						AppOID defaultShowAttributeID = entityInfo.getDefaultShowAttributeID();
 						AppAttributeInfo attributeInfo = AppObjectModel.getAttributeInfo(defaultShowAttributeID);
 						if (attributeInfo != null)
 						{
-							AppEntityHome entityHome = ae.getSession().getEntityHome(new AppOID(num2));
+							AppEntityHome entityHome = ae.getSession().getEntityHome(new AppOID(referencedEntityId));
 							IAppEntity appEntity = entityHome.open(appOID2, new AppAttributeSelection());
 							IAppEntity appEntity2 = entityHome.open(appOID3, new AppAttributeSelection());
 							text3 = attributeInfo.format(appEntity.getSession(), retrieveAttributeValue(appEntity, defaultShowAttributeID.longValue()));
