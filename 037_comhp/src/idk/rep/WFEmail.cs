@@ -121,89 +121,89 @@ namespace com.hp.idk.rep
 			}
 			// A value that is not a string is stored as null. A string for an unknown attribute is
 			// stored unchanged.
-			string text4 = (!classObject.isInstance(obj)) ? null : (string)obj;
-			if (null != text4 && AppObjectModel.getAttributeInfo(value) != null)
+			string text = (!classObject.isInstance(obj)) ? null : (string)obj;
+			if (null != text && AppObjectModel.getAttributeInfo(value) != null)
 			{
 				int startIndex = 0;
 				// Only words of the form "=?charset?B?data?=" with an upper-case B are decoded. A
 				// word whose charset Java does not support is skipped and kept as it is. A "=?"
 				// with no following "?B?" and "?=" only moves the search two characters on.
-				while (-1 != text4.IndexOf("=?", startIndex, StringComparison.Ordinal))
+				while (-1 != text.IndexOf("=?", startIndex, StringComparison.Ordinal))
 				{
-					startIndex = text4.IndexOf("=?", startIndex, StringComparison.Ordinal) + 2;
-					if (-1 != text4.IndexOf("?B?", startIndex, StringComparison.Ordinal))
+					startIndex = text.IndexOf("=?", startIndex, StringComparison.Ordinal) + 2;
+					if (-1 != text.IndexOf("?B?", startIndex, StringComparison.Ordinal))
 					{
-						int num = text4.IndexOf("?B?", startIndex, StringComparison.Ordinal) + 3;
-						if (-1 != text4.IndexOf("?=", num, StringComparison.Ordinal))
+						int dataStart = text.IndexOf("?B?", startIndex, StringComparison.Ordinal) + 3;
+						if (-1 != text.IndexOf("?=", dataStart, StringComparison.Ordinal))
 						{
-							int num2 = text4.IndexOf("?=", num, StringComparison.Ordinal) + 2;
-							String text5 = text4.Substring(startIndex, num - 3 - startIndex);
-							String text6 = text4.Substring(num, num2 - 2 - num);
-							byte[] bytes = AppBase64.decode(text6);
+							int wordEnd = text.IndexOf("?=", dataStart, StringComparison.Ordinal) + 2;
+							String charset = text.Substring(startIndex, dataStart - 3 - startIndex);
+							String encodedData = text.Substring(dataStart, wordEnd - 2 - dataStart);
+							byte[] bytes = AppBase64.decode(encodedData);
 							try
 							{
-								String text7 = java.lang.String.newhelper(bytes, charEncoding.getJavaCharacterSet(text5));
-								text4 = new StringBuffer().append(text4.Substring(0, startIndex - 2)).append(text7).append(text4.Substring(num2)).toString();
+								String decoded = java.lang.String.newhelper(bytes, charEncoding.getJavaCharacterSet(charset));
+								text = new StringBuffer().append(text.Substring(0, startIndex - 2)).append(decoded).append(text.Substring(wordEnd)).toString();
 								// The decoded text replaces the whole encoded word, which starts
 								// at startIndex - 2. This moves the search to just past the
 								// decoded text, so decoded output is never scanned again.
-								startIndex += text7.Length - 2;
+								startIndex += decoded.Length - 2;
 								continue;
 							}
 							catch (UnsupportedEncodingException)
 							{
 							}
-							startIndex = num2;
+							startIndex = wordEnd;
 						}
 					}
 				}
 				int maxLength = AppObjectModel.getAttributeInfo(value).getMaxLength();
-				int num3 = (getSession().getApplAccount().isVarchar4KToClob() ? 1 : 0);
+				int varchar4KToClob = (getSession().getApplAccount().isVarchar4KToClob() ? 1 : 0);
 				// Byte-based trimming applies only to limits from 1001 to 9999, and only when the
 				// account does not map such columns to CLOB.
-				if (maxLength > 1000 && maxLength < 10000 && num3 == 0)
+				if (maxLength > 1000 && maxLength < 10000 && varchar4KToClob == 0)
 				{
 					int characterSetTypeDatabase = getSession().getApplAccount().getCharacterSetTypeDatabase();
 					if (characterSetTypeDatabase == 3)
 					{
-						int toindex = text4.Length;
-						int num4 = text4.Length;
-						// Halves the prefix length until its UTF-8 size fits, keeping num4 as the
+						int toindex = text.Length;
+						int tooLong = text.Length;
+						// Halves the prefix length until its UTF-8 size fits, keeping tooLong as the
 						// last length that was too long. Example: 5000 two-byte characters with
 						// maxLength 4000 test 5000 (10000 bytes), then 2500 (5000 bytes), and stop
 						// at 1250 (2500 bytes).
-						while (maxLength < AppUtilities.getByteSizeUTF8(text4.Substring(0, toindex)))
+						while (maxLength < AppUtilities.getByteSizeUTF8(text.Substring(0, toindex)))
 						{
-							num4 = toindex;
+							tooLong = toindex;
 							toindex /= 2;
 						}
-						while (num4 - toindex > 1)
+						while (tooLong - toindex > 1)
 						{
-							int byteSizeUTF = AppUtilities.getByteSizeUTF8(text4.Substring(0, (num4 + toindex) / 2));
-							num4 = ((byteSizeUTF >= maxLength) ? ((num4 + toindex) / 2) : num4);
-							toindex = ((byteSizeUTF <= maxLength) ? ((num4 + toindex) / 2) : toindex);
+							int byteSizeUTF = AppUtilities.getByteSizeUTF8(text.Substring(0, (tooLong + toindex) / 2));
+							tooLong = ((byteSizeUTF >= maxLength) ? ((tooLong + toindex) / 2) : tooLong);
+							toindex = ((byteSizeUTF <= maxLength) ? ((tooLong + toindex) / 2) : toindex);
 						}
 						// Whatever the narrowing ends on, this makes sure the kept prefix is at
 						// most maxLength UTF-8 bytes.
-						while (maxLength < AppUtilities.getByteSizeUTF8(text4.Substring(0, toindex)))
+						while (maxLength < AppUtilities.getByteSizeUTF8(text.Substring(0, toindex)))
 						{
 							toindex--;
 						}
-						text4 = text4.Substring(0, toindex);
+						text = text.Substring(0, toindex);
 					}
 					else
 					{
 						// Other types divide the byte limit by a fixed bytes-per-character figure.
 						// With a limit of 4000 and type 2, at most 2000 characters are kept.
-						int num5 = ((characterSetTypeDatabase != 4) ? ((characterSetTypeDatabase != 2) ? 1 : 2) : 4);
-						text4 = text4.Substring(0, Math.Min(text4.Length, maxLength / num5));
+						int bytesPerChar = ((characterSetTypeDatabase != 4) ? ((characterSetTypeDatabase != 2) ? 1 : 2) : 4);
+						text = text.Substring(0, Math.Min(text.Length, maxLength / bytesPerChar));
 					}
 				}
 				// This character cap applies to every string whose attribute is known, after any
 				// byte trimming.
-				text4 = text4.Substring(0, Math.Min(text4.Length, maxLength));
+				text = text.Substring(0, Math.Min(text.Length, maxLength));
 			}
-			standardSetValue(value, text4);
+			standardSetValue(value, text);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
