@@ -49,8 +49,8 @@ namespace com.hp.ifc.rep.exportConfigWizard {
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public System.String getKeyValue(System.String str1, System.String str2, System.String str3) {
-			return configFileReader.getPrivateProfileString(str1, str2, str3);
+		public System.String getKeyValue(System.String section, System.String key, System.String defaultValue) {
+			return configFileReader.getPrivateProfileString(section, key, defaultValue);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

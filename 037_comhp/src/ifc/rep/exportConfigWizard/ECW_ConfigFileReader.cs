@@ -109,30 +109,29 @@ namespace com.hp.ifc.rep.exportConfigWizard {
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected internal System.String getPrivateProfileString(System.String str1, System.String str2, System.String str3) {
-			System.String s = str3;
-			java.util.Hashtable hashtable = (java.util.Hashtable) configFileInfo.get(str1.ToUpper());
+		protected internal System.String getPrivateProfileString(System.String section, System.String key, System.String defaultValue) {
+			System.String value = defaultValue;
+			java.util.Hashtable hashtable = (java.util.Hashtable) configFileInfo.get(section.ToUpper());
 			// File name after the last backslash, used in placeholder text. For example,
 			// "C:\cfg\exp.ini" gives "exp.ini".
-			System.String s1 = configFile.Substring(configFile.LastIndexOf("\\") + 1);
-			System.String s2 = s1;
+			System.String fileName = configFile.Substring(configFile.LastIndexOf("\\") + 1);
 			if (hashtable != null) {
-				s = (System.String) hashtable.get(str2.ToUpper());
-				if (s == null || s.Equals("")) {
-					if (!str2.Equals("PWD", StringComparison.OrdinalIgnoreCase)) {
-						s = new java.lang.StringBuffer().append("NO ").append(str2.ToUpper()).append(" IN: ").append(s1).toString();
+				value = (System.String) hashtable.get(key.ToUpper());
+				if (value == null || value.Equals("")) {
+					if (!key.Equals("PWD", StringComparison.OrdinalIgnoreCase)) {
+						value = new java.lang.StringBuffer().append("NO ").append(key.ToUpper()).append(" IN: ").append(fileName).toString();
 					}
 					java.lang.System.@out.println(new java.lang.StringBuffer().append("Warning: --> ").append(configFileMediator.getConfigFile()).toString());
-					java.lang.System.@out.println(new java.lang.StringBuffer().append("ECW_ConfigFileReader::getPrivateProfileString:  Can not find key ").append(str2).append(" in section ").append(str1).toString());
+					java.lang.System.@out.println(new java.lang.StringBuffer().append("ECW_ConfigFileReader::getPrivateProfileString:  Can not find key ").append(key).append(" in section ").append(section).toString());
 				}
 			} else {
-				if (!str2.Equals("PWD", StringComparison.OrdinalIgnoreCase)) {
-					s = new java.lang.StringBuffer().append("NO ").append(str1.ToUpper()).append(" IN: ").append(s2).toString();
+				if (!key.Equals("PWD", StringComparison.OrdinalIgnoreCase)) {
+					value = new java.lang.StringBuffer().append("NO ").append(section.ToUpper()).append(" IN: ").append(fileName).toString();
 				}
 				java.lang.System.@out.println(new java.lang.StringBuffer().append("Warning: --> ").append(configFileMediator.getConfigFile()).toString());
-				java.lang.System.@out.println(new java.lang.StringBuffer().append("ECW_ConfigFileReader::getPrivateProfileString: Section ").append(str1).append(" doesn't have any entries").toString());
+				java.lang.System.@out.println(new java.lang.StringBuffer().append("ECW_ConfigFileReader::getPrivateProfileString: Section ").append(section).append(" doesn't have any entries").toString());
 			}
-			return s;
+			return value;
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
