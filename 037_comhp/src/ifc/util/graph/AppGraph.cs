@@ -29,17 +29,17 @@ public class AppGraph : global::java.lang.Object {
     
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [IKVM.Attributes.ThrowsAttribute(new string[] {@"java.util.NoSuchElementException"})]
-    public virtual void  addEdge(object obj1, object obj2) {
+    public virtual void  addEdge(object source, object target) {
         global::java.lang.Integer v1;
-        v1 = ((global::java.lang.Integer) vertHash.get(obj1));
+        v1 = ((global::java.lang.Integer) vertHash.get(source));
         if (v1 == null) {
-            string missing1 = global::java.lang.Object.instancehelper_toString(obj1);
+            string missing1 = global::java.lang.Object.instancehelper_toString(source);
             throw new global::java.util.NoSuchElementException(missing1);
         }
         global::java.lang.Integer v2;
-        v2 = ((global::java.lang.Integer) vertHash.get(obj2));
+        v2 = ((global::java.lang.Integer) vertHash.get(target));
         if (v2 == null) {
-            string missing2 = global::java.lang.Object.instancehelper_toString(obj2);
+            string missing2 = global::java.lang.Object.instancehelper_toString(target);
             throw new global::java.util.NoSuchElementException(missing2);
         }
         adj[v1.intValue()][v2.intValue()] = true;
@@ -174,17 +174,17 @@ public class AppGraph : global::java.lang.Object {
     
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [IKVM.Attributes.ThrowsAttribute(new string[] {@"java.util.NoSuchElementException"})]
-    internal virtual void  removeEdge(object obj1, object obj2) {
+    internal virtual void  removeEdge(object source, object target) {
         global::java.lang.Integer v1;
-        v1 = ((global::java.lang.Integer) vertHash.get(obj1));
+        v1 = ((global::java.lang.Integer) vertHash.get(source));
         if (v1 == null) {
-            string missing1 = global::java.lang.Object.instancehelper_toString(obj1);
+            string missing1 = global::java.lang.Object.instancehelper_toString(source);
             throw new global::java.util.NoSuchElementException(missing1);
         }
         global::java.lang.Integer v2;
-        v2 = ((global::java.lang.Integer) vertHash.get(obj2));
+        v2 = ((global::java.lang.Integer) vertHash.get(target));
         if (v2 == null) {
-            string missing2 = global::java.lang.Object.instancehelper_toString(obj2);
+            string missing2 = global::java.lang.Object.instancehelper_toString(target);
             throw new global::java.util.NoSuchElementException(missing2);
         }
         adj[v1.intValue()][v2.intValue()] = false;
