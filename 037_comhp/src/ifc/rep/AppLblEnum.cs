@@ -191,7 +191,7 @@ public sealed class AppLblEnum
     public const long lbAttachmentDirectory = 281479343374354;
     public const long lbAttachmentServer = 281479579369608;
     public const long lbAttachmentServerEncrypData = 281476957405262;
-    public const long lbAttachmentServerEncrypbriteTro = 281476957601871;
+    public const long lbAttachmentServerEncryptControl = 281476957601871;
     public const long lbAttachmentServerName = 281479567769733;
     public const long lbAttachmentServerPassword = 281479567769741;
     public const long lbAttachmentServerTargetFolder = 281479623344260;

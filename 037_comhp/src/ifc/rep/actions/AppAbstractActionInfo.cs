@@ -15,7 +15,7 @@ namespace com.hp.ifc.rep.actions
 		[global::System.NonSerialized]
 		private global::com.hp.ifc.wf.IAppEntity paramEntity;
 		[global::System.NonSerialized]
-		private object paramParenbriteTro;
+		private object paramParentControl;
 
 		protected AppAbstractActionInfo()
 		{
@@ -78,8 +78,8 @@ namespace com.hp.ifc.rep.actions
 
 		public virtual void setParamEntity(global::com.hp.ifc.wf.IAppEntity entity) { paramEntity = entity; }
 		public virtual global::com.hp.ifc.wf.IAppEntity getParamEntity() => paramEntity;
-		public virtual void setParamParenbriteTro(object parenbriteTro) { paramParenbriteTro = parenbriteTro; }
-		public virtual object getParamParenbriteTro() => paramParenbriteTro;
+		public virtual void setParamParentControl(object parentControl) { paramParentControl = parentControl; }
+		public virtual object getParamParentControl() => paramParentControl;
 
 		public virtual bool isEnabled(global::com.hp.ifc.wf.IAppEntity entity) => !blocked;
 		public virtual bool isEnabled() => !blocked;

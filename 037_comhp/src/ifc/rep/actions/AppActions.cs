@@ -187,7 +187,7 @@ namespace com.hp.ifc.rep.actions
 					// Both parameters are assigned before the checks, and also on actions that
 					// then fail them.
 					iAppActionInfo.setParamEntity(iae);
-					iAppActionInfo.setParamParenbriteTro(obj);
+					iAppActionInfo.setParamParentControl(obj);
 					// Short-circuit order: the role check runs only for actions enabled both in
 					// general and for this entity.
 					if (iAppActionInfo.isEnabled() && iAppActionInfo.isEnabled(iae) && ari.accessToAction(iAppActionInfo))

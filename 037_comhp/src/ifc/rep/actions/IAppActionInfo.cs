@@ -46,11 +46,11 @@ namespace com.hp.ifc.rep.actions
         com.hp.ifc.wf.IAppEntity getParamEntity();
         
         /// <summary>
-        /// parenbriteTro is untyped.
+        /// parentControl is untyped.
         /// </summary>
-        void setParamParenbriteTro(System.Object parenbriteTro);
+        void setParamParentControl(System.Object parentControl);
         
-        System.Object getParamParenbriteTro();
+        System.Object getParamParentControl();
         
         /// <summary>
         /// Enabled state for an entity; the overload with no arguments takes none.

@@ -810,7 +810,7 @@ namespace com.hp.itsm.api.impl
 
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual ILabel getLbAttachmentServerEncrypbriteTro()
+		public virtual ILabel getLbAttachmentServerEncryptControl()
 		{
 			return openLabel(new global::java.lang.Long(281476957601871L));
 		}

@@ -3118,7 +3118,7 @@ namespace com.hp.itsm.api.interfaces
 
 		ILabel getLbAttachmentServerEncrypData();
 
-		ILabel getLbAttachmentServerEncrypbriteTro();
+		ILabel getLbAttachmentServerEncryptControl();
 
 		// ChangeText1 is declared here, far from ChangeText2 to ChangeText5. The change text
 		// family is split across the list.

@@ -9,7 +9,7 @@ namespace com.hp.ifc.sys
     /// <summary>
     /// Object recycling control.
     /// </summary>
-    public interface IAppObjecbriteTro
+    public interface IAppObjectControl
     {
         
         /// <summary>
