@@ -1,4 +1,4 @@
-// Compile shell written from its handler (ExportViewSetSetter in com.hp.idk.rep.transform-3.cs): the export view
+// Compile shell written from its handler (ExportViewSetSetter): the export view
 // set entity's body is not in the sources; its setter accessor raises UnsupportedOperationException.
 namespace com.hp.idk.rep
 {

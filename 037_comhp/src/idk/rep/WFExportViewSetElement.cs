@@ -1,4 +1,4 @@
-// Compile shell written from its handler (ExportViewSetElementSetter in com.hp.idk.rep.transform-4.cs): the export
+// Compile shell written from its handler (ExportViewSetElementSetter): the export
 // view set element entity's body is not in the sources; its setter accessor raises UnsupportedOperationException.
 namespace com.hp.idk.rep
 {
