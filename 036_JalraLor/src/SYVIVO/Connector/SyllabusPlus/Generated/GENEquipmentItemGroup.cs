@@ -210,16 +210,16 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
             // return null unless exactly one object matches.
             if (obj != null)
             {
-                var obj2 = (JalraLor.IEquipmentItemGroup)obj;
+                var group = (JalraLor.IEquipmentItemGroup)obj;
 
                 switch (linkName)
                 {
                     case "AssociatedTags":
-                        var res_AssociatedTags = obj2.AssociatedTags.Find(relatedKey, "", "");
+                        var res_AssociatedTags = group.AssociatedTags.Find(relatedKey, "", "");
                         if (res_AssociatedTags.Count == 1) return res_AssociatedTags[1] as IObjectWithName;
                         break;
                     case "Members":
-                        var res_Members = obj2.Members.Find(relatedKey, "", "");
+                        var res_Members = group.Members.Find(relatedKey, "", "");
                         if (res_Members.Count == 1) return res_Members[1] as IObjectWithName;
                         break;
                 }
@@ -246,17 +246,17 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         {
             // relatedObj must be a Tag for "AssociatedTags" or an EquipmentItem for "Members"; any
             // other type throws InvalidCastException. An unknown linkName does nothing.
-            var obj2 = (JalraLor.IEquipmentItemGroup)obj;
+            var group = (JalraLor.IEquipmentItemGroup)obj;
 			
             switch (linkName)
             {
                 case "AssociatedTags":                
 					var item_AssociatedTags = (JalraLor.Tag)relatedObj;
-					obj2.AssociatedTags.Add(item_AssociatedTags);
+					group.AssociatedTags.Add(item_AssociatedTags);
 					break;
                 case "Members":                
 					var item_Members = (JalraLor.EquipmentItem)relatedObj;
-					obj2.Members.Add(item_Members);
+					group.Members.Add(item_Members);
 					break;
             }
         }
@@ -264,17 +264,17 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         internal override void RemoveRelationInternal(IObjectWithName obj, IObjectWithName relatedObj, string linkName)
         {
            // Same type rules as CreateRelationInternal. An unknown linkName does nothing.
-           var obj2 = (JalraLor.IEquipmentItemGroup)obj;
+           var group = (JalraLor.IEquipmentItemGroup)obj;
 
             switch (linkName)
             {
                 case "AssociatedTags":                
 					var item_AssociatedTags = (JalraLor.Tag)relatedObj;
-					obj2.AssociatedTags.Remove(item_AssociatedTags);
+					group.AssociatedTags.Remove(item_AssociatedTags);
 					break;
                 case "Members":                
 					var item_Members = (JalraLor.EquipmentItem)relatedObj;
-					obj2.Members.Remove(item_Members);
+					group.Members.Remove(item_Members);
 					break;
             }
         }

@@ -263,14 +263,14 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         		switch (linkName)
         		{
             		case "Activities":
-	                var list1 = o.Activities.Find(relatedKey,"","");
+	                var activities = o.Activities.Find(relatedKey,"","");
 	                // A key matching zero or several items falls through to the null result at the
 	                // end.
-	                if (list1.Count==1) return list1[1] as IObjectWithName;
+	                if (activities.Count==1) return activities[1] as IObjectWithName;
 	                break;
             		case "AssociatedTags":
-	                var list2 = o.AssociatedTags.Find(relatedKey,"","");
-	                if (list2.Count==1) return list2[1] as IObjectWithName;
+	                var tags = o.AssociatedTags.Find(relatedKey,"","");
+	                if (tags.Count==1) return tags[1] as IObjectWithName;
 	                break;
         		}
         	}
@@ -279,12 +279,12 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         		switch (linkName)
         		{
             		case "Activities":
-	                var list1 = _application.ActiveCollege.Activities.Find(relatedKey,"","");
-	                if (list1.Count==1) return list1[1] as IObjectWithName;
+	                var activities = _application.ActiveCollege.Activities.Find(relatedKey,"","");
+	                if (activities.Count==1) return activities[1] as IObjectWithName;
 	                break;
             		case "AssociatedTags":
-	                var list2 = _application.ActiveCollege.Tags.Find(relatedKey,"","");
-	                if (list2.Count==1) return list2[1] as IObjectWithName;
+	                var tags = _application.ActiveCollege.Tags.Find(relatedKey,"","");
+	                if (tags.Count==1) return tags[1] as IObjectWithName;
 	                break;
         		}
 	        }

@@ -226,13 +226,13 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         		switch (linkName)
         		{
             		case "AssociatedTags":
-	                var list1 = o.AssociatedTags.Find(relatedKey,"","");
+	                var tags = o.AssociatedTags.Find(relatedKey,"","");
 	                // Zero or several matches fall through to return null.
-	                if (list1.Count==1) return list1[1] as IObjectWithName;
+	                if (tags.Count==1) return tags[1] as IObjectWithName;
 	                break;
             		case "Members":
-	                var list2 = o.Members.Find(relatedKey,"","");
-	                if (list2.Count==1) return list2[1] as IObjectWithName;
+	                var members = o.Members.Find(relatedKey,"","");
+	                if (members.Count==1) return members[1] as IObjectWithName;
 	                break;
         		}
         	}
@@ -241,12 +241,12 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         		switch (linkName)
         		{
             		case "AssociatedTags":
-	                var list1 = _application.ActiveCollege.Tags.Find(relatedKey,"","");
-	                if (list1.Count==1) return list1[1] as IObjectWithName;
+	                var tags = _application.ActiveCollege.Tags.Find(relatedKey,"","");
+	                if (tags.Count==1) return tags[1] as IObjectWithName;
 	                break;
             		case "Members":
-	                var list2 = _application.ActiveCollege.StaffMembers.Find(relatedKey,"","");
-	                if (list2.Count==1) return list2[1] as IObjectWithName;
+	                var members = _application.ActiveCollege.StaffMembers.Find(relatedKey,"","");
+	                if (members.Count==1) return members[1] as IObjectWithName;
 	                break;
         		}
 	        }
