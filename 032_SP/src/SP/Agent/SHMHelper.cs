@@ -195,21 +195,20 @@ namespace SP.Agent
             {
                 using (var reader = command.ExecuteReader())
                 {
-                    var fields2 = new string[reader.FieldCount];
-                    for (int i = 0; i < fields2.Length; i++)
+                    var columnNames = new string[reader.FieldCount];
+                    for (int i = 0; i < columnNames.Length; i++)
                     {
-                        fields2[i] = reader.GetName(i);
+                        columnNames[i] = reader.GetName(i);
                     }
-                    var num3 = fields2.Length;
                     while (reader.Read())
                     {
-                        var row = new object[num3];
+                        var row = new object[columnNames.Length];
                         reader.GetValues(row);
 
                         // ADD INDEX FIELD IF PRESENT;
                         Dictionary<string, string> dictObjToHk;
                         if (idxIndexField != -1 && 
-                            dictObjToHks.TryGetValue(fields2[idxIndexFieldHostKey].Replace("SYS_",""), out dictObjToHk))
+                            dictObjToHks.TryGetValue(columnNames[idxIndexFieldHostKey].Replace("SYS_",""), out dictObjToHk))
                         {
                             row[idxIndexField] = dictObjToHk[row[idxIndexFieldHostKey].ToString()] + "_" + row[idxIndexFieldIndex];
                         }
@@ -222,7 +221,7 @@ namespace SP.Agent
                             } else
                             {
                                 Dictionary<string, string> dictLookup;
-                                if (dictObjToHks.TryGetValue(fields2[i], out dictLookup))
+                                if (dictObjToHks.TryGetValue(columnNames[i], out dictLookup))
                                 {
                                     row[i] = dictLookup[row[i].ToString()];
                                 }
@@ -635,25 +634,25 @@ namespace SP.Agent
                         session.AllocationType = allocationType;
                         if (session.AllocationData == null)
                             session.AllocationData = new Dictionary<string, Dictionary<string, Dictionary<string, List<string>>>>();
-                        Dictionary<string, Dictionary<string, List<string>>> dict1;
-                        if (!session.AllocationData.TryGetValue(type, out dict1))
+                        Dictionary<string, Dictionary<string, List<string>>> byFromValue;
+                        if (!session.AllocationData.TryGetValue(type, out byFromValue))
                         {
-                            dict1 = new Dictionary<string, Dictionary<string, List<string>>>();
-                            session.AllocationData.Add(type, dict1);
+                            byFromValue = new Dictionary<string, Dictionary<string, List<string>>>();
+                            session.AllocationData.Add(type, byFromValue);
                         }
-                        Dictionary<string, List<string>> dict2;
-                        if (!dict1.TryGetValue(fromValue, out dict2))
+                        Dictionary<string, List<string>> byRelationName;
+                        if (!byFromValue.TryGetValue(fromValue, out byRelationName))
                         {
-                            dict2 = new Dictionary<string, List<string>>();
-                            dict1.Add(fromValue, dict2);
+                            byRelationName = new Dictionary<string, List<string>>();
+                            byFromValue.Add(fromValue, byRelationName);
                         }
-                        List<string> list3;
-                        if (!dict2.TryGetValue(relationName, out list3))
+                        List<string> toValues;
+                        if (!byRelationName.TryGetValue(relationName, out toValues))
                         {
-                            list3 = new List<string>();
-                            dict2.Add(relationName, list3);
+                            toValues = new List<string>();
+                            byRelationName.Add(relationName, toValues);
                         }
-                        list3.Add(toValue);
+                        toValues.Add(toValue);
                     }
                     continue;
                 }
@@ -663,13 +662,13 @@ namespace SP.Agent
                     // Execute
                     if (session.ExecuteData == null)
                         session.ExecuteData = new Dictionary<string, List<Tuple<string, string>>>();
-                    List<Tuple<string, string>> list1;
-                    if (!session.ExecuteData.TryGetValue(relationName, out list1))
+                    List<Tuple<string, string>> executions;
+                    if (!session.ExecuteData.TryGetValue(relationName, out executions))
                     {
-                        list1 = new List<Tuple<string, string>>();
-                        session.ExecuteData.Add(relationName, list1);
+                        executions = new List<Tuple<string, string>>();
+                        session.ExecuteData.Add(relationName, executions);
                     }
-                    list1.Add(new Tuple<string, string>(fromValue, period));
+                    executions.Add(new Tuple<string, string>(fromValue, period));
                     continue;
                 }
 
