@@ -597,24 +597,24 @@ namespace SP.Agent
 
 
 
-            int someAreFilled = Math.Min(relationNames.Count, 100);
+            int sampleSize = Math.Min(relationNames.Count, 100);
 
-            var fIsFilled = false;
-            for (int i = 0; i < someAreFilled; i++)
+            var fromKeysAreHostKeys = false;
+            for (int i = 0; i < sampleSize; i++)
             {
                 if (!Helper.IsObjectID(fromKeys[i]))
                 {
-                    fIsFilled = true;
+                    fromKeysAreHostKeys = true;
                     break;
                 }
             }
 
-            var tIsFilled = false;
-            for (int i = 0; i < someAreFilled; i++)
+            var toKeysAreHostKeys = false;
+            for (int i = 0; i < sampleSize; i++)
             {
                 if (!Helper.IsObjectID(toKeys[i]))
                 {
-                    tIsFilled = true;
+                    toKeysAreHostKeys = true;
                     break;
                 }
             }
@@ -672,15 +672,15 @@ namespace SP.Agent
                     continue;
                 }
 
-                var dictionary1 = ((SP.Model.SyllabusEntity)MetaHelper.GetRelation(relationName)).Fields;
-                var fromSyllabus = dictionary1.First();
-                var toSyllabus = dictionary1.Last();
+                var relationFields = MetaHelper.GetRelation(relationName).Fields;
+                var fromSyllabus = relationFields.First();
+                var toSyllabus = relationFields.Last();
                 var fromField = fromSyllabus.Key;
                 var toField = toSyllabus.Key;
                 var resourceType = resourceTypes.Count > 0 ? resourceTypes[i] : "";
-                if (fIsFilled)
+                if (fromKeysAreHostKeys)
                     fromValue = GetObjectId(fromSyllabus.Value, fromValue, command, session);
-                if (tIsFilled)
+                if (toKeysAreHostKeys)
                     toValue = GetObjectId(toSyllabus.Value, toValue, command, session);
                 var sbLine = string.Format(fmt,
                     fromField,
