@@ -363,9 +363,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
          {
              if (obj != null)
              {
-                 // The cast through object is needed to reach the COM interface. A non-activity
-                 // obj throws InvalidCastException, and nothing here catches it.
-                 JalraLor.IActivity my = (JalraLor.IActivity)(object)obj;
+                 // A non-activity obj throws InvalidCastException, and nothing here catches it.
+                 JalraLor.IActivity my = (JalraLor.IActivity)obj;
                  switch (linkName)
                  {
                      case "AssociatedTags":
@@ -471,47 +470,47 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
          internal override void CreateRelationInternal(IObjectWithName obj, IObjectWithName relatedObj, string linkName)
          {
 
-             JalraLor.IActivity my = (JalraLor.IActivity)(object)obj;
+             JalraLor.IActivity my = (JalraLor.IActivity)obj;
              switch (linkName)
              {
                  case "AssociatedTags":
-                                JalraLor.Tag related_AssociatedTags = (JalraLor.Tag)(object)relatedObj;
+                                JalraLor.Tag related_AssociatedTags = (JalraLor.Tag)relatedObj;
                                 my.AssociatedTags.Add(related_AssociatedTags);
                                 break;
                             case "Children":
-                                JalraLor.Activity related_Children = (JalraLor.Activity)(object)relatedObj;
+                                JalraLor.Activity related_Children = (JalraLor.Activity)relatedObj;
                                 my.Children.Add(related_Children);
                                 break;
                             case "JointParents":
-                                JalraLor.Activity related_JointParents = (JalraLor.Activity)(object)relatedObj;
+                                JalraLor.Activity related_JointParents = (JalraLor.Activity)relatedObj;
                                 my.JointParents.Add(related_JointParents);
                                 break;
                             case "Parents":
-                                JalraLor.Activity related_Parents = (JalraLor.Activity)(object)relatedObj;
+                                JalraLor.Activity related_Parents = (JalraLor.Activity)relatedObj;
                                 my.Parents.Add(related_Parents);
                                 break;
                             case "Problems":
-                                JalraLor.Problem related_Problems = (JalraLor.Problem)(object)relatedObj;
+                                JalraLor.Problem related_Problems = (JalraLor.Problem)relatedObj;
                                 my.Problems.Add(related_Problems);
                                 break;
                             case "SameTimeActivities":
-                                JalraLor.Activity related_SameTimeActivities = (JalraLor.Activity)(object)relatedObj;
+                                JalraLor.Activity related_SameTimeActivities = (JalraLor.Activity)relatedObj;
                                 my.SameTimeActivities.Add(related_SameTimeActivities);
                                 break;
                             case "SameTimeActivities2":
-                                JalraLor.Activity related_SameTimeActivities2 = (JalraLor.Activity)(object)relatedObj;
+                                JalraLor.Activity related_SameTimeActivities2 = (JalraLor.Activity)relatedObj;
                                 my.SameTimeActivities2.Add(related_SameTimeActivities2);
                                 break;
                             case "Sections":
-                                JalraLor.Section related_Sections = (JalraLor.Section)(object)relatedObj;
+                                JalraLor.Section related_Sections = (JalraLor.Section)relatedObj;
                                 my.Sections.Add(related_Sections);
                                 break;
                             case "StudentSets":
-                                JalraLor.StudentSet related_StudentSets = (JalraLor.StudentSet)(object)relatedObj;
+                                JalraLor.StudentSet related_StudentSets = (JalraLor.StudentSet)relatedObj;
                                 my.StudentSets.Add(related_StudentSets);
                                 break;
                             case "VariantChildren":
-                                JalraLor.Activity related_VariantChildren = (JalraLor.Activity)(object)relatedObj;
+                                JalraLor.Activity related_VariantChildren = (JalraLor.Activity)relatedObj;
                                 my.VariantChildren.Add(related_VariantChildren);
                                 break;
                  }
@@ -523,47 +522,47 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
              internal override void RemoveRelationInternal(IObjectWithName obj, IObjectWithName relatedObj, string linkName)
              {
 
-                 JalraLor.IActivity my = (JalraLor.IActivity)(object)obj;
+                 JalraLor.IActivity my = (JalraLor.IActivity)obj;
                  switch (linkName)
                  {
                      case "AssociatedTags":
-                                    JalraLor.Tag related_AssociatedTags = (JalraLor.Tag)(object)relatedObj;
+                                    JalraLor.Tag related_AssociatedTags = (JalraLor.Tag)relatedObj;
                                     my.AssociatedTags.Remove(related_AssociatedTags);
                                     break;
                                 case "Children":
-                                    JalraLor.Activity related_Children = (JalraLor.Activity)(object)relatedObj;
+                                    JalraLor.Activity related_Children = (JalraLor.Activity)relatedObj;
                                     my.Children.Remove(related_Children);
                                     break;
                                 case "JointParents":
-                                    JalraLor.Activity related_JointParents = (JalraLor.Activity)(object)relatedObj;
+                                    JalraLor.Activity related_JointParents = (JalraLor.Activity)relatedObj;
                                     my.JointParents.Remove(related_JointParents);
                                     break;
                                 case "Parents":
-                                    JalraLor.Activity related_Parents = (JalraLor.Activity)(object)relatedObj;
+                                    JalraLor.Activity related_Parents = (JalraLor.Activity)relatedObj;
                                     my.Parents.Remove(related_Parents);
                                     break;
                                 case "Problems":
-                                    JalraLor.Problem related_Problems = (JalraLor.Problem)(object)relatedObj;
+                                    JalraLor.Problem related_Problems = (JalraLor.Problem)relatedObj;
                                     my.Problems.Remove(related_Problems);
                                     break;
                                 case "SameTimeActivities":
-                                    JalraLor.Activity related_SameTimeActivities = (JalraLor.Activity)(object)relatedObj;
+                                    JalraLor.Activity related_SameTimeActivities = (JalraLor.Activity)relatedObj;
                                     my.SameTimeActivities.Remove(related_SameTimeActivities);
                                     break;
                                 case "SameTimeActivities2":
-                                    JalraLor.Activity related_SameTimeActivities2 = (JalraLor.Activity)(object)relatedObj;
+                                    JalraLor.Activity related_SameTimeActivities2 = (JalraLor.Activity)relatedObj;
                                     my.SameTimeActivities2.Remove(related_SameTimeActivities2);
                                     break;
                                 case "Sections":
-                                    JalraLor.Section related_Sections = (JalraLor.Section)(object)relatedObj;
+                                    JalraLor.Section related_Sections = (JalraLor.Section)relatedObj;
                                     my.Sections.Remove(related_Sections);
                                     break;
                                 case "StudentSets":
-                                    JalraLor.StudentSet related_StudentSets = (JalraLor.StudentSet)(object)relatedObj;
+                                    JalraLor.StudentSet related_StudentSets = (JalraLor.StudentSet)relatedObj;
                                     my.StudentSets.Remove(related_StudentSets);
                                     break;
                                 case "VariantChildren":
-                                    JalraLor.Activity related_VariantChildren = (JalraLor.Activity)(object)relatedObj;
+                                    JalraLor.Activity related_VariantChildren = (JalraLor.Activity)relatedObj;
                                     my.VariantChildren.Remove(related_VariantChildren);
                                     break;
                      }
@@ -584,7 +583,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
              /// </summary>
              internal override GenEnumerable<IObjectWithName> GetLinkCollection(string linkName, JalraLor.IObjectWithName obj)
              {
-                 JalraLor.IActivity my = (JalraLor.IActivity)(object)obj;
+                 JalraLor.IActivity my = (JalraLor.IActivity)obj;
                  switch (linkName)
                  {
                      case "AssociatedTags":
