@@ -70,8 +70,7 @@ namespace SYVIVO.WebServerService
 
 			WebOperationContext.Current.OutgoingResponse.ContentType = "text/xml";
 			var bytes = File.ReadAllBytes(@"C:\Projects\GIT\syvivo\localworking\Evtatia+peoplesoft\icm_peoplesoft_test\response.xml");
-			var stream = new MemoryStream(bytes);
-			return stream;
+			return new MemoryStream(bytes);
 		}
 
 		public virtual System.IO.Stream GetFile(string file)
