@@ -21,8 +21,7 @@ namespace SYVIVO.Service.Services
         };
 
         GetSolutionsResponse result = client.Send<GetSolutionsResponse>(storedprocedure);
-        GetSolutionsResponse response = new GetSolutionsResponse() { Result = result.Result, ResultCode = result.ResultCode, Messages = result.Messages };
-        return response;
+        return new GetSolutionsResponse() { Result = result.Result, ResultCode = result.ResultCode, Messages = result.Messages };
       }
     }
     public override object HandleRequest(GetSolutionsRequest request)

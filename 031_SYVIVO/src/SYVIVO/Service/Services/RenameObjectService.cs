@@ -16,8 +16,7 @@ namespace SYVIVO.Service.Services
 
       string msg = SYS.Factory.RenameStoreEntity(request.TypeName, request.OldName, request.NewName);
 
-      RenameObjectResponse response = new RenameObjectResponse() { Result = msg, Messages = new System.Collections.Generic.List<string>() };
-      return response;
+      return new RenameObjectResponse() { Result = msg, Messages = new System.Collections.Generic.List<string>() };
     }
   }
   // @ENDVERSION

@@ -56,8 +56,7 @@ namespace SYVIVO.Service.Services
 
       Controller.Instance.UpdateInvocationOnAgent(request.Invocation, sessionID);
 
-      SaveInvocationResponse reply = new SaveInvocationResponse();
-      return reply;
+      return new SaveInvocationResponse();
     }
   }
 }

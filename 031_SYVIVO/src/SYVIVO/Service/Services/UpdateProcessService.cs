@@ -109,8 +109,7 @@ namespace SYVIVO.Service.Services
 
         SYS.Factory.SaveObject(monitor);
       }
-      UpdateProcessResponse response = new UpdateProcessResponse();
-      return response;
+      return new UpdateProcessResponse();
     }
   }
   // @ENDVERSION
