@@ -525,8 +525,7 @@ namespace SharedMemoryProvider
             // Replaces every SELECT keyword, including those in subqueries, and overrides any
             // existing TOP n. "select top 50 a" becomes "SELECT TOP 1 a".
             System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(@"SELECT +(TOP +[0-9]+)? *", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-            var data = r.Replace(sql, "SELECT TOP 1 ");
-            return data;
+            return r.Replace(sql, "SELECT TOP 1 ");
         }
 
         /// <summary>

@@ -296,8 +296,7 @@ namespace SYVIVO.Connector.SyllabusPlus
 
 		internal List<IObjectWithName> GetObjectList(IObjectWithName Object, string PropertyName)
 		{
-			List<IObjectWithName> newValues = new List<IObjectWithName>(GetLinkCollection(PropertyName, Object));
-			return newValues;
+			return new List<IObjectWithName>(GetLinkCollection(PropertyName, Object));
 		}
 
 		internal Dictionary<string, List<IObjectWithName>> GetPropList(BeforeList befores, IObjectWithName Object)
