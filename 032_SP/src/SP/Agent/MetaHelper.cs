@@ -102,13 +102,13 @@ namespace SP.Agent
 				}
 			}
 
-			var aaa = Encoding.UTF8.GetString(scheBuffer, 0, length);
+			var schemaText = Encoding.UTF8.GetString(scheBuffer, 0, length);
 
 			// A pre-pass is needed because an entity's name alone cannot show it is a relation;
 			// that takes all of its fields.
-			var secondEntityAndRelation = GetSecondRelations(aaa);
+			var secondEntityAndRelation = GetSecondRelations(schemaText);
 
-			StringReader sr = new StringReader(aaa);
+			StringReader sr = new StringReader(schemaText);
 			string line;
 			var state = ReadStates.WaitFileVersion;
 			SyllabusEntity currEntity = null;
