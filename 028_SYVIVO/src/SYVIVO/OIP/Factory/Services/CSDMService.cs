@@ -286,8 +286,7 @@ namespace SYVIVO.OIP.Factory.Services
                 var viewData = nodes.ToString();
 
 
-                var r1 = RelayPrepareViewData(agentType, agentName, viewData, viewName + "_" + type);
-                resultList.AddRange(r1);
+                resultList.AddRange(RelayPrepareViewData(agentType, agentName, viewData, viewName + "_" + type));
             }
             return resultList;
         }
