@@ -422,8 +422,8 @@ namespace SYVIVO.GenericWS
             }
 
             // Wrapping all Namespaces in a specific namespace
-            var ns1 = (CodeNamespace)null;
-            var tdo = (CodeTypeDeclaration)null;
+            CodeNamespace contractNamespace = null;
+            CodeTypeDeclaration contractType = null;
             foreach (CodeNamespace ns in compileUnit.Namespaces)
             {
                 foreach (CodeTypeDeclaration ct in ns.Types)
@@ -433,51 +433,50 @@ namespace SYVIVO.GenericWS
                         var ad = (CodeAttributeDeclaration)o;
                         if (ad.Name == "System.ServiceModel.ServiceContractAttribute")
                         {
-                            ns1 = ns;
-                            tdo = ct;
+                            contractNamespace = ns;
+                            contractType = ct;
                             break;
                         }
                     }
-                    if (tdo != null) break;
+                    if (contractType != null) break;
                 }
-                if (tdo != null) break;
+                if (contractType != null) break;
             }
 
-            ns1.Name = "Jalrotra.Imported";
-            CodeTypeDeclarationCollection ns1types = ns1.Types;
-            var MyServiceType = new CodeTypeDeclaration(tdo.Name + "Service");
-            MyServiceType.IsClass = true;
-            MyServiceType.BaseTypes.Add("SYVIVO.ProxyGenerator.DynServiceBase");
-            MyServiceType.BaseTypes.Add("Jalrotra.Imported." + tdo.Name);
+            contractNamespace.Name = "Jalrotra.Imported";
+            var serviceType = new CodeTypeDeclaration(contractType.Name + "Service");
+            serviceType.IsClass = true;
+            serviceType.BaseTypes.Add("SYVIVO.ProxyGenerator.DynServiceBase");
+            serviceType.BaseTypes.Add("Jalrotra.Imported." + contractType.Name);
 
-            foreach (CodeMemberMethod method in tdo.Members)
+            foreach (CodeMemberMethod method in contractType.Members)
             {
-                var method2 = new CodeMemberMethod
+                var serviceMethod = new CodeMemberMethod
                 {
                     Name = method.Name,
                     Attributes = MemberAttributes.Public,
                     ReturnType = method.ReturnType
                 };
-                method2.Parameters.AddRange(method.Parameters);
+                serviceMethod.Parameters.AddRange(method.Parameters);
                 var argVar = new CodeVariableReferenceExpression("args");
                 if (method.Parameters.Count > 0)
                 {
-                    var theStatement = new CodeVariableDeclarationStatement(typeof(Dictionary<string, object>), "args");
-                    method2.Statements.Add(theStatement);
+                    var argsDeclaration = new CodeVariableDeclarationStatement(typeof(Dictionary<string, object>), "args");
+                    serviceMethod.Statements.Add(argsDeclaration);
 
-                    var status2 = new CodeObjectCreateExpression(typeof(Dictionary<string, object>));
-                    var assignStatement = new CodeAssignStatement(argVar, status2);
-                    method2.Statements.Add(assignStatement);
+                    var newArgs = new CodeObjectCreateExpression(typeof(Dictionary<string, object>));
+                    var assignStatement = new CodeAssignStatement(argVar, newArgs);
+                    serviceMethod.Statements.Add(assignStatement);
 
                     var paramType = method.Parameters[0].Type.BaseType;
 
                     CodeTypeDeclaration requestType = null;
-                    foreach (var a in ns1types)
+                    foreach (var a in contractNamespace.Types)
                     {
-                        var aa = (CodeTypeDeclaration)a;
-                        if (aa.Name == paramType)
+                        var typeDeclaration = (CodeTypeDeclaration)a;
+                        if (typeDeclaration.Name == paramType)
                         {
-                            requestType = aa;
+                            requestType = typeDeclaration;
                             break;
                         }
                     }
@@ -487,36 +486,36 @@ namespace SYVIVO.GenericWS
                             var f = a as CodeMemberField;
                             if (f != null)
                             {
-                                var s2 = new CodeMethodInvokeExpression(argVar, "Add", new CodePrimitiveExpression(f.Name), new CodeVariableReferenceExpression("request." + f.Name));
-                                method2.Statements.Add(s2);
+                                var addArgument = new CodeMethodInvokeExpression(argVar, "Add", new CodePrimitiveExpression(f.Name), new CodeVariableReferenceExpression("request." + f.Name));
+                                serviceMethod.Statements.Add(addArgument);
                             }
                         }
                 }
 
-                var s = new CodeMethodInvokeExpression(new CodeThisReferenceExpression(), @"OnNewRequest",
+                var onNewRequestCall = new CodeMethodInvokeExpression(new CodeThisReferenceExpression(), @"OnNewRequest",
                     new CodePrimitiveExpression(method.Name), new CodeTypeOfExpression(method.ReturnType),
                     method.Parameters.Count > 0 ? (CodeExpression)argVar : new CodeObjectCreateExpression(typeof(Dictionary<string, object>)));
-                if (method2.ReturnType.BaseType != "System.Void")
+                if (serviceMethod.ReturnType.BaseType != "System.Void")
                 {
-                    if (method2.ReturnType.BaseType == "System.String" || method2.ReturnType.ArrayRank != 0)
+                    if (serviceMethod.ReturnType.BaseType == "System.String" || serviceMethod.ReturnType.ArrayRank != 0)
                     {
-                        var ret = new CodeMethodReturnStatement(new CodeCastExpression(method.ReturnType, s));
-                        method2.Statements.Add(ret);
+                        var ret = new CodeMethodReturnStatement(new CodeCastExpression(method.ReturnType, onNewRequestCall));
+                        serviceMethod.Statements.Add(ret);
                     }
                     else
                     {
-                        var ret = new CodeMethodReturnStatement(new CodeCastExpression(method.ReturnType, s));
-                        method2.Statements.Add(ret);
+                        var ret = new CodeMethodReturnStatement(new CodeCastExpression(method.ReturnType, onNewRequestCall));
+                        serviceMethod.Statements.Add(ret);
                     }
                 }
                 else
                 {
-                    method2.Statements.Add(new CodeExpressionStatement(s));
+                    serviceMethod.Statements.Add(new CodeExpressionStatement(onNewRequestCall));
                 }
-                MyServiceType.Members.Add(method2);
+                serviceType.Members.Add(serviceMethod);
             }
 
-            ns1.Types.Add(MyServiceType);
+            contractNamespace.Types.Add(serviceType);
 
             using (var sw = new StringWriter())
             {
