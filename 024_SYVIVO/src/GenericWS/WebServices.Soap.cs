@@ -756,10 +756,10 @@ namespace SYVIVO.GenericWS
             {
                 var pi = pars[i];
                 var pt = pi.ParameterType;
-                string tmp;
-                if (parameterSubs.TryGetValue(pt.Name, out tmp))
+                string substituteName;
+                if (parameterSubs.TryGetValue(pt.Name, out substituteName))
                 {
-                    pt = pt.Assembly.GetType(pt.FullName.Replace(pt.Name, tmp));
+                    pt = pt.Assembly.GetType(pt.FullName.Replace(pt.Name, substituteName));
                 }
 
                 var value = GetItemValue(r, context.Mapping, pi.Name, pt);
@@ -1100,10 +1100,10 @@ namespace SYVIVO.GenericWS
                 if (isInput != Extentions.IsInput(param))
                     continue;
                 var type = param.ParameterType;
-                string tmp;
-                if (parameterSubs.TryGetValue(type.Name, out tmp))
+                string substituteName;
+                if (parameterSubs.TryGetValue(type.Name, out substituteName))
                 {
-                    type = type.Assembly.GetType(type.FullName.Replace(type.Name, tmp));
+                    type = type.Assembly.GetType(type.FullName.Replace(type.Name, substituteName));
                 }
 
                 if (Extentions.IsSimple(type) ^ getComplexMembers)
@@ -1421,9 +1421,9 @@ namespace SYVIVO.GenericWS
                             {
                                 if (pi.GetCustomAttribute<MessageBodyMemberAttribute>() != null)
                                 {
-                                    var ct2 = pi.PropertyType.GetConstructor(new Type[] { Operation.ReturnType });
-                                    if (ct2 != null)
-                                        retVal = ct2.Invoke(new object[] { retVal });
+                                    var wrapperConstructor = pi.PropertyType.GetConstructor(new Type[] { Operation.ReturnType });
+                                    if (wrapperConstructor != null)
+                                        retVal = wrapperConstructor.Invoke(new object[] { retVal });
                                     retVal = Activator.CreateInstance(responseType, new object[] { retVal });
                                     break;
                                 }
@@ -1435,9 +1435,9 @@ namespace SYVIVO.GenericWS
                             {
                                 if (fi.GetCustomAttribute<MessageBodyMemberAttribute>() != null)
                                 {
-                                    var ct2 = fi.FieldType.GetConstructor(new Type[] { Operation.ReturnType });
-                                    if (ct2 != null)
-                                        retVal = ct2.Invoke(new object[] { retVal });
+                                    var wrapperConstructor = fi.FieldType.GetConstructor(new Type[] { Operation.ReturnType });
+                                    if (wrapperConstructor != null)
+                                        retVal = wrapperConstructor.Invoke(new object[] { retVal });
                                     retVal = Activator.CreateInstance(responseType, new object[] { retVal });
                                     break;
                                 }
