@@ -529,7 +529,7 @@ namespace SYVIVO.GenericWS
             System.Data.IDataReader dr = null;
             Processor postFieldProcessor = null;
             var postfields = GetCurlItems().FirstOrDefault(x => x.Name == "postfields");
-            string rsponseGroup = "";
+            string responseGroup = "";
             string groupBy = null;
             if (postfields != null)
             {
@@ -549,7 +549,7 @@ namespace SYVIVO.GenericWS
                         order = order + ", " + group.OrderBy;
                     var reader = sql.OpenTable(Invocation.RootInputTable, order);
                     groupBy = group?.GroupBy;
-                    rsponseGroup = group.ResponseGroup;
+                    responseGroup = group.ResponseGroup;
                     dr = new DataProvider(reader, group.BatchSize, groupBy);
                     postFieldProcessor = new Processor(requestStatement, dr);
                 }
@@ -734,12 +734,12 @@ namespace SYVIVO.GenericWS
                             rowID = dr.GetInt32(dr.GetOrdinal("RowID"));
 
                         }
-                        var tempRes = ProcessData(sql, rowID, groupValue, null, dataBuf, resumeOnError, httpResponse, rsponseGroup, subIDs);
-                        if (tempRes != "")
+                        var rowResult = ProcessData(sql, rowID, groupValue, null, dataBuf, resumeOnError, httpResponse, responseGroup, subIDs);
+                        if (rowResult != "")
                         {
                             flagError = true;
                         }
-                        processResult += tempRes;
+                        processResult += rowResult;
 
                         if (flagError)
                         {
