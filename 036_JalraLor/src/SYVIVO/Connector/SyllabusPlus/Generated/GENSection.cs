@@ -301,12 +301,12 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
        		switch (linkName)
     		{
         		case "Activities":
-	                var o1 = (JalraLor.Activity)relatedObj;
-	                record.Activities.Add(o1);
+	                var activity = (JalraLor.Activity)relatedObj;
+	                record.Activities.Add(activity);
                 break;
         		case "AssociatedTags":
-	                var o2 = (JalraLor.Tag)relatedObj;
-	                record.AssociatedTags.Add(o2);
+	                var tag = (JalraLor.Tag)relatedObj;
+	                record.AssociatedTags.Add(tag);
                 break;
     		}
     	}
@@ -320,12 +320,12 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
        		switch (linkName)
     		{
         		case "Activities":
-	                var o1 = (JalraLor.Activity)relatedObj;
-	                record.Activities.Remove(o1);
+	                var activity = (JalraLor.Activity)relatedObj;
+	                record.Activities.Remove(activity);
                 break;
         		case "AssociatedTags":
-	                var o2 = (JalraLor.Tag)relatedObj;
-	                record.AssociatedTags.Remove(o2);
+	                var tag = (JalraLor.Tag)relatedObj;
+	                record.AssociatedTags.Remove(tag);
                 break;
     		}
     	}

@@ -263,12 +263,12 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
        		switch (linkName)
     		{
         		case "AssociatedTags":
-	                var o1 = (JalraLor.Tag)relatedObj;
-	                record.AssociatedTags.Add(o1);
+	                var tag = (JalraLor.Tag)relatedObj;
+	                record.AssociatedTags.Add(tag);
                 break;
         		case "Members":
-	                var o2 = (JalraLor.StaffMember)relatedObj;
-	                record.Members.Add(o2);
+	                var staffMember = (JalraLor.StaffMember)relatedObj;
+	                record.Members.Add(staffMember);
                 break;
     		}
     	}
@@ -281,12 +281,12 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
        		switch (linkName)
     		{
         		case "AssociatedTags":
-	                var o1 = (JalraLor.Tag)relatedObj;
-	                record.AssociatedTags.Remove(o1);
+	                var tag = (JalraLor.Tag)relatedObj;
+	                record.AssociatedTags.Remove(tag);
                 break;
         		case "Members":
-	                var o2 = (JalraLor.StaffMember)relatedObj;
-	                record.Members.Remove(o2);
+	                var staffMember = (JalraLor.StaffMember)relatedObj;
+	                record.Members.Remove(staffMember);
                 break;
     		}
     	}
