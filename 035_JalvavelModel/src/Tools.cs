@@ -33,36 +33,36 @@ namespace Jalvavel.Model
             }
 
             // object is a list of DateTimes 
-            var dateTime = input as IEnumerable<DateTime>;
-            if (dateTime != null)
+            var dateTimes = input as IEnumerable<DateTime>;
+            if (dateTimes != null)
             {
-                List<DateTime> tempData = new List<DateTime>();
+                List<DateTime> localDateTimes = new List<DateTime>();
                 // Each element is copied in order, and non-UTC entries are kept unchanged, so the
                 // count and order match the source sequence.
-                foreach (DateTime dateTimeToConvert in dateTime)
+                foreach (DateTime dateTimeToConvert in dateTimes)
                 {                    
                     // data is UTC (is within the DateTimeConverters range) so will convert to local
                     if (dateTimeToConvert.Kind == DateTimeKind.Utc)
-                        tempData.Add(dateTimeToConvert.ToLocalTime());
+                        localDateTimes.Add(dateTimeToConvert.ToLocalTime());
                     else
-                        tempData.Add(dateTimeToConvert);
+                        localDateTimes.Add(dateTimeToConvert);
                 }
                 var dateTimeList = input as IList<DateTime>;
                 if (dateTimeList != null && (!dateTimeList.IsReadOnly || dateTimeList is DateTime[]))
                 {
-                    for (var i = 0; i < tempData.Count; i++)
-                        dateTimeList[i] = tempData[i];
+                    for (var i = 0; i < localDateTimes.Count; i++)
+                        dateTimeList[i] = localDateTimes[i];
                 }
                 return;
             }
 
             // object is a List of DTOs
-            var obj = input as IEnumerable<IDto>;
-            if (obj != null)
+            var dtos = input as IEnumerable<IDto>;
+            if (dtos != null)
             {
                 // Each DTO runs this same method on itself, so its DateTime properties are
                 // converted one by one through reflection.
-                foreach (IDto dto in obj)
+                foreach (IDto dto in dtos)
                 {
                     dto.DateTimeToLocal();
                 }
