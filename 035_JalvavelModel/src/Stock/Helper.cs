@@ -29,8 +29,7 @@ namespace Jalvavel.Model.Stock
               // The cast to OrderDetailDto throws if Details holds another IOrderDetailDto
               // implementation.
               foreach (OrderDetailDto item in orderDto.Details) {
-                IDeliveryDetailDto i = OrderDetailDto (item, orderDto);
-                list.Add (i);
+                list.Add (OrderDetailDto (item, orderDto));
               }
             }
           }
@@ -87,8 +86,7 @@ namespace Jalvavel.Model.Stock
             list = new DeliveryDetailProjectDtoList ();
             foreach (IOrderDetailProjectDto item in orderDetailProjectDtoList) {
               if (item.ProductionChange != OrderDetailProjectProductionChange.Storage) {
-                DeliveryDetailProjectDto i = OrderDetailProjectDto (item);
-                list.Add (i);
+                list.Add (OrderDetailProjectDto (item));
               }
             }
           }
