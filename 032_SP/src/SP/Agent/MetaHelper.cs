@@ -128,13 +128,13 @@ namespace SP.Agent
 
 						// '#' and '!' both act as separators between the name and the rest of the
 						// header line.
-						var tvar0 = line.Replace('#', '!');
-						var furtherParams = tvar0.Split('!');
+						var headerLine = line.Replace('#', '!');
+						var furtherParams = headerLine.Split('!');
 
 
 						var isSecondRelation = secondEntityAndRelation.Contains(furtherParams[0]);
 
-						if(isSecondRelation || tvar0.EndsWith("~"))
+						if(isSecondRelation || headerLine.EndsWith("~"))
 						{
 							//#号转为叹号，#号是entity和relation的分隔符
 							var relationName = isSecondRelation ? furtherParams[0] : line.Substring(0, line.Length - 1);
@@ -146,14 +146,14 @@ namespace SP.Agent
 						{
 							// A header part without exactly one '.' falls back to using the entity
 							// name for both parts.
-							var tvar1 = furtherParams[1].Split('.');
-							if(tvar1.Length != 2)
-								tvar1 = new[]
+							var labels = furtherParams[1].Split('.');
+							if(labels.Length != 2)
+								labels = new[]
 								{
 									furtherParams[0],
 									furtherParams[0]
 								};
-							currEntity = new SyllabusEntity(furtherParams[0], tvar1[0], tvar1[1]);
+							currEntity = new SyllabusEntity(furtherParams[0], labels[0], labels[1]);
 							_entities.Add(currEntity.Name, currEntity);
 							state = ReadStates.WaitEntityField;
 						}
@@ -167,10 +167,10 @@ namespace SP.Agent
 						}
 						else
 						{
-							var params2 = line.Split('.');
-							var fieldName = params2[0];
-							var fieldType = GetTypeName(params2[1]);
-							var isReadOnly = (int.Parse(params2[2]) & 4) != 0;
+							var fieldParts = line.Split('.');
+							var fieldName = fieldParts[0];
+							var fieldType = GetTypeName(fieldParts[1]);
+							var isReadOnly = (int.Parse(fieldParts[2]) & 4) != 0;
 							SyllabusField field;
 
 							// In a relation block every field is a reference; a field without the
@@ -277,10 +277,10 @@ namespace SP.Agent
 						if(line == "")
 							break;
 
-						var tvar0 = line.Replace('#', '!');
-						var furtherParams = tvar0.Split('!');
+						var headerLine = line.Replace('#', '!');
+						var furtherParams = headerLine.Split('!');
 
-						if(tvar0.EndsWith("~"))
+						if(headerLine.EndsWith("~"))
 						{
 							state = ReadStates.WaitRelationField;
 						}
@@ -309,8 +309,8 @@ namespace SP.Agent
 						}
 						else
 						{
-							var params2 = line.Split('.');
-							var fieldName = params2[0];
+							var fieldParts = line.Split('.');
+							var fieldName = fieldParts[0];
 							keyFields.Add(fieldName);
 						}
 						break;
