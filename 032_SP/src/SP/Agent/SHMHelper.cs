@@ -429,7 +429,6 @@ namespace SP.Agent
             var command = new SharedMemoryProvider.SharedMemoryCommand(con);
             var sb = new StringBuilder();
             int count = 0;
-            var envcode2 = session.ProgID;
             var names = session.SHMFields;
 
             var objectIdFields = new List<string>();
@@ -519,10 +518,9 @@ namespace SP.Agent
 
         static bool RecordExists(SyllabusSessionInternal session, string hostKey, string table, ref SharedMemoryProvider.CaltanoSHM con, ref SharedMemoryProvider.SharedMemoryCommand command)
         {
-            var envcode2 = session.ProgID;
             if (con == null)
             {
-                con = new SharedMemoryProvider.CaltanoSHM(envcode2, false, session.SkipCheckProblems, session.SkipCheckTravel, Worker.TurnOffAllConstraints, Worker.TurnOffChangeTracking);
+                con = new SharedMemoryProvider.CaltanoSHM(session.ProgID, false, session.SkipCheckProblems, session.SkipCheckTravel, Worker.TurnOffAllConstraints, Worker.TurnOffChangeTracking);
                 con.Open();
                 command = new SharedMemoryProvider.SharedMemoryCommand(con);
             }
@@ -534,10 +532,9 @@ namespace SP.Agent
 
         private static void ProcessRows(SyllabusSessionInternal session, StringBuilder sb, ref SharedMemoryProvider.CaltanoSHM con, ref SharedMemoryProvider.SharedMemoryCommand command)
         {
-            var envcode2 = session.ProgID;
             if (con == null)
             {
-                con = new SharedMemoryProvider.CaltanoSHM(envcode2, false, session.SkipCheckProblems, session.SkipCheckTravel, Worker.TurnOffAllConstraints, Worker.TurnOffChangeTracking);
+                con = new SharedMemoryProvider.CaltanoSHM(session.ProgID, false, session.SkipCheckProblems, session.SkipCheckTravel, Worker.TurnOffAllConstraints, Worker.TurnOffChangeTracking);
                 con.Open();
                 command = new SharedMemoryProvider.SharedMemoryCommand(con);
             }
