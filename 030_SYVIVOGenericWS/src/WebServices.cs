@@ -291,20 +291,20 @@ namespace SYVIVO.GenericWS
                 return;
             foreach (var jprop in obj)
             {
-                var val2 = jprop.Value;
-                var type = val2.Type;
+                var value = jprop.Value;
+                var type = value.Type;
                 fields.Add(prefix + jprop.Key);
                 switch (type)
                 {
                     case JTokenType.Object:
-                        ParseJObject(fields, (JObject)val2, row, prefix + jprop.Key + "#");
+                        ParseJObject(fields, (JObject)value, row, prefix + jprop.Key + "#");
                         break;
                     case JTokenType.Array: // ignore arrays for now
                         break;
                     case JTokenType.Comment:
                         break;
                     default:
-                        row[prefix + jprop.Key] = val2.ToObject<object>();
+                        row[prefix + jprop.Key] = value.ToObject<object>();
                         break;
                 }
             }
