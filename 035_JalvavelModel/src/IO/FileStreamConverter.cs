@@ -38,12 +38,12 @@ namespace Jalvavel.Model.IO
         ///</summary>
         public static string ConvertToBase64(Stream stream)
         {
-            var stream1 = stream as MemoryStream;
-            if (stream1 != null)
+            var memoryStream = stream as MemoryStream;
+            if (memoryStream != null)
             {
                 // ToArray copies the whole buffer whatever the current position, so a memory
                 // stream needs no rewind.
-                return Convert.ToBase64String(stream1.ToArray());
+                return Convert.ToBase64String(memoryStream.ToArray());
             }
 
             // Non-memory streams are read whole from the start into one buffer sized by Length, so
