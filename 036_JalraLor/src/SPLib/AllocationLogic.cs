@@ -35,12 +35,12 @@ namespace SPLib
                 cache.Add(relationName, dictRtype);
             }
 
-            object ob;
+            object cached;
             // The "H"/"O" prefix keeps a host key and an object ID with the same text from
             // colliding in the cache; an empty object ID means the lookup is by host key.
             string key = string.IsNullOrEmpty(objectID) ? "H" + hostKey : "O" + objectID;
-            if (dictRtype.TryGetValue(key, out ob))
-                return ob;
+            if (dictRtype.TryGetValue(key, out cached))
+                return cached;
 
             // Stays null for an unknown relation name, so the method returns null rather than
             // throwing.
@@ -181,12 +181,12 @@ namespace SPLib
                                             objectID = "";
                                         }
 
-                                        var ob = GetResource(item, objectID, con, trgType, cache);
+                                        var resource = GetResource(item, objectID, con, trgType, cache);
                                         // Targets that cannot be found are dropped silently, so
                                         // the preset count is the number of resources actually
                                         // resolved.
-                                        if (ob != null)
-                                            set.Add((JalraLor.IResource)ob);
+                                        if (resource != null)
+                                            set.Add((JalraLor.IResource)resource);
                                     }
 
                                     var ttype = GetResourceType(trgType);
@@ -219,13 +219,13 @@ namespace SPLib
                                                 item = t;
                                                 objectID = "";
                                             }
-                                            var ob = GetResource(item, objectID, con, trgType, cache) as JalraLor.IResource;
-                                            if (ob != null)
+                                            var resource = GetResource(item, objectID, con, trgType, cache) as JalraLor.IResource;
+                                            if (resource != null)
                                             {
                                                 if (allocationType == AllocationType.Insert)
-                                                    set.Add(ob);
+                                                    set.Add(resource);
                                                 else
-                                                    set.Remove(ob);
+                                                    set.Remove(resource);
                                             }
                                         }
 
