@@ -254,15 +254,15 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                 IActivityType Object = (IActivityType)obj;
                 switch (linkName) {
                     case "AssociatedTags":
-                        var res0 = Object.AssociatedTags.Find(relatedKey, "", "");
-                        return res0.Count == 1 ? res0[1] as IObjectWithName : null;
+                        var associatedTags = Object.AssociatedTags.Find(relatedKey, "", "");
+                        return associatedTags.Count == 1 ? associatedTags[1] as IObjectWithName : null;
                 }
             } else
             {
                 switch (linkName) {
                     case "AssociatedTags":
-                        var res0 = this._application.ActiveCollege.Tags.Find(relatedKey, "", "");
-                        return res0.Count == 1 ? res0[1] as IObjectWithName : null;
+                        var associatedTags = this._application.ActiveCollege.Tags.Find(relatedKey, "", "");
+                        return associatedTags.Count == 1 ? associatedTags[1] as IObjectWithName : null;
                 }
             }
             return null;

@@ -367,8 +367,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 		}
 
 		internal override IObjectWithName Find(string key) {
-			var result1 = _application.ActiveCollege.Courses.Find(key);
-			if (result1.Count == 1) return result1[1] as IObjectWithName;
+			var matches = _application.ActiveCollege.Courses.Find(key);
+			if (matches.Count == 1) return matches[1] as IObjectWithName;
 			return null;
 		}
 

@@ -332,9 +332,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                     switch (linkName)
                     {
                         case "AssociatedTags":
-                            var records1 = record.AssociatedTags.Find(relatedKey);
-                            if (records1.Count == 1)
-                                return records1[1] as IObjectWithName;
+                            var associatedTags = record.AssociatedTags.Find(relatedKey);
+                            if (associatedTags.Count == 1)
+                                return associatedTags[1] as IObjectWithName;
                             break;
                     }
                 }
@@ -346,9 +346,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                     switch (linkName)
                     {
                         case "AssociatedTags":
-                            var records1 = _application.ActiveCollege.Tags.Find(relatedKey);
-                            if (records1.Count == 1)
-                                return records1[1] as IObjectWithName;
+                            var associatedTags = _application.ActiveCollege.Tags.Find(relatedKey);
+                            if (associatedTags.Count == 1)
+                                return associatedTags[1] as IObjectWithName;
                             break;
                     }
                 }

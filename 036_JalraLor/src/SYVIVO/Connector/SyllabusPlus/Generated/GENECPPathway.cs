@@ -343,14 +343,14 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                     switch (linkName)
                     {
                         case "AssociatedTags":
-                            var records1 = record.AssociatedTags.Find(relatedKey);
-                            if (records1.Count == 1)
-                                return records1[1] as IObjectWithName;
+                            var associatedTags = record.AssociatedTags.Find(relatedKey);
+                            if (associatedTags.Count == 1)
+                                return associatedTags[1] as IObjectWithName;
                             break;
                         case "Modules":
-                            var records2 = record.Modules.Find(relatedKey);
-                            if (records2.Count == 1)
-                                return records2[1] as IObjectWithName;
+                            var modules = record.Modules.Find(relatedKey);
+                            if (modules.Count == 1)
+                                return modules[1] as IObjectWithName;
                             break;
                     }
                 }
@@ -362,14 +362,14 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                     switch (linkName)
                     {
                         case "AssociatedTags":
-                            var records1 = _application.ActiveCollege.Tags.Find(relatedKey);
-                            if (records1.Count == 1)
-                                return records1[1] as IObjectWithName;
+                            var associatedTags = _application.ActiveCollege.Tags.Find(relatedKey);
+                            if (associatedTags.Count == 1)
+                                return associatedTags[1] as IObjectWithName;
                             break;
                         case "Modules":
-                            var records2 = _application.ActiveCollege.Modules.Find(relatedKey);
-                            if (records2.Count == 1)
-                                return records2[1] as IObjectWithName;
+                            var modules = _application.ActiveCollege.Modules.Find(relatedKey);
+                            if (modules.Count == 1)
+                                return modules[1] as IObjectWithName;
                             break;
                     }
                 }

@@ -277,34 +277,34 @@ using SP.Model;
 				switch (linkName)
 				{	
 					case "AssociatedTags" :
-						var related0 = relatedObject.AssociatedTags.Find(relatedKey);
-						if (related0.Count == 1)
-						return related0[1] as JalraLor.IObjectWithName;
+						var associatedTags = relatedObject.AssociatedTags.Find(relatedKey);
+						if (associatedTags.Count == 1)
+						return associatedTags[1] as JalraLor.IObjectWithName;
 					break;
 					case "ConstraintProfiles" :
-						var related2 = relatedObject.ConstraintProfiles.Find(relatedKey);
-						if (related2.Count == 1)
-						return related2[1] as JalraLor.IObjectWithName;
+						var constraintProfiles = relatedObject.ConstraintProfiles.Find(relatedKey);
+						if (constraintProfiles.Count == 1)
+						return constraintProfiles[1] as JalraLor.IObjectWithName;
 					break;
 					case "Problems" :
-						var related3 = relatedObject.Problems.Find(relatedKey);
-						if (related3.Count == 1)
-						return related3[1] as JalraLor.IObjectWithName;
+						var problems = relatedObject.Problems.Find(relatedKey);
+						if (problems.Count == 1)
+						return problems[1] as JalraLor.IObjectWithName;
 					break;
 					case "SharedWithDepartments" :
-						var related4 = relatedObject.SharedWithDepartments.Find(relatedKey);
-						if (related4.Count == 1)
-						return related4[1] as JalraLor.IObjectWithName;
+						var sharedWithDepartments = relatedObject.SharedWithDepartments.Find(relatedKey);
+						if (sharedWithDepartments.Count == 1)
+						return sharedWithDepartments[1] as JalraLor.IObjectWithName;
 					break;
 					case "SharedWithSomeDepartments" :
-						var related5 = relatedObject.SharedWithSomeDepartments.Find(relatedKey);
-						if (related5.Count == 1)
-						return related5[1] as JalraLor.IObjectWithName;
+						var sharedWithSomeDepartments = relatedObject.SharedWithSomeDepartments.Find(relatedKey);
+						if (sharedWithSomeDepartments.Count == 1)
+						return sharedWithSomeDepartments[1] as JalraLor.IObjectWithName;
 					break;
 					case "Suitabilities" :
-						var related7 = relatedObject.Suitabilities.Find(relatedKey);
-						if (related7.Count == 1)
-						return related7[1] as JalraLor.IObjectWithName;
+						var suitabilities = relatedObject.Suitabilities.Find(relatedKey);
+						if (suitabilities.Count == 1)
+						return suitabilities[1] as JalraLor.IObjectWithName;
 					break;
 				}
 			}
@@ -313,36 +313,36 @@ using SP.Model;
 				switch (linkName)
 				{	
 					case "AssociatedTags" :
-						var related0 = ((JalraLor.ITags)_application.ActiveCollege.Tags).Find(relatedKey);
-						if (related0.Count == 1)
-						return related0[1] as JalraLor.IObjectWithName;
+						var associatedTags = ((JalraLor.ITags)_application.ActiveCollege.Tags).Find(relatedKey);
+						if (associatedTags.Count == 1)
+						return associatedTags[1] as JalraLor.IObjectWithName;
 					break;
 					case "ConstraintProfiles" :
-						var related2 = _application.ActiveCollege.ConstraintProfiles.Find(relatedKey);
-						if (related2.Count == 1)
-						return related2[1] as JalraLor.IObjectWithName;
+						var constraintProfiles = _application.ActiveCollege.ConstraintProfiles.Find(relatedKey);
+						if (constraintProfiles.Count == 1)
+						return constraintProfiles[1] as JalraLor.IObjectWithName;
 					break;
 					case "Problems" :
-						var related3 = _application.ActiveCollege.Problems.Find(relatedKey);
-						if (related3.Count == 1)
-						return related3[1] as JalraLor.IObjectWithName;
+						var problems = _application.ActiveCollege.Problems.Find(relatedKey);
+						if (problems.Count == 1)
+						return problems[1] as JalraLor.IObjectWithName;
 					break;
 					case "SharedWithDepartments" :
 						// SharedWithDepartments and SharedWithSomeDepartments both draw from the
 						// college's Departments collection.
-						var related4 = ((JalraLor.IDepartments)_application.ActiveCollege.Departments).Find(relatedKey);
-						if (related4.Count == 1)
-						return related4[1] as JalraLor.IObjectWithName;
+						var sharedWithDepartments = ((JalraLor.IDepartments)_application.ActiveCollege.Departments).Find(relatedKey);
+						if (sharedWithDepartments.Count == 1)
+						return sharedWithDepartments[1] as JalraLor.IObjectWithName;
 					break;
 					case "SharedWithSomeDepartments" :
-						var related5 = ((JalraLor.IDepartments)_application.ActiveCollege.Departments).Find(relatedKey);
-						if (related5.Count == 1)
-						return related5[1] as JalraLor.IObjectWithName;
+						var sharedWithSomeDepartments = ((JalraLor.IDepartments)_application.ActiveCollege.Departments).Find(relatedKey);
+						if (sharedWithSomeDepartments.Count == 1)
+						return sharedWithSomeDepartments[1] as JalraLor.IObjectWithName;
 					break;
 					case "Suitabilities" :
-						var related7 = ((JalraLor.ISuitabilities)_application.ActiveCollege.Suitabilities).Find(relatedKey);
-						if (related7.Count == 1)
-						return related7[1] as JalraLor.IObjectWithName;
+						var suitabilities = ((JalraLor.ISuitabilities)_application.ActiveCollege.Suitabilities).Find(relatedKey);
+						if (suitabilities.Count == 1)
+						return suitabilities[1] as JalraLor.IObjectWithName;
 					break;
 				}
 			}  
@@ -360,28 +360,28 @@ using SP.Model;
 			switch (linkName)
 			{
 				case "AssociatedTags":
-					var related0 = (JalraLor.Tag)relatedObj;
-					masterObj.AssociatedTags.Add(related0);
+					var tag = (JalraLor.Tag)relatedObj;
+					masterObj.AssociatedTags.Add(tag);
 					break;
 				case "ConstraintProfiles":
-					var related2 = (JalraLor.ConstraintProfile)relatedObj;
-					masterObj.ConstraintProfiles.Add(related2);
+					var constraintProfile = (JalraLor.ConstraintProfile)relatedObj;
+					masterObj.ConstraintProfiles.Add(constraintProfile);
 					break;
 				case "Problems":
-					var related3 = (JalraLor.Problem)relatedObj;
-					masterObj.Problems.Add(related3);
+					var problem = (JalraLor.Problem)relatedObj;
+					masterObj.Problems.Add(problem);
 					break;
 				case "SharedWithDepartments":
-					var related4 = (JalraLor.Department)relatedObj;
-					masterObj.SharedWithDepartments.Add(related4);
+					var sharedWithDepartment = (JalraLor.Department)relatedObj;
+					masterObj.SharedWithDepartments.Add(sharedWithDepartment);
 					break;
 				case "SharedWithSomeDepartments":
-					var related5 = (JalraLor.Department)relatedObj;
-					masterObj.SharedWithSomeDepartments.Add(related5);
+					var sharedWithSomeDepartment = (JalraLor.Department)relatedObj;
+					masterObj.SharedWithSomeDepartments.Add(sharedWithSomeDepartment);
 					break;
 				case "Suitabilities":
-					var related7 = (JalraLor.Suitability)relatedObj;
-					masterObj.Suitabilities.Add(related7);
+					var suitability = (JalraLor.Suitability)relatedObj;
+					masterObj.Suitabilities.Add(suitability);
 					break;
 			}	
 		} 
@@ -396,28 +396,28 @@ using SP.Model;
 			switch (linkName)
 			{
 				case "AssociatedTags":
-					var related0 = (JalraLor.Tag)relatedObj;
-					masterObj.AssociatedTags.Remove(related0);
+					var tag = (JalraLor.Tag)relatedObj;
+					masterObj.AssociatedTags.Remove(tag);
 					break;
 				case "ConstraintProfiles":
-					var related2 = (JalraLor.ConstraintProfile)relatedObj;
-					masterObj.ConstraintProfiles.Remove(related2);
+					var constraintProfile = (JalraLor.ConstraintProfile)relatedObj;
+					masterObj.ConstraintProfiles.Remove(constraintProfile);
 					break;
 				case "Problems":
-					var related3 = (JalraLor.Problem)relatedObj;
-					masterObj.Problems.Remove(related3);
+					var problem = (JalraLor.Problem)relatedObj;
+					masterObj.Problems.Remove(problem);
 					break;
 				case "SharedWithDepartments":
-					var related4 = (JalraLor.Department)relatedObj;
-					masterObj.SharedWithDepartments.Remove(related4);
+					var sharedWithDepartment = (JalraLor.Department)relatedObj;
+					masterObj.SharedWithDepartments.Remove(sharedWithDepartment);
 					break;
 				case "SharedWithSomeDepartments":
-					var related5 = (JalraLor.Department)relatedObj;
-					masterObj.SharedWithSomeDepartments.Remove(related5);
+					var sharedWithSomeDepartment = (JalraLor.Department)relatedObj;
+					masterObj.SharedWithSomeDepartments.Remove(sharedWithSomeDepartment);
 					break;
 				case "Suitabilities":
-					var related7 = (JalraLor.Suitability)relatedObj;
-					masterObj.Suitabilities.Remove(related7);
+					var suitability = (JalraLor.Suitability)relatedObj;
+					masterObj.Suitabilities.Remove(suitability);
 					break;
 			}
 

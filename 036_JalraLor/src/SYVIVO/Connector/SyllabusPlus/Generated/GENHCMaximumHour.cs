@@ -257,25 +257,25 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
         IHCMaximumHour item = (IHCMaximumHour) obj;
         switch (linkName) {
           case "AssociatedTags":
-            var col1 = item.AssociatedTags.Find(relatedKey);
-            if (col1.Count == 1) return col1[1] as IObjectWithName ;
+            var associatedTags = item.AssociatedTags.Find(relatedKey);
+            if (associatedTags.Count == 1) return associatedTags[1] as IObjectWithName ;
             break;
 
           case "TimeBlocks":
-            var col2 = item.TimeBlocks.Find(relatedKey);
-            if (col2.Count == 1) return col2[1] as IObjectWithName ;
+            var timeBlocks = item.TimeBlocks.Find(relatedKey);
+            if (timeBlocks.Count == 1) return timeBlocks[1] as IObjectWithName ;
             break;
        }
      } else {
         switch (linkName) {
           case "AssociatedTags":
-            var col1 = _application.ActiveCollege.Tags.Find(relatedKey);
-            if (col1.Count == 1) return col1[1] as IObjectWithName ;
+            var associatedTags = _application.ActiveCollege.Tags.Find(relatedKey);
+            if (associatedTags.Count == 1) return associatedTags[1] as IObjectWithName ;
             break;
 
           case "TimeBlocks":
-            var col2 = _application.ActiveCollege.TimeBlocks.Find(relatedKey);
-            if (col2.Count == 1) return col2[1] as IObjectWithName ;
+            var timeBlocks = _application.ActiveCollege.TimeBlocks.Find(relatedKey);
+            if (timeBlocks.Count == 1) return timeBlocks[1] as IObjectWithName ;
             break;
        }
       }
@@ -290,13 +290,13 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
         IHCMaximumHour item = (IHCMaximumHour) obj;
         switch (linkName) {
           case "AssociatedTags":
-            var col1 = (Tag) relatedObj;
-            item.AssociatedTags.Add(col1);
+            var tag = (Tag) relatedObj;
+            item.AssociatedTags.Add(tag);
             break;
 
           case "TimeBlocks":
-            var col2 = (TimeBlock) relatedObj;
-            item.TimeBlocks.Add(col2);
+            var timeBlock = (TimeBlock) relatedObj;
+            item.TimeBlocks.Add(timeBlock);
             break;
        }
     }
@@ -305,13 +305,13 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
         IHCMaximumHour item = (IHCMaximumHour) obj;
         switch (linkName) {
           case "AssociatedTags":
-            var col1 = (Tag) relatedObj;
-            item.AssociatedTags.Remove(col1);
+            var tag = (Tag) relatedObj;
+            item.AssociatedTags.Remove(tag);
             break;
 
           case "TimeBlocks":
-            var col2 = (TimeBlock) relatedObj;
-            item.TimeBlocks.Remove(col2);
+            var timeBlock = (TimeBlock) relatedObj;
+            item.TimeBlocks.Remove(timeBlock);
             break;
        }
     }

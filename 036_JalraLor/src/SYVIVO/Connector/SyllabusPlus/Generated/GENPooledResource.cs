@@ -326,27 +326,27 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                 switch (linkName)
                 {
                     case "AssociatedTags":
-                        var elements1 = objT.AssociatedTags.Find(relatedKey, "", "");
-                        if (elements1.Count == 1) return elements1[1] as JalraLor.IObjectWithName;
+                        var associatedTags = objT.AssociatedTags.Find(relatedKey, "", "");
+                        if (associatedTags.Count == 1) return associatedTags[1] as JalraLor.IObjectWithName;
                         break;
 
                     case "Problems":
                         // Problems are looked up with the key alone. The other lookups here pass
                         // two extra empty arguments.
-                        var elements2 = objT.Problems.Find(relatedKey);
-                        if (elements2.Count == 1) return elements2[1] as JalraLor.IObjectWithName;
+                        var problems = objT.Problems.Find(relatedKey);
+                        if (problems.Count == 1) return problems[1] as JalraLor.IObjectWithName;
                         break;
 
                     case "SharedWithDepartments":
                         // SharedWithDepartments and SharedWithSomeDepartments are separate links
                         // on the resource, even though both hold departments.
-                        var elements3 = objT.SharedWithDepartments.Find(relatedKey, "", "");
-                        if (elements3.Count == 1) return elements3[1] as JalraLor.IObjectWithName;
+                        var sharedWithDepartments = objT.SharedWithDepartments.Find(relatedKey, "", "");
+                        if (sharedWithDepartments.Count == 1) return sharedWithDepartments[1] as JalraLor.IObjectWithName;
                         break;
 
                     case "SharedWithSomeDepartments":
-                        var elements4 = objT.SharedWithSomeDepartments.Find(relatedKey, "", "");
-                        if (elements4.Count == 1) return elements4[1] as JalraLor.IObjectWithName;
+                        var sharedWithSomeDepartments = objT.SharedWithSomeDepartments.Find(relatedKey, "", "");
+                        if (sharedWithSomeDepartments.Count == 1) return sharedWithSomeDepartments[1] as JalraLor.IObjectWithName;
                         break;
                 }
             }
@@ -355,25 +355,25 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                 switch (linkName)
                 {
                     case "AssociatedTags":
-                        var elements1 = _application.ActiveCollege.Tags.Find(relatedKey, "", "");
-                        if (elements1.Count == 1) return elements1[1] as JalraLor.IObjectWithName;
+                        var associatedTags = _application.ActiveCollege.Tags.Find(relatedKey, "", "");
+                        if (associatedTags.Count == 1) return associatedTags[1] as JalraLor.IObjectWithName;
                         break;
 
                     case "Problems":
-                        var elements2 = _application.ActiveCollege.Problems.Find(relatedKey);
-                        if (elements2.Count == 1) return elements2[1] as JalraLor.IObjectWithName;
+                        var problems = _application.ActiveCollege.Problems.Find(relatedKey);
+                        if (problems.Count == 1) return problems[1] as JalraLor.IObjectWithName;
                         break;
 
                     case "SharedWithDepartments":
-                        var elements3 = _application.ActiveCollege.Departments.Find(relatedKey, "", "");
-                        if (elements3.Count == 1) return elements3[1] as JalraLor.IObjectWithName;
+                        var sharedWithDepartments = _application.ActiveCollege.Departments.Find(relatedKey, "", "");
+                        if (sharedWithDepartments.Count == 1) return sharedWithDepartments[1] as JalraLor.IObjectWithName;
                         break;
 
                     case "SharedWithSomeDepartments":
                         // With no resource given, both department links search the same college
                         // department list, so they find the same object for the same key.
-                        var elements4 = _application.ActiveCollege.Departments.Find(relatedKey, "", "");
-                        if (elements4.Count == 1) return elements4[1] as JalraLor.IObjectWithName;
+                        var sharedWithSomeDepartments = _application.ActiveCollege.Departments.Find(relatedKey, "", "");
+                        if (sharedWithSomeDepartments.Count == 1) return sharedWithSomeDepartments[1] as JalraLor.IObjectWithName;
                         break;
                 }
             }

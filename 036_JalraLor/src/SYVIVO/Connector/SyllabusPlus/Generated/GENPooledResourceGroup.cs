@@ -268,14 +268,14 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                 switch (linkName)
                 {
                     case "AssociatedTags":
-                        var elements1 = objT.AssociatedTags.Find(relatedKey, "", "");
+                        var associatedTags = objT.AssociatedTags.Find(relatedKey, "", "");
                         // Index 1 is the first and only element of the 1-based result collection.
-                        if (elements1.Count == 1) return elements1[1] as JalraLor.IObjectWithName;
+                        if (associatedTags.Count == 1) return associatedTags[1] as JalraLor.IObjectWithName;
                         break;
 
                     case "Members":
-                        var elements2 = objT.Members.Find(relatedKey, "", "");
-                        if (elements2.Count == 1) return elements2[1] as JalraLor.IObjectWithName;
+                        var members = objT.Members.Find(relatedKey, "", "");
+                        if (members.Count == 1) return members[1] as JalraLor.IObjectWithName;
                         break;
                 }
             }
@@ -284,13 +284,13 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                 switch (linkName)
                 {
                     case "AssociatedTags":
-                        var elements1 = _application.ActiveCollege.Tags.Find(relatedKey, "", "");
-                        if (elements1.Count == 1) return elements1[1] as JalraLor.IObjectWithName;
+                        var associatedTags = _application.ActiveCollege.Tags.Find(relatedKey, "", "");
+                        if (associatedTags.Count == 1) return associatedTags[1] as JalraLor.IObjectWithName;
                         break;
 
                     case "Members":
-                        var elements2 = _application.ActiveCollege.PooledResources.Find(relatedKey, "", "");
-                        if (elements2.Count == 1) return elements2[1] as JalraLor.IObjectWithName;
+                        var members = _application.ActiveCollege.PooledResources.Find(relatedKey, "", "");
+                        if (members.Count == 1) return members[1] as JalraLor.IObjectWithName;
                         break;
                 }
             }
