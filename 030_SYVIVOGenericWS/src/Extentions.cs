@@ -8,10 +8,9 @@ namespace SYVIVO.GenericWS
 {
     public static class Extentions
     {
-        public static List<PropertyInfo> GetWSProperties(this Type type2)
+        public static List<PropertyInfo> GetWSProperties(this Type type)
         {
             // Trick to handle 'ref' definition for transform parameter
-            Type type = type2;
             // A by-ref parameter type's name ends in "&"; stripping it looks up the underlying
             // type in the same assembly so its properties can be read.
             if (type.Name.Contains("&"))
