@@ -31,10 +31,9 @@ namespace SYVIVO.Service.Services
 				bag = view.Bag;
                 modules = SYVIVOLicense.Instance.GetModules();
             }
-			Bag bag1 = bag;
 			AuthenticateUserResponse authenticateUserResponse = new AuthenticateUserResponse()
 			{
-				Result = bag1,
+				Result = bag,
                 Modules = modules
             };
             authenticateUserResponse.ResultCode = resultCode;
