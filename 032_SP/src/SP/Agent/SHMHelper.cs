@@ -272,8 +272,7 @@ namespace SP.Agent
         {
             var environmentCode = session.ProgID;
 
-            SharedMemoryProvider.CaltanoSHM con, con2;
-            con = con2 = new SharedMemoryProvider.CaltanoSHM(environmentCode, false, session.SkipCheckProblems, session.SkipCheckTravel, Worker.TurnOffAllConstraints, Worker.TurnOffChangeTracking);
+            var con = new SharedMemoryProvider.CaltanoSHM(environmentCode, false, session.SkipCheckProblems, session.SkipCheckTravel, Worker.TurnOffAllConstraints, Worker.TurnOffChangeTracking);
             con.Open();
             var command = new SharedMemoryProvider.SharedMemoryCommand(con);
             bool entityIsUnique = session.Obj.GetUniqueClasses().Contains(session.EntityName);         
@@ -423,8 +422,7 @@ namespace SP.Agent
 
         internal static void Update(SyllabusSessionInternal session, List<string> keys, List<object[]> allValues)
         {
-            SharedMemoryProvider.CaltanoSHM con, con2;
-            con = con2 = new SharedMemoryProvider.CaltanoSHM(session.ProgID, false, session.SkipCheckProblems, session.SkipCheckTravel, Worker.TurnOffAllConstraints, Worker.TurnOffChangeTracking);
+            var con = new SharedMemoryProvider.CaltanoSHM(session.ProgID, false, session.SkipCheckProblems, session.SkipCheckTravel, Worker.TurnOffAllConstraints, Worker.TurnOffChangeTracking);
             con.Open();
             var command = new SharedMemoryProvider.SharedMemoryCommand(con);
             var sb = new StringBuilder();
