@@ -397,40 +397,40 @@ namespace SYVIVO.Service
                             }
                             foreach (var orderId in notifications.Keys)
                             {
-                                var reg2 = notifications[orderId];
-                                lock (reg2.Entries)
+                                var registration = notifications[orderId];
+                                lock (registration.Entries)
                                 {
                                     foreach (var tobj in kickTodo)
                                     {
-                                        if (reg2.Type == tobj.TypeName)
+                                        if (registration.Type == tobj.TypeName)
                                         {
-                                            reg2.ResultCode = 0;
-                                            reg2.RequestActive = false;
+                                            registration.ResultCode = 0;
+                                            registration.RequestActive = false;
                                             var entry = new NotificationEntry()
                                             {
                                                 Name = tobj.ObjectName,
                                                 Type = tobj.Type
                                             };
-                                            reg2.Entries.Add(entry);
+                                            registration.Entries.Add(entry);
                                         }
                                     }
                                     // Pick up waiting requests and send changed objects.
-                                    if (reg2.WaitEvent != null)
+                                    if (registration.WaitEvent != null)
                                     {
-                                        var requestEvent = reg2.WaitEvent;
-                                        reg2.WaitEvent = null;
-                                        reg2.SetPending = false;
-                                        reg2.LastActivity = DateTime.Now;
+                                        var requestEvent = registration.WaitEvent;
+                                        registration.WaitEvent = null;
+                                        registration.SetPending = false;
+                                        registration.LastActivity = DateTime.Now;
                                         // Preperation done, now release the request
-                                        if (reg2.Entries.Count == 0)
+                                        if (registration.Entries.Count == 0)
                                         {
-                                            reg2.ResultCode = -1; // Nothing added in time
+                                            registration.ResultCode = -1; // Nothing added in time
                                         }
-                                        requestEvent.Set(reg2);
+                                        requestEvent.Set(registration);
                                     }
-                                    else if (reg2.Entries.Count > 0)
+                                    else if (registration.Entries.Count > 0)
                                     {
-                                        reg2.SetPending = true;
+                                        registration.SetPending = true;
                                     }
                                 }
                             }
@@ -767,12 +767,12 @@ namespace SYVIVO.Service
                 foreach (var type in _cache.Keys)
                 {
                     builder.AppendLine("Type: " + type);
-                    var cache2 = _cache[type];
-                    foreach (var objectName in cache2.Keys)
+                    var objectsOfType = _cache[type];
+                    foreach (var objectName in objectsOfType.Keys)
                     {
                         builder.AppendLine(" :" + objectName);
-                        var cache3 = new HashSet<Bag>();
-                        cache2[objectName].Bag.DumpSkel(builder, cache3, 0);
+                        var done = new HashSet<Bag>();
+                        objectsOfType[objectName].Bag.DumpSkel(builder, done, 0);
                     }
                 }
                 Console.WriteLine(builder.ToString());
@@ -1090,9 +1090,9 @@ namespace SYVIVO.Service
                             var attr = node.Attributes["ConnectionString"];
                             var val = Encryption.EncryptWithSaltAsHex(attr.Value);
                             node.Attributes.Remove(attr);
-                            var attr2 = doc.CreateAttribute("ConnectionString.Encrypted");
-                            attr2.Value = val;
-                            node.Attributes.Append(attr2);
+                            var encryptedAttr = doc.CreateAttribute("ConnectionString.Encrypted");
+                            encryptedAttr.Value = val;
+                            node.Attributes.Append(encryptedAttr);
                             using (var strm = _dataStore.OpenWrite(filename))
                             {
                                 doc.Save(strm);
