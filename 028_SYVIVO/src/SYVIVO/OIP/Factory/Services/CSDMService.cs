@@ -30,24 +30,24 @@ namespace SYVIVO.OIP.Factory.Services
             var tokenBytes = Convert.FromBase64String(token);
             var s = Encoding.UTF8.GetString(tokenBytes);
             var parts = s.Split(new char[] { ':' }, 2); //name/passwordhash
-            var parts2 = parts[1].Split(new char[] { '/' }, 2);
+            var nameAndHash = parts[1].Split(new char[] { '/' }, 2);
 
-            var userView = OIPFactory.Store.GetObject("User", parts2[0], true, true, false);
-            if (userView["PasswordHash"] == parts2[1])
+            var userView = OIPFactory.Store.GetObject("User", nameAndHash[0], true, true, false);
+            if (userView["PasswordHash"] == nameAndHash[1])
             {
                 var session = "";
-                var cookie = Sessions.Register(session, parts2[0]);
+                var cookie = Sessions.Register(session, nameAndHash[0]);
 
                 var h = WebOperationContext.Current.OutgoingResponse;
                 h.Headers[HttpResponseHeader.SetCookie] = (cookie + "; path=/");
                 h.StatusCode = System.Net.HttpStatusCode.OK;
                 h.Location = "/web/main/index.html";
 
-                T.Trace(TP.AUDIT_DMP_LOGIN_OK, parts2[0]);
+                T.Trace(TP.AUDIT_DMP_LOGIN_OK, nameAndHash[0]);
                 return "OK";
             }
 
-            T.Trace(TP.AUDIT_DMP_LOGIN_FAIL, parts2[0]);
+            T.Trace(TP.AUDIT_DMP_LOGIN_FAIL, nameAndHash[0]);
             return "FAIL";
         }
 
