@@ -21,9 +21,9 @@ namespace SYVIVO.Service.Services
             foreach (string key in dictionary.Keys)
             {
                 ActiveTriggers triggers = null;
-                foreach (View view2 in dictionary[key])
+                foreach (View triggerView in dictionary[key])
                 {
-                    View view = view2.V["Parameters"];
+                    View view = triggerView.V["Parameters"];
                     if (!view.V.ContainsKey("Agents"))
                     {
                         continue;
@@ -40,7 +40,7 @@ namespace SYVIVO.Service.Services
                             };
                             triggersList.Add(triggers);
                         }
-                        triggers.Triggers.Add(view2.Bag);
+                        triggers.Triggers.Add(triggerView.Bag);
                     }
                 }
             }
