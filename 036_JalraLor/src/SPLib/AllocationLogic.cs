@@ -118,8 +118,8 @@ namespace SPLib
             JalraLor.Activity rs;
             foreach (string rType in data.Keys)
             {
-                Dictionary<string, Dictionary<string, List<string>>> item1 = data[rType];
-                foreach (string key in item1.Keys)
+                Dictionary<string, Dictionary<string, List<string>>> byFromValue = data[rType];
+                foreach (string key in byFromValue.Keys)
                 {
                     rs = null;
                     string item = "";
@@ -137,7 +137,7 @@ namespace SPLib
                             rs = (JalraLor.Activity)GetResource(item, objectID, con, "Activity", cache);
                             if (rs == null)
                                 break;
-                            Dictionary<string,List<string>> res = item1[key];
+                            Dictionary<string,List<string>> res = byFromValue[key];
                             foreach (string trgType in res.Keys)
                             {
                                 if (allocationType == AllocationType.SetWhole)
