@@ -930,15 +930,15 @@ namespace SYVIVO.GenericWS
         {
             var mapping = new ComplexMapping { FullPath = "" };
 
-            string name2;
+            string suffix;
             switch (context.Direction)
             {
-                case Direction.INPUT: name2 = "Parameters"; break;
-                case Direction.OUTPUT: name2 = "Results"; break;
-                case Direction.FAULT: name2 = null; break;
+                case Direction.INPUT: suffix = "Parameters"; break;
+                case Direction.OUTPUT: suffix = "Results"; break;
+                case Direction.FAULT: suffix = null; break;
                 default: throw new Exception("Unkown direction: " + context.Direction);
             }
-            var name = string.Format("{0}_{1}{2}", Operation.DeclaringType.Name, Operation.Name, name2 != null ? "_" + name2 : "");
+            var name = string.Format("{0}_{1}{2}", Operation.DeclaringType.Name, Operation.Name, suffix != null ? "_" + suffix : "");
             mapping.Name = name;
             mapping.Target = mapping.Name;
             var simpleList = GetItemInfos(context, false);

@@ -72,11 +72,11 @@ namespace SYVIVO.Rest.Transform
                             wr.WriteStartArray();
                             // Each child becomes one array item made of its attributes and
                             // children. The child's own element name is not written.
-                            foreach (XmlNode node2 in node.ChildNodes)
+                            foreach (XmlNode child in node.ChildNodes)
                             {
                                 wr.WriteStartObject();
-                                WriteAttributes(wr, node2.Attributes);
-                                WriteNodes(wr, node2.ChildNodes, false);
+                                WriteAttributes(wr, child.Attributes);
+                                WriteNodes(wr, child.ChildNodes, false);
                                 wr.WriteEndObject();
                             }
                             wr.WriteEndArray();
