@@ -157,14 +157,14 @@ namespace SPLib
                                         // looked up as an ordinary key.
                                         if (t.StartsWith("WILDCARD:"))
                                         {
-                                            var ii = t.Split(':');
-                                            if (ii.Length == 2)
+                                            var parts = t.Split(':');
+                                            if (parts.Length == 2)
                                             {
-                                                var jj = ii[1].Trim();
-                                                int kk;
-                                                if (int.TryParse(jj, out kk))
+                                                var countText = parts[1].Trim();
+                                                int count;
+                                                if (int.TryParse(countText, out count))
                                                 {
-                                                    wildcard = kk;
+                                                    wildcard = count;
                                                     break;
                                                 }
                                             }
@@ -303,13 +303,13 @@ namespace SPLib
                 {
                     Console.WriteLine("execute " + actionName);
 
-                    var acts = con.CaltanoApplication.ActiveCollege.CreateActivities();
-                    var obsDef = dictActions[actionName];
+                    var queuedActivities = con.CaltanoApplication.ActiveCollege.CreateActivities();
+                    var targets = dictActions[actionName];
 
-                    foreach (var obDef in obsDef)
+                    foreach (var target in targets)
                     {
-                        string key = obDef.Item1;
-                        string period = obDef.Item2;
+                        string key = target.Item1;
+                        string period = target.Item2;
                         Console.WriteLine("execute on activity" + key);
                         Console.WriteLine("period " + period);
 
@@ -320,26 +320,26 @@ namespace SPLib
                         else
                             hostKey = key;
 
-                        var acs = con.CaltanoApplication.ActiveCollege.Activities.Find(hostKey, "", objectID);
-                        if (acs != null && acs.Count > 0)
+                        var matches = con.CaltanoApplication.ActiveCollege.Activities.Find(hostKey, "", objectID);
+                        if (matches != null && matches.Count > 0)
                         {
-                            JalraLor.Activity ac = acs[1];
+                            JalraLor.Activity activity = matches[1];
                             // Activities without a period are queued for the bulk action below.
                             // Those with a period are scheduled at once at that period and are not
                             // queued, so the named action is not applied to them.
                             if (string.IsNullOrEmpty(period))
                             {
-                                acts.Add(ac);
+                                queuedActivities.Add(activity);
                             }
                             else
                             {
-                                var pp = con.CaltanoApplication.ActiveCollege.CreatePeriodInWeekPattern();
+                                var pattern = con.CaltanoApplication.ActiveCollege.CreatePeriodInWeekPattern();
                                 // The period is a '0'/'1' string that Encode turns into the
                                 // run-length form assigned to EncodedString.
                                 var encoded = Encode(period);
                                 Console.WriteLine("encoded " + encoded);
-                                pp.EncodedString = encoded;
-                                ac.Schedule(pp);
+                                pattern.EncodedString = encoded;
+                                activity.Schedule(pattern);
                             }
                         }
                     }
@@ -349,19 +349,19 @@ namespace SPLib
                     switch (actionName)
                     {
                         case "Schedule":
-                            acts.ScheduleMany(false, true);
+                            queuedActivities.ScheduleMany(false, true);
                             break;
                         case "Unschedule":
-                            acts.UnscheduleMany();
+                            queuedActivities.UnscheduleMany();
                             break;
                         case "Reschedule":
-                            acts.RescheduleMany(true);
+                            queuedActivities.RescheduleMany(true);
                             break;
                         case "MakeAuto":
-                            acts.MakeAuto();
+                            queuedActivities.MakeAuto();
                             break;
                         case "MakeManual":
-                            acts.MakeManual();
+                            queuedActivities.MakeManual();
                             break;
                     }
                 }
