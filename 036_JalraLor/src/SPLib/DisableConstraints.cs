@@ -13,7 +13,7 @@ namespace SPLib
     public class DisableConstraints
     {
         private IApplication _image;
-        bool legSup;
+        bool constraintsSuppressed;
         bool supApp;
         private Object oldAlwaysAvoidOverBookingOnResourceType;
         private Object oldUsuallyAvoidOverBookingOnResourceType;
@@ -33,7 +33,7 @@ namespace SPLib
         {
             if (supAlways || supUsually || supOther)
             {
-                this.legSup = true;
+                this.constraintsSuppressed = true;
                 var usuallyOtherDisabledConstraints = new List<Object>();
                 var alwaysAvoidOverBookingOnResourceTypeAndUsuallyAvoidOverBookingOnResourceType = new List<Object>();
                 // Splits every ConstraintType by the kind GetConstraintType returns: resource
@@ -87,7 +87,7 @@ namespace SPLib
         /// </summary>
         internal void Restore()
         {
-            if (legSup)
+            if (constraintsSuppressed)
             {
                 var constraints = _image.ActiveCollege.DefineDisabledHardConstraints;
 
