@@ -2046,17 +2046,15 @@ namespace SYVIVO.GenericWS
 
         public class MD5Digest
         {
-            private static System.Security.Cryptography.MD5CryptoServiceProvider sha = new System.Security.Cryptography.MD5CryptoServiceProvider();
+            private static System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
             private static readonly System.Text.UTF8Encoding m_utf8 = new System.Text.UTF8Encoding();
             public static string GetHash(string text)
             {
                 byte[] bytes = m_utf8.GetBytes(text);
 
-                sha.ComputeHash(bytes);
+                md5.ComputeHash(bytes);
 
-                var HashCode = Convert.ToBase64String(bytes);
-
-                return HashCode;
+                return Convert.ToBase64String(bytes);
             }
         }
     }
