@@ -19,9 +19,7 @@ namespace SYVIVO.Service.Services
       if (retcode != 0)
         entries = null;
 
-      LongPollChangeResponse response = new LongPollChangeResponse() { Entries = entries, ResultCode = retcode };
-
-      return response;
+      return new LongPollChangeResponse() { Entries = entries, ResultCode = retcode };
     }
   }
   // @ENDVERSION
