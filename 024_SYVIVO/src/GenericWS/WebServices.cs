@@ -100,8 +100,8 @@ namespace SYVIVO.GenericWS
                     var table = entry.OutputTable;
                     if (entry.DeleteTargetOnExecute && !string.IsNullOrEmpty(table))
                     {
-                        var sql2 = string.Format("if OBJECT_ID('{0}') IS NOT NULL DELETE [{1}]", table, table);
-                        sql.ExecuteQuery(sql2);
+                        var deleteRows = string.Format("if OBJECT_ID('{0}') IS NOT NULL DELETE [{1}]", table, table);
+                        sql.ExecuteQuery(deleteRows);
                     }
                 }
             }
@@ -154,15 +154,15 @@ namespace SYVIVO.GenericWS
             if (string.IsNullOrEmpty(table))
                 return;
 
-            var sql0 = string.Format("if OBJECT_ID('{0}') is null create table [{0}] (RowID int identity(1,1), SourceID int )", table);
-            sql.ExecuteQuery(sql0);
+            var createTable = string.Format("if OBJECT_ID('{0}') is null create table [{0}] (RowID int identity(1,1), SourceID int )", table);
+            sql.ExecuteQuery(createTable);
 
             if (outputEntry.OutputType == "asisx")
             {
                 int id = rowID;
                 var val = stringData.Replace("'", "''");
-                var sql2 = string.Format("INSERT INTO [{0}] (SourceID, Result) VALUES ({1}, '{2}')", table, id, val);
-                sql.ExecuteQuery(sql2);
+                var insertRow = string.Format("INSERT INTO [{0}] (SourceID, Result) VALUES ({1}, '{2}')", table, id, val);
+                sql.ExecuteQuery(insertRow);
                 return;
             }
 
@@ -459,10 +459,10 @@ namespace SYVIVO.GenericWS
         private static void EnsureColumns(SqlServerService sql, string outputTable, HashSet<string> fields)
         {
             var missingFields = new HashSet<string>(fields);
-            string sql2 = "select C.COLUMN_NAME from INFORMATION_SCHEMA.TABLES T join INFORMATION_SCHEMA.COLUMNS C " +
+            string columnQuery = "select C.COLUMN_NAME from INFORMATION_SCHEMA.TABLES T join INFORMATION_SCHEMA.COLUMNS C " +
                           "on T.TABLE_NAME = C.TABLE_NAME and T.TABLE_SCHEMA = C.TABLE_SCHEMA where T.TABLE_NAME = '" + outputTable.Replace("'", "''") + "'";
             missingFields.Remove(null);
-            using (var reader = sql.OpenQuery(sql2))
+            using (var reader = sql.OpenQuery(columnQuery))
             {
                 while (reader.Read())
                 {
