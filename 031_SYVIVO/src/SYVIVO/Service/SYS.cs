@@ -796,8 +796,8 @@ namespace SYVIVO.Service
                         {
                             try
                             {
-                                var woj = LoadObject("WorkflowState", name, onDemand: true, forceLoad: true);
-                                var value = woj.Get<DateTime>("lastsaved");
+                                var workflowState = LoadObject("WorkflowState", name, onDemand: true, forceLoad: true);
+                                var value = workflowState.Get<DateTime>("lastsaved");
                                 if (value < retainDate)
                                 {
                                     DeleteFile(GetObjectRef("WorkflowState", name));
@@ -1816,17 +1816,17 @@ namespace SYVIVO.Service
             {
                 fieldCount += fields.Count;
                 var bag = new Bag(new Object[fieldCount + 1], false);
-                var sa = new string[fieldCount + 1];
-                sa[0] = "__uninitialized__";
+                var names = new string[fieldCount + 1];
+                names[0] = "__uninitialized__";
                 foreach (View field in fields)
                 {
-                    int dno = field.Get<int>("Ord");
-                    if (dno < 1)
-                        throw new Exception("Invalid Ord " + dno);
-                    string dna = field["Name"];
-                    sa[dno] = dna;
+                    int ord = field.Get<int>("Ord");
+                    if (ord < 1)
+                        throw new Exception("Invalid Ord " + ord);
+                    string name = field["Name"];
+                    names[ord] = name;
                 }
-                bag[0] = new Layout(sa);
+                bag[0] = new Layout(names);
                 return bag;
             }
 

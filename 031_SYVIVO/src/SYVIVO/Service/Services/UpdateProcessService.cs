@@ -46,8 +46,8 @@ namespace SYVIVO.Service.Services
           foreach (ActivityHistoryItem item in request.ActivityHistory)
           {
             View histitem = SYS.Factory.CreateElement("MonitorProcess", "History");
-            string hel = string.Format("H_{0:000000}", item.ID);
-            histitem["Name"] = hel;
+            string historyName = string.Format("H_{0:000000}", item.ID);
+            histitem["Name"] = historyName;
             histitem.Set("Started", item.Started);
             histitem["Activity"] = item.Activity;
             histitem.Set("Finished", item.Finished);
@@ -65,29 +65,29 @@ namespace SYVIVO.Service.Services
               System.Diagnostics.EventLog.WriteEntry("OIPServer",
                 exceptionapp, System.Diagnostics.EventLogEntryType.Error, (int)TEMPLATEEVENTS.SERVER_ERROR);
             }
-            if (monitor.V["History"].V.TryGetValue(hel, out clone))
+            if (monitor.V["History"].V.TryGetValue(historyName, out clone))
             {
               // Started will NOT be cloned from the inserted once
-              monitor.V["History"].V[hel] = histitem;
+              monitor.V["History"].V[historyName] = histitem;
               foreach (View sub in clone.V["SubElements"].V.Values)
               {
                 histitem.V["SubElements"].V[sub["Name"]] = sub;
               }
             }
             else
-              monitor.V["History"].V[hel] = histitem;
+              monitor.V["History"].V[historyName] = histitem;
             if (item.SubElements != null)
               foreach (ActivityHistoryItem subitem in item.SubElements)
               {
                 View subhistitem = SYS.Factory.CreateElement("MonitorProcess", "History/SubElements");
-                hel = string.Format("H_{0:000000}", subitem.ID);
-                subhistitem["Name"] = hel;
+                historyName = string.Format("H_{0:000000}", subitem.ID);
+                subhistitem["Name"] = historyName;
                 subhistitem.Set("Started", subitem.Started);
                 subhistitem["Activity"] = subitem.Activity;
                 subhistitem.Set("Finished", subitem.Finished);
                 subhistitem.Set("Amount", subitem.Amount);
                 subhistitem.Set("Error", subitem.Error);
-                histitem.V["SubElements"].V[hel] = subhistitem;
+                histitem.V["SubElements"].V[historyName] = subhistitem;
                 if (!string.IsNullOrEmpty(subitem.Error))
                 {
                   if (!System.Diagnostics.EventLog.SourceExists("OIPServer"))
