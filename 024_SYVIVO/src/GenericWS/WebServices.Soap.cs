@@ -1122,7 +1122,7 @@ namespace SYVIVO.GenericWS
             if (endpoint == null)
                 throw new ApplicationException("Endpoint not found in list");
             var uri = endpoint.Address;
-            var EPA = new EndpointAddress(uri);
+            var endpointAddress = new EndpointAddress(uri);
             System.ServiceModel.Channels.Binding binding = null;
 
             var httpsInUri = uri.StartsWith("https");
@@ -1148,17 +1148,17 @@ namespace SYVIVO.GenericWS
                 {
                     binding = new BasicHttpBinding();
                 }
-                var bhb = (BasicHttpBinding)binding;
-                bhb.MaxReceivedMessageSize = int.MaxValue;
+                var basicBinding = (BasicHttpBinding)binding;
+                basicBinding.MaxReceivedMessageSize = int.MaxValue;
                 if (Invocation.Timeout > 0)
                 {
-                    bhb.ReceiveTimeout = new TimeSpan(0, 0, Invocation.Timeout);
-                    bhb.SendTimeout = new TimeSpan(0, 0, Invocation.Timeout);
+                    basicBinding.ReceiveTimeout = new TimeSpan(0, 0, Invocation.Timeout);
+                    basicBinding.SendTimeout = new TimeSpan(0, 0, Invocation.Timeout);
                 }
                 else
                 {
-                    bhb.ReceiveTimeout = TimeSpan.MaxValue;
-                    bhb.SendTimeout = TimeSpan.MaxValue;
+                    basicBinding.ReceiveTimeout = TimeSpan.MaxValue;
+                    basicBinding.SendTimeout = TimeSpan.MaxValue;
                 }
                 var type = HttpClientCredentialType.None;
                 switch (Invocation.AuthMethod)
@@ -1225,7 +1225,7 @@ namespace SYVIVO.GenericWS
                 var bbctx =
                     GetAssembly(srcWSDL).GetType("Jalrotra.Imported." + "ContextWSPortTypeClient");
 
-                var src = EPA.Uri.AbsoluteUri;
+                var src = endpointAddress.Uri.AbsoluteUri;
                 i = src.IndexOf(".WS");
                 l = src.LastIndexOf("/") + 1;
                 var srcUri = src.Remove(l, i - l).Insert(l, "Context");
@@ -1251,7 +1251,7 @@ namespace SYVIVO.GenericWS
                 }
             }
 
-            _instance = Activator.CreateInstance(Service, new object[] { customBinding, EPA });
+            _instance = Activator.CreateInstance(Service, new object[] { customBinding, endpointAddress });
             if (Invocation.ForceQualified)
             {
                 var interfaces = Service.GetInterfaces();
