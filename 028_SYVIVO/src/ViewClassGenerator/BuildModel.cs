@@ -95,10 +95,10 @@ namespace ViewClassGenerator
                 else
                 {
                     // System.Type fields are emitted as OIPType instead of their full name.
-                    var fq = ft == typeof (System.Type) ? "OIPType" : GeneratorByView.TypeName (ft);
+                    var typeName = ft == typeof (System.Type) ? "OIPType" : GeneratorByView.TypeName (ft);
                     member = new ModelMember {
                         Name = field["Name"],
-                        Type = fq
+                        Type = typeName
                     };
                     data.Members.Add (member);
                 }
