@@ -32,9 +32,9 @@ namespace SP.Agent
 				{
 					// Wakes when AddEventInfo signals or after five minutes; a timeout means no
 					// change arrived, so a keep-alive is sent instead.
-					bool go = _evt.WaitOne(300 * 1000);
+					bool signaled = _evt.WaitOne(300 * 1000);
 					List<EventInfo> infos= null;
-					if (!go)
+					if (!signaled)
 						infos = new List<EventInfo> { EventInfo.KeepAlive };
 					else
 					{
