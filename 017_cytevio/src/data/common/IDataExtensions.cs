@@ -478,8 +478,8 @@ namespace cytevio.data.common {
             return $"{prefix}-{input}";
         }
 
-        static public IEnumerable<string> Prefix(this IEnumerable<string> ininputsut, string prefix) {
-            foreach (string input in ininputsut) {
+        static public IEnumerable<string> Prefix(this IEnumerable<string> inputs, string prefix) {
+            foreach (string input in inputs) {
                 if (string.IsNullOrEmpty(prefix)) yield return input;
                 else yield return $"{prefix}-{input}";
             }
