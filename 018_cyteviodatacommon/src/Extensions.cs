@@ -360,10 +360,10 @@ namespace cytevio.data.common
 			if (string.IsNullOrEmpty(prefix)) return input;
 			return prefix+"-"+input;
 		}
-		public static IEnumerable<string> Prefix(this IEnumerable<string> ininputsut, string prefix)
+		public static IEnumerable<string> Prefix(this IEnumerable<string> inputs, string prefix)
 		{
 			// Evaluated lazily as the sequence is enumerated.
-			foreach(var input in ininputsut)
+			foreach(var input in inputs)
 			{
 				if (string.IsNullOrEmpty(prefix)) yield return input;
 				else yield return prefix+"-"+input;
