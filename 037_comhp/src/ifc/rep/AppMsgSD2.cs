@@ -41,21 +41,21 @@ namespace com.hp.ifc.rep
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static global::java.lang.RuntimeException create(long l, object obj1, object obj2)
+        public static global::java.lang.RuntimeException create(long l, object param1, object param2)
         {
             var msg = new AppMsgSD2();
             msg.id = l;
-            if (obj1 != null)
+            if (param1 != null)
             {
                 // Parameters must be serializable or persistable because they are meant to travel
                 // with the message.
-                com.hp.ifc.util.AppDebug.assertTrue((obj1 is global::java.io.Serializable) || obj1 is global::com.hp.ifc.io.IAppPersistable);
-                msg.param1 = obj1;
+                com.hp.ifc.util.AppDebug.assertTrue((param1 is global::java.io.Serializable) || param1 is global::com.hp.ifc.io.IAppPersistable);
+                msg.param1 = param1;
             }
-            if (obj2 != null)
+            if (param2 != null)
             {
-                com.hp.ifc.util.AppDebug.assertTrue((obj2 is global::java.io.Serializable) || obj2 is global::com.hp.ifc.io.IAppPersistable);
-                msg.param2 = obj2;
+                com.hp.ifc.util.AppDebug.assertTrue((param2 is global::java.io.Serializable) || param2 is global::com.hp.ifc.io.IAppPersistable);
+                msg.param2 = param2;
             }
             return msg.toRuntimeException();
         }
@@ -306,20 +306,20 @@ namespace com.hp.ifc.rep
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static global::java.lang.RuntimeException create(long l, com.hp.ifc.types.AppOID aoid, object obj1, object obj2)
+        public static global::java.lang.RuntimeException create(long l, com.hp.ifc.types.AppOID aoid, object param1, object param2)
         {
             var msg = new AppMsgSD2();
             msg.id = l;
             msg.entityContext = aoid;
-            if (obj1 != null)
+            if (param1 != null)
             {
-                com.hp.ifc.util.AppDebug.assertTrue((obj1 is global::java.io.Serializable) || obj1 is global::com.hp.ifc.io.IAppPersistable);
-                msg.param1 = obj1;
+                com.hp.ifc.util.AppDebug.assertTrue((param1 is global::java.io.Serializable) || param1 is global::com.hp.ifc.io.IAppPersistable);
+                msg.param1 = param1;
             }
-            if (obj2 != null)
+            if (param2 != null)
             {
-                com.hp.ifc.util.AppDebug.assertTrue((obj2 is global::java.io.Serializable) || obj2 is global::com.hp.ifc.io.IAppPersistable);
-                msg.param2 = obj2;
+                com.hp.ifc.util.AppDebug.assertTrue((param2 is global::java.io.Serializable) || param2 is global::com.hp.ifc.io.IAppPersistable);
+                msg.param2 = param2;
             }
             return msg.toRuntimeException();
         }
@@ -356,22 +356,22 @@ namespace com.hp.ifc.rep
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static global::java.lang.RuntimeException create(long l, com.hp.ifc.types.AppOID aoid, com.hp.ifc.types.AppOID[] aoidarr, object obj1, object obj2)
+        public static global::java.lang.RuntimeException create(long l, com.hp.ifc.types.AppOID aoid, com.hp.ifc.types.AppOID[] aoidarr, object param1, object param2)
         {
             com.hp.ifc.util.AppDebug.assertTrue(aoidarr != null);
             var msg = new AppMsgSD2();
             msg.id = l;
             msg.entityContext = aoid;
             msg.attributeContext = aoidarr;
-            if (obj1 != null)
+            if (param1 != null)
             {
-                com.hp.ifc.util.AppDebug.assertTrue((obj1 is global::java.io.Serializable) || obj1 is global::com.hp.ifc.io.IAppPersistable);
-                msg.param1 = obj1;
+                com.hp.ifc.util.AppDebug.assertTrue((param1 is global::java.io.Serializable) || param1 is global::com.hp.ifc.io.IAppPersistable);
+                msg.param1 = param1;
             }
-            if (obj2 != null)
+            if (param2 != null)
             {
-                com.hp.ifc.util.AppDebug.assertTrue((obj2 is global::java.io.Serializable) || obj2 is global::com.hp.ifc.io.IAppPersistable);
-                msg.param2 = obj2;
+                com.hp.ifc.util.AppDebug.assertTrue((param2 is global::java.io.Serializable) || param2 is global::com.hp.ifc.io.IAppPersistable);
+                msg.param2 = param2;
             }
             return msg.toRuntimeException();
         }
@@ -394,21 +394,21 @@ namespace com.hp.ifc.rep
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string translate(long l, com.hp.ifc.types.AppOID aoid, com.hp.ifc.types.AppOID[] aoidarr, object obj1, object obj2)
+        public static string translate(long l, com.hp.ifc.types.AppOID aoid, com.hp.ifc.types.AppOID[] aoidarr, object param1, object param2)
         {
             var msg = new AppMsgSD2();
             msg.id = l;
             msg.entityContext = aoid;
             msg.attributeContext = aoidarr;
-            if (obj1 != null)
+            if (param1 != null)
             {
-                com.hp.ifc.util.AppDebug.assertTrue((obj1 is global::java.io.Serializable) || obj1 is global::com.hp.ifc.io.IAppPersistable);
-                msg.param1 = obj1;
+                com.hp.ifc.util.AppDebug.assertTrue((param1 is global::java.io.Serializable) || param1 is global::com.hp.ifc.io.IAppPersistable);
+                msg.param1 = param1;
             }
-            if (obj2 != null)
+            if (param2 != null)
             {
-                com.hp.ifc.util.AppDebug.assertTrue((obj2 is global::java.io.Serializable) || obj2 is global::com.hp.ifc.io.IAppPersistable);
-                msg.param2 = obj2;
+                com.hp.ifc.util.AppDebug.assertTrue((param2 is global::java.io.Serializable) || param2 is global::com.hp.ifc.io.IAppPersistable);
+                msg.param2 = param2;
             }
             return msg.toString();
         }
