@@ -947,12 +947,12 @@ namespace com.hp.ifc.wf
 					{
 						if (l == currentValue.getField(primaryKeyFieldId).getLong())
 						{
-							object obj1 = appfield.getValue();
-							if (obj1 == null)
+							object fieldValue = appfield.getValue();
+							if (fieldValue == null)
 							{
 								break;
 							}
-							obj = aai.toObject(getHome().getSession(), obj1);
+							obj = aai.toObject(getHome().getSession(), fieldValue);
 							break;
 						}
 						currentValue.moveNext();
@@ -1230,12 +1230,12 @@ namespace com.hp.ifc.wf
 					currentValue.moveFirst();
 					while (!(currentValue.getEOF()))
 					{
-						object obj1 = appfield.getValue();
-						if (obj1 != null)
+						object fieldValue = appfield.getValue();
+						if (fieldValue != null)
 						{
-							obj1 = aai.toObject(getHome().getSession(), obj1);
+							fieldValue = aai.toObject(getHome().getSession(), fieldValue);
 						}
-						if (global::com.hp.ifc.util.AppUtilities.equals(obj1, obj))
+						if (global::com.hp.ifc.util.AppUtilities.equals(fieldValue, obj))
 						{
 							return new global::com.hp.ifc.types.AppOID(currentValue.getField(primaryKeyFieldId).getLong());
 						}
@@ -1281,8 +1281,8 @@ namespace com.hp.ifc.wf
 				}
 				for (int l = 1; l < aiae.Length; l++)
 				{
-					object obj1 = aiae[l].getValue(aoid);
-					if (AppEntityCheck.isChanged(obj, obj1))
+					object otherValue = aiae[l].getValue(aoid);
+					if (AppEntityCheck.isChanged(obj, otherValue))
 					{
 						flag = false;
 						break;
@@ -1446,12 +1446,12 @@ namespace com.hp.ifc.wf
 							}
 							catch (global::com.hp.ifc.rep.AppException appexception)
 							{
-								string s = appexception.getMessage(home.getSession().getDictionary());
+								string message = appexception.getMessage(home.getSession().getDictionary());
 								// Only the last error per record survives in hashtable, but every
 								// error adds its own row to ar.
-								hashtable.put(iae1.getID(), s);
-								string s1 = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid4).getText();
-								addErrorRecord(ar, iae1, s, s1);
+								hashtable.put(iae1.getID(), message);
+								string attributeText = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid4).getText();
+								addErrorRecord(ar, iae1, message, attributeText);
 							}
 							continue;
 						}
@@ -1464,36 +1464,36 @@ namespace com.hp.ifc.wf
 						}
 						catch (global::com.hp.ifc.rep.AppException appexception1)
 						{
-							string s2 = appexception1.getMessage(home.getSession().getDictionary());
-							hashtable.put(iae1.getID(), s2);
-							string s3 = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid4).getText();
-							addErrorRecord(ar, iae1, s2, s3);
+							string message = appexception1.getMessage(home.getSession().getDictionary());
+							hashtable.put(iae1.getID(), message);
+							string attributeText = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid4).getText();
+							addErrorRecord(ar, iae1, message, attributeText);
 						}
 						continue;
 					}
 				}
 				else
 				{
-					object obj1 = iae2.getValue(aoid4);
-					if (obj1 != null && !aoid4.equals(home.getPrimaryKeyID()) && !aoid4.equals(home.getLockseqID()))
+					object value = iae2.getValue(aoid4);
+					if (value != null && !aoid4.equals(home.getPrimaryKeyID()) && !aoid4.equals(home.getLockseqID()))
 					{
 						try
 						{
-							if (global::java.lang.Object.instancehelper_equals(obj1, AppEntity.makeAttributeEmpty))
+							if (global::java.lang.Object.instancehelper_equals(value, AppEntity.makeAttributeEmpty))
 							{
 								iae1.setValue(aoid4, null);
 							}
 							else
 							{
-								iae1.setValue(aoid4, obj1);
+								iae1.setValue(aoid4, value);
 							}
 						}
 						catch (global::com.hp.ifc.rep.AppException appexception2)
 						{
-							string s4 = appexception2.getMessage(home.getSession().getDictionary());
-							hashtable.put(iae1.getID(), s4);
-							string s5 = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid4).getText();
-							addErrorRecord(ar, iae1, s4, s5);
+							string message = appexception2.getMessage(home.getSession().getDictionary());
+							hashtable.put(iae1.getID(), message);
+							string attributeText = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid4).getText();
+							addErrorRecord(ar, iae1, message, attributeText);
 						}
 						continue;
 					}
@@ -1502,7 +1502,7 @@ namespace com.hp.ifc.wf
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected internal virtual void  addErrorRecord(global::com.hp.ifc.util.marshal.recordset.AppRecordset ar, global::com.hp.ifc.wf.IAppEntity iae, global::System.String str1, global::System.String str2)
+		protected internal virtual void  addErrorRecord(global::com.hp.ifc.util.marshal.recordset.AppRecordset ar, global::com.hp.ifc.wf.IAppEntity iae, global::System.String message, global::System.String attributeText)
 		{
 			ar.addNew();
 			AppRecordsetUtil appentityseteditor = new AppRecordsetUtil();
@@ -1519,13 +1519,13 @@ namespace com.hp.ifc.wf
 			// The message column comes right after the quick-view columns, as built by
 			// createMUErrorRecordset.
 			int i = getQuickView(entityInfo).getTotalSize();
-			if (str2 != null)
+			if (attributeText != null)
 			{
-				ar.getField(i).setValue(new global::System.Text.StringBuilder().Append(str2).Append(" : ").Append(str1).ToString());
+				ar.getField(i).setValue(new global::System.Text.StringBuilder().Append(attributeText).Append(" : ").Append(message).ToString());
 			}
 			else
 			{
-				ar.getField(i).setValue(str1);
+				ar.getField(i).setValue(message);
 			}
 		}
 		
@@ -1812,8 +1812,7 @@ namespace com.hp.ifc.wf
 						// 1, as an addition; otherwise an existing row gets code 4. Audit on a
 						// WFLFC parent is turned off for that notification when the entity holds
 						// no changes, and always back on afterwards.
-						int i1 = (!(iae.isNew()) || iae.isOriginalChanged())?0:1;
-						if (i1 != 0)
+						if (iae.isNew() && !iae.isOriginalChanged())
 						{
 							notifyListeners(this, 1, iae.getID());
 						}
@@ -2077,26 +2076,26 @@ namespace com.hp.ifc.wf
 				global::System.String s = (global::System.String)aei.getValue(aei1.getEntityInfo().getDefaultShowAttributeID());
 				bool flag = true;
 				int j = 1;
-				global::System.String s1 = null;
+				global::System.String copyName = null;
 				int k = getRecordset().getRecordCount();
 				while (flag && j <= k)
 				{
 					if (j == 1)
 					{
-						s1 = new global::System.Text.StringBuilder().Append(getHome().getSession().getDictionary().getLabelText(281478665404417L)).Append(" ").Append(s).ToString();
+						copyName = new global::System.Text.StringBuilder().Append(getHome().getSession().getDictionary().getLabelText(281478665404417L)).Append(" ").Append(s).ToString();
 					}
 					else
 					{
-						s1 = new global::System.Text.StringBuilder().Append(getHome().getSession().getDictionary().getLabelText(281478968115201L, new global::System.String[] { new global::System.Text.StringBuilder().Append("").Append(j).ToString() })).Append(" ").Append(s).ToString();
+						copyName = new global::System.Text.StringBuilder().Append(getHome().getSession().getDictionary().getLabelText(281478968115201L, new global::System.String[] { new global::System.Text.StringBuilder().Append("").Append(j).ToString() })).Append(" ").Append(s).ToString();
 					}
-					flag = getRecordID(aei1.getEntityInfo().getDefaultShowAttributeID(), s1) != null;
+					flag = getRecordID(aei1.getEntityInfo().getDefaultShowAttributeID(), copyName) != null;
 					j++;
 				}
-				if (s1 != null)
+				if (copyName != null)
 				{
 					try
 					{
-						aei1.setValue(aei1.getEntityInfo().getDefaultShowAttributeID(), s1);
+						aei1.setValue(aei1.getEntityInfo().getDefaultShowAttributeID(), copyName);
 					}
 					catch (global::System.Exception)
 					{
