@@ -29,8 +29,8 @@ namespace com.hp.ifc.rep.exportConfigWizard {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.Throws(new string[] { "java.io.IOException", "java.io.FileNotFoundException" })]
 		public ECW_ConfigFileReader(com.hp.ifc.rep.exportConfigWizard.ECW_ConfigFileMediator ecwcfm) {
-			System.String s1 = "";
-			System.String s1a = "";
+			System.String sectionName = "";
+			System.String continuedText = "";
 			configFileInfo = new java.util.Hashtable();
 			sectionKeyValuePairs = new java.util.Hashtable();
 			configFile = "";
@@ -59,43 +59,43 @@ namespace com.hp.ifc.rep.exportConfigWizard {
 					// stored only once it has a name, so keys seen before the first header go into
 					// the section stored under the first header's name.
 					if (j >= 0 && k == -1 && l == -1) {
-						if (!s1.Equals("")) {
-							configFileInfo.put(s1.ToUpper(), sectionKeyValuePairs);
+						if (!sectionName.Equals("")) {
+							configFileInfo.put(sectionName.ToUpper(), sectionKeyValuePairs);
 							sectionKeyValuePairs = new java.util.Hashtable();
 						}
-						int j1 = this.line.IndexOf("]");
+						int closeBracket = this.line.IndexOf("]");
 						// Takes the text between "[" and "]"; a header without "]" gives a
 						// negative length and throws.
-						s1 = this.line.Substring(j + 1, (j1) - (j + 1));
-						s1 = s1.Trim();
+						sectionName = this.line.Substring(j + 1, (closeBracket) - (j + 1));
+						sectionName = sectionName.Trim();
 					} else if (k > 0) {
-						System.String s2;
-						System.String s2a;
-						s2 = (this.line.Substring(0, k)).Trim();
-						s2a = (this.line.Substring(k + 1)).Trim();
+						System.String key;
+						System.String value;
+						key = (this.line.Substring(0, k)).Trim();
+						value = (this.line.Substring(k + 1)).Trim();
 						// All spaces are removed from the value, not just the ends. For example,
 						// "a, b" becomes "a,b".
-						s2a = ReplaceString(s2a, " ", "");
+						value = ReplaceString(value, " ", "");
 						// A value ending in "\" continues on the next line. For example, "x\"
 						// followed by "y" gives "xy". The continuation line is taken raw,
 						// untrimmed and with its spaces kept.
-						while (s2a.LastIndexOf("\\") > -1) {
-							if (s2a.LastIndexOf("\\") != s2a.Length - 1)
+						while (value.LastIndexOf("\\") > -1) {
+							if (value.LastIndexOf("\\") != value.Length - 1)
 								break;
-							s1a = new java.lang.StringBuffer().append(s1a).append(s2a.Substring(0, s2a.LastIndexOf("\\"))).toString();
-							s2a = this.bufferedReader.readLine();
+							continuedText = new java.lang.StringBuffer().append(continuedText).append(value.Substring(0, value.LastIndexOf("\\"))).toString();
+							value = this.bufferedReader.readLine();
 						}
-						if (s1a.Equals("")) {
-							sectionKeyValuePairs.put(s2.ToUpper(), s2a);
+						if (continuedText.Equals("")) {
+							sectionKeyValuePairs.put(key.ToUpper(), value);
 						} else {
-							sectionKeyValuePairs.put(s2.ToUpper(), new java.lang.StringBuffer().append(s1a).append(s2a).toString());
-							s1a = "";
+							sectionKeyValuePairs.put(key.ToUpper(), new java.lang.StringBuffer().append(continuedText).append(value).toString());
+							continuedText = "";
 						}
 					}
 				}
 			}			while (this.line != null);
 			// Stores the last section. A file with no header is stored under the empty name.
-			configFileInfo.put(s1.ToUpper(), sectionKeyValuePairs);
+			configFileInfo.put(sectionName.ToUpper(), sectionKeyValuePairs);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -104,8 +104,7 @@ namespace com.hp.ifc.rep.exportConfigWizard {
 			if (configFileInfo == null || configFileInfo.size() == 0) {
 				return null;
 			}
-			java.util.Hashtable hashtable = (java.util.Hashtable) configFileInfo.get(str.ToUpper());
-			return hashtable;
+			return (java.util.Hashtable) configFileInfo.get(str.ToUpper());
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -153,22 +152,22 @@ namespace com.hp.ifc.rep.exportConfigWizard {
 			System.String s = getPrivateProfileString("CLASSES", "NAME", "");
 			while (s.Length > 0) {
 				int i = s.IndexOf(',');
-				System.String s1;
+				System.String sectionName;
 				// With i == 0 (a leading comma), the whole remainder is taken as one name.
 				if (i > 0) {
-					s1 = (s.Substring(0, i)).Trim();
+					sectionName = (s.Substring(0, i)).Trim();
 					s = s.Substring(i + 1);
 				} else {
-					s1 = s.Trim();
+					sectionName = s.Trim();
 					s = "";
 				}
-				java.util.Hashtable hashtable1 = getSectionEntries(s1);
-				if (hashtable1 != null) {
-					hashtable.put(s1, hashtable1);
+				java.util.Hashtable entries = getSectionEntries(sectionName);
+				if (entries != null) {
+					hashtable.put(sectionName, entries);
 					continue;
 				}
 				java.lang.System.@out.println(new java.lang.StringBuffer().append("Warning: --> ").append(configFileMediator.getConfigFile()).toString());
-				java.lang.System.@out.println(new java.lang.StringBuffer().append("ECW_ConfigFileReader::getClassesInfo: ").append(s1).append(" doesn't have any key-value pairs.").toString());
+				java.lang.System.@out.println(new java.lang.StringBuffer().append("ECW_ConfigFileReader::getClassesInfo: ").append(sectionName).append(" doesn't have any key-value pairs.").toString());
 			}
 			return hashtable;
 		}
@@ -177,13 +176,13 @@ namespace com.hp.ifc.rep.exportConfigWizard {
 		protected internal System.String[] getDsnInfo() {
 			// Layout: [0] name, [1] user, [2] password, [3] config file path.
 			System.String[] s = new System.String[4];
-			System.String s1 = getPrivateProfileString("DSN", "NAME", "");
+			System.String dsnName = getPrivateProfileString("DSN", "NAME", "");
 			// This is a reference comparison with the literal; a missing name usually arrives as
 			// placeholder text anyway.
-			if ((System.Object) s1 == (System.Object) "") {
-				s1 = "No DSN found";
+			if ((System.Object) dsnName == (System.Object) "") {
+				dsnName = "No DSN found";
 			}
-			s[0] = s1;
+			s[0] = dsnName;
 			s[1] = getPrivateProfileString("DSN", "USR", "");
 			s[2] = getPrivateProfileString("DSN", "PWD", "");
 			s[3] = configFileMediator.getConfigFile();
@@ -203,12 +202,12 @@ namespace com.hp.ifc.rep.exportConfigWizard {
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private System.String ReplaceString(System.String str, System.String str1, System.String str2) {
-			// Loops until no match is left, so a replacement that contains str1 would never end.
-			while (str.IndexOf(str1) != -1) {
-				str = (str.Substring(0, (str.IndexOf(str1)))) + str2 + (str.Substring((str.IndexOf(str1)) + str1.Length));
+		private System.String ReplaceString(System.String text, System.String target, System.String replacement) {
+			// Loops until no match is left, so a replacement that contains target would never end.
+			while (text.IndexOf(target) != -1) {
+				text = (text.Substring(0, (text.IndexOf(target)))) + replacement + (text.Substring((text.IndexOf(target)) + target.Length));
 			}
-			return str;
+			return text;
 		}
 		
 		/// <summary>
