@@ -378,27 +378,27 @@ namespace com.hp.ifc.rep.functions
                 // Example: "a-b-c" with p1 "-" and p2 "+" gives "a+b+c". If p1 does not occur, the
                 // result keeps the input unchanged.
                 case 6: // replaces every occurrence
-                    string replace2 = (string)theResult;
-                    string str2 = (string)p1;
-                    string str3 = (string)p2;
-                    int length = java.lang.String.instancehelper_length(str2);
-                    int indexOf = java.lang.String.instancehelper_indexOf(replace2, str2);
+                    string text = (string)theResult;
+                    string search = (string)p1;
+                    string replacement = (string)p2;
+                    int length = java.lang.String.instancehelper_length(search);
+                    int indexOf = java.lang.String.instancehelper_indexOf(text, search);
                     while (length > 0 && indexOf > -1)
                     {
-                        int lengthBefore = java.lang.String.instancehelper_length(replace2);
+                        int lengthBefore = java.lang.String.instancehelper_length(text);
                         if (indexOf == 0)
                         {
-                            replace2 =
-                                new java.lang.StringBuffer().append(str3).append(java.lang.String.instancehelper_substring(replace2, length, java.lang.String.instancehelper_length(replace2))).toString();
+                            text =
+                                new java.lang.StringBuffer().append(replacement).append(java.lang.String.instancehelper_substring(text, length, java.lang.String.instancehelper_length(text))).toString();
                         }
                         else
                         {
-                            replace2 =
-                                new java.lang.StringBuffer().append(java.lang.String.instancehelper_substring(replace2, 0, indexOf)).append(str3).append(java.lang.String.instancehelper_substring(replace2, indexOf + length
-                                    , java.lang.String.instancehelper_length(replace2))).toString();
+                            text =
+                                new java.lang.StringBuffer().append(java.lang.String.instancehelper_substring(text, 0, indexOf)).append(replacement).append(java.lang.String.instancehelper_substring(text, indexOf + length
+                                    , java.lang.String.instancehelper_length(text))).toString();
                         }
-                        theResult = replace2;
-                        indexOf = java.lang.String.instancehelper_indexOf(replace2, str2, indexOf + java.lang.String.instancehelper_length(replace2) - lengthBefore + length);
+                        theResult = text;
+                        indexOf = java.lang.String.instancehelper_indexOf(text, search, indexOf + java.lang.String.instancehelper_length(text) - lengthBefore + length);
                     }
                     break;
                 // p1 is a 1-based position and p2 a character count, and the end is clamped to the
@@ -448,9 +448,9 @@ namespace com.hp.ifc.rep.functions
                 // Null operands count as "", and an empty joined result becomes null instead of
                 // "". Example: "ab" joined with null gives "ab".
                 case 22: // concatenation
-                    string str0 = theResult != null ? (string)theResult : "";
-                    string str1 = p1 != null ? (string)p1 : "";
-                    theResult = new java.lang.StringBuffer().append(str0).append(str1).toString();
+                    string leftText = theResult != null ? (string)theResult : "";
+                    string rightText = p1 != null ? (string)p1 : "";
+                    theResult = new java.lang.StringBuffer().append(leftText).append(rightText).toString();
                     if (java.lang.String.instancehelper_equals(java.lang.Object.instancehelper_toString((object)(string)theResult), (object)""))
                     {
                         theResult = null;
@@ -618,26 +618,25 @@ namespace com.hp.ifc.rep.functions
             // c is changed in place and the same instance is returned. Parts are applied in the
             // order seconds, minutes, hours, days, months, each negated for subtraction. Example:
             // subtracting 1 day 2 hours calls addHours(-2) and then addDays(-1).
-            int value = d ? 1 : 0;
-            long num1 = new java.lang.Long((long)b.getSeconds()).longValue();
-            long num2 = new java.lang.Long((long)b.getMinutes()).longValue();
-            long num3 = new java.lang.Long((long)b.getHours()).longValue();
-            long num4 = new java.lang.Long((long)b.getDays()).longValue();
+            long seconds = new java.lang.Long((long)b.getSeconds()).longValue();
+            long minutes = new java.lang.Long((long)b.getMinutes()).longValue();
+            long hours = new java.lang.Long((long)b.getHours()).longValue();
+            long days = new java.lang.Long((long)b.getDays()).longValue();
             int months = b.getMonths();
-            if (value != 0)
+            if (d)
             {
-                c.addSeconds(num1);
-                c.addMinutes(num2);
-                c.addHours(num3);
-                c.addDays(num4);
+                c.addSeconds(seconds);
+                c.addMinutes(minutes);
+                c.addHours(hours);
+                c.addDays(days);
                 c.addMonths(months);
             }
             else
             {
-                c.addSeconds(-num1);
-                c.addMinutes(-num2);
-                c.addHours(-num3);
-                c.addDays(-num4);
+                c.addSeconds(-seconds);
+                c.addMinutes(-minutes);
+                c.addHours(-hours);
+                c.addDays(-days);
                 c.addMonths(-months);
             }
             return c;
