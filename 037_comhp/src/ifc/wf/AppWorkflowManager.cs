@@ -511,15 +511,15 @@ namespace com.hp.ifc.wf
 			return appSession;
 		}
 
-		public static AppSession begin(string str1, string str2, bool hasBackup)
+		public static AppSession begin(string accountName, string password, bool hasBackup)
 		{
 			if (AppSystem.is2Tier())
 			{
 				throw new java.lang.Error("This login method is not supported in 2-tier mode");
 			}
 			AppApplAccount appApplAccount = new AppApplAccount();
-			appApplAccount.setApplAccountName(str1);
-			appApplAccount.setApplPassword(str2);
+			appApplAccount.setApplAccountName(accountName);
+			appApplAccount.setApplPassword(password);
 			// The session id of -1 is passed to AppSession as given.
 			AppSession appSession = new AppSession(appApplAccount, -1, false);
 			appSession.connect(hasBackup);
@@ -669,9 +669,9 @@ namespace com.hp.ifc.wf
 			return obj != null && AppSystem.is3TierServer() && AppWorkflowManager.logout(obj, sessionID);
 		}
 
-		public static AppSession begin(string str1, string str2)
+		public static AppSession begin(string accountName, string password)
 		{
-			return AppWorkflowManager.begin(str1, str2, true);
+			return AppWorkflowManager.begin(accountName, password, true);
 		}
 
 		public static bool explicitLoginNeeded(AppApplAccount aaa)
@@ -902,15 +902,15 @@ namespace com.hp.ifc.wf
 				}
 			}
 
-			public CachedRole(AppOID aoid, AppRoleInfo ari, int i1, int i2, int i3, int i4, int i5)
+			public CachedRole(AppOID aoid, AppRoleInfo ari, int versionAccount, int versionRole, int versionGS, int versionFolder, int versionItemAccountDefaults)
 			{
 				this.accountID = aoid;
 				this.role = ari;
-				this.versionAccount = i1;
-				this.versionRole = i2;
-				this.versionGS = i3;
-				this.versionFolder = i4;
-				this.versionItemAccountDefaults = i5;
+				this.versionAccount = versionAccount;
+				this.versionRole = versionRole;
+				this.versionGS = versionGS;
+				this.versionFolder = versionFolder;
+				this.versionItemAccountDefaults = versionItemAccountDefaults;
 			}
 
 			public CachedRole()
