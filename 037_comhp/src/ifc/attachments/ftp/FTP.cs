@@ -21,9 +21,9 @@ namespace com.hp.ifc.attachments.ftp
 		/// case-sensitive. Any other text, including null, gives false, because equals is called on
 		/// the literal and not on the argument.
 		/// </summary>
-		public static AttachmentServer openAttachmentServer(string str1, string str2, string str3, string str4, string str5, string str6, string str7)
+		public static AttachmentServer openAttachmentServer(string host, string folder, string user, string password, string tmpCleanup, string binaryFTP, string ftpPassive)
 		{
-			return new FTP.AttachmentServerFTP(str1, str2, str3, str4, global::java.lang.String.instancehelper_equals("true", (object)str5), global::java.lang.String.instancehelper_equals("true", (object)str6), global::java.lang.String.instancehelper_equals("true", (object)str7));
+			return new FTP.AttachmentServerFTP(host, folder, user, password, global::java.lang.String.instancehelper_equals("true", (object)tmpCleanup), global::java.lang.String.instancehelper_equals("true", (object)binaryFTP), global::java.lang.String.instancehelper_equals("true", (object)ftpPassive));
 		}
 
 		/// <summary>
@@ -207,7 +207,7 @@ namespace com.hp.ifc.attachments.ftp
 		/// </summary>
 		internal sealed class AttachmentServerFTP : AttachmentServer
 		{
-			public AttachmentServerFTP(string str1, string str2, string str3, string str4, bool tmpcleanup, bool bIsBinaryFTP, bool bFTPPassive)
+			public AttachmentServerFTP(string host, string folder, string user, string password, bool tmpcleanup, bool bIsBinaryFTP, bool bFTPPassive)
 			{
 				throw new global::java.lang.NoClassDefFoundError("com.hp.ifc.attachments.ftp.FTP$1");
 			}
@@ -217,9 +217,9 @@ namespace com.hp.ifc.attachments.ftp
 				return this.ftp_client;
 			}
 
-			public override Attachment openAttachment(string str1, AppOID oid)
+			public override Attachment openAttachment(string dirName, AppOID oid)
 			{
-				return new FTP.AttachmentFTP(this, this.rootdir, str1, oid);
+				return new FTP.AttachmentFTP(this, this.rootdir, dirName, oid);
 			}
 
 			// close() was not among the converted members; like the rest of this class it needs the FTP client
@@ -320,9 +320,9 @@ namespace com.hp.ifc.attachments.ftp
 				{
 					// Byte is unsigned in C#, so the value is 0..255 and the nibble shifts need no
 					// sign masking.
-					int num2 = (int)uuid[i];
-					text = new global::java.lang.StringBuffer().append(text).append(global::java.lang.Character.forDigit((num2 >> 4) & 15, 16)).toString();
-					text = new global::java.lang.StringBuffer().append(text).append(global::java.lang.Character.forDigit(num2 & 15, 16)).toString();
+					int byteValue = (int)uuid[i];
+					text = new global::java.lang.StringBuffer().append(text).append(global::java.lang.Character.forDigit((byteValue >> 4) & 15, 16)).toString();
+					text = new global::java.lang.StringBuffer().append(text).append(global::java.lang.Character.forDigit(byteValue & 15, 16)).toString();
 				}
 				Vector vector = new Vector();
 				while (global::java.lang.String.instancehelper_length(text) > 0)
@@ -485,11 +485,11 @@ namespace com.hp.ifc.attachments.ftp
 			/// item_path is fixed here from the record oid. Later items are opened under this same
 			/// folder.
 			/// </summary>
-			internal AttachmentFTP(AttachmentServerFTP attachmentServerFTP_1, string str1, string str2, AppOID oid)
+			internal AttachmentFTP(AttachmentServerFTP server, string rootdir, string dirName, AppOID oid)
 			{
-				this.svr = attachmentServerFTP_1;
-				this.rootdir = str1;
-				this.item_path = this.buildItemPath(str1, str2, oid);
+				this.svr = server;
+				this.rootdir = rootdir;
+				this.item_path = this.buildItemPath(rootdir, dirName, oid);
 				if (AppCompilerDirectives.DEBUG)
 				{
 					AppDebug.println(new global::java.lang.StringBuffer().append("[AttachmentFTP] attachment opened : ").append(AppUtilities.toString(this.item_path)).toString());
