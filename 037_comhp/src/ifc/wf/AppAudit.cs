@@ -1109,28 +1109,28 @@ namespace com.hp.ifc.wf
 			AppEntityInfo entityInfo = AppObjectModel.getEntityInfo(aoid);
 			string text = AppGeneralSettings.getValueAsString(633318753173832L);
 			text = ((null != text) ? text : "");
-			int num = (null != text) ? text.Length : 0;
+			int length = (null != text) ? text.Length : 0;
 			// The switch's position in the flag string is its index in firstAlternative plus its
 			// index in secondAlternative plus one. With findIndex giving -1 for an absent ID, an
 			// entry at index 5 of firstAlternative reads character 5. The ID at index 1 of
 			// secondAlternative reads character 1, the same character as the entry at index 1 of
 			// firstAlternative.
-			int num2 = firstAlternative.findIndex(aoid) + secondAlternative.findIndex(aoid) + 1;
+			int position = firstAlternative.findIndex(aoid) + secondAlternative.findIndex(aoid) + 1;
 			bool result = false;
 			// A position below zero means the ID has no switch, and the result stays false.
-			if (-1 < num2)
+			if (-1 < position)
 			{
 				// Each character is one switch, and only '1' means on.
-				if (num2 < num)
+				if (position < length)
 				{
-					result = ('1' == text[num2]);
+					result = ('1' == text[position]);
 				}
 				else
 				{
 					// Reading past the end has a side effect: the string is padded with '0'
 					// through the requested position and saved, and false is returned. For a
 					// 5-character string and position 7, three zeros are added, giving length 8.
-					for (int i = num; i <= num2; i++)
+					for (int i = length; i <= position; i++)
 					{
 						text += "0";
 					}
@@ -1230,21 +1230,21 @@ namespace com.hp.ifc.wf
 			string text = AppGeneralSettings.getValueAsString(633318753173832L);
 			text = ((null != text) ? text : "");
 			string valueAsString = AppGeneralSettings.getValueAsString(633318753173832L);
-			int num = (null != text) ? text.Length : 0;
-			int num2 = firstAlternative.findIndex(aoid) + secondAlternative.findIndex(aoid) + 1;
+			int length = (null != text) ? text.Length : 0;
+			int position = firstAlternative.findIndex(aoid) + secondAlternative.findIndex(aoid) + 1;
 			// An ID with no position in the lists leaves the stored string untouched.
-			if (-1 < num2)
+			if (-1 < position)
 			{
-				if (num2 < num)
+				if (position < length)
 				{
-					text = text.Substring(0, num2) + (b ? '1' : '0') + text.Substring(num2 + 1);
+					text = text.Substring(0, position) + (b ? '1' : '0') + text.Substring(position + 1);
 				}
 				else
 				{
 					// Positions between the old end and the target are padded with '0', then the
 					// flag is appended, so the string ends exactly at the target. For length 4 and
 					// position 6, two zeros are added and the flag lands at index 6.
-					for (int i = num; i < num2; i++)
+					for (int i = length; i < position; i++)
 					{
 						text += "0";
 					}
