@@ -210,9 +210,9 @@ namespace com.hp.idk.rep
             string user = AppGeneralSettings.getValueAsString(281479567769736L);
             string password = AppGeneralSettings.getValueAsString(281479567769740L);
             string folder = AppGeneralSettings.getValueAsString(281479623344259L);
-            bool flag1 = AppGeneralSettings.getValueAsBoolean(281479567769744L);
-            bool flag2 = AppGeneralSettings.getValueAsBoolean(281476957012045L);
-            bool flag3 = AppGeneralSettings.getValueAsBoolean(281476957405264L);
+            bool tmpCleanup = AppGeneralSettings.getValueAsBoolean(281479567769744L);
+            bool binaryFTP = AppGeneralSettings.getValueAsBoolean(281476957012045L);
+            bool ftpPassive = AppGeneralSettings.getValueAsBoolean(281476957405264L);
             // All four connection values are required. A null or empty one raises the configured
             // message instead of attempting a connection.
             if (host == null || host.Length == 0 || user == null || user.Length == 0 || password == null || password.Length == 0 || folder == null || folder.Length == 0)
@@ -221,7 +221,7 @@ namespace com.hp.idk.rep
             }
             // Argument order is host, folder, user, password, then the three flags as
             // "true"/"false" strings. testConnection passes its arguments in the same order.
-            AttachmentServer server = AttachmentServer.openAttachmentServer(666, new string[] { host, folder, user, password, flag1 ? "true" : "false", flag2 ? "true" : "false", flag3 ? "true" : "false" });
+            AttachmentServer server = AttachmentServer.openAttachmentServer(666, new string[] { host, folder, user, password, tmpCleanup ? "true" : "false", binaryFTP ? "true" : "false", ftpPassive ? "true" : "false" });
             if (AppCompilerDirectives.DEBUG)
             {
                 AppDebug.println("[AttachedItem] attachment server opened");
@@ -259,14 +259,14 @@ namespace com.hp.idk.rep
             }
         }
 
-        public static bool testConnection(string str1, string str2, string str3, string str4, bool b1, bool b2, bool b3)
+        public static bool testConnection(string host, string user, string password, string folder, bool tmpCleanup, bool binaryFTP, bool ftpPassive)
         {
             // A null folder is replaced so the argument array holds no null.
-            if (str4 == null)
+            if (folder == null)
             {
-                str4 = "!";
+                folder = "!";
             }
-            AttachmentServer server = AttachmentServer.openAttachmentServer(666, new string[] { str1, str4, str2, str3, b1 ? "true" : "false", b2 ? "true" : "false", b3 ? "true" : "false" });
+            AttachmentServer server = AttachmentServer.openAttachmentServer(666, new string[] { host, folder, user, password, tmpCleanup ? "true" : "false", binaryFTP ? "true" : "false", ftpPassive ? "true" : "false" });
             // Returns true only when the test raises no exception; failures reach the caller as
             // exceptions.
             server.testConnection();
@@ -274,10 +274,10 @@ namespace com.hp.idk.rep
             return true;
         }
 
-        public static bool testConnection(string str1, string str2, string str3, string str4, bool b1, bool b2)
+        public static bool testConnection(string host, string user, string password, string folder, bool tmpCleanup, bool binaryFTP)
         {
             // The third flag defaults to false.
-            return testConnection(str1, str2, str3, str4, b1, b2, false);
+            return testConnection(host, user, password, folder, tmpCleanup, binaryFTP, false);
         }
 
         /// <summary>
