@@ -119,12 +119,12 @@ namespace com.hp.ifc.ui
         /// <summary>
         /// Uses the OK style (2), so a single OK button is shown.
         /// </summary>
-        public static int show(string str1, string str2)
+        public static int show(string text, string title)
         {
-            return AppSwingMessageBox.show(str1, str2, 2);
+            return AppSwingMessageBox.show(text, title, 2);
         }
 
-        public static int show(string str1, string str2, int i)
+        public static int show(string text, string title, int style)
         {
             javax.swing.JFrame jFrame;
             AppSwingMessageBox appSwingMessageBox;
@@ -132,13 +132,13 @@ namespace com.hp.ifc.ui
             java.awt.Dimension dimension2;
             jFrame = new javax.swing.JFrame();
             // The new JFrame is only an owner for the dialog and is never shown itself.
-            appSwingMessageBox = new AppSwingMessageBox(jFrame, str2, true);
+            appSwingMessageBox = new AppSwingMessageBox(jFrame, title, true);
             appSwingMessageBox.getContentPane().setLayout(new java.awt.BorderLayout());
             // The bounds are set before createControls and setText because both compute positions
             // from getSize(). At 640x480, the buttons sit at y = 445.
             appSwingMessageBox.setBounds(0, 0, 640, 480);
-            appSwingMessageBox.createControls(i);
-            appSwingMessageBox.setText(str1);
+            appSwingMessageBox.createControls(style);
+            appSwingMessageBox.setText(text);
             appSwingMessageBox.pack();
             dimension = java.awt.Toolkit.getDefaultToolkit().getScreenSize();
             dimension2 = appSwingMessageBox.getSize();
@@ -169,21 +169,21 @@ namespace com.hp.ifc.ui
             return result;
         }
 
-        private void createControls(int b)
+        private void createControls(int style)
         {
             int y;
             int n;
-            int b2;
+            int slot;
             int x;
 
             // Sets the button row 35 px above the bottom edge: 25 for the button height plus 10 of
             // space.
             y = this.getSize().height - 35;
             n = 0;
-            b2 = 0;
+            slot = 0;
             // An unknown style leaves n at 0 and matches no branch below, so the dialog gets no
             // buttons.
-            switch (b)
+            switch (style)
             {
                 case 2:
                     {
@@ -208,41 +208,41 @@ namespace com.hp.ifc.ui
             // Centers n buttons, each on a 70 px pitch (60 wide plus 10 space). Example: width 640
             // with two buttons gives 10 + (640 - 10 - 140) / 2 = 255.
             x = AppSwingMessageBox.space + (this.getSize().width - AppSwingMessageBox.space - n * 70) / 2;
-            // The order of these blocks fixes the left-to-right order of the buttons. The b2++ in
+            // The order of these blocks fixes the left-to-right order of the buttons. The slot++ in
             // each block advances the slot only when a button is actually added.
-            if ((b == 2) || (b == 3))
+            if ((style == 2) || (style == 3))
             {
-                this.ok_button = this.addButton(x + 70 * b2++, y, AppSwingMessageBox.SOK);
+                this.ok_button = this.addButton(x + 70 * slot++, y, AppSwingMessageBox.SOK);
             }
 
-            if (b == 1)
+            if (style == 1)
             {
-                this.abort_button = this.addButton(x + 70 * b2++, y, AppSwingMessageBox.SABORT);
+                this.abort_button = this.addButton(x + 70 * slot++, y, AppSwingMessageBox.SABORT);
             }
 
-            if ((b == 1) || (b == 4))
+            if ((style == 1) || (style == 4))
             {
-                this.retry_button = this.addButton(x + 70 * b2++, y, AppSwingMessageBox.SRETRY);
+                this.retry_button = this.addButton(x + 70 * slot++, y, AppSwingMessageBox.SRETRY);
             }
 
-            if (b == 1)
+            if (style == 1)
             {
-                this.ignore_button = this.addButton(x + 70 * b2++, y, AppSwingMessageBox.SIGNORE);
+                this.ignore_button = this.addButton(x + 70 * slot++, y, AppSwingMessageBox.SIGNORE);
             }
 
-            if ((b == 5) || (b == 6))
+            if ((style == 5) || (style == 6))
             {
-                this.yes_button = this.addButton(x + 70 * b2++, y, AppSwingMessageBox.SYES);
+                this.yes_button = this.addButton(x + 70 * slot++, y, AppSwingMessageBox.SYES);
             }
 
-            if ((b == 5) || (b == 6))
+            if ((style == 5) || (style == 6))
             {
-                this.no_button = this.addButton(x + 70 * b2++, y, AppSwingMessageBox.SNO);
+                this.no_button = this.addButton(x + 70 * slot++, y, AppSwingMessageBox.SNO);
             }
 
-            if (((b == 3) || (b == 4)) || (b == 6))
+            if (((style == 3) || (style == 4)) || (style == 6))
             {
-                this.cancel_button = this.addButton(x + 70 * b2++, y, AppSwingMessageBox.SCANCEL);
+                this.cancel_button = this.addButton(x + 70 * slot++, y, AppSwingMessageBox.SCANCEL);
             }
 
             // This must run after all addButton calls, since it sizes only the buttons already in
@@ -330,32 +330,32 @@ namespace com.hp.ifc.ui
 
         private void makeSameSize()
         {
-            // i collects the widest button width. i2 ends up holding the height of the last button
+            // maxWidth collects the widest button width. height ends up holding the height of the last button
             // visited.
-            int i;
-            int i2;
+            int maxWidth;
+            int height;
             java.util.Enumeration elements;
             java.awt.Dimension dimension;
             java.util.Enumeration elements2;
-            i = 0;
-            i2 = 0;
+            maxWidth = 0;
+            height = 0;
             elements = this.navbuttonGroup.getElements();
             while (elements.hasMoreElements())
             {
                 javax.swing.JButton jButton = (javax.swing.JButton)elements.nextElement();
                 int width;
                 width = jButton.getWidth();
-                if (width > i)
+                if (width > maxWidth)
                 {
-                    i = width;
+                    maxWidth = width;
                 }
 
-                i2 = jButton.getHeight();
+                height = jButton.getHeight();
             }
 
             // With an empty group this becomes 0x0, but the second loop then has nothing to
             // resize.
-            dimension = new java.awt.Dimension(i, i2);
+            dimension = new java.awt.Dimension(maxWidth, height);
 
             elements2 = this.navbuttonGroup.getElements();
             while (elements2.hasMoreElements())
