@@ -120,15 +120,15 @@ namespace com.hp.ifc.wf {
         }
 
         /// <summary>
-        /// i1 and i2 are the result-set column indexes of the primary key and lock sequence;
-        /// refresh recomputes them.
+        /// primaryKeyColumn and lockSequenceColumn are the result-set column indexes of the primary
+        /// key and lock sequence; refresh recomputes them.
         /// </summary>
-        public virtual void init(AppSession @as, IAppEntity iae, AppRecordset ar, AppAttributeSelection aas, AppAttributeInfo aai, int i1, int i2) {
+        public virtual void init(AppSession @as, IAppEntity iae, AppRecordset ar, AppAttributeSelection aas, AppAttributeInfo aai, int primaryKeyColumn, int lockSequenceColumn) {
             referenceAttribute = aai.getReferenceAttribute().getID();
             parentAttribute = aai.getID();
             parentEntity = (AppEntity)iae;
-            primaryKeyFieldId = i1;
-            lockSequenceFieldId = i2;
+            primaryKeyFieldId = primaryKeyColumn;
+            lockSequenceFieldId = lockSequenceColumn;
             attributeSelection = (AppAttributeSelection)aas.clone();
             AppAttributeInfo attributeInfo = AppObjectModel.getAttributeInfo(parentAttribute);
             entityId = attributeInfo.getEntityToInfo().getID();
@@ -319,8 +319,8 @@ namespace com.hp.ifc.wf {
                 currentValue.addNew();
                 AppOID aoid5 = anEntity2.getPrimaryKeyAttr();
                 AppOID aoid6 = (AppOID)anEntity2.getValue(aoid5);
-                long num2 = aoid6.longValue();
-                pkField.setValue(new java.lang.Long(num2));
+                long primaryKey = aoid6.longValue();
+                pkField.setValue(new java.lang.Long(primaryKey));
                 primaryKeyList.addElement(aoid6);
                 anEntity2.transferChanges(0, false, true);
             }
@@ -401,9 +401,9 @@ namespace com.hp.ifc.wf {
             superParent = null;
         }
 
-        internal AppEntitySet(AppSession appSession, IAppEntity iae, AppRecordset ar, AppAttributeSelection aas, AppAttributeInfo aai, int i1, int i2) {
+        internal AppEntitySet(AppSession appSession, IAppEntity iae, AppRecordset ar, AppAttributeSelection aas, AppAttributeInfo aai, int primaryKeyColumn, int lockSequenceColumn) {
             superParent = null;
-            init(appSession, iae, ar, aas, aai, i1, i2);
+            init(appSession, iae, ar, aas, aai, primaryKeyColumn, lockSequenceColumn);
         }
 
         public virtual void initRecordset(AppRecordset ar) {
@@ -458,8 +458,8 @@ namespace com.hp.ifc.wf {
                 currentValue.addNew();
                 AppOID primaryKeyAttr2 = anEntity.getPrimaryKeyAttr();
                 object value2 = anEntity.getValue(primaryKeyAttr2);
-                long num2 = ((AppOID)value2).longValue();
-                pkField.setValue(new java.lang.Long(num2));
+                long primaryKey = ((AppOID)value2).longValue();
+                pkField.setValue(new java.lang.Long(primaryKey));
                 primaryKeyList.addElement((AppOID)value2);
             }
 
