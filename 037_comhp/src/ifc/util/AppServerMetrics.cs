@@ -28,7 +28,7 @@ namespace com.hp.ifc.util
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void showStatistics(string str, int i1, int i2)
+		public virtual void showStatistics(string server, int localPort, int serverPort)
 		{
 			global::java.net.ServerSocket serverSocket = null;
 			global::java.util.Vector vector = new global::java.util.Vector();
@@ -38,12 +38,12 @@ namespace com.hp.ifc.util
 			{
 				try
 				{
-					serverSocket = new global::java.net.ServerSocket(i1);
+					serverSocket = new global::java.net.ServerSocket(localPort);
 					found = 1;
 				}
 				catch (global::java.io.IOException)
 				{
-					i1--;
+					localPort--;
 					attempts++;
 				}
 			}
@@ -52,14 +52,14 @@ namespace com.hp.ifc.util
 				global::java.lang.System.err.println("No free port found to listen to.");
 				global::java.lang.System.exit(1);
 			}
-			global::java.lang.System.@out.println(new global::java.lang.StringBuffer().append("listener port = ").append(i1).toString());
+			global::java.lang.System.@out.println(new global::java.lang.StringBuffer().append("listener port = ").append(localPort).toString());
 			try
 			{
 				global::com.hp.ifc.util.AppServerMetrics.SocketAccept socketAccept = new global::com.hp.ifc.util.AppServerMetrics.SocketAccept(this, serverSocket, vector);
 				new global::java.lang.Thread(socketAccept).start();
-				global::java.net.Socket socket = new global::java.net.Socket(str, i2);
+				global::java.net.Socket socket = new global::java.net.Socket(server, serverPort);
 				global::java.io.DataOutputStream dataOutputStream = new global::java.io.DataOutputStream(socket.getOutputStream());
-				dataOutputStream.writeInt(i1);
+				dataOutputStream.writeInt(localPort);
 				dataOutputStream.flush();
 				socket.close();
 			}
