@@ -106,14 +106,13 @@ namespace com.hp.ifc.rep.forms {
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public AppFormInfo(com.hp.ifc.types.AppOID aoid1, string str, com.hp.ifc.types.AppOID aoid2, com.hp.ifc.types.AppPoint ap, bool b, com.hp.ifc.rep.forms.AppPageInfo[] apiarr) {
-            int lda = b ? 1 : 0;
-            if ((aoid1 != null)) {
-                this.setID(aoid1);
+        public AppFormInfo(com.hp.ifc.types.AppOID id, string str, com.hp.ifc.types.AppOID entityInfoID, com.hp.ifc.types.AppPoint ap, bool b, com.hp.ifc.rep.forms.AppPageInfo[] apiarr) {
+            if ((id != null)) {
+                this.setID(id);
             }
             this.text = str;
-            this.setEntityInfoID(aoid2);
-            this.subForm = !((lda == 0));
+            this.setEntityInfoID(entityInfoID);
+            this.subForm = b;
             this.pages = apiarr;
             if (((ap != null) 
                         && ((ap.x > 0) 
@@ -201,8 +200,8 @@ namespace com.hp.ifc.rep.forms {
                         // 2124 holds the field's position on the page.
                         iae1.setValue(2124L, new java.lang.Integer(y));
                         if ((apai.getAttribute() != null)) {
-                            com.hp.ifc.types.AppOID aoid1 = apai.getAttribute();
-                            iae1.setValue(2123L, aoid1);
+                            com.hp.ifc.types.AppOID attribute = apai.getAttribute();
+                            iae1.setValue(2123L, attribute);
                         }
                         com.hp.ifc.wf.IAppEntity ap1 = iae1;
                         long aw = 281478970868174L;
@@ -365,7 +364,7 @@ namespace com.hp.ifc.rep.forms {
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void insertPage(string str, string str1, com.hp.ifc.rep.forms.AppPageAttributeInfo[] papai) {
+        private void insertPage(string str, string pageTitle, com.hp.ifc.rep.forms.AppPageAttributeInfo[] papai) {
             com.hp.ifc.rep.forms.AppPageAttributeInfo[] pai1 = new com.hp.ifc.rep.forms.AppPageAttributeInfo[System.Convert.ToInt32((papai.Length + 2))];
             pai1[0] = new com.hp.ifc.rep.forms.AppPageAttributeInfo(null, null, null, 6);
             pai1[1] = new com.hp.ifc.rep.forms.AppPageAttributeInfo(null, str, null, 5);
@@ -374,7 +373,7 @@ namespace com.hp.ifc.rep.forms {
             }
             com.hp.ifc.rep.forms.AppPageInfo[] api1 = new com.hp.ifc.rep.forms.AppPageInfo[System.Convert.ToInt32((this.pages.Length + 1))];
             api1[0] = this.pages[0];
-            api1[1] = new com.hp.ifc.rep.forms.AppPageInfo(null, str1, pai1);
+            api1[1] = new com.hp.ifc.rep.forms.AppPageInfo(null, pageTitle, pai1);
             for (int nkz = 2; (nkz < api1.Length); nkz = (nkz + 1)) {
                 api1[System.Convert.ToInt32(nkz)] = this.pages[System.Convert.ToInt32((nkz - 1))];
             }
@@ -488,11 +487,11 @@ namespace com.hp.ifc.rep.forms {
                 this.text = com.hp.ifc.io.AppStreamer.readUTF(iads);
                 this.setEntityInfoID(com.hp.ifc.io.AppStreamer.readOID(iads));
                 this.pages = ((com.hp.ifc.rep.forms.AppPageInfo[])(com.hp.ifc.io.AppStreamer.readValue(iads)));
-                int i1 = iads.readInt();
-                int i2 = iads.readInt();
+                int width = iads.readInt();
+                int height = iads.readInt();
                 // A stored 0 by 0 size is kept here as a point, unlike in the constructor;
                 // getDefaultSize still returns null for it.
-                this.defaultSize = new com.hp.ifc.types.AppPoint(i1, i2);
+                this.defaultSize = new com.hp.ifc.types.AppPoint(width, height);
             }
             if ((i == 5)) {
                 this.subForm = iads.readBoolean();
@@ -645,19 +644,19 @@ namespace com.hp.ifc.rep.forms {
             // With unmatched subform pages S1 and S2 the form ends as [P0, S1, S2, ...], not
             // reversed.
             for (int numfor = (afi.pages.Length - 1); (numfor >= 0); numfor = (numfor - 1)) {
-                string str1 = afi.pages[System.Convert.ToInt32(numfor)].toString();
+                string pageTitle = afi.pages[System.Convert.ToInt32(numfor)].toString();
                 int sameFlag = 0;
                 for (int numforin = 0; (numforin < this.pages.Length); numforin = (numforin + 1)) {
                     // Subform page 0 always merges into form page 0, whatever the titles. Any
                     // other subform page merges into the first form page from index 1 on with an
                     // equal title, and its title is never compared with page 0.
                     sameFlag = (((numforin != 0) 
-                                    ? java.lang.String.instancehelper_equals(str1, this.pages[System.Convert.ToInt32(numforin)].toString())
+                                    ? java.lang.String.instancehelper_equals(pageTitle, this.pages[System.Convert.ToInt32(numforin)].toString())
                                     : (numfor == 0)) 
                                     ? 1
                                     : 0);
                     com.hp.ifc.util.AppDebug.println("AppFormInfo.setSubform(): page " + numfor 
-                                    + " with title \'" + str1 
+                                    + " with title \'" + pageTitle 
                                     + "\'on subform IS " + ((sameFlag != 0) 
                                     ? ""
                                     : "NOT ") 
@@ -670,7 +669,7 @@ namespace com.hp.ifc.rep.forms {
                 }
                 // No title matched, so the subform page is added as a page of its own.
                 if ((sameFlag == 0)) {
-                    this.insertPage(str, str1, afi.pages[System.Convert.ToInt32(numfor)].getAttributes());
+                    this.insertPage(str, pageTitle, afi.pages[System.Convert.ToInt32(numfor)].getAttributes());
                 }
             }
         }
