@@ -38,9 +38,9 @@ namespace com.hp.idk.rep
 			// The result of this call is discarded; the item-kind value is not used to filter
 			// here.
 			getType().getSubOID(633318787187186L);
-			com.hp.ifc.types.AppOID aoid2 = getType().getSubOID(633318787514448L);
-			if ((System.Object) aoid2 != null)
-				aw.putValue(1, new AppCriterium(groupAtType, aoid2));
+			com.hp.ifc.types.AppOID groupType = getType().getSubOID(633318787514448L);
+			if ((System.Object) groupType != null)
+				aw.putValue(1, new AppCriterium(groupAtType, groupType));
 		}
 		
 		/// <summary>
@@ -49,13 +49,13 @@ namespace com.hp.idk.rep
 		/// </summary>
 		public virtual System.String getToDescription()
 		{
-			System.Object obj = getValue(atTo);
-			if (obj == null)
+			System.Object value = getValue(atTo);
+			if (value == null)
 				return null;
-			if (obj is com.hp.ifc.types.AppOID)
-				return getDefaultShow((com.hp.ifc.types.AppOID) obj, getEntityInfo(atTo));
+			if (value is com.hp.ifc.types.AppOID)
+				return getDefaultShow((com.hp.ifc.types.AppOID) value, getEntityInfo(atTo));
 			else
-				return getDefaultShow((IAppEntity) obj);
+				return getDefaultShow((IAppEntity) value);
 		}
 
 		/// <summary>
@@ -69,9 +69,9 @@ namespace com.hp.idk.rep
 				throw new java.lang.IllegalArgumentException(s);
 			}
 			getType().getSubOID(633318787187190L);
-			com.hp.ifc.types.AppOID aoid2 = getType().getSubOID(633318787514452L);
-			if ((System.Object) aoid2 != null)
-				aw.putValue(1, new AppCriterium(groupAtType, aoid2));
+			com.hp.ifc.types.AppOID groupType = getType().getSubOID(633318787514452L);
+			if ((System.Object) groupType != null)
+				aw.putValue(1, new AppCriterium(groupAtType, groupType));
 		}
 		
 		/// <summary>
@@ -79,13 +79,13 @@ namespace com.hp.idk.rep
 		/// </summary>
 		public virtual System.String getFromDescription()
 		{
-			System.Object obj1 = getValue(atFrom);
-			if (obj1 == null)
+			System.Object value = getValue(atFrom);
+			if (value == null)
 				return null;
-			if (obj1 is com.hp.ifc.types.AppOID)
-				return getDefaultShow((com.hp.ifc.types.AppOID) obj1, getEntityInfo(atFrom));
+			if (value is com.hp.ifc.types.AppOID)
+				return getDefaultShow((com.hp.ifc.types.AppOID) value, getEntityInfo(atFrom));
 			else
-				return getDefaultShow((IAppEntity) obj1);
+				return getDefaultShow((IAppEntity) value);
 		}
 		
 		protected internal System.Object dummyGetObject(long l)
@@ -101,38 +101,38 @@ namespace com.hp.idk.rep
 		/// </summary>
 		public virtual void  addWhereRelationType(AppWhere aw)
 		{
-			IAppEntity obj = null;
-			long l1 = 0L;
-			long l2 = 0L;
-			System.Object obj1 = getParent();
-			if (obj1 != null && obj1 is IAppEntitySet)
+			IAppEntity owner = null;
+			long itemKindAttribute = 0L;
+			long groupTypeAttribute = 0L;
+			System.Object parent = getParent();
+			if (parent != null && parent is IAppEntitySet)
 			{
-				IAppEntitySet set = (IAppEntitySet) obj1;
-				com.hp.ifc.types.AppOID aoid1 = set.getParentAttribute();
-				if (aoid1.equals(633318787317855L))
+				IAppEntitySet set = (IAppEntitySet) parent;
+				com.hp.ifc.types.AppOID parentAttribute = set.getParentAttribute();
+				if (parentAttribute.equals(633318787317855L))
 				{
-					l1 = 633318787187190L;
-					l2 = 633318787514452L;
-					obj = set.getParent();
+					itemKindAttribute = 633318787187190L;
+					groupTypeAttribute = 633318787514452L;
+					owner = set.getParent();
 				}
-				else if (aoid1.equals(633318795051088L))
+				else if (parentAttribute.equals(633318795051088L))
 				{
-					l1 = 633318787187186L;
-					l2 = 633318787514448L;
-					obj = set.getParent();
+					itemKindAttribute = 633318787187186L;
+					groupTypeAttribute = 633318787514448L;
+					owner = set.getParent();
 				}
 			}
 			// Not inside a recognised parent set: the where is left unchanged.
-			if (obj == null)
+			if (owner == null)
 				return ;
 
-			AppEntityInfo aei = obj.getEntityInfo();
-			aw.putValue(1, new AppCriterium(l1, aei.getID()));
+			AppEntityInfo aei = owner.getEntityInfo();
+			aw.putValue(1, new AppCriterium(itemKindAttribute, aei.getID()));
             // Only group owners carry a group type to match.
-            if (obj1 != null && obj.getEntity().equals(groupEnOid))
+            if (parent != null && owner.getEntity().equals(groupEnOid))
 			{
-				com.hp.ifc.types.AppOID aoid1 = obj.getSubOID(groupAtType);
-				aw.putValue(1, new AppCriterium(l2, aoid1));
+				com.hp.ifc.types.AppOID groupType = owner.getSubOID(groupAtType);
+				aw.putValue(1, new AppCriterium(groupTypeAttribute, groupType));
 			}
 		}
 		
