@@ -191,41 +191,40 @@ namespace com.hp.ifc.rep.actions
 			}
 			else
 			{
-				object obj2 = getValue(iae, aoidarr);
+				object value = getValue(iae, aoidarr);
 				// This branch indexes the last path element, so aoidarr must be non-null and
 				// non-empty.
 				AppAttributeInfo aai2 = AppObjectModel.getAttributeInfo(aoidarr[aoidarr.Length - 1]);
-				string text2;
+				string text;
 				if (aai2.getSystemType() == AppSystemTypeEnum.stEntityRef)
 				{
-					if (obj2 is IAppEntity && ((IAppEntity)obj2).getID() != null)
+					if (value is IAppEntity && ((IAppEntity)value).getID() != null)
 					{
-						text2 = ((IAppEntity)obj2).getID().ToString();
+						text = ((IAppEntity)value).getID().ToString();
 					}
-					else if (obj2 is AppOID)
+					else if (value is AppOID)
 					{
-						text2 = Object.instancehelper_toString(obj2);
+						text = Object.instancehelper_toString(value);
 					}
 					else
 					{
-						text2 = "";
+						text = "";
 					}
 				}
-				else if (obj2 is java.lang.Double && aai2.getPrimitiveType() == 1)
+				else if (value is java.lang.Double && aai2.getPrimitiveType() == 1)
 				{
 					// The time zone is set to UTC on every call because the formatter is a shared
 					// static. Dates come out dotted, for example 2001.02.03.04.05.06.
 					sdfDotted.setTimeZone(java.util.TimeZone.getTimeZone("UTC"));
-					text2 = sdfDotted.format(AppUtilities.doubleToDate(((java.lang.Double)obj2).doubleValue()));
+					text = sdfDotted.format(AppUtilities.doubleToDate(((java.lang.Double)value).doubleValue()));
 				}
 				else
 				{
-					text2 = aai2.toString(obj2);
+					text = aai2.toString(value);
 				}
 				// Empty text, whitespace, or the literal text "null" all become null, so the
 				// caller treats them as missing.
-				text2 = ((text2 != null && text2.Length != 0 && (!text2.Trim().Equals("null"))) ? text2.Trim() : null);
-				return text2;
+				return ((text != null && text.Length != 0 && (!text.Trim().Equals("null"))) ? text.Trim() : null);
 			}
 			return null;
 		}
@@ -256,7 +255,7 @@ namespace com.hp.ifc.rep.actions
 					for (int i = 0; i < aslpiarr.Length; i++)
 					{
 						AppOID[] attribute;
-						string text2;
+						string valueText;
 						if ((attribute = aslpiarr[i].getAttribute()) != null && attribute.Length > 0)
 						{
 							AppAttributeInfo aai = AppObjectModel.getAttributeInfo(attribute[attribute.Length - 1]);
@@ -266,33 +265,33 @@ namespace com.hp.ifc.rep.actions
 							if (aai.getSystemType() == AppSystemTypeEnum.stId || (!global::System.Object.ReferenceEquals(aai.getAttributeTypeInfo(), null) && aai.getAttributeTypeInfo().getAppDataType() is AppAbstractNumber))
 							{
 								object obj = getValue(iae, attribute);
-								text2 = (global::System.Object.ReferenceEquals(obj, null) ? null : Object.instancehelper_toString(obj));
+								valueText = (global::System.Object.ReferenceEquals(obj, null) ? null : Object.instancehelper_toString(obj));
 							}
 							else
 							{
-								text2 = getValueAsString(iae, attribute);
+								valueText = getValueAsString(iae, attribute);
 							}
 						}
 						else
 						{
 							// A parameter with no attribute adds only its pre and post text.
-							text2 = "";
+							valueText = "";
 						}
-						if (text2 != null && b)
+						if (valueText != null && b)
 						{
 							// URLEncoder turns spaces into '+'. Those are rewritten to %20, so "a
 							// b" becomes "a%20b".
-							text2 = URLEncoder.encode(text2);
-							text2 = AppUtilities.replace(text2, "+", "%20", false);
+							valueText = URLEncoder.encode(valueText);
+							valueText = AppUtilities.replace(valueText, "+", "%20", false);
 						}
-						if (text2 == null)
+						if (valueText == null)
 						{
 							// A null value still emits its surrounding pre and post text.
 							text = text + ((aslpiarr[i].getPreText() == null) ? "" : aslpiarr[i].getPreText()) + ((aslpiarr[i].getPostText() == null) ? "" : aslpiarr[i].getPostText());
 						}
 						else
 						{
-							text = text + ((aslpiarr[i].getPreText() == null) ? "" : aslpiarr[i].getPreText()) + text2 + ((aslpiarr[i].getPostText() == null) ? "" : aslpiarr[i].getPostText());
+							text = text + ((aslpiarr[i].getPreText() == null) ? "" : aslpiarr[i].getPreText()) + valueText + ((aslpiarr[i].getPostText() == null) ? "" : aslpiarr[i].getPostText());
 						}
 					}
 				}
