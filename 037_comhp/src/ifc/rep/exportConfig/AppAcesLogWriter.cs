@@ -57,7 +57,7 @@ namespace com.hp.ifc.rep.exportConfig
 			global::com.hp.ifc.sys.AppVersionInfo appversioninfo = global::com.hp.ifc.sys.AppSystem.getVersionInfo();
 			// The text uses "\n"; write converts it to the platform separator and applies the
 			// current indent.
-			string str1 = new global::java.lang.StringBuffer()
+			string headerText = new global::java.lang.StringBuffer()
 				.append("\n============================================================================\n\t")
 				.append(appversioninfo.getCompanyName())
 				.append("\n")
@@ -77,23 +77,23 @@ namespace com.hp.ifc.rep.exportConfig
 				.append("\n")
 				.toString();
 			// Written at level 0 so the header is always kept.
-			this.writeln(0, str1);
+			this.writeln(0, headerText);
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void footer()
 		{
-			global::java.util.Date date2 = new global::java.util.Date();
-			string str1 = new global::java.lang.StringBuffer()
+			global::java.util.Date endDate = new global::java.util.Date();
+			string footerText = new global::java.lang.StringBuffer()
 				.append("\nEnd time:     ")
-				.append(((global::java.text.DateFormat)global::com.hp.ifc.rep.exportConfig.AppAcesLogWriter.sdf).format(date2))
+				.append(((global::java.text.DateFormat)global::com.hp.ifc.rep.exportConfig.AppAcesLogWriter.sdf).format(endDate))
 				.append("\nElapsed time: ")
-				.append(this.formatElapsedTime(date2.getTime() - this.startDate.getTime()))
+				.append(this.formatElapsedTime(endDate.getTime() - this.startDate.getTime()))
 				.toString();
 			// The footer is written at level 0, so it passes the filter at any valid boundary. The
 			// stream is closed afterwards, and later writes fail and are only reported through
 			// log.
-			this.writeln(0, str1);
+			this.writeln(0, footerText);
 			try
 			{
 				this.w.close();
@@ -267,12 +267,12 @@ namespace com.hp.ifc.rep.exportConfig
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void decrIndent()
 		{
-			int i1 = this.indent.Length;
-			if(i1 > 0)
+			int length = this.indent.Length;
+			if(length > 0)
 			{
 				// Removes exactly one character, which is one tab, since incrIndent and setIndent
 				// only add tabs.
-				this.indent = this.indent.Substring(0, i1 - 1);
+				this.indent = this.indent.Substring(0, length - 1);
 			}
 		}
 		
