@@ -81,21 +81,19 @@ namespace com.hp.ifc.rep.functions
             this.load(iads);
         }
         
-        // i1 is the originating date type, i2 the function code and i3 the resulting date type. l
-        // is a dictionary key that is turned into label text once, here.
+        // The function code is kept in iValue. l is a dictionary key that is turned into label
+        // text once, here.
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public AppValueFunction(int i1, int i2, long l, bool b1, bool b2, AppValueFunctionParameter[] avfparr, int i3)
+        public AppValueFunction(int originatingDateType, int functionCode, long l, bool valueNeeded, bool emptyValueAllowed, AppValueFunctionParameter[] avfparr, int resultingDateType)
             : base()
         {
-            int num = b1 ? 1 : 0;
-            int num2 = b2 ? 1 : 0;
-            this.iOriginatingDateType = i1;
-            this.iValue = i2;
+            this.iOriginatingDateType = originatingDateType;
+            this.iValue = functionCode;
             this.sLabel = AppDictionary.getInstance().getLabelText(l);
-            this.bValueNeeded = num != 0;
-            this.bEmptyValueAllowed = num2 != 0;
+            this.bValueNeeded = valueNeeded;
+            this.bEmptyValueAllowed = emptyValueAllowed;
             this.parameters = avfparr;
-            this.iResultingDateType = i3;
+            this.iResultingDateType = resultingDateType;
         }
         
         // Returns the label text, which is also the name used in descriptions.
