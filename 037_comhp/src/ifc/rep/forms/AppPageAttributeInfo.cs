@@ -73,10 +73,10 @@ namespace com.hp.ifc.rep.forms
 		/// A title that is null, empty or only whitespace is not stored, so title stays null and
 		/// ToString shows no title prefix.
 		/// </summary>
-		public AppPageAttributeInfo(AppOID aoid1, string str, AppOID aoid2, int i)
+		public AppPageAttributeInfo(AppOID id, string str, AppOID attributeId, int i)
 		{
-			setID(aoid1);
-			attribute = aoid2;
+			setID(id);
+			attribute = attributeId;
 			attributeType = i;
 			if ((null != str) && (str.Trim().Length > 0))
 			{
@@ -89,25 +89,21 @@ namespace com.hp.ifc.rep.forms
 		/// in the order separator, group box top, group box bottom, insertion marker; all false
 		/// gives TYPE_FIELD.
 		/// </summary>
-		private void setAttributeType(bool flag, bool flag1, bool flag2, bool flag3)
+		private void setAttributeType(bool separator, bool groupBoxTop, bool groupBoxBottom, bool insertionMarker)
 		{
-			int i = flag ? 1 : 0;
-			int j = flag1 ? 1 : 0;
-			int k = flag2 ? 1 : 0;
-			int l = flag3 ? 1 : 0;
-			if (i != 0)
+			if (separator)
 			{
 				attributeType = TYPE_SEPARATOR;
 			}
-			else if (j != 0)
+			else if (groupBoxTop)
 			{
 				attributeType = TYPE_GROUPBOXTOP;
 			}
-			else if (k != 0)
+			else if (groupBoxBottom)
 			{
 				attributeType = TYPE_GROUPBOXBOTTOM;
 			}
-			else if (l != 0)
+			else if (insertionMarker)
 			{
 				attributeType = TYPE_INSERTIONMARKER;
 			}
@@ -143,11 +139,11 @@ namespace com.hp.ifc.rep.forms
 				attribute = AppStreamer.readOID(iads);
 				title = AppStreamer.readUTF(iads);
 
-				bool flag = iads.readBoolean();
-				bool flag1 = iads.readBoolean();
-				bool flag2 = iads.readBoolean();
+				bool separator = iads.readBoolean();
+				bool groupBoxTop = iads.readBoolean();
+				bool groupBoxBottom = iads.readBoolean();
 				// Version 1 streams had no insertion marker flag, so false is passed for it.
-				setAttributeType(flag, flag1, flag2, false);
+				setAttributeType(separator, groupBoxTop, groupBoxBottom, false);
 			}
 			else if (i == 2)
 			{
