@@ -34,8 +34,8 @@ namespace com.hp.ifc.ui.frame
             // Only a change to an existing helper key turns on apply; the first put of a key never
             // does.
             if (helpers.contains(str)) {
-                object obj1 = helpers.get(str);
-                if (!AppUtilities.equals(obj1, obj)) {
+                object oldValue = helpers.get(str);
+                if (!AppUtilities.equals(oldValue, obj)) {
                     propertyChanged();
                 }
             }
@@ -60,9 +60,9 @@ namespace com.hp.ifc.ui.frame
         public virtual object getValue(string str, object obj) {
             IOVDataField iovdf = (IOVDataField)datafields.get(str);
             if (iovdf != null) {
-                object obj1 = iovdf.getValue();
-                if (obj1 != null) {
-                    return obj1;
+                object value = iovdf.getValue();
+                if (value != null) {
+                    return value;
                 }
                 return obj;
             }
