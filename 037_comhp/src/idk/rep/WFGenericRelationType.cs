@@ -21,10 +21,10 @@ namespace com.hp.idk.rep
 		/// Stores the item kind, then refreshes the matching group-type attribute so the two stay
 		/// consistent.
 		/// </summary>
-		public virtual void  setItem(long l1, System.Object obj, long l2)
+		public virtual void  setItem(long itemAttribute, System.Object obj, long groupTypeAttribute)
 		{
-			standardSetValue(l1, obj);
-			updateGroupState(l1, l2);
+			standardSetValue(itemAttribute, obj);
+			updateGroupState(itemAttribute, groupTypeAttribute);
 		}
 		
 		/// <summary>
@@ -40,13 +40,13 @@ namespace com.hp.idk.rep
 		/// The group type applies only when the item kind is the group entity. For any other kind
 		/// it is cleared and made read-only; for groups it is editable and required.
 		/// </summary>
-		public virtual void  updateGroupState(long l1, long l2)
+		public virtual void  updateGroupState(long itemAttribute, long groupTypeAttribute)
 		{
-			bool flag1 = !groupEnOid.equals(getSubOID(l1));
-			if (flag1)
-				setValue(l2, null);
-			setReadOnly(AppOIDPool.getOID(l2), flag1);
-			setRequired(AppOIDPool.getOID(l2), !flag1);
+			bool notGroup = !groupEnOid.equals(getSubOID(itemAttribute));
+			if (notGroup)
+				setValue(groupTypeAttribute, null);
+			setReadOnly(AppOIDPool.getOID(groupTypeAttribute), notGroup);
+			setRequired(AppOIDPool.getOID(groupTypeAttribute), !notGroup);
 		}
 
 		public WFGenericRelationType()
