@@ -57,14 +57,14 @@ namespace com.hp.ifc.types
 		* The match is specified using the obj.<br>
 		* <p>The object will first be seen if it implements the interface IUnique. In that
 		* case the unique id of the object will be used for the match.</p> 
-		* @param	l1	the attribute of the starting entity.
-		* @param	l2	the attribute of the matching entity.
+		* @param	startAttribute	the attribute of the starting entity.
+		* @param	matchAttribute	the attribute of the matching entity.
 		* @param	obj	either a IUnique object, an array or the string used for matching.
 		*/
-		public ApiWhere(long l1, long l2, object obj) : base()
+		public ApiWhere(long startAttribute, long matchAttribute, object obj) : base()
 		{
 			this.criteria = new ApiMap();
-			addRelationCriterium(l1, l2, obj);
+			addRelationCriterium(startAttribute, matchAttribute, obj);
 		}
 		
 		/**
@@ -101,11 +101,11 @@ namespace com.hp.ifc.types
 		* The object will first be seen if it implements the interface IUnique. In that
 		* case the unique id of the object will be used for the match.</p> 
 		* <p>An array of two values is used as a range.</p>
-		* @param	l1	the attribute of the relation to match.
-		* @param	l2	the attribute of the relating entity to match.
+		* @param	relationAttribute	the attribute of the relation to match.
+		* @param	relatingAttribute	the attribute of the relating entity to match.
 		* @param	obj	either a IUnique object, an array or the string used for matching. 
 		*/
-		protected internal virtual void addRelationCriterium(long l1, long l2, object obj)
+		protected internal virtual void addRelationCriterium(long relationAttribute, long relatingAttribute, object obj)
 		{
 			if (obj is IUnique)
 				obj = ((IUnique)obj).getOID();
@@ -118,7 +118,7 @@ namespace com.hp.ifc.types
 			// Relation criteria are keyed by a new long array each time, and arrays compare by
 			// reference, so repeating the same pair adds a second entry instead of replacing the
 			// first.
-			criteria.put(new long[] {(long) l1, (long) l2}, obj);
+			criteria.put(new long[] {relationAttribute, relatingAttribute}, obj);
 		}
 		
 		/**
@@ -192,9 +192,9 @@ namespace com.hp.ifc.types
 				object[] itemFound = (object[])wc.elementAt(i);
 				// This cast holds only for plain attribute criteria; a relation criterion in the
 				// other clause has a long array key and makes the cast fail.
-				global::java.lang.Long l2 = (global::java.lang.Long)itemFound[0];
-				object o2 = itemFound[1];
-				addRelationCriterium(l, l2.longValue(), o2);
+				global::java.lang.Long attribute = (global::java.lang.Long)itemFound[0];
+				object value = itemFound[1];
+				addRelationCriterium(l, attribute.longValue(), value);
 			}
 		}
 
@@ -328,7 +328,7 @@ namespace com.hp.ifc.util
 		/**
 		* Log a string in the given context. 
 		*/
-		public static void log(string str1, string str2)
+		public static void log(string context, string message)
 		{
 			// Logging before setLogFile prints a warning and falls back to ApiLog.txt in the
 			// working directory.
@@ -338,7 +338,7 @@ namespace com.hp.ifc.util
 				initDefaultLogFile();
 			}
 			if (logWriter != null)
-				logWriter.log(str1, str2);
+				logWriter.log(context, message);
 		}
 
 		/**
@@ -517,17 +517,17 @@ namespace com.hp.ifc.api
 			entityAuthorizations = new global::java.util.Hashtable(50);
 		}
 
-		public virtual bool modifyAllowed(global::java.lang.Long l1, global::java.lang.Long l2)
+		public virtual bool modifyAllowed(global::java.lang.Long entityType, global::java.lang.Long attribute)
 		{
-			ApiRoleInfo.EntityAuthorization entityAuthorization = getAuthorization(l1);
+			ApiRoleInfo.EntityAuthorization entityAuthorization = getAuthorization(entityType);
 			// An attribute may be modified unless it is listed as read-only for the entity type.
-			return entityAuthorization.readOnlyAttributes.contains((object)l2) == false;
+			return entityAuthorization.readOnlyAttributes.contains((object)attribute) == false;
 		}
 
-		public virtual bool isRequired(global::java.lang.Long l1, global::java.lang.Long l2)
+		public virtual bool isRequired(global::java.lang.Long entityType, global::java.lang.Long attribute)
 		{
-			ApiRoleInfo.EntityAuthorization entityAuthorization = getAuthorization(l1);
-			return entityAuthorization.requiredAttributes.contains((object)l2) == true;
+			ApiRoleInfo.EntityAuthorization entityAuthorization = getAuthorization(entityType);
+			return entityAuthorization.requiredAttributes.contains((object)attribute) == true;
 		}
 
 		[SourceFile((string)null)]
