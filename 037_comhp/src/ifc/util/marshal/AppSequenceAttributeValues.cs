@@ -8,13 +8,13 @@ namespace com.hp.ifc.util.marshal
 	/// </summary>
 	public class AppSequenceAttributeValues : java.lang.Object
 	{
-		public virtual void  setValue(System.Object obj1, System.Object obj2)
+		public virtual void  setValue(System.Object name, System.Object value)
 		{
 			// A name is appended only on its first set, so setting it again replaces the value but
 			// keeps its original position in the sequence.
-			if (!sequence.contains(obj1))
-				sequence.addElement(obj1);
-			values.setValue(obj1, obj2);
+			if (!sequence.contains(name))
+				sequence.addElement(name);
+			values.setValue(name, value);
 		}
 		
 		public virtual void  setValue(long l, System.Object obj)
