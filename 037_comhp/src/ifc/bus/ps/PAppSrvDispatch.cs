@@ -18,13 +18,13 @@ namespace com.hp.ifc.bus.ps
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public object invoke(string str1, string str2, object[] objarr)
+		public object invoke(string className, string methodName, object[] arguments)
 		{
 			try
 			{
 				// Operation 0; the argument array is sent as a single element, not spread into the
 				// outer array.
-				return __objectInvoke(0, new object[] { (object)str1, (object)str2, (object)objarr });
+				return __objectInvoke(0, new object[] { className, methodName, arguments });
 			}
 			catch (global::System.Exception ex)
 			{
@@ -41,13 +41,13 @@ namespace com.hp.ifc.bus.ps
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public object invokeStatic(string str1, string str2, object[] objarr)
+		public object invokeStatic(string className, string methodName, object[] arguments)
 		{
 			try
 			{
 				// Operation 1 takes the same three values as invoke and differs only in the
 				// operation number.
-				return __objectInvoke(1, new object[] { (object)str1, (object)str2, (object)objarr });
+				return __objectInvoke(1, new object[] { className, methodName, arguments });
 			}
 			catch (global::System.Exception ex)
 			{
