@@ -562,9 +562,9 @@ namespace com.hp.ifc.ui.datafld
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected internal void conversionException(string str1, object obj, string str2)
+        protected internal void conversionException(string className, object obj, string targetType)
         {
-            string message = new global::java.lang.StringBuffer().append("Datafield (").append(str1).append(") conversion error in").append(" setValue(Object) method. ").append(global::java.lang.Object.instancehelper_getClass(obj).getName()).append(" could not be converted to ").append(str2).append(".").toString();
+            string message = new global::java.lang.StringBuffer().append("Datafield (").append(className).append(") conversion error in").append(" setValue(Object) method. ").append(global::java.lang.Object.instancehelper_getClass(obj).getName()).append(" could not be converted to ").append(targetType).append(".").toString();
             throw new global::java.lang.RuntimeException(message);
         }
 
