@@ -113,9 +113,9 @@ namespace com.hp.ifc.ev.dbrules
                 }
                 else
                 {
-                    int num2 = iAppDataStream.readInt();
-                    this.ruleConditionInfos = new global::com.hp.ifc.rep.rules.AppRuleConditionInfo[num2];
-                    for (int i = 0; i < num2; i++)
+                    int count = iAppDataStream.readInt();
+                    this.ruleConditionInfos = new global::com.hp.ifc.rep.rules.AppRuleConditionInfo[count];
+                    for (int i = 0; i < count; i++)
                     {
                         this.ruleConditionInfos[i] = (global::com.hp.ifc.rep.rules.AppRuleConditionInfo)global::com.hp.ifc.io.AppStreamer.readValue(iAppDataStream);
                     }
