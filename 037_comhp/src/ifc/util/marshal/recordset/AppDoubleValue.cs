@@ -166,14 +166,14 @@ namespace com.hp.ifc.util.marshal.recordset
 				base.compareTo(obj);
 				return 0;
 			}
-			double num = ((AppDoubleValue)obj).getDouble();
-			double num2 = getDouble();
+			double otherValue = ((AppDoubleValue)obj).getDouble();
+			double ownValue = getDouble();
 			// When NaN is involved, neither test succeeds and the result is 0.
-			if (num2 > num)
+			if (ownValue > otherValue)
 			{
 				return 1;
 			}
-			if (num > num2)
+			if (otherValue > ownValue)
 			{
 				return -1;
 			}

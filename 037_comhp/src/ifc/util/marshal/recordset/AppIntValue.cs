@@ -99,10 +99,10 @@ namespace com.hp.ifc.util.marshal.recordset
 				return;
 			}
 			string text = new java.lang.Double(d).toString();
-			string text2 = "Double";
-			string text3 = "Int";
-			string text4 = "Value out of range.";
-			throw new AppValue.ConversionException(text, text2, text3, text4);
+			string fromType = "Double";
+			string toType = "Int";
+			string message = "Value out of range.";
+			throw new AppValue.ConversionException(text, fromType, toType, message);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -115,10 +115,10 @@ namespace com.hp.ifc.util.marshal.recordset
 				return value;
 			}
 			string text = new Integer(value).toString();
-			string text2 = "Integer";
-			string text3 = "Float";
-			string text4 = "Value out of range.";
-			throw new AppValue.ConversionException(text, text2, text3, text4);
+			string fromType = "Integer";
+			string toType = "Float";
+			string message = "Value out of range.";
+			throw new AppValue.ConversionException(text, fromType, toType, message);
 		}
 
 		public override void setFloat(float f)
@@ -141,10 +141,10 @@ namespace com.hp.ifc.util.marshal.recordset
 				return;
 			}
 			string text = new Long(num).toString();
-			string text2 = "Long";
-			string text3 = "Int";
-			string text4 = "Value out of range.";
-			throw new AppValue.ConversionException(text, text2, text3, text4);
+			string fromType = "Long";
+			string toType = "Int";
+			string message = "Value out of range.";
+			throw new AppValue.ConversionException(text, fromType, toType, message);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -170,13 +170,13 @@ namespace com.hp.ifc.util.marshal.recordset
 				base.compareTo(obj);
 				return 0;
 			}
-			int num = ((AppIntValue)obj).getInt();
-			int num2 = getInt();
-			if (num2 > num)
+			int otherValue = ((AppIntValue)obj).getInt();
+			int ownValue = getInt();
+			if (ownValue > otherValue)
 			{
 				return 1;
 			}
-			if (num <= num2)
+			if (otherValue <= ownValue)
 			{
 				return 0;
 			}
