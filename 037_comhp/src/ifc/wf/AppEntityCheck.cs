@@ -82,8 +82,8 @@ namespace com.hp.ifc.wf {
                 var aoi = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid);
                 if ((aas1.containsSubSelection(i) 
                             && (aoi.getSystemType() != 372965378))) {
-                    var aoid1 = aoi.getEntityToInfo().getID();
-                    var aeh = @as.getEntityHome(aoid1);
+                    var targetEntityId = aoi.getEntityToInfo().getID();
+                    var aeh = @as.getEntityHome(targetEntityId);
                     var aas3 = aeh.getInvisibleDetailSelection();
                     var aas4 = aas1.getSubSelection(i);
                     mergeInvisibleSelections(@as, aas4, aas3);
@@ -368,8 +368,8 @@ namespace com.hp.ifc.wf {
                 // Attributes of system type 372965378 are not descended into.
                 if ((aas.containsSubSelection(jj) 
                             && (type != 372965378))) {
-                    var aoid1 = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aas.getAttributeId(jj)).getEntityToInfo().getID();
-                    checkPrimaryKeySelected(aoid1, aas.getSubSelection(jj));
+                    var targetEntityId = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aas.getAttributeId(jj)).getEntityToInfo().getID();
+                    checkPrimaryKeySelected(targetEntityId, aas.getSubSelection(jj));
                 }
             }
             if ((found == 0)) {
