@@ -66,10 +66,10 @@ namespace com.hp.ifc.rep.exportConfig
 			startElement("ACES", atts);
 		}
 
-		public virtual void setGroupViewInfo(string str1, string str2)
+		public virtual void setGroupViewInfo(string group, string view)
 		{
-			groupName = str1;
-			viewName = str2;
+			groupName = group;
+			viewName = view;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
