@@ -30,13 +30,13 @@ namespace com.hp.ifc.rep.functions
 			return iDataType;
 		}
 
-		public AppValueFunctionParameter(int i, bool flag, bool flag1, bool flag2, long l)
+		public AppValueFunctionParameter(int dataType, bool allowAttribute, bool allowFunction, bool allowEmptyValue, long labelOid)
 		{
-			bAllowAttribute = flag;
-			bAllowFunction = flag1;
-			bAllowEmptyValue = flag2;
-			iDataType = i;
-			lLabelOid = l;
+			bAllowAttribute = allowAttribute;
+			bAllowFunction = allowFunction;
+			bAllowEmptyValue = allowEmptyValue;
+			iDataType = dataType;
+			lLabelOid = labelOid;
 		}
 
 		public virtual void load(IAppDataStream iads)
