@@ -15,13 +15,13 @@ namespace com.hp.ifc.ev.http.ps
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public string[] getData(string str1, int i1, string str2, string str3, long l1, string str4, long l2, int i2, string str5, long[][] larr1, string[] strarr1, string[] strarr2, long[][] larr2, string[] strarr3)
+		public string[] getData(string providerName, int sessionId, string userName, string language, long entityId, string entityName, long objectId, int mode, string query, long[][] attributePaths, string[] attributeNames, string[] attributeValues, long[][] keyPaths, string[] keyValues)
 		{
 			try
 			{
 				// Primitive arguments are boxed as java.lang types for the remote call. The
 				// argument order must match operation index 0 on the service side.
-				return (string[])__objectInvoke(0, new object[] { str1, new global::java.lang.Integer(i1), str2, str3, new global::java.lang.Long(l1), str4, new global::java.lang.Long(l2), new global::java.lang.Integer(i2), str5, larr1, strarr1, strarr2, larr2, strarr3 });
+				return (string[])__objectInvoke(0, new object[] { providerName, new global::java.lang.Integer(sessionId), userName, language, new global::java.lang.Long(entityId), entityName, new global::java.lang.Long(objectId), new global::java.lang.Integer(mode), query, attributePaths, attributeNames, attributeValues, keyPaths, keyValues });
 			}
 			catch (global::System.Exception ex)
 			{
