@@ -63,43 +63,25 @@ namespace com.hp.ifc.util.marshal.recordset
 			try
 			{
 				global::java.lang.reflect.Field field = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("NUMERIC"));
-				object obj = default(object);
-				int num = field.getInt(obj);
-				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(1, num);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(1, field.getInt(null));
 				global::java.lang.reflect.Field field2 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("INTEGER"));
-				object obj2 = default(object);
-				int num2 = field2.getInt(obj2);
-				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(2, num2);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(2, field2.getInt(null));
 				global::java.lang.reflect.Field field3 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("NUMERIC"));
-				object obj3 = default(object);
-				int num3 = field3.getInt(obj3);
-				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(3, num3);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(3, field3.getInt(null));
 				global::java.lang.reflect.Field field4 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("FLOAT"));
-				object obj4 = default(object);
-				int num4 = field4.getInt(obj4);
-				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(4, num4);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(4, field4.getInt(null));
 				global::java.lang.reflect.Field field5 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("DOUBLE"));
-				object obj5 = default(object);
-				int num5 = field5.getInt(obj5);
-				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(5, num5);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(5, field5.getInt(null));
 				global::java.lang.reflect.Field field6 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("TIMESTAMP"));
-				object obj6 = default(object);
-				int num6 = field6.getInt(obj6);
-				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(6, num6);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(6, field6.getInt(null));
 				global::java.lang.reflect.Field field7 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("CHAR"));
-				object obj7 = default(object);
-				int num7 = field7.getInt(obj7);
-				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(7, num7);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(7, field7.getInt(null));
 				global::java.lang.reflect.Field field8 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("VARCHAR"));
-				object obj8 = default(object);
-				int num8 = field8.getInt(obj8);
 				// This is the second registration under internal code 7. setTypeDriverCode decides
 				// what a repeated code keeps.
-				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(7, num8);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(7, field8.getInt(null));
 				global::java.lang.reflect.Field field9 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("LONGVARCHAR"));
-				object obj9 = default(object);
-				int num9 = field9.getInt(obj9);
-				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(8, num9);
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(8, field9.getInt(null));
 				return;
 			}
 			catch (global::java.lang.IllegalAccessException ex)
