@@ -25,34 +25,34 @@ namespace com.hp.ifc.util.marshal.recordset
 			private string typeName;
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal Type(string b, int c)
+			internal Type(string name, int sdCode)
 			{
-				setTypeName(b);
-				setSdCode(c);
+				setTypeName(name);
+				setSdCode(sdCode);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static int getSdCodeOf(Type b)
+			internal static int getSdCodeOf(Type type)
 			{
-				return b.getSdCode();
+				return type.getSdCode();
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static string getTypeNameOf(Type b)
+			internal static string getTypeNameOf(Type type)
 			{
-				return b.getTypeName();
+				return type.getTypeName();
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static void setDriverCodeOf(Type b, int c)
+			internal static void setDriverCodeOf(Type type, int driverCode)
 			{
-				b.setDriverCode(c);
+				type.setDriverCode(driverCode);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal static int getDriverCodeOf(Type b)
+			internal static int getDriverCodeOf(Type type)
 			{
-				return b.getDriverCode();
+				return type.getDriverCode();
 			}
 
 			private int getDriverCode()
@@ -60,9 +60,9 @@ namespace com.hp.ifc.util.marshal.recordset
 				return driverCode;
 			}
 
-			private void setDriverCode(int b)
+			private void setDriverCode(int value)
 			{
-				driverCode = b;
+				driverCode = value;
 			}
 
 			private string getTypeName()
@@ -75,14 +75,14 @@ namespace com.hp.ifc.util.marshal.recordset
 				return sdCode;
 			}
 
-			private void setTypeName(string b)
+			private void setTypeName(string value)
 			{
-				typeName = b;
+				typeName = value;
 			}
 
-			private void setSdCode(int b)
+			private void setSdCode(int value)
 			{
-				sdCode = b;
+				sdCode = value;
 			}
 		}
 
@@ -119,16 +119,16 @@ namespace com.hp.ifc.util.marshal.recordset
 		public const string REVISION = "$Revision: 1 $";
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal static string getTypeName(int i)
+		protected internal static string getTypeName(int sdCode)
 		{
 			// An unregistered code gives a null lookup, which fails when the name is read.
-			return Type.getTypeNameOf((Type)typeListBySd.get(new Integer(i)));
+			return Type.getTypeNameOf((Type)typeListBySd.get(new Integer(sdCode)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static bool isValidSdCode(int i)
+		public static bool isValidSdCode(int sdCode)
 		{
-			if (typeListBySd.get(new Integer(i)) != null)
+			if (typeListBySd.get(new Integer(sdCode)) != null)
 			{
 				return true;
 			}
@@ -136,9 +136,9 @@ namespace com.hp.ifc.util.marshal.recordset
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal static void createType(string str, int i)
+		protected internal static void createType(string name, int sdCode)
 		{
-			Type type = new Type(str, i);
+			Type type = new Type(name, sdCode);
 			Hashtable table = typeListBySd;
 			// A second call with the same code replaces the earlier entry.
 			table.put(new Integer(Type.getSdCodeOf(type)), type);
@@ -150,38 +150,38 @@ namespace com.hp.ifc.util.marshal.recordset
 		}
 
 		/// <summary>
-		/// Links internal code i1 to driver code i2; i1 must already be created or the null Type
-		/// fails. If two internal codes share a driver code, the later one wins in the driver
-		/// table.
+		/// Links internal code sdCode to driver code driverCode; sdCode must already be created or
+		/// the null Type fails. If two internal codes share a driver code, the later one wins in
+		/// the driver table.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal static void setTypeDriverCode(int i1, int i2)
+		protected internal static void setTypeDriverCode(int sdCode, int driverCode)
 		{
-			Type type = (Type)typeListBySd.get(new Integer(i1));
-			Type.setDriverCodeOf(type, i2);
+			Type type = (Type)typeListBySd.get(new Integer(sdCode));
+			Type.setDriverCodeOf(type, driverCode);
 			Hashtable table = typeListByDriver;
 			table.put(new Integer(Type.getDriverCodeOf(type)), type);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int getTypeSdCode(int i)
+		public static int getTypeSdCode(int driverCode)
 		{
 			// Only driver codes registered through setTypeDriverCode resolve; anything else throws
 			// with the code in the message.
-			Type type = (Type)typeListByDriver.get(new Integer(i));
+			Type type = (Type)typeListByDriver.get(new Integer(driverCode));
 			if (type == null)
 			{
-				String text = new StringBuffer().append("Database driver type code ").append(i).append(" unknown.").toString();
+				String text = new StringBuffer().append("Database driver type code ").append(driverCode).append(" unknown.").toString();
 				throw new RuntimeException(text);
 			}
 			return Type.getSdCodeOf(type);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int getTypeDriverCode(int i)
+		public static int getTypeDriverCode(int sdCode)
 		{
 			// Returns 0 for a created type whose driver code was never set.
-			return Type.getDriverCodeOf((Type)typeListBySd.get(new Integer(i)));
+			return Type.getDriverCodeOf((Type)typeListBySd.get(new Integer(sdCode)));
 		}
 
 		static AppTransferTypes()

@@ -94,7 +94,7 @@ namespace com.hp.ifc.util.marshal.recordset
 				{
 					throw;
 				}
-				string message2 = ((java.lang.Exception)obj4).getMessage();
+				string message2 = obj4.getMessage();
 				throw new java.lang.RuntimeException(message2);
 			}
 			string message3 = ex.getMessage();
