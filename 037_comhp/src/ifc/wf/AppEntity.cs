@@ -96,7 +96,7 @@ namespace com.hp.ifc.wf {
 				long l = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid).getSystemType();
 				if (!attributeSelection.containsSubSelection(k))
 					continue;
-				if (l == 372965377L)
+				if (l == AppSystemTypeEnum.stEntityRef)
 				{
 					System.Object obj = getObject(aoid);
 					if (obj != null && (obj is AppEntity))
@@ -105,7 +105,7 @@ namespace com.hp.ifc.wf {
 						appentitydata.putCurrentElement(aoid, obj);
 					}
 				}
-				else if (l == 372965378L)
+				else if (l == AppSystemTypeEnum.stEntitySetRef)
 				{
 					System.Object obj1 = getObject(aoid);
 					if (obj1 != null && (obj1 is AppEntitySet))
@@ -332,7 +332,7 @@ namespace com.hp.ifc.wf {
 					com.hp.ifc.rep.AppEntityInfo appentityinfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(appattributeselection.getAttributeId(j)).getEntityToInfo();
 					com.hp.ifc.types.AppOID aoid1 = appentityinfo.getID();
 					AppEntityHome appentityhome = (AppEntityHome) session.getEntityHome(aoid1);
-					if (l == 372965377L)
+					if (l == AppSystemTypeEnum.stEntityRef)
 					{
 						AppEntity appentity;
 						if (businessRulesUsed)
@@ -349,7 +349,7 @@ namespace com.hp.ifc.wf {
 						else
 							appentity.entityState = 2;
 					}
-					else if (l == 372965378L && !isUsedAsUpdater())
+					else if (l == AppSystemTypeEnum.stEntitySetRef && !isUsedAsUpdater())
 					{
 						entitySets.addElement(appattributeselection.getAttributeId(j));
 						appattributevalues.setValue(appattributeselection.getAttributeId(j), null);
@@ -368,7 +368,7 @@ namespace com.hp.ifc.wf {
 					long l1 = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid2).getSystemType();
 					com.hp.ifc.rep.AppEntityInfo appentityinfo1 = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(appattributeselection.getAttributeId(i1)).getEntityToInfo();
 					com.hp.ifc.types.AppOID aoid3 = appentityinfo1.getID();
-					if (l1 == 372965377L)
+					if (l1 == AppSystemTypeEnum.stEntityRef)
 					{
 						AppEntity appentity1 = null;
 						AppEntityHome appentityhome1 = (AppEntityHome) session.getEntityHome(aoid3);
@@ -454,7 +454,7 @@ namespace com.hp.ifc.wf {
 						if (appentity1.isAggregated())
 							aggregatedChilds.addElement(appentity1);
 					}
-					else if (l1 == 372965378L)
+					else if (l1 == AppSystemTypeEnum.stEntitySetRef)
 					{
 						appattributevalues.setValue(appattributeselection.getAttributeId(i1), null);
 						
@@ -506,7 +506,7 @@ namespace com.hp.ifc.wf {
 				{
 					System.Object obj = getObject(aoid);
 					long l = appattributeinfo.getSystemType();
-					if (l == 372965378L)
+					if (l == AppSystemTypeEnum.stEntitySetRef)
 					{
 						// A selection may be passed only on the first read of a set of a new
 						// record. On a loaded record it raises a RuntimeException.
@@ -725,7 +725,7 @@ namespace com.hp.ifc.wf {
 				appattributeinfo.validate(getSession(), appattributeinfo, obj);
 			
 			int j = appattributeinfo.getSystemType();
-			if (j == 372965377L)
+			if (j == AppSystemTypeEnum.stEntityRef)
 				standardSetEntityRef(aoid, obj, i != 0);
 			else
 				setObject(aoid, obj, i != 0);
@@ -926,7 +926,7 @@ namespace com.hp.ifc.wf {
 				AppOID aoid = (AppOID) iappiterator.key();
 				com.hp.ifc.rep.AppAttributeInfo appattributeinfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid);
 				long l = appattributeinfo.getSystemType();
-				if (l == 372965377L)
+				if (l == AppSystemTypeEnum.stEntityRef)
 				{
 					System.Object value = getValue(aoid);
 					if (value != null && (value is AppEntity))
@@ -1697,7 +1697,7 @@ namespace com.hp.ifc.wf {
 				appattributeinfo.validate(getSession(), appattributeinfo, obj);
 			
 			int k = appattributeinfo.getSystemType();
-			if (k == 372965377L)
+			if (k == AppSystemTypeEnum.stEntityRef)
 				standardSetEntityRef(aoid, obj, i != 0, j != 0);
 			else
 				setObject(aoid, obj, i != 0, j != 0);
@@ -2667,7 +2667,7 @@ namespace com.hp.ifc.wf {
 			{
 				com.hp.ifc.types.AppOID aoid = appattributeselection.getAttributeId(j);
 				long l = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid).getSystemType();
-				if (l == 372965377L && appattributeselection.containsSubSelection(j))
+				if (l == AppSystemTypeEnum.stEntityRef && appattributeselection.containsSubSelection(j))
 				{
 					com.hp.ifc.types.AppOID aoid1 = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(appattributeselection.getAttributeId(j)).getEntityToInfo().getID();
 					AppEntityHome appentityhome = session.getEntityHome(aoid1);
@@ -2680,7 +2680,7 @@ namespace com.hp.ifc.wf {
 						entityData.putCurrentElement(aoid, appentity);
 					}
 				}
-				else if (l == 372965378L && appattributeselection.containsSubSelection(j))
+				else if (l == AppSystemTypeEnum.stEntitySetRef && appattributeselection.containsSubSelection(j))
 				{
 					entitySetInits.put(appattributeselection.getAttributeId(j), createEntitySet(com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid).getEntityToInfo(), appattributeselection.getSubSelection(j)));
 				}
@@ -3165,7 +3165,7 @@ namespace com.hp.ifc.wf {
 				long l = appattributeinfo.getSystemType();
 				try
 				{
-					if (l == 372965377L && !appattributeinfo.getID().Equals(getEntityInfo().getTemplateAttributeID()))
+					if (l == AppSystemTypeEnum.stEntityRef && !appattributeinfo.getID().Equals(getEntityInfo().getTemplateAttributeID()))
 					{
 						// For a dependent reference, only the second step of the selected path is
 						// copied into this record's existing child, which is then transferred.
@@ -3187,7 +3187,7 @@ namespace com.hp.ifc.wf {
 							vector.addElement(aoid);
 						}
 					}
-					else if (l == 372965385L || l == 372965383L || l == 372965384L)
+					else if (l == AppSystemTypeEnum.stIcon || l == AppSystemTypeEnum.stSearchcode || l == AppSystemTypeEnum.stSimpleValue)
 					{
 						// Between different entity types, this record's read-only flags decide;
 						// within the same type, the source's flags decide.
