@@ -81,13 +81,12 @@ namespace com.hp.ifc.wf {
 
 		/// <summary>
 		/// Resets the record to empty values. Linked entities that were selected with a
-		/// subselection are cleared and kept, and their sets are emptied. With b true the record
+		/// subselection are cleared and kept, and their sets are emptied. With asNew true the record
 		/// also becomes new, with a fresh primary key, lock sequence 1 and, unless idAfterCreate is
 		/// on, a new functional ID.
 		/// </summary>
-		public virtual void  clear(bool b_Renamed)
+		public virtual void  clear(bool asNew)
 		{
-			int i = b_Renamed ? 1 : 0;
 			AppEntityData appentitydata = new AppEntityData();
 			int j = attributeSelection.getSize();
 			for (int k = 0; k < j; k++)
@@ -117,7 +116,7 @@ namespace com.hp.ifc.wf {
 			// finds no current value and goes through entitySetInits again.
 			entityState = 0;
 			entityData = appentitydata;
-			if (i != 0)
+			if (asNew)
 			{
 				setObject(primaryKeyAttr, com.hp.ifc.sys.AppOIDFactory.create(), true);
 				// With idAfterCreate on, the functional ID is assigned at commit by
@@ -132,7 +131,7 @@ namespace com.hp.ifc.wf {
 		}
 
 		/// <summary>
-		/// Stores a raw value without validation. b sets entityDataChanged, and the old value goes
+		/// Stores a raw value without validation. markChanged sets entityDataChanged, and the old value goes
 		/// into the change events. entityDataTransfered is reset on every write.
 		/// </summary>
 		protected internal void setObject(com.hp.ifc.types.AppOID aoid, System.Object obj, bool markChanged)
@@ -175,17 +174,15 @@ namespace com.hp.ifc.wf {
 			}
 		}
 
-		public void  setValue(com.hp.ifc.types.AppOID aoid, System.Object obj, bool b, bool b1)
+		public void  setValue(com.hp.ifc.types.AppOID aoid, System.Object obj, bool markChanged, bool checkReadOnly)
 		{
-			int i = b1 ? 1 : 0;
-			int j = b ? 1 : 0;
 			// Writing an unchanged value is a no-op: there is no read-only check, no state check
 			// and no event.
 			if (!AppEntityCheck.isChanged(getObject(aoid), obj))
 				return ;
-			// b1 enables the read-only check and b marks the record as changed. setDefault passes
-			// false for both.
-			if (i != 0 && properties.isReadOnly(aoid))
+			// checkReadOnly enables the read-only check and markChanged marks the record as
+			// changed. setDefault passes false for both.
+			if (checkReadOnly && properties.isReadOnly(aoid))
 				throw com.hp.ifc.rep.AppMsg.create(337313793L, entity, new AppOID[]{ aoid });
 			// In state 2 only computed attributes may be set. beginEdit moves the record to state
 			// 1.
@@ -213,7 +210,7 @@ namespace com.hp.ifc.wf {
 			// A registered SpecificSet replaces standardSetValue entirely, including its
 			// validation and reference handling.
 			if (setMethods == null || setMethods.get(aoid) == null)
-				standardSetValue(aoid, obj, j != 0);
+				standardSetValue(aoid, obj, markChanged);
 			else
 			{
 				SpecificSet specificset = (SpecificSet) setMethods.get(aoid);
@@ -264,9 +261,8 @@ namespace com.hp.ifc.wf {
 			}
 		}
 
-		internal void  initialize(AppSession appsession, AppEntityHome aentityhome, bool b_Renamed)
+		internal void  initialize(AppSession appsession, AppEntityHome aentityhome, bool createFunctionalID)
 		{
-			int i = b_Renamed ? 1 : 0;
 			session = appsession;
 			home = aentityhome;
 			entityInfo = aentityhome.getEntityInfo();
@@ -277,7 +273,7 @@ namespace com.hp.ifc.wf {
 			// returns the parent's), and its values are saved inside its parent's.
 			aggregated = primaryKeyAttr == null;
 			properties = new AppProperties(appsession.getRoleInfo(), entityInfo, this);
-			createNewFunctionalID = i != 0;
+			createNewFunctionalID = createFunctionalID;
 			entityData = new AppEntityData();
 			entityDataChanged = false;
 			entitySets.removeAllElements();
@@ -710,15 +706,14 @@ namespace com.hp.ifc.wf {
 
 		/// <summary> set without checks.
 		/// </summary>
-		public void  standardSetValue(com.hp.ifc.types.AppOID aoid, System.Object obj, bool b_Renamed)
+		public void  standardSetValue(com.hp.ifc.types.AppOID aoid, System.Object obj, bool markChanged)
 		{
-			int i = b_Renamed ? 1 : 0;
 			com.hp.ifc.rep.AppAttributeInfo appattributeinfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid);
 			// In updater mode, the makeAttributeEmpty marker bypasses validation and reference
 			// resolution and is stored as it is.
 			if (isUsedAsUpdater() && obj != null && obj.Equals(makeAttributeEmpty))
 			{
-				setObject(aoid, obj, i != 0);
+				setObject(aoid, obj, markChanged);
 				return ;
 			}
 			if (appattributeinfo != null)
@@ -726,19 +721,18 @@ namespace com.hp.ifc.wf {
 			
 			int j = appattributeinfo.getSystemType();
 			if (j == AppSystemTypeEnum.stEntityRef)
-				standardSetEntityRef(aoid, obj, i != 0);
+				standardSetEntityRef(aoid, obj, markChanged);
 			else
-				setObject(aoid, obj, i != 0);
+				setObject(aoid, obj, markChanged);
 			if (appattributeinfo.getDependantCalculatedFields() != null)
 			{
 				AppCustomComputedFields.setDependantCalculatedFields(this, appattributeinfo);
 			}
 		}
 
-		public void  setValue(com.hp.ifc.types.AppOID aoid, System.Object obj, bool b_Renamed)
+		public void  setValue(com.hp.ifc.types.AppOID aoid, System.Object obj, bool checkReadOnly)
 		{
-			int i = b_Renamed ? 1 : 0;
-			setValue(aoid, obj, true, i != 0);
+			setValue(aoid, obj, true, checkReadOnly);
 		}
 
 		public virtual IAppEntity getValueAsEntity(long l)
@@ -782,16 +776,15 @@ namespace com.hp.ifc.wf {
 			addDynamicWhere(aoid, appwhere);
 		}
 
-		public void  beginEdit(bool b_Renamed)
+		public void  beginEdit(bool withAuthorization)
 		{
-			int i = b_Renamed ? 1 : 0;
 			beforeBeginEdit();
 			// The authorization flag is stored before the check. Later saves and set loads of this
 			// record use it.
-			useAuthorization = i != 0;
+			useAuthorization = withAuthorization;
 			// Only non-aggregated records in state 2 are checked against modify rights, and only
 			// when authorization is used. Aggregated children are not checked here.
-			if (!isAggregated() && !properties.modifyAllowed() && entityState == 2 && i != 0)
+			if (!isAggregated() && !properties.modifyAllowed() && entityState == 2 && withAuthorization)
 				throw com.hp.ifc.rep.AppMsg.create(4L, entity);
 			if (entityState == 2)
 			{
@@ -804,7 +797,7 @@ namespace com.hp.ifc.wf {
 			while (enumeration.hasMoreElements())
 			{
 				IAppEntity iappentity = (IAppEntity) enumeration.nextElement();
-				iappentity.beginEdit(i != 0);
+				iappentity.beginEdit(withAuthorization);
 			}
 			// Edits made after beginEdit must be validated again before the record is saved.
 			valuesChecked = false;
@@ -1087,12 +1080,11 @@ namespace com.hp.ifc.wf {
 		}
 
 		/// <summary>
-		/// b overrides modified, so the caller decides between afterUpdate and the insert path.
+		/// wasModified overrides modified, so the caller decides between afterUpdate and the insert path.
 		/// </summary>
-		internal virtual void  afterCommit(bool b_Renamed)
+		internal virtual void  afterCommit(bool wasModified)
 		{
-			int i = b_Renamed ? 1 : 0;
-			modified = i != 0;
+			modified = wasModified;
 			afterCommit();
 		}
 
@@ -1335,22 +1327,19 @@ namespace com.hp.ifc.wf {
 		{
 		}
 
-		protected internal void  setEnabled(long l, bool b_Renamed)
+		protected internal void  setEnabled(long l, bool enabled)
 		{
-			int i = b_Renamed ? 1 : 0;
-			setEnabled(com.hp.ifc.util.AppOIDPool.getOID(l), i != 0);
+			setEnabled(com.hp.ifc.util.AppOIDPool.getOID(l), enabled);
 		}
 
-		protected internal void  setRequired(long l, bool b_Renamed)
+		protected internal void  setRequired(long l, bool required)
 		{
-			int i = b_Renamed ? 1 : 0;
-			setRequired(com.hp.ifc.util.AppOIDPool.getOID(l), i != 0);
+			setRequired(com.hp.ifc.util.AppOIDPool.getOID(l), required);
 		}
 
-		protected internal void  setReadOnly(long l, bool b_Renamed)
+		protected internal void  setReadOnly(long l, bool readOnly)
 		{
-			int i = b_Renamed ? 1 : 0;
-			setReadOnly(com.hp.ifc.util.AppOIDPool.getOID(l), i != 0);
+			setReadOnly(com.hp.ifc.util.AppOIDPool.getOID(l), readOnly);
 		}
 
 		/// <summary>
@@ -1668,10 +1657,9 @@ namespace com.hp.ifc.wf {
 			registerSpecificGetWhere(com.hp.ifc.util.AppOIDPool.getOID(l), specificgetwhere, specificmessagehandler);
 		}
 
-		protected internal void  standardSetEntityRef(long l, System.Object obj, bool b_Renamed)
+		protected internal void  standardSetEntityRef(long l, System.Object obj, bool markChanged)
 		{
-			int i = b_Renamed ? 1 : 0;
-			standardSetEntityRef(com.hp.ifc.util.AppOIDPool.getOID(l), obj, i != 0);
+			standardSetEntityRef(com.hp.ifc.util.AppOIDPool.getOID(l), obj, markChanged);
 		}
 
 		protected internal void  validateX(com.hp.ifc.types.AppOID aoid, System.Object obj)
@@ -1683,14 +1671,12 @@ namespace com.hp.ifc.wf {
 
 		/// <summary> set without checks.
 		/// </summary>
-		public void  standardSetValue(com.hp.ifc.types.AppOID aoid, System.Object obj, bool b_Renamed, bool b1)
+		public void  standardSetValue(com.hp.ifc.types.AppOID aoid, System.Object obj, bool markChanged, bool notify)
 		{
-			int i = b_Renamed ? 1 : 0;
-			int j = b1 ? 1 : 0;
 			com.hp.ifc.rep.AppAttributeInfo appattributeinfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid);
 			if (isUsedAsUpdater() && obj != null && obj.Equals(makeAttributeEmpty))
 			{
-				setObject(aoid, obj, i != 0, j != 0);
+				setObject(aoid, obj, markChanged, notify);
 				return ;
 			}
 			if (appattributeinfo != null)
@@ -1698,9 +1684,9 @@ namespace com.hp.ifc.wf {
 			
 			int k = appattributeinfo.getSystemType();
 			if (k == AppSystemTypeEnum.stEntityRef)
-				standardSetEntityRef(aoid, obj, i != 0, j != 0);
+				standardSetEntityRef(aoid, obj, markChanged, notify);
 			else
-				setObject(aoid, obj, i != 0, j != 0);
+				setObject(aoid, obj, markChanged, notify);
 			if (appattributeinfo.getDependantCalculatedFields() != null)
 			{
 				AppCustomComputedFields.setDependantCalculatedFields(this, appattributeinfo);
@@ -1739,10 +1725,9 @@ namespace com.hp.ifc.wf {
 			setObject(com.hp.ifc.util.AppOIDPool.getOID(l), obj, true);
 		}
 
-		protected internal void  setObject(long l, System.Object obj, bool b_Renamed)
+		protected internal void  setObject(long l, System.Object obj, bool markChanged)
 		{
-			int i = b_Renamed ? 1 : 0;
-			setObject(com.hp.ifc.util.AppOIDPool.getOID(l), obj, i != 0);
+			setObject(com.hp.ifc.util.AppOIDPool.getOID(l), obj, markChanged);
 		}
 
 		public com.hp.ifc.util.marshal.AppAttributeValues getValues()
@@ -2015,15 +2000,14 @@ namespace com.hp.ifc.wf {
 			}
 		}
 
-		public virtual void  clearEntitySet(long l, bool b_Renamed)
+		public virtual void  clearEntitySet(long l, bool checkDeleteAllowed)
 		{
-			int i = b_Renamed ? 1 : 0;
 			AppEntitySet appentityset = (AppEntitySet) getValue(l);
 			if (appentityset != null)
 			{
 				com.hp.ifc.types.AppOID[] aappoid = appentityset.getIdList();
 				for (int j = 0; j < aappoid.Length; j++)
-					appentityset.delete(aappoid[j], i != 0);
+					appentityset.delete(aappoid[j], checkDeleteAllowed);
 				
 			}
 		}
@@ -2101,10 +2085,9 @@ namespace com.hp.ifc.wf {
 			return idAfterCreate;
 		}
 
-		protected internal virtual void  setComputingEntity(bool b_Renamed)
+		protected internal virtual void  setComputingEntity(bool computing)
 		{
-			int i = b_Renamed ? 1 : 0;
-			computingEntity = i != 0;
+			computingEntity = computing;
 		}
 
 		protected internal virtual bool isComputingEntity()
@@ -2198,18 +2181,16 @@ namespace com.hp.ifc.wf {
 		}
 
 		/// <summary>
-		/// i is the nesting level and is passed one level deeper to sets and children. b turns on
-		/// validation: mandatory fields when business rules apply, then validateRecord. b1 clears
-		/// entityDataTransfered first.
+		/// i is the nesting level and is passed one level deeper to sets and children.
+		/// withValidation turns on validation: mandatory fields when business rules apply, then
+		/// validateRecord. resetTransfered clears entityDataTransfered first.
 		/// </summary>
-		internal void  transferChanges(int i, bool b_Renamed, bool b1)
+		internal void  transferChanges(int i, bool withValidation, bool resetTransfered)
 		{
-			int b = b_Renamed ? 1 : 0;
-			int i1 = b1 ? 1 : 0;
 			getDifferences(new java.util.Vector());
-			if (businessRulesUsed && b != 0)
+			if (businessRulesUsed && withValidation)
 				checkMandatoryFields();
-			if (i1 != 0)
+			if (resetTransfered)
 				entityDataTransfered = false;
 			// For a new record, a WFHistoryLineSet that has new lines but has not been loaded is
 			// read once. It then joins entitySetObjects, and its lines are transferred in the loop
@@ -2240,7 +2221,7 @@ namespace com.hp.ifc.wf {
 				AppAbstractEntitySet appabstractentityset = (AppAbstractEntitySet) enumeration1.nextElement();
 				try
 				{
-					appabstractentityset.transferChanges(i + 1, b != 0);
+					appabstractentityset.transferChanges(i + 1, withValidation);
 				}
 				catch (com.hp.ifc.rep.AppException appexception)
 				{
@@ -2253,9 +2234,9 @@ namespace com.hp.ifc.wf {
 			while (enumeration2.hasMoreElements())
 			{
 				AppEntity appentity = (AppEntity) enumeration2.nextElement();
-				appentity.transferChanges(i + 1, b != 0, i1 != 0);
+				appentity.transferChanges(i + 1, withValidation, resetTransfered);
 			}
-			if (b != 0)
+			if (withValidation)
 				validateRecord();
 			// Children and sets are transferred before this record's own data at level i.
 			entityData.saveCurrent(i);
@@ -2266,7 +2247,7 @@ namespace com.hp.ifc.wf {
 			entityDataTransfered = true;
 			originalChanged = true;
 			// After a validated transfer, saveEdit skips validateRecord.
-			if (b != 0)
+			if (withValidation)
 				valuesChecked = true;
 		}
 
@@ -2275,10 +2256,9 @@ namespace com.hp.ifc.wf {
 			return entityData.getDifferences(vector);
 		}
 
-		internal void  transferChanges(int i, bool b_Renamed)
+		internal void  transferChanges(int i, bool withValidation)
 		{
-			int b = b_Renamed ? 1 : 0;
-			transferChanges(i, b != 0, false);
+			transferChanges(i, withValidation, false);
 		}
 
 		public void  transferChanges()
@@ -2288,16 +2268,13 @@ namespace com.hp.ifc.wf {
 
 		/// <summary>
 		/// Works the same as transferChanges but without the difference check and the history line
-		/// handling. b2 adds a NoAttrChanged marker to the event sent to the parent.
+		/// handling. noAttrChanged adds a NoAttrChanged marker to the event sent to the parent.
 		/// </summary>
-		public void  transferChanges7490(int i, bool b_Renamed, bool b1, bool b2)
+		public void  transferChanges7490(int i, bool withValidation, bool resetTransfered, bool noAttrChanged)
 		{
-			int b = b_Renamed ? 1 : 0;
-			int i1 = b1 ? 1 : 0;
-			int i2 = b2 ? 1 : 0;
-			if (businessRulesUsed && b != 0)
+			if (businessRulesUsed && withValidation)
 				checkMandatoryFields();
-			if (i1 != 0)
+			if (resetTransfered)
 				entityDataTransfered = false;
 			java.util.Enumeration enumeration = entitySetObjects.elements();
 			while (enumeration.hasMoreElements())
@@ -2305,7 +2282,7 @@ namespace com.hp.ifc.wf {
 				AppAbstractEntitySet appabstractentityset = (AppAbstractEntitySet) enumeration.nextElement();
 				try
 				{
-					appabstractentityset.transferChanges(i + 1, b != 0);
+					appabstractentityset.transferChanges(i + 1, withValidation);
 				}
 				catch (com.hp.ifc.rep.AppException appexception)
 				{
@@ -2318,15 +2295,15 @@ namespace com.hp.ifc.wf {
 			while (enumeration1.hasMoreElements())
 			{
 				AppEntity appentity = (AppEntity) enumeration1.nextElement();
-				appentity.transferChanges(i + 1, b != 0, i1 != 0);
+				appentity.transferChanges(i + 1, withValidation, resetTransfered);
 			}
-			if (b != 0)
+			if (withValidation)
 				validateRecord();
 			entityData.saveCurrent(i);
 			notifyListeners(this, new AppEntityEvent(2));
 			if (isAggregated())
 			{
-				if (i2 == 0)
+				if (!noAttrChanged)
 					((AppEntity) parent).notifyListeners(this, new AppEntityEvent(1, new AppOID[]{ parentAttribute }));
 				else
 					((AppEntity) parent).notifyListeners(this, new AppEntityEvent(1, new AppOID[]{ parentAttribute }, new NoAttrChanged(this)));
@@ -2334,7 +2311,7 @@ namespace com.hp.ifc.wf {
 			
 			entityDataTransfered = true;
 			originalChanged = true;
-			if (b != 0)
+			if (withValidation)
 				valuesChecked = true;
 		}
 
@@ -2348,11 +2325,10 @@ namespace com.hp.ifc.wf {
 			return originalChanged;
 		}
 
-		internal void  destroy(AppTransactionEx apptransactionex, java.util.Vector vector, bool b_Renamed)
+		internal void  destroy(AppTransactionEx apptransactionex, java.util.Vector vector, bool checkDeleteAllowed)
 		{
-			int i = b_Renamed ? 1 : 0;
 			// Aggregated records skip the delete-rights check.
-			if (i != 0 && !properties.deleteAllowed() && !isAggregated())
+			if (checkDeleteAllowed && !properties.deleteAllowed() && !isAggregated())
 				throw com.hp.ifc.rep.AppMsg.create(1011417089L, entity);
 			com.hp.ifc.util.marshal.AppIdSet appidset = new com.hp.ifc.util.marshal.AppIdSet();
 			appidset.setValue(id, lockSequenceId);
@@ -2367,18 +2343,17 @@ namespace com.hp.ifc.wf {
 		}
 
 		/// <summary>
-		/// With b true and delete not allowed, the call returns silently without raising. On
-		/// success, every entity collected in the vector gets afterDestroy after the commit, then
-		/// the delete is audited and event 12 is sent.
+		/// With checkDeleteAllowed true and delete not allowed, the call returns silently without
+		/// raising. On success, every entity collected in the vector gets afterDestroy after the
+		/// commit, then the delete is audited and event 12 is sent.
 		/// </summary>
-		public void  destroy(bool b_Renamed)
+		public void  destroy(bool checkDeleteAllowed)
 		{
-			int i = b_Renamed ? 1 : 0;
-			if (i == 0 || properties.deleteAllowed())
+			if (!checkDeleteAllowed || properties.deleteAllowed())
 			{
 				AppTransactionEx apptransactionex = new AppTransactionEx(home);
 				java.util.Vector vector = new java.util.Vector();
-				destroy(apptransactionex, vector, i != 0);
+				destroy(apptransactionex, vector, checkDeleteAllowed);
 				apptransactionex.commit();
 				java.util.Enumeration enumeration = vector.elements();
 				while (enumeration.hasMoreElements())
@@ -2404,33 +2379,28 @@ namespace com.hp.ifc.wf {
 		/// <summary>
 		/// Disabling also makes the attribute read-only, and enabling clears the read-only flag.
 		/// </summary>
-		public void  setEnabled(com.hp.ifc.types.AppOID aoid, bool b_Renamed)
+		public void  setEnabled(com.hp.ifc.types.AppOID aoid, bool enabled)
 		{
-			int i = b_Renamed ? 1 : 0;
-			properties.setReadOnly(aoid, i == 0);
-			properties.setEnabled(aoid, i != 0);
+			properties.setReadOnly(aoid, !enabled);
+			properties.setEnabled(aoid, enabled);
 		}
 
-		protected internal void  setRequired(com.hp.ifc.types.AppOID aoid, bool b_Renamed)
+		protected internal void  setRequired(com.hp.ifc.types.AppOID aoid, bool required)
 		{
-			int i = b_Renamed ? 1 : 0;
-			properties.setRequired(aoid, i != 0);
+			properties.setRequired(aoid, required);
 		}
 
-		public void  setReadOnly(com.hp.ifc.types.AppOID aoid, bool b_Renamed, bool b1_Renamed)
+		public void  setReadOnly(com.hp.ifc.types.AppOID aoid, bool readOnly, bool b1_Renamed)
 		{
-			int i = b_Renamed ? 1 : 0;
-			int j = b1_Renamed ? 1 : 0;
-			properties.setReadOnly(aoid, i != 0, j != 0);
+			properties.setReadOnly(aoid, readOnly, b1_Renamed);
 		}
 
 		/// <summary>
 		/// Defaults the third read-only argument to true.
 		/// </summary>
-		public void  setReadOnly(com.hp.ifc.types.AppOID aoid, bool b_Renamed)
+		public void  setReadOnly(com.hp.ifc.types.AppOID aoid, bool readOnly)
 		{
-			int i = b_Renamed ? 1 : 0;
-			setReadOnly(aoid, i != 0, true);
+			setReadOnly(aoid, readOnly, true);
 		}
 
 		/// <summary>
@@ -2447,9 +2417,8 @@ namespace com.hp.ifc.wf {
 
 		/// <summary> set without checks.
 		/// </summary>
-		protected internal void  standardSetEntityRef(com.hp.ifc.types.AppOID aoid, System.Object obj, bool b_Renamed)
+		protected internal void  standardSetEntityRef(com.hp.ifc.types.AppOID aoid, System.Object obj, bool markChanged)
 		{
-			int i = b_Renamed ? 1 : 0;
 			// An Integer 0 is read as "no reference" and a Long as a raw id, so both become null
 			// or an AppOID before the cases below.
 			if (obj is java.lang.Integer && ((java.lang.Integer) obj).intValue() == 0)
@@ -2469,14 +2438,14 @@ namespace com.hp.ifc.wf {
 				if (obj is com.hp.ifc.types.AppOID)
 				{
 					IAppEntity iappentity = getRefEntity(aoid, aoid1, obj, new AppAttributeSelection());
-					setObject(aoid, iappentity.getID(), i != 0);
+					setObject(aoid, iappentity.getID(), markChanged);
 					return ;
 				}
 				else if (obj is AppEntity)
 				{
 					if (((AppEntity) obj).isNew())
 					{
-						setObject(aoid, obj, i != 0);
+						setObject(aoid, obj, markChanged);
 						// The new entity is adopted as a child unless it is this record or one of
 						// its ancestors, which would make the parent chain circular.
 						if (!isDescendent((IAppEntity) obj))
@@ -2484,20 +2453,20 @@ namespace com.hp.ifc.wf {
 					}
 					else
 					{
-						setObject(aoid, ((AppEntity) obj).getID(), i != 0);
+						setObject(aoid, ((AppEntity) obj).getID(), markChanged);
 					}
 					return ;
 				}
 				else if (obj == null)
 				{
-					setObject(aoid, null, i != 0);
+					setObject(aoid, null, markChanged);
 					return ;
 				}
 				else
 				{
 					com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection = new com.hp.ifc.util.marshal.AppAttributeSelection();
 					IAppEntity iappentity1 = getRefEntity(aoid, aoid1, obj, appattributeselection);
-					setObject(aoid, iappentity1.getID(), i != 0);
+					setObject(aoid, iappentity1.getID(), markChanged);
 					return ;
 				}
 			}
@@ -2506,7 +2475,7 @@ namespace com.hp.ifc.wf {
 			// null. A key is resolved with the current child's selection.
 			if (obj is AppEntity)
 			{
-				setObject(aoid, obj, i != 0);
+				setObject(aoid, obj, markChanged);
 				if (!isDescendent((IAppEntity) obj))
 					((AppEntity) obj).parent = this;
 				return ;
@@ -2516,7 +2485,7 @@ namespace com.hp.ifc.wf {
 				AppEntityHome appentityhome = ((AppEntity) obj1).getHome();
 				com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection1 = ((IAppEntity) obj1).getSelection();
 				IAppEntity iappentity2 = appentityhome.openNew(null, appattributeselection1, this, aoid, false, false);
-				setObject(aoid, iappentity2, i != 0);
+				setObject(aoid, iappentity2, markChanged);
 				return ;
 			}
 			else
@@ -2525,7 +2494,7 @@ namespace com.hp.ifc.wf {
 				aoid1 = iappentity3.getEntity();
 				com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection2 = iappentity3.getSelection();
 				IAppEntity iappentity4 = getRefEntity(aoid, aoid1, obj, appattributeselection2);
-				setObject(aoid, iappentity4, i != 0);
+				setObject(aoid, iappentity4, markChanged);
 			}
 		}
 
@@ -2539,10 +2508,8 @@ namespace com.hp.ifc.wf {
 
 		/// <summary> set without checks.
 		/// </summary>
-		protected internal void  standardSetEntityRef(com.hp.ifc.types.AppOID aoid, System.Object obj, bool b_Renamed, bool b1)
+		protected internal void  standardSetEntityRef(com.hp.ifc.types.AppOID aoid, System.Object obj, bool markChanged, bool notify)
 		{
-			int i = b_Renamed ? 1 : 0;
-			int j = b1 ? 1 : 0;
 			if (obj is java.lang.Integer && ((java.lang.Integer) obj).intValue() == 0)
 				obj = null;
 			if (obj is java.lang.Long)
@@ -2557,39 +2524,39 @@ namespace com.hp.ifc.wf {
 				if (obj is com.hp.ifc.types.AppOID)
 				{
 					IAppEntity iappentity = getRefEntity(aoid, aoid1, obj, new AppAttributeSelection());
-					setObject(aoid, iappentity.getID(), i != 0, j != 0);
+					setObject(aoid, iappentity.getID(), markChanged, notify);
 					return ;
 				}
 				else if (obj is AppEntity)
 				{
 					if (((AppEntity) obj).isNew())
 					{
-						setObject(aoid, obj, i != 0, j != 0);
+						setObject(aoid, obj, markChanged, notify);
 						if (!isDescendent((IAppEntity) obj))
 							((AppEntity) obj).parent = this;
 					}
 					else
 					{
-						setObject(aoid, ((AppEntity) obj).getID(), i != 0, j != 0);
+						setObject(aoid, ((AppEntity) obj).getID(), markChanged, notify);
 					}
 					return ;
 				}
 				else if (obj == null)
 				{
-					setObject(aoid, null, i != 0, j != 0);
+					setObject(aoid, null, markChanged, notify);
 					return ;
 				}
 				else
 				{
 					com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection = new com.hp.ifc.util.marshal.AppAttributeSelection();
 					IAppEntity iappentity1 = getRefEntity(aoid, aoid1, obj, appattributeselection);
-					setObject(aoid, iappentity1.getID(), i != 0, j != 0);
+					setObject(aoid, iappentity1.getID(), markChanged, notify);
 					return ;
 				}
 			}
 			if (obj is AppEntity)
 			{
-				setObject(aoid, obj, i != 0, j != 0);
+				setObject(aoid, obj, markChanged, notify);
 				if (!isDescendent((IAppEntity) obj))
 					((AppEntity) obj).parent = this;
 				return ;
@@ -2599,7 +2566,7 @@ namespace com.hp.ifc.wf {
 				AppEntityHome appentityhome = ((AppEntity) obj1).getHome();
 				com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection1 = ((IAppEntity) obj1).getSelection();
 				IAppEntity iappentity2 = appentityhome.openNew(null, appattributeselection1, this, aoid, false, false);
-				setObject(aoid, iappentity2, i != 0, j != 0);
+				setObject(aoid, iappentity2, markChanged, notify);
 				return ;
 			}
 			else
@@ -2608,12 +2575,12 @@ namespace com.hp.ifc.wf {
 				aoid1 = iappentity3.getEntity();
 				com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection2 = iappentity3.getSelection();
 				IAppEntity iappentity4 = getRefEntity(aoid, aoid1, obj, appattributeselection2);
-				setObject(aoid, iappentity4, i != 0, j != 0);
+				setObject(aoid, iappentity4, markChanged, notify);
 			}
 		}
 
 		/// <summary>
-		/// Works the same as the setObject above, but with b1 false the value is stored without any
+		/// Works the same as the setObject above, but with notify false the value is stored without any
 		/// listener events.
 		/// </summary>
 		protected internal void setObject(com.hp.ifc.types.AppOID aoid, System.Object obj, bool markChanged, bool notify)
@@ -2718,10 +2685,9 @@ namespace com.hp.ifc.wf {
 			return appattributevalues;
 		}
 
-		public void  setValue(long l, System.Object obj, bool b_Renamed)
+		public void  setValue(long l, System.Object obj, bool checkReadOnly)
 		{
-			int i = b_Renamed ? 1 : 0;
-			setValue(com.hp.ifc.util.AppOIDPool.getOID(l), obj, true, i != 0);
+			setValue(com.hp.ifc.util.AppOIDPool.getOID(l), obj, true, checkReadOnly);
 		}
 
 		public void  setValue(long l, System.Object obj)
@@ -2850,19 +2816,18 @@ namespace com.hp.ifc.wf {
 		/// Accepts paths of one or two attributes only. A two-step path writes into the linked
 		/// entity and transfers it without validation. A longer or empty path raises an exception.
 		/// </summary>
-		public virtual void  setValue(com.hp.ifc.types.AppOID[] aoidarr, System.Object obj, bool b_Renamed)
+		public virtual void  setValue(com.hp.ifc.types.AppOID[] aoidarr, System.Object obj, bool checkReadOnly)
 		{
-			int i = b_Renamed ? 1 : 0;
 			if (aoidarr != null)
 			{
 				if (aoidarr.Length == 1)
-					setValue(aoidarr[0], obj, i != 0);
+					setValue(aoidarr[0], obj, checkReadOnly);
 				else if (aoidarr.Length == 2)
 				{
 					IAppEntity iappentity = getValueAsEntity(aoidarr[0].longValue());
 					if (iappentity != null)
 					{
-						iappentity.setValue(aoidarr[1], obj, i != 0);
+						iappentity.setValue(aoidarr[1], obj, checkReadOnly);
 						iappentity.transferWithoutValidation();
 					}
 					else
@@ -3487,7 +3452,7 @@ namespace com.hp.ifc.wf {
 				if (entity.getValue(home.getFunctionalIDAttr()) == null)
 				{
 					java.lang.Long functionalId = home.getNewFunctionalID();
-					// With b1 false, setValue skips the read-only check.
+					// With checkReadOnly false, setValue skips the read-only check.
 					entity.setValue(home.getFunctionalIDAttr(), functionalId, true, false);
 					attributeValues.setValue(home.getFunctionalIDAttr(), functionalId);
 				}
