@@ -1813,16 +1813,16 @@ namespace com.hp.ifc.wf {
 				com.hp.ifc.types.AppOID[] aappoid = appentityset.getIdList();
 				java.util.Vector vector = new java.util.Vector();
 				com.hp.ifc.types.AppOID aoid = getSubOID(l);
-				long l1 = aoid != null?aoid.longValue():- 1L;
+				long ownValue = aoid != null?aoid.longValue():- 1L;
 				com.hp.ifc.types.AppOID aoid1 = com.hp.ifc.util.AppOIDPool.getOID(l);
-				int i = appentityset.getAttributeSelection().contains(aoid1) ? 1 : 0;
+				bool inSelection = appentityset.getAttributeSelection().contains(aoid1);
 				com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection = null;
 				for (int j = 0; j < aappoid.Length; j++)
 				{
-					com.hp.ifc.types.AppOID aoid2 = null;
-					if (i != 0)
+					com.hp.ifc.types.AppOID rowValue = null;
+					if (inSelection)
 					{
-						aoid2 = (com.hp.ifc.types.AppOID) appentityset.getAttributeValue(aappoid[j], l);
+						rowValue = (com.hp.ifc.types.AppOID) appentityset.getAttributeValue(aappoid[j], l);
 					}
 					else
 					{
@@ -1835,53 +1835,53 @@ namespace com.hp.ifc.wf {
 						}
 						IAppEntity iappentity = appentityset.open(aappoid[j], appattributeselection);
 						if (iappentity != null)
-							aoid2 = iappentity.getSubOID(l);
+							rowValue = iappentity.getSubOID(l);
 					}
-					if (aoid2 != null && aoid2.longValue() != l1)
-						vector.addElement(aoid2);
+					if (rowValue != null && rowValue.longValue() != ownValue)
+						vector.addElement(rowValue);
 				}
 
 				com.hp.ifc.types.AppOID[] aappoid1 = new com.hp.ifc.types.AppOID[vector.size()];
 				vector.copyInto(aappoid1);
 				if (aappoid1.Length > 0)
 				{
-					long l2 = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid1).getEntityToInfo().getPrimaryKeyID().longValue();
-					com.hp.ifc.util.marshal.AppCriterium appcriterium = new com.hp.ifc.util.marshal.AppCriterium(l2, (System.Object) aappoid1);
+					long targetKeyId = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid1).getEntityToInfo().getPrimaryKeyID().longValue();
+					com.hp.ifc.util.marshal.AppCriterium appcriterium = new com.hp.ifc.util.marshal.AppCriterium(targetKeyId, (System.Object) aappoid1);
 					appcriterium.setNegator(true);
 					appwhere.putValue(1, appcriterium);
 				}
 			}
 		}
 
-		public virtual bool checkUniqueValue(long l, System.Object obj)
+		public virtual bool checkUniqueValue(long attributeId, System.Object obj)
 		{
-			return checkUniqueValue(l, obj, 0L);
+			return checkUniqueValue(attributeId, obj, 0L);
 		}
 
-		public virtual bool checkUniqueValue(long l, long l1, System.Object obj)
+		public virtual bool checkUniqueValue(long messageId, long attributeId, System.Object obj)
 		{
-			return checkUniqueValue(l, l1, obj, 0L);
+			return checkUniqueValue(messageId, attributeId, obj, 0L);
 		}
 
 		/// <summary>
 		/// Uses message 71368 as the default.
 		/// </summary>
-		public virtual bool checkUniqueValue(long l1, object obj, long l2)
+		public virtual bool checkUniqueValue(long attributeId, object obj, long scopeAttributeId)
 		{
-			return checkUniqueValue(71368L, l1, obj, l2);
+			return checkUniqueValue(71368L, attributeId, obj, scopeAttributeId);
 		}
 
 		/// <summary>
-		/// Throws message l1 when another record has the same value for attribute l2. When l3 is
-		/// above 0, the check is limited to records with the same l3 value. A null value is never
-		/// checked, and entities are compared by ID.
+		/// Throws message messageId when another record has the same value for attribute
+		/// attributeId. When scopeAttributeId is above 0, the check is limited to records with the
+		/// same scopeAttributeId value. A null value is never checked, and entities are compared by ID.
 		/// </summary>
-		protected internal virtual bool checkUniqueValue(long l1, long l2, System.Object obj, long l3)
+		protected internal virtual bool checkUniqueValue(long messageId, long attributeId, System.Object obj, long scopeAttributeId)
 		{
 			if (obj != null)
 			{
-				System.Object obj1 = obj is IAppEntity?((IAppEntity) obj).getID():obj;
-				com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection = new com.hp.ifc.util.marshal.AppAttributeSelection(l2);
+				System.Object searchValue = obj is IAppEntity?((IAppEntity) obj).getID():obj;
+				com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection = new com.hp.ifc.util.marshal.AppAttributeSelection(attributeId);
 				// Inside a set, only the rows loaded in that set are compared. Otherwise the
 				// stored records are counted, excluding this record by its ID.
 				if (getParent() is AppEntitySet)
@@ -1892,10 +1892,10 @@ namespace com.hp.ifc.wf {
 					{
 						for (int i = 0; i < aappoid.Length; i++)
 						{
-							System.Object obj3 = appentityset.getAttributeValue(aappoid[i], l2);
-							if (obj3 == null || aappoid[i].longValue() == getID().longValue() || !equals(obj, obj3))
+							System.Object rowValue = appentityset.getAttributeValue(aappoid[i], attributeId);
+							if (rowValue == null || aappoid[i].longValue() == getID().longValue() || !equals(obj, rowValue))
 								continue;
-							throw com.hp.ifc.rep.AppMsg.create(l1, getEntity(), new AppOID[]{com.hp.ifc.util.AppOIDPool.getOID(l2)});
+							throw com.hp.ifc.rep.AppMsg.create(messageId, getEntity(), new AppOID[]{com.hp.ifc.util.AppOIDPool.getOID(attributeId)});
 						}
 						
 					}
@@ -1905,20 +1905,20 @@ namespace com.hp.ifc.wf {
 				{
 					// check stored value
 					com.hp.ifc.util.marshal.AppWhere appwhere = new com.hp.ifc.util.marshal.AppWhere(2);
-					com.hp.ifc.util.marshal.AppCriterium appcriterium = new com.hp.ifc.util.marshal.AppCriterium(l2, obj1);
+					com.hp.ifc.util.marshal.AppCriterium appcriterium = new com.hp.ifc.util.marshal.AppCriterium(attributeId, searchValue);
 					appcriterium.setCriteriumOperator(0);
 					appwhere.putValue(1, appcriterium);
-					if (l3 > 0L)
+					if (scopeAttributeId > 0L)
 					{
-						System.Object obj2 = getValue(l3);
+						System.Object scopeValue = getValue(scopeAttributeId);
 						
-						// A set member without its own l3 value uses the set's parent as the scope
-						// value.
-						if (obj2 == null && getParent() is IAppEntitySet)
-							obj2 = ((IAppEntitySet) getParent()).getParent();
+						// A set member without its own scopeAttributeId value uses the set's parent as
+						// the scope value.
+						if (scopeValue == null && getParent() is IAppEntitySet)
+							scopeValue = ((IAppEntitySet) getParent()).getParent();
 						
-						obj2 = obj2 is IAppEntity?((IAppEntity) obj2).getID():obj2;
-						appwhere.putValue(1, new com.hp.ifc.util.marshal.AppCriterium(l3, obj2));
+						scopeValue = scopeValue is IAppEntity?((IAppEntity) scopeValue).getID():scopeValue;
+						appwhere.putValue(1, new com.hp.ifc.util.marshal.AppCriterium(scopeAttributeId, scopeValue));
 					}
 					if (getID() != null)
 					{
@@ -1927,7 +1927,7 @@ namespace com.hp.ifc.wf {
 						appwhere.putValue(1, appcriterium1);
 					}
 					if (getHome().count(appwhere) > 0)
-						throw com.hp.ifc.rep.AppMsg.create(l1, getEntity(), new AppOID[]{new com.hp.ifc.types.AppOID(l2)});
+						throw com.hp.ifc.rep.AppMsg.create(messageId, getEntity(), new AppOID[]{new com.hp.ifc.types.AppOID(attributeId)});
 				}
 				// Pending rows of the parent set (updated, new and added) are compared as well.
 				if (getParent() is IAppEntitySet)
@@ -1942,10 +1942,10 @@ namespace com.hp.ifc.wf {
 						for (int j1 = 0; j1 < aaappoid[j].Length; j1++)
 						{
 							IAppEntity iappentity = appentityset.open(aaappoid[j][j1], appattributeselection);
-							System.Object obj4 = iappentity.getValue(l2);
-							if (iappentity.getID() == null || iappentity.getID().longValue() == getID().longValue() || !equals(obj, obj4))
+							System.Object pendingValue = iappentity.getValue(attributeId);
+							if (iappentity.getID() == null || iappentity.getID().longValue() == getID().longValue() || !equals(obj, pendingValue))
 								continue;
-							throw com.hp.ifc.rep.AppMsg.create(l1, getEntity(), new AppOID[]{com.hp.ifc.util.AppOIDPool.getOID(l2)});
+							throw com.hp.ifc.rep.AppMsg.create(messageId, getEntity(), new AppOID[]{com.hp.ifc.util.AppOIDPool.getOID(attributeId)});
 						}
 						
 					}
@@ -1954,11 +1954,11 @@ namespace com.hp.ifc.wf {
 			return true;
 		}
 
-		private bool equals(System.Object obj, System.Object obj1)
+		private bool equals(System.Object obj, System.Object other)
 		{
-			System.Object obj2 = obj is IAppEntity?((IAppEntity) obj).getID():obj;
-			System.Object obj3 = obj1 is IAppEntity?((IAppEntity) obj1).getID():obj1;
-			return AppUtilities.equals(obj2, obj3);
+			System.Object key = obj is IAppEntity?((IAppEntity) obj).getID():obj;
+			System.Object otherKey = other is IAppEntity?((IAppEntity) other).getID():other;
+			return AppUtilities.equals(key, otherKey);
 		}
 
 		public com.hp.ifc.types.AppOID getEntity()
