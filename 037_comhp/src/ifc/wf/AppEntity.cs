@@ -92,23 +92,23 @@ namespace com.hp.ifc.wf {
 			for (int k = 0; k < j; k++)
 			{
 				AppOID aoid = attributeSelection.getAttributeId(k);
-				long l = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid).getSystemType();
+				long systemType = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid).getSystemType();
 				if (!attributeSelection.containsSubSelection(k))
 					continue;
-				if (l == AppSystemTypeEnum.stEntityRef)
+				if (systemType == AppSystemTypeEnum.stEntityRef)
 				{
-					System.Object obj = getObject(aoid);
-					if (obj != null && (obj is AppEntity))
+					System.Object value = getObject(aoid);
+					if (value != null && (value is AppEntity))
 					{
-						((AppEntity) obj).clear(false);
-						appentitydata.putCurrentElement(aoid, obj);
+						((AppEntity) value).clear(false);
+						appentitydata.putCurrentElement(aoid, value);
 					}
 				}
-				else if (l == AppSystemTypeEnum.stEntitySetRef)
+				else if (systemType == AppSystemTypeEnum.stEntitySetRef)
 				{
-					System.Object obj1 = getObject(aoid);
-					if (obj1 != null && (obj1 is AppEntitySet))
-						((AppEntitySet) obj1).clear();
+					System.Object value = getObject(aoid);
+					if (value != null && (value is AppEntitySet))
+						((AppEntitySet) value).clear();
 				}
 			}
 
@@ -324,11 +324,11 @@ namespace com.hp.ifc.wf {
 						appattributevalues.setValue(aoid, null);
 						continue;
 					}
-					long l = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid).getSystemType();
+					long systemType = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid).getSystemType();
 					com.hp.ifc.rep.AppEntityInfo appentityinfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(appattributeselection.getAttributeId(j)).getEntityToInfo();
 					com.hp.ifc.types.AppOID aoid1 = appentityinfo.getID();
 					AppEntityHome appentityhome = (AppEntityHome) session.getEntityHome(aoid1);
-					if (l == AppSystemTypeEnum.stEntityRef)
+					if (systemType == AppSystemTypeEnum.stEntityRef)
 					{
 						AppEntity appentity;
 						if (businessRulesUsed)
@@ -345,7 +345,7 @@ namespace com.hp.ifc.wf {
 						else
 							appentity.entityState = 2;
 					}
-					else if (l == AppSystemTypeEnum.stEntitySetRef && !isUsedAsUpdater())
+					else if (systemType == AppSystemTypeEnum.stEntitySetRef && !isUsedAsUpdater())
 					{
 						entitySets.addElement(appattributeselection.getAttributeId(j));
 						appattributevalues.setValue(appattributeselection.getAttributeId(j), null);
@@ -361,10 +361,10 @@ namespace com.hp.ifc.wf {
 					if (!appattributeselection.containsSubSelection(i1))
 						continue;
 					com.hp.ifc.types.AppOID aoid2 = appattributeselection.getAttributeId(i1);
-					long l1 = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid2).getSystemType();
+					long systemType = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid2).getSystemType();
 					com.hp.ifc.rep.AppEntityInfo appentityinfo1 = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(appattributeselection.getAttributeId(i1)).getEntityToInfo();
 					com.hp.ifc.types.AppOID aoid3 = appentityinfo1.getID();
-					if (l1 == AppSystemTypeEnum.stEntityRef)
+					if (systemType == AppSystemTypeEnum.stEntityRef)
 					{
 						AppEntity appentity1 = null;
 						AppEntityHome appentityhome1 = (AppEntityHome) session.getEntityHome(aoid3);
@@ -450,7 +450,7 @@ namespace com.hp.ifc.wf {
 						if (appentity1.isAggregated())
 							aggregatedChilds.addElement(appentity1);
 					}
-					else if (l1 == AppSystemTypeEnum.stEntitySetRef)
+					else if (systemType == AppSystemTypeEnum.stEntitySetRef)
 					{
 						appattributevalues.setValue(appattributeselection.getAttributeId(i1), null);
 						
@@ -501,8 +501,8 @@ namespace com.hp.ifc.wf {
 				if (getMethods == null || getMethods.get(aoid) == null)
 				{
 					System.Object obj = getObject(aoid);
-					long l = appattributeinfo.getSystemType();
-					if (l == AppSystemTypeEnum.stEntitySetRef)
+					long systemType = appattributeinfo.getSystemType();
+					if (systemType == AppSystemTypeEnum.stEntitySetRef)
 					{
 						// A selection may be passed only on the first read of a set of a new
 						// record. On a loaded record it raises a RuntimeException.
@@ -719,8 +719,8 @@ namespace com.hp.ifc.wf {
 			if (appattributeinfo != null)
 				appattributeinfo.validate(getSession(), appattributeinfo, obj);
 			
-			int j = appattributeinfo.getSystemType();
-			if (j == AppSystemTypeEnum.stEntityRef)
+			int systemType = appattributeinfo.getSystemType();
+			if (systemType == AppSystemTypeEnum.stEntityRef)
 				standardSetEntityRef(aoid, obj, markChanged);
 			else
 				setObject(aoid, obj, markChanged);
@@ -918,8 +918,8 @@ namespace com.hp.ifc.wf {
 			{
 				AppOID aoid = (AppOID) iappiterator.key();
 				com.hp.ifc.rep.AppAttributeInfo appattributeinfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid);
-				long l = appattributeinfo.getSystemType();
-				if (l == AppSystemTypeEnum.stEntityRef)
+				long systemType = appattributeinfo.getSystemType();
+				if (systemType == AppSystemTypeEnum.stEntityRef)
 				{
 					System.Object value = getValue(aoid);
 					if (value != null && (value is AppEntity))
@@ -1682,8 +1682,8 @@ namespace com.hp.ifc.wf {
 			if (appattributeinfo != null)
 				appattributeinfo.validate(getSession(), appattributeinfo, obj);
 			
-			int k = appattributeinfo.getSystemType();
-			if (k == AppSystemTypeEnum.stEntityRef)
+			int systemType = appattributeinfo.getSystemType();
+			if (systemType == AppSystemTypeEnum.stEntityRef)
 				standardSetEntityRef(aoid, obj, markChanged, notify);
 			else
 				setObject(aoid, obj, markChanged, notify);
@@ -2633,8 +2633,8 @@ namespace com.hp.ifc.wf {
 			for (int j = 0; j < i; j++)
 			{
 				com.hp.ifc.types.AppOID aoid = appattributeselection.getAttributeId(j);
-				long l = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid).getSystemType();
-				if (l == AppSystemTypeEnum.stEntityRef && appattributeselection.containsSubSelection(j))
+				long systemType = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid).getSystemType();
+				if (systemType == AppSystemTypeEnum.stEntityRef && appattributeselection.containsSubSelection(j))
 				{
 					com.hp.ifc.types.AppOID aoid1 = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(appattributeselection.getAttributeId(j)).getEntityToInfo().getID();
 					AppEntityHome appentityhome = session.getEntityHome(aoid1);
@@ -2647,7 +2647,7 @@ namespace com.hp.ifc.wf {
 						entityData.putCurrentElement(aoid, appentity);
 					}
 				}
-				else if (l == AppSystemTypeEnum.stEntitySetRef && appattributeselection.containsSubSelection(j))
+				else if (systemType == AppSystemTypeEnum.stEntitySetRef && appattributeselection.containsSubSelection(j))
 				{
 					entitySetInits.put(appattributeselection.getAttributeId(j), createEntitySet(com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid).getEntityToInfo(), appattributeselection.getSubSelection(j)));
 				}
@@ -3127,10 +3127,10 @@ namespace com.hp.ifc.wf {
 				AppOID destinationAttribute = AppCopyAttributesManager.getDestinationAttribute(getEntityInfo(), appattributeinfo);
 				if (destinationAttribute == null)
 					continue;
-				long l = appattributeinfo.getSystemType();
+				long systemType = appattributeinfo.getSystemType();
 				try
 				{
-					if (l == AppSystemTypeEnum.stEntityRef && !appattributeinfo.getID().Equals(getEntityInfo().getTemplateAttributeID()))
+					if (systemType == AppSystemTypeEnum.stEntityRef && !appattributeinfo.getID().Equals(getEntityInfo().getTemplateAttributeID()))
 					{
 						// For a dependent reference, only the second step of the selected path is
 						// copied into this record's existing child, which is then transferred.
@@ -3152,7 +3152,7 @@ namespace com.hp.ifc.wf {
 							vector.addElement(aoid);
 						}
 					}
-					else if (l == AppSystemTypeEnum.stIcon || l == AppSystemTypeEnum.stSearchcode || l == AppSystemTypeEnum.stSimpleValue)
+					else if (systemType == AppSystemTypeEnum.stIcon || systemType == AppSystemTypeEnum.stSearchcode || systemType == AppSystemTypeEnum.stSimpleValue)
 					{
 						// Between different entity types, this record's read-only flags decide;
 						// within the same type, the source's flags decide.
