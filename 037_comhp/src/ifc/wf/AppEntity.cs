@@ -2428,17 +2428,17 @@ namespace com.hp.ifc.wf {
 				java.lang.Long long_Renamed = (java.lang.Long) obj;
 				obj = new AppOID(long_Renamed.longValue());
 			}
-			System.Object obj1 = getValue(aoid);
-			com.hp.ifc.types.AppOID aoid1 = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid).getEntityToInfo().getID();
+			System.Object currentValue = getValue(aoid);
+			com.hp.ifc.types.AppOID targetEntity = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid).getEntityToInfo().getID();
 			// When no child entity is loaded, the attribute holds only an id. A given id, string
 			// or other key is checked through getRefEntity and its id stored. A new entity is
 			// stored whole and adopted. An existing entity is reduced to its id.
-			if (!(obj1 is AppEntity))
+			if (!(currentValue is AppEntity))
 			{
 				if (obj is com.hp.ifc.types.AppOID)
 				{
-					IAppEntity iappentity = getRefEntity(aoid, aoid1, obj, new AppAttributeSelection());
-					setObject(aoid, iappentity.getID(), markChanged);
+					IAppEntity refEntity = getRefEntity(aoid, targetEntity, obj, new AppAttributeSelection());
+					setObject(aoid, refEntity.getID(), markChanged);
 					return ;
 				}
 				else if (obj is AppEntity)
@@ -2465,8 +2465,8 @@ namespace com.hp.ifc.wf {
 				else
 				{
 					com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection = new com.hp.ifc.util.marshal.AppAttributeSelection();
-					IAppEntity iappentity1 = getRefEntity(aoid, aoid1, obj, appattributeselection);
-					setObject(aoid, iappentity1.getID(), markChanged);
+					IAppEntity refEntity = getRefEntity(aoid, targetEntity, obj, appattributeselection);
+					setObject(aoid, refEntity.getID(), markChanged);
 					return ;
 				}
 			}
@@ -2482,19 +2482,19 @@ namespace com.hp.ifc.wf {
 			}
 			else if (obj == null)
 			{
-				AppEntityHome appentityhome = ((AppEntity) obj1).getHome();
-				com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection1 = ((IAppEntity) obj1).getSelection();
-				IAppEntity iappentity2 = appentityhome.openNew(null, appattributeselection1, this, aoid, false, false);
-				setObject(aoid, iappentity2, markChanged);
+				AppEntityHome appentityhome = ((AppEntity) currentValue).getHome();
+				com.hp.ifc.util.marshal.AppAttributeSelection childSelection = ((IAppEntity) currentValue).getSelection();
+				IAppEntity newEntity = appentityhome.openNew(null, childSelection, this, aoid, false, false);
+				setObject(aoid, newEntity, markChanged);
 				return ;
 			}
 			else
 			{
-				IAppEntity iappentity3 = (IAppEntity) getValue(aoid);
-				aoid1 = iappentity3.getEntity();
-				com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection2 = iappentity3.getSelection();
-				IAppEntity iappentity4 = getRefEntity(aoid, aoid1, obj, appattributeselection2);
-				setObject(aoid, iappentity4, markChanged);
+				IAppEntity currentEntity = (IAppEntity) getValue(aoid);
+				targetEntity = currentEntity.getEntity();
+				com.hp.ifc.util.marshal.AppAttributeSelection childSelection = currentEntity.getSelection();
+				IAppEntity refEntity = getRefEntity(aoid, targetEntity, obj, childSelection);
+				setObject(aoid, refEntity, markChanged);
 			}
 		}
 
@@ -2517,14 +2517,14 @@ namespace com.hp.ifc.wf {
 				java.lang.Long long_Renamed = (java.lang.Long) obj;
 				obj = new AppOID(long_Renamed.longValue());
 			}
-			System.Object obj1 = getValue(aoid);
-			com.hp.ifc.types.AppOID aoid1 = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid).getEntityToInfo().getID();
-			if (!(obj1 is AppEntity))
+			System.Object currentValue = getValue(aoid);
+			com.hp.ifc.types.AppOID targetEntity = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid).getEntityToInfo().getID();
+			if (!(currentValue is AppEntity))
 			{
 				if (obj is com.hp.ifc.types.AppOID)
 				{
-					IAppEntity iappentity = getRefEntity(aoid, aoid1, obj, new AppAttributeSelection());
-					setObject(aoid, iappentity.getID(), markChanged, notify);
+					IAppEntity refEntity = getRefEntity(aoid, targetEntity, obj, new AppAttributeSelection());
+					setObject(aoid, refEntity.getID(), markChanged, notify);
 					return ;
 				}
 				else if (obj is AppEntity)
@@ -2549,8 +2549,8 @@ namespace com.hp.ifc.wf {
 				else
 				{
 					com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection = new com.hp.ifc.util.marshal.AppAttributeSelection();
-					IAppEntity iappentity1 = getRefEntity(aoid, aoid1, obj, appattributeselection);
-					setObject(aoid, iappentity1.getID(), markChanged, notify);
+					IAppEntity refEntity = getRefEntity(aoid, targetEntity, obj, appattributeselection);
+					setObject(aoid, refEntity.getID(), markChanged, notify);
 					return ;
 				}
 			}
@@ -2563,19 +2563,19 @@ namespace com.hp.ifc.wf {
 			}
 			else if (obj == null)
 			{
-				AppEntityHome appentityhome = ((AppEntity) obj1).getHome();
-				com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection1 = ((IAppEntity) obj1).getSelection();
-				IAppEntity iappentity2 = appentityhome.openNew(null, appattributeselection1, this, aoid, false, false);
-				setObject(aoid, iappentity2, markChanged, notify);
+				AppEntityHome appentityhome = ((AppEntity) currentValue).getHome();
+				com.hp.ifc.util.marshal.AppAttributeSelection childSelection = ((IAppEntity) currentValue).getSelection();
+				IAppEntity newEntity = appentityhome.openNew(null, childSelection, this, aoid, false, false);
+				setObject(aoid, newEntity, markChanged, notify);
 				return ;
 			}
 			else
 			{
-				IAppEntity iappentity3 = (IAppEntity) getValue(aoid);
-				aoid1 = iappentity3.getEntity();
-				com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection2 = iappentity3.getSelection();
-				IAppEntity iappentity4 = getRefEntity(aoid, aoid1, obj, appattributeselection2);
-				setObject(aoid, iappentity4, markChanged, notify);
+				IAppEntity currentEntity = (IAppEntity) getValue(aoid);
+				targetEntity = currentEntity.getEntity();
+				com.hp.ifc.util.marshal.AppAttributeSelection childSelection = currentEntity.getSelection();
+				IAppEntity refEntity = getRefEntity(aoid, targetEntity, obj, childSelection);
+				setObject(aoid, refEntity, markChanged, notify);
 			}
 		}
 
