@@ -1971,29 +1971,29 @@ namespace com.hp.ifc.wf {
 			IAppEntitySet appentityset = getValueAsSet(l);
 			if (appentityset != null)
 			{
-				IAppEntitySet appentityset1 = iappentity.getValueAsSet(l);
-				appentityset.copyEntitySet(appentityset1);
+				IAppEntitySet targetSet = iappentity.getValueAsSet(l);
+				appentityset.copyEntitySet(targetSet);
 			}
 		}
 
-		protected internal virtual void  copyEntitySetAttribute(IAppEntity iappentity, long l, long l1, com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection)
+		protected internal virtual void  copyEntitySetAttribute(IAppEntity iappentity, long l, long nestedSetAttribute, com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection)
 		{
 			AppEntitySet appentityset = (AppEntitySet) getValue(l);
 			if (appentityset != null)
 			{
-				AppEntitySet appentityset1 = (AppEntitySet) iappentity.getValue(l);
-				if (appentityset != null && appentityset1 != null)
+				AppEntitySet targetSet = (AppEntitySet) iappentity.getValue(l);
+				if (appentityset != null && targetSet != null)
 				{
 					com.hp.ifc.types.AppOID[] aappoid = appentityset.getIdList();
 					if (aappoid != null)
 					{
 						for (int i = 0; i < aappoid.Length; i++)
 						{
-							IAppEntity iappentity1 = appentityset.open(aappoid[i], appattributeselection);
-							IAppEntity iappentity2 = appentityset1.addNewEntity(iappentity1, true, appattributeselection);
-							((AppEntity) iappentity1).copyEntitySetAttribute(iappentity2, l1);
+							IAppEntity sourceEntity = appentityset.open(aappoid[i], appattributeselection);
+							IAppEntity copiedEntity = targetSet.addNewEntity(sourceEntity, true, appattributeselection);
+							((AppEntity) sourceEntity).copyEntitySetAttribute(copiedEntity, nestedSetAttribute);
 							
-							iappentity2.transferChanges();
+							copiedEntity.transferChanges();
 						}
 					}
 				}
@@ -2024,12 +2024,12 @@ namespace com.hp.ifc.wf {
 			{
 				if (aappattributeinfo[i].getSystemType() == AppSystemTypeEnum.stEntitySetRef && aappattributeinfo[i].isDependent())
 				{
-					System.Object obj = getValue(aappattributeinfo[i].getID());
-					System.Object obj1 = iappentity.getValue(aappattributeinfo[i].getID());
-					if (obj is IAppEntitySet && obj1 is IAppEntitySet)
+					System.Object sourceSet = getValue(aappattributeinfo[i].getID());
+					System.Object targetSet = iappentity.getValue(aappattributeinfo[i].getID());
+					if (sourceSet is IAppEntitySet && targetSet is IAppEntitySet)
 					{
 						iappentity.clearEntitySet(aappattributeinfo[i].getID().longValue());
-						((IAppEntitySet) obj).copyEntitySetRecursive((IAppEntitySet) obj1, iappentity);
+						((IAppEntitySet) sourceSet).copyEntitySetRecursive((IAppEntitySet) targetSet, iappentity);
 					}
 				}
 			}
