@@ -138,7 +138,7 @@ namespace com.hp.ifc.api
 		{
 			// The attribute keyed 28 picks the concrete type. When it is absent, this home's own
 			// entity id is used, so a record is built with its own type's class and home.
-			Long entityId = (Long)aav.get(new Long(28L));
+			Long entityId = (Long)aav.get(new Long(com.hp.ifc.rep.AppRepEnum.TopEntityDefEnum.atItemType));
 			if (entityId == null)
 			{
 				entityId = new Long(entity);
