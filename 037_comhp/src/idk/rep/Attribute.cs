@@ -471,7 +471,7 @@ namespace com.hp.idk.rep
 			{
 				AppOIDPool.getOID(281478372131283L),
 				AppOIDPool.getOID(373358604L)
-			}, AppOIDPool.getOID(372965377L)));
+			}, AppOIDPool.getOID(AppSystemTypeEnum.stEntityRef)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

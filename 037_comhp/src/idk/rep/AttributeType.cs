@@ -48,7 +48,7 @@ namespace com.hp.idk.rep
 		private void getWhereValidationType(AppWhere w)
 		{
 		    AppWhere where2 = new AppWhere();
-		    where2.putValue(1, new AppCriterium(new AppOID[] { AppOIDPool.getOID(373358604L) }, AppOIDPool.getOID(372965384L)));
+		    where2.putValue(1, new AppCriterium(new AppOID[] { AppOIDPool.getOID(373358604L) }, AppOIDPool.getOID(com.hp.ifc.rep.AppSystemTypeEnum.stSimpleValue)));
 		    // Uses the same module filter as the UI item lookup but on a different attribute.
 		    object validModules = ModuleHome.getValidModules(getSession(), getSubOID(281478785401296L));
 		    w.putValue(1, new AppCriterium(281478410076294L, validModules));

@@ -191,7 +191,7 @@ namespace com.hp.idk.rep
 			where.putValue(1,
 						   new global::com.hp.ifc.util.marshal.AppCriterium(
 								   new global::com.hp.ifc.types.AppOID[]{global::com.hp.ifc.util.AppOIDPool.getOID(281478372131283L), global::com.hp.ifc.util.AppOIDPool.getOID(373358604L)},
-								   (global::System.Object)new global::com.hp.ifc.types.AppOID[]{global::com.hp.ifc.util.AppOIDPool.getOID(372965383L), global::com.hp.ifc.util.AppOIDPool.getOID(372965384L)}));
+								   (global::System.Object)new global::com.hp.ifc.types.AppOID[]{global::com.hp.ifc.util.AppOIDPool.getOID(global::com.hp.ifc.rep.AppSystemTypeEnum.stSearchcode), global::com.hp.ifc.util.AppOIDPool.getOID(global::com.hp.ifc.rep.AppSystemTypeEnum.stSimpleValue)}));
 			// these attributes don't have any enumerations
 			where.putValue(1,
 						   new global::com.hp.ifc.util.marshal.AppCriterium(
@@ -212,7 +212,7 @@ namespace com.hp.idk.rep
 			where.putValue(1,
 						   new global::com.hp.ifc.util.marshal.AppCriterium(
 								   new global::com.hp.ifc.types.AppOID[]{global::com.hp.ifc.util.AppOIDPool.getOID(281478372131283L), global::com.hp.ifc.util.AppOIDPool.getOID(373358604L)},
-								   (global::System.Object)new global::com.hp.ifc.types.AppOID[]{global::com.hp.ifc.util.AppOIDPool.getOID(372965377L), global::com.hp.ifc.util.AppOIDPool.getOID(372965378L)}));
+								   (global::System.Object)new global::com.hp.ifc.types.AppOID[]{global::com.hp.ifc.util.AppOIDPool.getOID(global::com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef), global::com.hp.ifc.util.AppOIDPool.getOID(global::com.hp.ifc.rep.AppSystemTypeEnum.stEntitySetRef)}));
 		}
 		
 		private void  getWhereCartridge(global::com.hp.ifc.util.marshal.AppWhere where)

@@ -109,7 +109,7 @@ namespace com.hp.idk.rep
                                   new global::com.hp.ifc.types.AppOID[]
                                   {global::com.hp.ifc.util.AppOIDPool.getOID(373358604L)},
                                   (object)
-                                  global::com.hp.ifc.util.AppOIDPool.getOID(372965384L)));
+                                  global::com.hp.ifc.util.AppOIDPool.getOID(global::com.hp.ifc.rep.AppSystemTypeEnum.stSimpleValue)));
             // Validation type choices use the same module filter as the label, so both fields
             // offer the same set of modules.
             @object.putValue(1,
