@@ -535,16 +535,16 @@ namespace com.hp.ifc.wf {
 								if (isNew() && appattributeselection != null)
 								{
 									com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection1 = new AppAttributeSelection(aoid, appattributeselection);
-									AppEntitySet appentityset1 = createEntitySet(appentityinfo, appattributeselection);
-									entitySetInits.put(aoid, appentityset1);
+									AppEntitySet replacementSet = createEntitySet(appentityinfo, appattributeselection);
+									entitySetInits.put(aoid, replacementSet);
 									
 									if (appentityset != null)
 									{
 										removeEntityListener(appentityset);
-										appentityset1.addedNewRecords = appentityset.addedNewRecords;
+										replacementSet.addedNewRecords = appentityset.addedNewRecords;
 									}
 									
-									appentityset = appentityset1;
+									appentityset = replacementSet;
 								}
 								
 								obj = querySetRef(aoid);
@@ -580,25 +580,26 @@ namespace com.hp.ifc.wf {
 			if (isUsedAsUpdater())
 				return null;
 			AppEntitySet appentityset = null;
-			com.hp.ifc.types.AppOID aoid = appentityinfo.getPrimaryKeyID();
-			com.hp.ifc.types.AppOID aoid1 = appentityinfo.getLockseqID();
-			appattributeselection.putValueIfNotExists(aoid);
-			AppEntityCheck.checkLocksequenceSelected(appattributeselection, aoid1);
-			int i = appattributeselection.getSize();
-			int j = 0;
-			int k = 0;
-			int l = 0;
-			// Computes the positions of the primary key (j) and the lock sequence (k), counted
-			// over the flattened selection. Each earlier attribute with a subselection takes
-			// getTotalSize() entries instead of one, and l adds the extra entries. Example: for
-			// [A, B{3 entries}, PK, LOCK], l is 2 after B, so j = 2 + 2 = 4 and k = 3 + 2 = 5.
-			for (int i1 = 0; i1 < i; i1++)
-				if (appattributeselection.getAttributeId(i1).longValue() == aoid.longValue())
-					j = i1 + l;
-				else if (appattributeselection.getAttributeId(i1).longValue() == aoid1.longValue())
-					k = i1 + l;
-				else if (appattributeselection.containsSubSelection(i1))
-					l += appattributeselection.getSubSelection(i1).getTotalSize() - 1;
+			com.hp.ifc.types.AppOID primaryKey = appentityinfo.getPrimaryKeyID();
+			com.hp.ifc.types.AppOID lockseq = appentityinfo.getLockseqID();
+			appattributeselection.putValueIfNotExists(primaryKey);
+			AppEntityCheck.checkLocksequenceSelected(appattributeselection, lockseq);
+			int size = appattributeselection.getSize();
+			int primaryKeyIndex = 0;
+			int lockseqIndex = 0;
+			int extraEntries = 0;
+			// Computes the positions of the primary key (primaryKeyIndex) and the lock sequence
+			// (lockseqIndex), counted over the flattened selection. Each earlier attribute with a
+			// subselection takes getTotalSize() entries instead of one, and extraEntries adds the
+			// extra entries. Example: for [A, B{3 entries}, PK, LOCK], extraEntries is 2 after B, so
+			// primaryKeyIndex = 2 + 2 = 4 and lockseqIndex = 3 + 2 = 5.
+			for (int index = 0; index < size; index++)
+				if (appattributeselection.getAttributeId(index).longValue() == primaryKey.longValue())
+					primaryKeyIndex = index + extraEntries;
+				else if (appattributeselection.getAttributeId(index).longValue() == lockseq.longValue())
+					lockseqIndex = index + extraEntries;
+				else if (appattributeselection.containsSubSelection(index))
+					extraEntries += appattributeselection.getSubSelection(index).getTotalSize() - 1;
 			
 			try
 			{
@@ -613,7 +614,7 @@ namespace com.hp.ifc.wf {
 				com.hp.ifc.util.AppDebug.assertTrue(false);
 			}
 			
-			appentityset.init(session, this, null, appattributeselection, com.hp.ifc.rep.AppObjectModel.getAttributeInfo(appattributeselection.getParentId()), j, k);
+			appentityset.init(session, this, null, appattributeselection, com.hp.ifc.rep.AppObjectModel.getAttributeInfo(appattributeselection.getParentId()), primaryKeyIndex, lockseqIndex);
 			return appentityset;
 		}
 
@@ -630,8 +631,8 @@ namespace com.hp.ifc.wf {
 			AppEntitySet appentityset = (AppEntitySet) entitySetInits.get(aoid);
 			AppEntityHome appentityhome = appentityset.getHome();
 			
-			com.hp.ifc.types.AppOID[] aoid1 = new com.hp.ifc.types.AppOID[]{ appentityset.getReferenceAttribute() };
-			AppCriterium appcriterium = new AppCriterium(aoid1, (System.Object) getID());
+			com.hp.ifc.types.AppOID[] referencePath = new com.hp.ifc.types.AppOID[]{ appentityset.getReferenceAttribute() };
+			AppCriterium appcriterium = new AppCriterium(referencePath, (System.Object) getID());
 			AppWhere appwhere = new AppWhere();
 			appwhere.putValue(1, appcriterium);
 			AppRecordset recordset = null;
