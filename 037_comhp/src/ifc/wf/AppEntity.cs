@@ -855,16 +855,16 @@ namespace com.hp.ifc.wf {
 		}
 
 		/// <summary>
-		/// vector collects the entities for afterCommit, vector1 the entities for afterDestroy, and
-		/// vector2 the changed sets for audit and afterCommit, as the public saveEdit consumes
-		/// them. Returns the values written, or null when there are none.
+		/// committedEntities collects the entities for afterCommit, destroyedEntities the entities
+		/// for afterDestroy, and changedSets the changed sets for audit and afterCommit, as the
+		/// public saveEdit consumes them. Returns the values written, or null when there are none.
 		/// </summary>
-		protected internal virtual com.hp.ifc.util.marshal.AppAttributeValues saveEdit(AppTransactionEx apptransactionex, java.util.Vector vector, java.util.Vector vector1, java.util.Vector vector2)
+		protected internal virtual com.hp.ifc.util.marshal.AppAttributeValues saveEdit(AppTransactionEx apptransactionex, java.util.Vector committedEntities, java.util.Vector destroyedEntities, java.util.Vector changedSets)
 		{
 			AppEntity appentity;
 			
 			AppEntitySet appentityset;
-			java.util.Vector vector3 = new java.util.Vector();
+			java.util.Vector excludedAttributes = new java.util.Vector();
 			// A record in state 2 has not been opened for edit and cannot be saved. An unchanged
 			// non-aggregated record is rejected too, while aggregated children are always
 			// processed so they report into the parent.
@@ -892,7 +892,7 @@ namespace com.hp.ifc.wf {
 			while (enumeration.hasMoreElements())
 			{
 				System.Object obj = enumeration.nextElement();
-				vector3.addElement(obj);
+				excludedAttributes.addElement(obj);
 			}
 
 			// A transferChanges with validation sets valuesChecked, so validateRecord is not run
@@ -911,10 +911,10 @@ namespace com.hp.ifc.wf {
 			if (entityState == 0 && entityInfo.isLocalized())
 				setAllLocales();
 
-			vector3.addElement(lockSequenceAttr);
+			excludedAttributes.addElement(lockSequenceAttr);
 
-			com.hp.ifc.util.marshal.AppAttributeValues appattributevalues1 = entityData.getDifferences(vector3);
-			com.hp.ifc.util.marshal.IAppIterator iappiterator = appattributevalues1.begin();
+			com.hp.ifc.util.marshal.AppAttributeValues changedValues = entityData.getDifferences(excludedAttributes);
+			com.hp.ifc.util.marshal.IAppIterator iappiterator = changedValues.begin();
 			while (!iappiterator.atEnd())
 			{
 				AppOID aoid = (AppOID) iappiterator.key();
@@ -930,10 +930,10 @@ namespace com.hp.ifc.wf {
 						// has an ID is saved first, in the same transaction. The reference is then
 						// written as the child's ID, never as the object.
 						if (!appentity.isAggregated() && this == appentity.getParent() && appentity.isNew() && appentity.getID() != null)
-							appentity.saveEdit(apptransactionex, vector, vector1, vector2);
+							appentity.saveEdit(apptransactionex, committedEntities, destroyedEntities, changedSets);
 						
 						AppOID detailEntity = appentity.getID();
-						appattributevalues1.setValue(aoid, detailEntity);
+						changedValues.setValue(aoid, detailEntity);
 					}
 				}
 
@@ -945,16 +945,16 @@ namespace com.hp.ifc.wf {
 				appentity = (AppEntity) enumeration1.nextElement();
 				// Each aggregated child's differences are nested under its parent attribute in
 				// this record's values.
-				com.hp.ifc.util.marshal.AppAttributeValues appattributevalues2 = appentity.saveEdit(apptransactionex, vector, vector1, vector2);
-				if (appattributevalues2 != null)
-					appattributevalues1.setValue(appentity.getSelection().getParentId(), appattributevalues2);
+				com.hp.ifc.util.marshal.AppAttributeValues childValues = appentity.saveEdit(apptransactionex, committedEntities, destroyedEntities, changedSets);
+				if (childValues != null)
+					changedValues.setValue(appentity.getSelection().getParentId(), childValues);
 			}
-			com.hp.ifc.util.marshal.AppAttributeValues appattributevalues3;
-			if (appattributevalues1.getSize() == 0)
-				appattributevalues3 = null;
+			com.hp.ifc.util.marshal.AppAttributeValues savedValues;
+			if (changedValues.getSize() == 0)
+				savedValues = null;
 			else
-				appattributevalues3 = appattributevalues1;
-			if (!isAggregated() && appattributevalues3 != null)
+				savedValues = changedValues;
+			if (!isAggregated() && savedValues != null)
 			{
 				switch (entityState)
 				{
@@ -964,18 +964,18 @@ namespace com.hp.ifc.wf {
 						// in the ID just before commit, into the same values object that is passed
 						// to insert.
 						if (home.getFunctionalIDAttr() != null && getValue(home.getFunctionalIDAttr()) == null && idAfterCreate)
-							apptransactionex.addPreCommittable(new FunctionIDCreator(this, home, this, appattributevalues1));
+							apptransactionex.addPreCommittable(new FunctionIDCreator(this, home, this, changedValues));
 						
-						apptransactionex.insert(entity, appattributevalues1);
-						vector.addElement(this);
+						apptransactionex.insert(entity, changedValues);
+						committedEntities.addElement(this);
 						inserted = true;
 						modified = false;
 						valuesChecked = false;
 						break;
 					
 					case 1: 
-						apptransactionex.update(entity, id, lockSequenceId, appattributevalues1);
-						vector.addElement(this);
+						apptransactionex.update(entity, id, lockSequenceId, changedValues);
+						committedEntities.addElement(this);
 						modified = true;
 						inserted = false;
 						valuesChecked = false;
@@ -991,14 +991,14 @@ namespace com.hp.ifc.wf {
 					case 0: 
 						// Aggregated records write nothing themselves; their values went into the
 						// parent's through the nesting above. They only register for afterCommit.
-						vector.addElement(this);
+						committedEntities.addElement(this);
 						inserted = true;
 						modified = false;
 						valuesChecked = false;
 						break;
 					
 					case 1: 
-						vector.addElement(this);
+						committedEntities.addElement(this);
 						modified = true;
 						inserted = false;
 						valuesChecked = false;
@@ -1016,7 +1016,7 @@ namespace com.hp.ifc.wf {
 					{
 						try
 						{
-							appentityset1.saveChanges(apptransactionex, vector, vector1, vector2);
+							appentityset1.saveChanges(apptransactionex, committedEntities, destroyedEntities, changedSets);
 						}
 						catch (com.hp.ifc.rep.AppException appexception)
 						{
@@ -1034,18 +1034,18 @@ namespace com.hp.ifc.wf {
 				while (enumeration2.hasMoreElements())
 				{
 					appentity = (AppEntity) enumeration2.nextElement();
-					java.util.Vector vector4 = appentity.getEntitySets();
-					java.util.Enumeration enumeration4 = vector4.elements();
+					java.util.Vector childSets = appentity.getEntitySets();
+					java.util.Enumeration enumeration4 = childSets.elements();
 					while (enumeration4.hasMoreElements())
 					{
 						appentityset = (AppEntitySet) enumeration4.nextElement();
 						if (appentityset.isChanged())
-							appentityset.saveChanges(apptransactionex, vector, vector1, vector2);
+							appentityset.saveChanges(apptransactionex, committedEntities, destroyedEntities, changedSets);
 					}
 				}
 			}
 
-			return appattributevalues3;
+			return savedValues;
 		}
 
 		internal virtual void  afterCommit()
