@@ -308,7 +308,7 @@ namespace com.hp.ifc.wf {
 		{
 		}
 
-		private com.hp.ifc.util.marshal.AppAttributeValues parseValues(com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection, com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection1, com.hp.ifc.util.marshal.AppAttributeValues appattributevalues)
+		private com.hp.ifc.util.marshal.AppAttributeValues parseValues(com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection, com.hp.ifc.util.marshal.AppAttributeSelection detailSelection, com.hp.ifc.util.marshal.AppAttributeValues appattributevalues)
 		{
 			// A new record (state 0) builds empty children from the selection; a loaded record
 			// builds them from the fetched values. Set attributes are never loaded here. They are
@@ -318,38 +318,38 @@ namespace com.hp.ifc.wf {
 				int i = appattributeselection.getSize();
 				for (int j = 0; j < i; j++)
 				{
-					com.hp.ifc.types.AppOID aoid = appattributeselection.getAttributeId(j);
+					com.hp.ifc.types.AppOID attributeId = appattributeselection.getAttributeId(j);
 					if (!appattributeselection.containsSubSelection(j))
 					{
-						appattributevalues.setValue(aoid, null);
+						appattributevalues.setValue(attributeId, null);
 						continue;
 					}
-					long systemType = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid).getSystemType();
-					com.hp.ifc.rep.AppEntityInfo appentityinfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(appattributeselection.getAttributeId(j)).getEntityToInfo();
-					com.hp.ifc.types.AppOID aoid1 = appentityinfo.getID();
-					AppEntityHome appentityhome = (AppEntityHome) session.getEntityHome(aoid1);
+					long systemType = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(attributeId).getSystemType();
+					com.hp.ifc.rep.AppEntityInfo targetInfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(appattributeselection.getAttributeId(j)).getEntityToInfo();
+					com.hp.ifc.types.AppOID targetEntity = targetInfo.getID();
+					AppEntityHome targetHome = (AppEntityHome) session.getEntityHome(targetEntity);
 					if (systemType == AppSystemTypeEnum.stEntityRef)
 					{
-						AppEntity appentity;
+						AppEntity childEntity;
 						if (businessRulesUsed)
-							appentity = (AppEntity) appentityhome.openNew(null, appattributeselection.getSubSelection(j), this, aoid, false, false);
+							childEntity = (AppEntity) targetHome.openNew(null, appattributeselection.getSubSelection(j), this, attributeId, false, false);
 						else
-							appentity = (AppEntity) appentityhome.openDefault(appattributeselection.getSubSelection(j), this, aoid);
-						appattributevalues.setValue(appattributeselection.getAttributeId(j), appentity);
+							childEntity = (AppEntity) targetHome.openDefault(appattributeselection.getSubSelection(j), this, attributeId);
+						appattributevalues.setValue(appattributeselection.getAttributeId(j), childEntity);
 						
 						// Aggregated children are saved through this record. A separately stored
 						// child is put in state 2, so setValue rejects edits to it until beginEdit
 						// is called.
-						if (appentity.isAggregated())
-							aggregatedChilds.addElement(appentity);
+						if (childEntity.isAggregated())
+							aggregatedChilds.addElement(childEntity);
 						else
-							appentity.entityState = 2;
+							childEntity.entityState = 2;
 					}
 					else if (systemType == AppSystemTypeEnum.stEntitySetRef && !isUsedAsUpdater())
 					{
 						entitySets.addElement(appattributeselection.getAttributeId(j));
 						appattributevalues.setValue(appattributeselection.getAttributeId(j), null);
-						entitySetInits.put(appattributeselection.getAttributeId(j), createEntitySet(appentityinfo, appattributeselection.getSubSelection(j)));
+						entitySetInits.put(appattributeselection.getAttributeId(j), createEntitySet(targetInfo, appattributeselection.getSubSelection(j)));
 					}
 				}
 			}
@@ -360,71 +360,71 @@ namespace com.hp.ifc.wf {
 				{
 					if (!appattributeselection.containsSubSelection(i1))
 						continue;
-					com.hp.ifc.types.AppOID aoid2 = appattributeselection.getAttributeId(i1);
-					long systemType = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid2).getSystemType();
-					com.hp.ifc.rep.AppEntityInfo appentityinfo1 = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(appattributeselection.getAttributeId(i1)).getEntityToInfo();
-					com.hp.ifc.types.AppOID aoid3 = appentityinfo1.getID();
+					com.hp.ifc.types.AppOID attributeId = appattributeselection.getAttributeId(i1);
+					long systemType = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(attributeId).getSystemType();
+					com.hp.ifc.rep.AppEntityInfo targetInfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(appattributeselection.getAttributeId(i1)).getEntityToInfo();
+					com.hp.ifc.types.AppOID targetEntity = targetInfo.getID();
 					if (systemType == AppSystemTypeEnum.stEntityRef)
 					{
-						AppEntity appentity1 = null;
-						AppEntityHome appentityhome1 = (AppEntityHome) session.getEntityHome(aoid3);
-						int j1 = 1;
-						System.Object obj = appattributevalues.getValue(aoid2);
+						AppEntity childEntity = null;
+						AppEntityHome targetHome = (AppEntityHome) session.getEntityHome(targetEntity);
+						bool copy = true;
+						System.Object obj = appattributevalues.getValue(attributeId);
 						// For a cached target entity, the loaded value may be a bare AppOID, null,
 						// or an AppAttributeValues that holds the primary key. All three are
 						// resolved from the home's cached records below.
-						bool cachedValues = appentityhome1.getEntityInfo().isCached() && obj is AppAttributeValues && ((AppAttributeValues) obj).containsKey(appentityhome1.getEntityInfo().getPrimaryKeyID());
-						AppAttributeValues appattributevalues1;
+						bool cachedValues = targetHome.getEntityInfo().isCached() && obj is AppAttributeValues && ((AppAttributeValues) obj).containsKey(targetHome.getEntityInfo().getPrimaryKeyID());
+						AppAttributeValues childValues;
 						if (obj is com.hp.ifc.types.AppOID || obj == null || cachedValues)
 						{
 							// A bare id or a null for a non-cached target is reported as an error
 							// in the selection.
-							if (!appentityhome1.getEntityInfo().isCached())
-								throw new AppException("Error in selection for attribute " + aoid2.longValue() + ". Check possible double occurance");
-							AppAttributeValues appattributevalues2 = new AppAttributeValues();
-							com.hp.ifc.types.AppOID aoid4;
+							if (!targetHome.getEntityInfo().isCached())
+								throw new AppException("Error in selection for attribute " + attributeId.longValue() + ". Check possible double occurance");
+							AppAttributeValues loadedValues = new AppAttributeValues();
+							com.hp.ifc.types.AppOID childId;
 							if (cachedValues)
 							{
-								appattributevalues2 = (AppAttributeValues) obj;
-								aoid4 = (com.hp.ifc.types.AppOID) appattributevalues2.getValue(appentityhome1.getEntityInfo().getPrimaryKeyID());
+								loadedValues = (AppAttributeValues) obj;
+								childId = (com.hp.ifc.types.AppOID) loadedValues.getValue(targetHome.getEntityInfo().getPrimaryKeyID());
 							}
 							else
-								aoid4 = (com.hp.ifc.types.AppOID) obj;
-							string s = aoid4 == null ? "empty" : "" + aoid4.longValue();
+								childId = (com.hp.ifc.types.AppOID) obj;
+							string s = childId == null ? "empty" : "" + childId.longValue();
 							if (com.hp.ifc.util.AppCompilerDirectives.CACHEDEBUG)
-								com.hp.ifc.util.AppDebug.println("Got cached value for " + com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid2).getEntityInfo().getName() + "." + com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid2).getName() + " : " + s);
-							if (aoid4 != null)
+								com.hp.ifc.util.AppDebug.println("Got cached value for " + com.hp.ifc.rep.AppObjectModel.getAttributeInfo(attributeId).getEntityInfo().getName() + "." + com.hp.ifc.rep.AppObjectModel.getAttributeInfo(attributeId).getName() + " : " + s);
+							if (childId != null)
 							{
-								appattributevalues1 = (AppAttributeValues) appentityhome1.getCachedRecords().get(aoid4);
-								if (appattributevalues1 != null)
+								childValues = (AppAttributeValues) targetHome.getCachedRecords().get(childId);
+								if (childValues != null)
 								{
 									// The cached record is cloned before merging, so the values
 									// loaded with this row never change the shared cache entry.
-									appattributevalues1 = (AppAttributeValues) appattributevalues1.clone();
-									appattributevalues1.merge(appattributevalues2);
+									childValues = (AppAttributeValues) childValues.clone();
+									childValues.merge(loadedValues);
 								}
 								else
-									appattributevalues1 = appattributevalues2;
+									childValues = loadedValues;
 							}
 							else
 							{
-								appattributevalues1 = new AppAttributeValues();
+								childValues = new AppAttributeValues();
 								// A null reference opens an empty child and passes false to open
-								// through j1.
-								j1 = 0;
+								// through copy.
+								copy = false;
 							}
 						}
 						else
 						{
 							try
 							{
-								System.Object value = appattributevalues.getValue(aoid2);
+								System.Object value = appattributevalues.getValue(attributeId);
 								// The value may arrive as an AppAttributeValues or as an AppEntity
 								// that is already built. Any other value skips the attribute.
 								if (value is AppAttributeValues)
-									appattributevalues1 = (AppAttributeValues) value;
+									childValues = (AppAttributeValues) value;
 								else if (value is AppEntity)
-									appattributevalues1 = ((AppEntity) value).getAllValues();
+									childValues = ((AppEntity) value).getAllValues();
 								else
 									continue;
 							}
@@ -433,22 +433,22 @@ namespace com.hp.ifc.wf {
 								// If reading the value fails, checkSelection looks for an
 								// attribute in the selection to name in the message. Without one,
 								// a generic message is raised.
-								com.hp.ifc.types.AppOID aoid5 = (com.hp.ifc.types.AppOID) AppEntityCheck.checkSelection(appattributeselection);
-								if (aoid5 != null)
+								com.hp.ifc.types.AppOID selectedAttribute = (com.hp.ifc.types.AppOID) AppEntityCheck.checkSelection(appattributeselection);
+								if (selectedAttribute != null)
 								{
-									string s = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid5).getText();
+									string s = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(selectedAttribute).getText();
 									throw com.hp.ifc.rep.AppMsg.create(157505L, appattributeselection, s);
 								}
 								throw com.hp.ifc.rep.AppMsg.create(74426L);
 							}
 						}
 							
-						com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection3 = appattributeselection.getSubSelection(i1);
+						com.hp.ifc.util.marshal.AppAttributeSelection subSelection = appattributeselection.getSubSelection(i1);
 						
-						appentity1 = (AppEntity) appentityhome1.open(null, null, appattributeselection3, appattributeselection1, appattributevalues1, this, aoid2, j1 != 0, false);
-						appattributevalues.setValue(appattributeselection.getAttributeId(i1), appentity1);
-						if (appentity1.isAggregated())
-							aggregatedChilds.addElement(appentity1);
+						childEntity = (AppEntity) targetHome.open(null, null, subSelection, detailSelection, childValues, this, attributeId, copy, false);
+						appattributevalues.setValue(appattributeselection.getAttributeId(i1), childEntity);
+						if (childEntity.isAggregated())
+							aggregatedChilds.addElement(childEntity);
 					}
 					else if (systemType == AppSystemTypeEnum.stEntitySetRef)
 					{
@@ -456,7 +456,7 @@ namespace com.hp.ifc.wf {
 						
 						entitySets.addElement(appattributeselection.getAttributeId(i1));
 						
-						AppEntitySet appentityset = createEntitySet(appentityinfo1, appattributeselection.getSubSelection(i1));
+						AppEntitySet appentityset = createEntitySet(targetInfo, appattributeselection.getSubSelection(i1));
 						entitySetInits.put(appattributeselection.getAttributeId(i1), appentityset);
 					}
 				}
