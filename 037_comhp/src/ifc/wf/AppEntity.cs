@@ -2867,13 +2867,13 @@ namespace com.hp.ifc.wf {
 			appattributeselection.constructRecordset(apprecordset);
 			AppField[] aappfield = apprecordset.getFields();
 			int i = aappfield.Length;
-			AppField[] aappfield1 = new AppField[i + 1];
+			AppField[] fieldsWithMessage = new AppField[i + 1];
 			int j;
 			for (j = 0; j < i; j++)
-				aappfield1[j] = aappfield[j];
+				fieldsWithMessage[j] = aappfield[j];
 			
-			aappfield1[i] = appfieldfactory.createField(7, "Message", 500);
-			apprecordset.setFields(aappfield1);
+			fieldsWithMessage[i] = appfieldfactory.createField(7, "Message", 500);
+			apprecordset.setFields(fieldsWithMessage);
 			apprecordset.open();
 			com.hp.ifc.util.marshal.AppAttributeValues appattributevalues = appsequenceattributevalues.getValues();
 			java.util.Vector vector = appsequenceattributevalues.getSequence();
@@ -2899,10 +2899,10 @@ namespace com.hp.ifc.wf {
 				System.Object obj = appattributevalues.getValue(aoid);
 				if (obj is com.hp.ifc.util.marshal.AppSequenceAttributeValues)
 				{
-					System.Object obj1 = getValue(aoid);
-					if (obj1 is IAppEntity)
+					System.Object currentValue = getValue(aoid);
+					if (currentValue is IAppEntity)
 					{
-						IAppEntity iappentity = (IAppEntity) obj1;
+						IAppEntity iappentity = (IAppEntity) currentValue;
 						iappentity.setValueSet((com.hp.ifc.util.marshal.AppSequenceAttributeValues) obj);
 						iappentity.transferChanges();
 						continue;
@@ -3115,13 +3115,13 @@ namespace com.hp.ifc.wf {
 		/// </summary>
 		public void  copyAttributeValues(IAppEntity iappentity)
 		{
-			java.util.Vector vector = new java.util.Vector();
+			java.util.Vector copiedAttributes = new java.util.Vector();
 			com.hp.ifc.types.AppOID[][] aaappoid = iappentity.getSelection().getAttribsSet();
 			for (int i = 0; i < aaappoid.Length; i++)
 			{
 				com.hp.ifc.types.AppOID aoid = aaappoid[i][0];
 				com.hp.ifc.rep.AppAttributeInfo appattributeinfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid);
-				if (appattributeinfo == null || vector.contains(aoid) || !AppCopyAttributesManager.copyAttribute(iappentity.getEntityInfo().getID(), appattributeinfo.getID()))
+				if (appattributeinfo == null || copiedAttributes.contains(aoid) || !AppCopyAttributesManager.copyAttribute(iappentity.getEntityInfo().getID(), appattributeinfo.getID()))
 					continue;
 				if (appattributeinfo.getEntityToInfo() != null && appattributeinfo.getEntityToInfo().getID().longValue() == 555024385L)
 					continue;
@@ -3137,20 +3137,20 @@ namespace com.hp.ifc.wf {
 						// copied into this record's existing child, which is then transferred.
 						if (appattributeinfo.isDependent())
 						{
-							com.hp.ifc.types.AppOID[] aappoid1 = aaappoid[i];
-							System.Object obj = getValue(aoid);
-							if (obj is IAppEntity && aappoid1.Length > 1)
+							com.hp.ifc.types.AppOID[] path = aaappoid[i];
+							System.Object currentValue = getValue(aoid);
+							if (currentValue is IAppEntity && path.Length > 1)
 							{
-								System.Object obj1 = iappentity.getValue(new AppOID[]{ aoid, aappoid1[1] });
-								IAppEntity iappentity1 = (IAppEntity) obj;
-								iappentity1.setValue(aappoid1[1], obj1, false);
-								iappentity1.transferChanges();
+								System.Object sourceValue = iappentity.getValue(new AppOID[]{ aoid, path[1] });
+								IAppEntity child = (IAppEntity) currentValue;
+								child.setValue(path[1], sourceValue, false);
+								child.transferChanges();
 							}
 						}
 						else
 						{
 							setValue(destinationAttribute, iappentity.getValue(aoid), false);
-							vector.addElement(aoid);
+							copiedAttributes.addElement(aoid);
 						}
 					}
 					else if (systemType == AppSystemTypeEnum.stIcon || systemType == AppSystemTypeEnum.stSearchcode || systemType == AppSystemTypeEnum.stSimpleValue)
@@ -3160,7 +3160,7 @@ namespace com.hp.ifc.wf {
 						if (!iappentity.getEntityInfo().Equals(getEntityInfo()) && !getProperties().isReadOnly(destinationAttribute) || iappentity.getEntityInfo().Equals(getEntityInfo()) && !iappentity.getProperties().isReadOnly(destinationAttribute))
 						{
 							setValue(destinationAttribute, iappentity.getValue(aoid), false);
-							vector.addElement(aoid);
+							copiedAttributes.addElement(aoid);
 						}
 					}
 				}
