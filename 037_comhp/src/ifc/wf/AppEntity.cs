@@ -1499,14 +1499,14 @@ namespace com.hp.ifc.wf {
 		}
 
 		/// <summary>
-		/// Finds the target record for reference attribute aoid, of target entity aoid1, from an
+		/// Finds the target record for reference attribute aoid, of target entity targetEntity, from an
 		/// AppOID, a search string or a Long functional ID. Any other key type raises message 15.
 		/// The lookup applies the list wheres of aoid.
 		/// </summary>
-		protected internal IAppEntity getRefEntity(com.hp.ifc.types.AppOID aoid, com.hp.ifc.types.AppOID aoid1, System.Object obj, com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection)
+		protected internal IAppEntity getRefEntity(com.hp.ifc.types.AppOID aoid, com.hp.ifc.types.AppOID targetEntity, System.Object obj, com.hp.ifc.util.marshal.AppAttributeSelection appattributeselection)
 		{
 			com.hp.ifc.types.AppOID[] aappoid = new com.hp.ifc.types.AppOID[1];
-			AppEntityHome appentityhome = session.getEntityHome(aoid1);
+			AppEntityHome appentityhome = session.getEntityHome(targetEntity);
 			bool hasMessages = false;
 			getWhereSpecific[] specifics = null;
 			if (getWhereMethods != null)
@@ -1557,13 +1557,13 @@ namespace com.hp.ifc.wf {
 			if (obj is string)
 			{
 				string s = (string) obj;
-				com.hp.ifc.types.AppOID searchAttribute = com.hp.ifc.rep.AppObjectModel.getEntityInfo(aoid1).getSearchAttributeID();
+				com.hp.ifc.types.AppOID searchAttribute = com.hp.ifc.rep.AppObjectModel.getEntityInfo(targetEntity).getSearchAttributeID();
 				// A string key requires a search attribute on the target entity; otherwise message
 				// 9 is raised.
 				if (searchAttribute == null)
 				{
 					aappoid[0] = aoid;
-					throw com.hp.ifc.rep.AppMsg.create(9L, aoid1, aappoid);
+					throw com.hp.ifc.rep.AppMsg.create(9L, targetEntity, aappoid);
 				}
 				com.hp.ifc.types.AppOID[] searchPath = new com.hp.ifc.types.AppOID[]{ searchAttribute };
 				if (session.getFindExactSearchcode())
@@ -1585,15 +1585,15 @@ namespace com.hp.ifc.wf {
 					if (!hasMessages || appentityhome.count(appwhere1, false) == 0)
 					{
 						aappoid[0] = aoid;
-						string text = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(com.hp.ifc.rep.AppObjectModel.getEntityInfo(aoid1).getSearchAttributeID()).toString();
-						throw com.hp.ifc.rep.AppMsg.create(10L, aoid1, aappoid, text);
+						string text = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(com.hp.ifc.rep.AppObjectModel.getEntityInfo(targetEntity).getSearchAttributeID()).toString();
+						throw com.hp.ifc.rep.AppMsg.create(10L, targetEntity, aappoid, text);
 					}
 					throwSpecificMessage(appentityhome, appwhere1, specifics);
 				}
 				else if (count != 1)
 				{
 					aappoid[0] = aoid;
-					throw com.hp.ifc.rep.AppMsg.create(11L, aoid1, aappoid, new java.lang.Integer(count));
+					throw com.hp.ifc.rep.AppMsg.create(11L, targetEntity, aappoid, new java.lang.Integer(count));
 				}
 				return appentityhome.open(null, appwhere, appattributeselection, null, null, this, aoid, true, true);
 			}
@@ -1605,7 +1605,7 @@ namespace com.hp.ifc.wf {
 				if (appentityhome.getFunctionalIDAttr() == null)
 				{
 					aappoid[0] = aoid;
-					throw com.hp.ifc.rep.AppMsg.create(21L, aoid1, aappoid);
+					throw com.hp.ifc.rep.AppMsg.create(21L, targetEntity, aappoid);
 				}
 				com.hp.ifc.types.AppOID[] functionalPath = new com.hp.ifc.types.AppOID[]{ appentityhome.getFunctionalIDAttr() };
 				appcriterium = new com.hp.ifc.util.marshal.AppCriterium(functionalPath, (System.Object) long_Renamed);
@@ -1626,8 +1626,8 @@ namespace com.hp.ifc.wf {
 				if (!hasMessages || appentityhome.count(appwhere1, false) == 0)
 				{
 					aappoid[0] = aoid;
-					string text = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(com.hp.ifc.rep.AppObjectModel.getEntityInfo(aoid1).getSearchAttributeID()).toString();
-					throw com.hp.ifc.rep.AppMsg.create(10L, aoid1, aappoid, text);
+					string text = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(com.hp.ifc.rep.AppObjectModel.getEntityInfo(targetEntity).getSearchAttributeID()).toString();
+					throw com.hp.ifc.rep.AppMsg.create(10L, targetEntity, aappoid, text);
 				}
 				throwSpecificMessage(appentityhome, appwhere1, specifics);
 			}
@@ -2976,11 +2976,11 @@ namespace com.hp.ifc.wf {
 
 		public com.hp.ifc.util.marshal.AppAttributeValues saveEdit()
 		{
-			java.util.Vector vector = new java.util.Vector();
-			java.util.Vector vector1 = new java.util.Vector();
-			java.util.Vector vector2 = new java.util.Vector();
+			java.util.Vector committedEntities = new java.util.Vector();
+			java.util.Vector destroyedEntities = new java.util.Vector();
+			java.util.Vector changedSets = new java.util.Vector();
 			AppTransactionEx apptransactionex = new AppTransactionEx(home);
-			com.hp.ifc.util.marshal.AppAttributeValues appattributevalues = saveEdit(apptransactionex, vector, vector1, vector2);
+			com.hp.ifc.util.marshal.AppAttributeValues appattributevalues = saveEdit(apptransactionex, committedEntities, destroyedEntities, changedSets);
 			try
 			{
 				// On failure, this record is removed from the parent set's updatedRecords before
@@ -3003,9 +3003,9 @@ namespace com.hp.ifc.wf {
 			// audited as updated when any set changed.
 			if (inserted)
 				AppAudit.audit(this, 633318752190539L);
-			else if (modified || vector2.size() > 0)
+			else if (modified || changedSets.size() > 0)
 				AppAudit.audit(this, 633318752190542L);
-			java.util.Enumeration enumeration = vector2.elements();
+			java.util.Enumeration enumeration = changedSets.elements();
 			while (enumeration.hasMoreElements())
 			{
 				AppAbstractEntitySet appabstractentityset = (AppAbstractEntitySet) enumeration.nextElement();
@@ -3013,34 +3013,34 @@ namespace com.hp.ifc.wf {
 				{
 					if (inserted)
 						AppAudit.audit(this, appabstractentityset, 633318752190539L);
-					else if (modified || vector2.size() > 0)
+					else if (modified || changedSets.size() > 0)
 						AppAudit.audit(this, appabstractentityset, 633318752190542L);
 					else if (deleted)
 						AppAudit.audit(this, appabstractentityset, 633318752190545L);
 				}
 				appabstractentityset.afterCommit();
 			}
-			java.util.Enumeration enumeration1 = vector.elements();
+			java.util.Enumeration enumeration1 = committedEntities.elements();
 			while (enumeration1.hasMoreElements())
 			{
 				// Before each afterCommit, the WFHistoryLineSet listeners of this record drop
 				// their set listeners.
-				java.util.Vector vector3 = (java.util.Vector) listeners.clone();
-				java.util.Enumeration enumeration2 = vector3.elements();
+				java.util.Vector listenersCopy = (java.util.Vector) listeners.clone();
+				java.util.Enumeration enumeration2 = listenersCopy.elements();
 				while (enumeration2.hasMoreElements())
 				{
 					IAppEntityListener iappentitylistener = (IAppEntityListener) enumeration2.nextElement();
 					if (iappentitylistener is com.hp.idk.rep.WFHistoryLineSet)
 						((com.hp.idk.rep.WFHistoryLineSet) iappentitylistener).removeEntitySetListeners();
 				}
-				AppEntity appentity = (AppEntity) enumeration1.nextElement();
-				appentity.afterCommit();
+				AppEntity committedEntity = (AppEntity) enumeration1.nextElement();
+				committedEntity.afterCommit();
 			}
-			java.util.Enumeration enumeration3 = vector1.elements();
+			java.util.Enumeration enumeration3 = destroyedEntities.elements();
 			while (enumeration3.hasMoreElements())
 			{
-				AppEntity appentity1 = (AppEntity) enumeration3.nextElement();
-				appentity1.afterDestroy();
+				AppEntity destroyedEntity = (AppEntity) enumeration3.nextElement();
+				destroyedEntity.afterDestroy();
 			}
 			return appattributevalues;
 		}
