@@ -228,89 +228,89 @@ namespace com.hp.idk.rep
 				}
 			}
 			String[] array = AppMailAccount.tokenizeAddress(AppUtilities.replace((string)obj, ";", ",", false), ",", false);
-			int num = ((null != array) ? array.Length : 0);
+			int tokenCount = ((null != array) ? array.Length : 0);
 			String text = "";
-			for (int num2 = 0; num2 < num; num2++)
+			for (int tokenIndex = 0; tokenIndex < tokenCount; tokenIndex++)
 			{
-				String text2 = array[num2].Trim();
-				if (null != text2)
+				String token = array[tokenIndex].Trim();
+				if (null != token)
 				{
 					// A comma goes before each later entry unless the text already ends with one,
 					// so a skipped duplicate never leaves two commas.
-					if ((num2 > 0) && (!text.Trim().EndsWith(",")))
+					if ((tokenIndex > 0) && (!text.Trim().EndsWith(",")))
 					{
 						text = new StringBuffer().append(text).append(",").toString();
 					}
 					// A token is kept only if its bracketed address is not already in the text,
 					// compared without case. Tokens whose '>' is not the last character match no
 					// branch and are dropped.
-					int num3 = text2.IndexOf('<');
-					int num4 = text2.IndexOf('>');
-					if (0 == num3 && (text2.Length - 1 == num4))
+					int openIndex = token.IndexOf('<');
+					int closeIndex = token.IndexOf('>');
+					if (0 == openIndex && (token.Length - 1 == closeIndex))
 					{
-						if (-1 == text.ToUpper().IndexOf(text2.ToUpper(), StringComparison.Ordinal))
+						if (-1 == text.ToUpper().IndexOf(token.ToUpper(), StringComparison.Ordinal))
 						{
-							text = new StringBuffer().append(text).append(text2).toString();
+							text = new StringBuffer().append(text).append(token).toString();
 						}
 					}
-					else if (-1 == num3 && (text2.Length - 1 == num4))
+					else if (-1 == openIndex && (token.Length - 1 == closeIndex))
 					{
-						String text3;
-						if (-1 != text2.LastIndexOf(' '))
+						String bracketedAddress;
+						if (-1 != token.LastIndexOf(' '))
 						{
-							text3 = new StringBuffer().append("<").append(text2.Substring(text2.LastIndexOf(' ') + 1)).toString();
-							text2 = new StringBuffer().append(text2.Substring(0, text2.LastIndexOf(' ') + 1)).append(text3).toString();
+							bracketedAddress = new StringBuffer().append("<").append(token.Substring(token.LastIndexOf(' ') + 1)).toString();
+							token = new StringBuffer().append(token.Substring(0, token.LastIndexOf(' ') + 1)).append(bracketedAddress).toString();
 						}
 						else
 						{
-							text2 = new StringBuffer().append("<").append(text2).toString();
-							text3 = text2;
+							token = new StringBuffer().append("<").append(token).toString();
+							bracketedAddress = token;
 						}
-						if (-1 == text.ToUpper().IndexOf(text3.ToUpper(), StringComparison.Ordinal))
+						if (-1 == text.ToUpper().IndexOf(bracketedAddress.ToUpper(), StringComparison.Ordinal))
 						{
-							text = new StringBuffer().append(text).append(text2).toString();
-						}
-					}
-					else if (0 <= num3 && -1 == num4)
-					{
-						text2 = new StringBuffer().append(text2).append(">").toString();
-						if (-1 == text.ToUpper().IndexOf(text2.Substring(num3).ToUpper(), StringComparison.Ordinal))
-						{
-							text = new StringBuffer().append(text).append(text2).toString();
+							text = new StringBuffer().append(text).append(token).toString();
 						}
 					}
-					else if (-1 == num3 && -1 == num4)
+					else if (0 <= openIndex && -1 == closeIndex)
 					{
-						text2 = new StringBuffer().append(text2).append(">").toString();
-						String text4;
-						if (-1 != text2.LastIndexOf(' '))
+						token = new StringBuffer().append(token).append(">").toString();
+						if (-1 == text.ToUpper().IndexOf(token.Substring(openIndex).ToUpper(), StringComparison.Ordinal))
 						{
-							text4 = new StringBuffer().append("<").append(text2.Substring(text2.LastIndexOf(' ') + 1)).toString();
-							text2 = new StringBuffer().append(text2.Substring(0, text2.LastIndexOf(' ') + 1)).append(text4).toString();
+							text = new StringBuffer().append(text).append(token).toString();
+						}
+					}
+					else if (-1 == openIndex && -1 == closeIndex)
+					{
+						token = new StringBuffer().append(token).append(">").toString();
+						String bracketedAddress;
+						if (-1 != token.LastIndexOf(' '))
+						{
+							bracketedAddress = new StringBuffer().append("<").append(token.Substring(token.LastIndexOf(' ') + 1)).toString();
+							token = new StringBuffer().append(token.Substring(0, token.LastIndexOf(' ') + 1)).append(bracketedAddress).toString();
 						}
 						else
 						{
-							text2 = new StringBuffer().append("<").append(text2).toString();
-							text4 = text2;
+							token = new StringBuffer().append("<").append(token).toString();
+							bracketedAddress = token;
 						}
-						if (-1 == text.ToUpper().IndexOf(text4.ToUpper(), StringComparison.Ordinal))
+						if (-1 == text.ToUpper().IndexOf(bracketedAddress.ToUpper(), StringComparison.Ordinal))
 						{
-							text = new StringBuffer().append(text).append(text2).toString();
+							text = new StringBuffer().append(text).append(token).toString();
 						}
 					}
-					else if (-1 >= num4 || num4 >= text2.Length - 1)
+					else if (-1 >= closeIndex || closeIndex >= token.Length - 1)
 					{
-						if (0 < num3 && 0 < num4 && num4 < num3)
+						if (0 < openIndex && 0 < closeIndex && closeIndex < openIndex)
 						{
 							continue;
 						}
 						// Name and bracketed address are joined again with exactly one space.
-						String text5 = text2.Substring(0, num3).Trim();
-						String text6 = text2.Substring(num3, num4 + 1 - num3).Trim();
-						text2 = new StringBuffer().append(text5).append(" ").append(text6).toString().Trim();
-						if (-1 == text.ToUpper().IndexOf(text6.ToUpper(), StringComparison.Ordinal))
+						String name = token.Substring(0, openIndex).Trim();
+						String bracketedAddress = token.Substring(openIndex, closeIndex + 1 - openIndex).Trim();
+						token = new StringBuffer().append(name).append(" ").append(bracketedAddress).toString().Trim();
+						if (-1 == text.ToUpper().IndexOf(bracketedAddress.ToUpper(), StringComparison.Ordinal))
 						{
-							text = new StringBuffer().append(text).append(text2).toString();
+							text = new StringBuffer().append(text).append(token).toString();
 						}
 					}
 				}
@@ -447,17 +447,16 @@ namespace com.hp.idk.rep
 				IAppEntity obj = (IAppEntity)getValue(633318790267004L);
 				IAppEntitySet appEntitySet = ((null != obj) ? obj.getValueAsSet(906297345L) : null);
 				AppOID[] array = ((null != appEntitySet) ? appEntitySet.getIdList() : new AppOID[0]);
-				int num = array.Length;
+				int attachmentCount = array.Length;
 				// attachments is null, not empty, when there are none.
-				AttachedItem[] attachments = ((0 != num) ? new AttachedItem[num] : null);
-				if (0 < num)
+				AttachedItem[] attachments = ((0 != attachmentCount) ? new AttachedItem[attachmentCount] : null);
+				if (0 < attachmentCount)
 				{
 					AttachedItem.openAttachmentServer().close();
 				}
-				for (int i = 0; i < num; i++)
+				for (int i = 0; i < attachmentCount; i++)
 				{
-					object obj2 = appEntitySet.open(array[i]);
-					attachments[i] = (AttachedItem)obj2;
+					attachments[i] = (AttachedItem)appEntitySet.open(array[i]);
 				}
 				// Mail goes out before the record is inserted, and any exception from sending
 				// leaves beforeInsert. The two fields without noNull may be passed as null.
@@ -466,9 +465,9 @@ namespace com.hp.idk.rep
 				setValue(633318790266993L, (object)new java.lang.Double(AppTimeZone.getCurrentUTC().toDouble()), false);
 			}
 			AppOID[] attributeIds = getEntityInfo().getAttributeIds();
-			int num2 = ((null != attributeIds) ? attributeIds.Length : 0);
+			int attributeCount = ((null != attributeIds) ? attributeIds.Length : 0);
 			// Event 9 is raised for every attribute, whether or not mail was sent.
-			for (int i = 0; i < num2; i++)
+			for (int i = 0; i < attributeCount; i++)
 			{
 				notifyListeners((IAppEntity)this, new AppEntityEvent(9, attributeIds[i], null));
 			}
