@@ -5,6 +5,6 @@ public interface IAppComparator
 	/// <summary>
 	/// Negative, zero or positive as the first object sorts before, equal to, or after the second.
 	/// </summary>
-	int compare(object obj, object obj1);
+	int compare(object first, object second);
     }
 }
