@@ -56,12 +56,12 @@ namespace com.hp.ifc.rep.ext.extr
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public AppExtrClassSourceInfo(global::com.hp.ifc.types.AppOID aoid, global::System.String str1, global::System.String str2)
+		public AppExtrClassSourceInfo(global::com.hp.ifc.types.AppOID aoid, global::System.String tableName, global::System.String tableAlias)
 		{
 			_join = "";
 			_oID = aoid;
-			_sTableName = str1;
-			_sTableAlias = str2;
+			_sTableName = tableName;
+			_sTableAlias = tableAlias;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -85,8 +85,7 @@ namespace com.hp.ifc.rep.ext.extr
 			{
 				if ((object)aoid == null)
 				{
-					global::System.String str = "ID may not be null";
-					throw new java.lang.Error(str);
+					throw new java.lang.Error("ID may not be null");
 				}
 			}
 			_oID = aoid;
@@ -141,24 +140,24 @@ namespace com.hp.ifc.rep.ext.extr
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual int compare(object obj1, object obj2)
+			public virtual int compare(object first, object second)
 			{
 				// Only an empty alias falls back to the table name; a null alias stays null and
 				// reaches compareTo, unlike getAliasOrTableString, which also treats null as
 				// absent.
-				global::System.String str = ((global::com.hp.ifc.rep.ext.extr.AppExtrClassSourceInfo)obj1).getTableAlias();
-				global::System.String str1 = ((global::com.hp.ifc.rep.ext.extr.AppExtrClassSourceInfo)obj2).getTableAlias();
-				if (global::java.lang.String.instancehelper_equals(str, ""))
+				global::System.String firstName = ((global::com.hp.ifc.rep.ext.extr.AppExtrClassSourceInfo)first).getTableAlias();
+				global::System.String secondName = ((global::com.hp.ifc.rep.ext.extr.AppExtrClassSourceInfo)second).getTableAlias();
+				if (global::java.lang.String.instancehelper_equals(firstName, ""))
 				{
-					str = ((global::com.hp.ifc.rep.ext.extr.AppExtrClassSourceInfo)obj1).getTableName();
+					firstName = ((global::com.hp.ifc.rep.ext.extr.AppExtrClassSourceInfo)first).getTableName();
 				}
-				if (global::java.lang.String.instancehelper_equals(str1, ""))
+				if (global::java.lang.String.instancehelper_equals(secondName, ""))
 				{
-					str1 = ((global::com.hp.ifc.rep.ext.extr.AppExtrClassSourceInfo)obj2).getTableName();
+					secondName = ((global::com.hp.ifc.rep.ext.extr.AppExtrClassSourceInfo)second).getTableName();
 				}
 				// Ordinal, case-sensitive comparison, so "Zeta" sorts before "alpha". A table name
 				// used as fallback is compared directly against another source's alias.
-				return global::java.lang.String.instancehelper_compareTo(str, str1);
+				return global::java.lang.String.instancehelper_compareTo(firstName, secondName);
 			}
 		}
 
@@ -173,12 +172,12 @@ namespace com.hp.ifc.rep.ext.extr
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual int compare(object obj1, object obj2)
+			public virtual int compare(object first, object second)
 			{
 				// Compares table names only; aliases play no part in this order.
-				global::System.String str = ((global::com.hp.ifc.rep.ext.extr.AppExtrClassSourceInfo)obj1).getTableName();
-				global::System.String str1 = ((global::com.hp.ifc.rep.ext.extr.AppExtrClassSourceInfo)obj2).getTableName();
-				return global::java.lang.String.instancehelper_compareTo(str, str1);
+				global::System.String firstName = ((global::com.hp.ifc.rep.ext.extr.AppExtrClassSourceInfo)first).getTableName();
+				global::System.String secondName = ((global::com.hp.ifc.rep.ext.extr.AppExtrClassSourceInfo)second).getTableName();
+				return global::java.lang.String.instancehelper_compareTo(firstName, secondName);
 			}
 		}
 	}
