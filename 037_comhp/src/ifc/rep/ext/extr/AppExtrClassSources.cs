@@ -53,11 +53,11 @@ namespace com.hp.ifc.rep.ext.extr
 			_oSourceInfos = null;
 		}
 		
-		public AppExtrClassSources(int i)
+		public AppExtrClassSources(int count)
 		{
 			// Slots start null and must be filled through setSourceInfo before any lookup or
 			// string method runs.
-			_oSourceInfos = new AppExtrClassSourceInfo[i];
+			_oSourceInfos = new AppExtrClassSourceInfo[count];
 		}
 		
 		public AppExtrClassSources(AppExtrClassSourceInfo[] aecsiarr)
@@ -118,12 +118,12 @@ namespace com.hp.ifc.rep.ext.extr
 		/// </returns>
 		public virtual string toSourcesAliasString()
 		{
-			string str1 = "";
+			string list = "";
 			for (int i = 0; i < _oSourceInfos.Length; i++)
 			{
-				str1 = str1 + (i == 0?"":", ") + _oSourceInfos[i].getAliasOrTableString();
+				list = list + (i == 0?"":", ") + _oSourceInfos[i].getAliasOrTableString();
 			}
-			return str1;
+			return list;
 		}
 		
 		public virtual string getAliasOrTableString(int i)
@@ -148,12 +148,12 @@ namespace com.hp.ifc.rep.ext.extr
 		
 		public virtual string toSourcesString()
 		{
-			string str1 = "";
+			string list = "";
 			for (int i = 0; i < _oSourceInfos.Length; i++)
 			{
-				str1 = str1 + (i == 0?"":", ") + _oSourceInfos[i].getTableName();
+				list = list + (i == 0?"":", ") + _oSourceInfos[i].getTableName();
 			}
-			return str1;
+			return list;
 		}
 		
 		/// <summary> Return a list which is adhearing to the sql spec by outputing
@@ -161,18 +161,18 @@ namespace com.hp.ifc.rep.ext.extr
 		/// </summary>
 		public virtual string toSourcesQueryString()
 		{
-			string str1 = "";
+			string list = "";
 			for (int i = 0; i < _oSourceInfos.Length; i++)
 			{
-				str1 = str1 + (i == 0?"":", ") + _oSourceInfos[i].getTableName();
+				list = list + (i == 0?"":", ") + _oSourceInfos[i].getTableName();
 				// An empty alias is left out, so the result looks like "Customer c, Invoice" for
 				// sources with and without an alias.
 				if (!_oSourceInfos[i].getTableAlias().Equals(""))
 				{
-					str1 = str1 + " " + _oSourceInfos[i].getTableAlias();
+					list = list + " " + _oSourceInfos[i].getTableAlias();
 				}
 			}
-			return str1;
+			return list;
 		}
 	}
 }
