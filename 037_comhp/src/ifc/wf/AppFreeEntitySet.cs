@@ -19,8 +19,8 @@ namespace com.hp.ifc.wf
 			currentValue.addNew();
 			AppOID iaoid = iae.getPrimaryKeyAttr();
 			object value = iae.getValue(iaoid);
-			long num2 = ((AppOID)value).longValue();
-			pkField.setValue(new java.lang.Long(num2));
+			long primaryKey = ((AppOID)value).longValue();
+			pkField.setValue(new java.lang.Long(primaryKey));
 			primaryKeyList.addElement((AppOID)value);
 		}
 
@@ -43,21 +43,21 @@ namespace com.hp.ifc.wf
 			attributeSelection.putValueIfNotExists(primaryKeyAttribute);
 			attributeSelection.putValueIfNotExists(lockSequenceAttribute);
 			where = aw;
-			long num = (primaryKeyAttribute == null) ? ((long)(-1)) : primaryKeyAttribute.longValue();
-			long num2 = (lockSequenceAttribute == null) ? ((long)(-1)) : lockSequenceAttribute.longValue();
+			long primaryKeyId = (primaryKeyAttribute == null) ? ((long)(-1)) : primaryKeyAttribute.longValue();
+			long lockSequenceId = (lockSequenceAttribute == null) ? ((long)(-1)) : lockSequenceAttribute.longValue();
 			int size = attributeSelection.getSize();
 			for (int i = 0; i < size; i++)
 			{
 				// Field positions are the selection index plus the column offset built up so far;
 				// a sub-selection of, say, 3 fields takes 3 columns, moving later fields 2 places
 				// right.
-				if (attributeSelection.getAttributeId(i).longValue() == num)
+				if (attributeSelection.getAttributeId(i).longValue() == primaryKeyId)
 				{
 					primaryKeyFieldId = i + column;
 				}
 				else
 				{
-					if (attributeSelection.getAttributeId(i).longValue() == num2)
+					if (attributeSelection.getAttributeId(i).longValue() == lockSequenceId)
 					{
 						lockSequenceFieldId = i + column;
 						continue;
@@ -88,8 +88,8 @@ namespace com.hp.ifc.wf
 		/// </summary>
 		public override void load(IAppDataStream iads)
 		{
-			int num = iads.readInt();
-			if (2 == num)
+			int formatTag = iads.readInt();
+			if (2 == formatTag)
 			{
 				AppEntityHome aeh = AppWorkflowManager.getSystemSession().getEntityHome(new AppOID(iads.readLong()));
 				AppOID iaoid = new AppOID(iads.readLong());
@@ -126,18 +126,18 @@ namespace com.hp.ifc.wf
 			AppOID iaoid = iae.getID();
 			AppWhere aw = new AppWhere();
 			AppWhere appWhere = new AppWhere(primaryKeyAttribute.longValue(), (object)iaoid);
-			AppCriterium appCriterium = new AppCriterium(appWhere);
-			AppCriterium appCriterium2 = new AppCriterium(where);
-			aw.putValue(1, appCriterium);
-			aw.putValue(1, appCriterium2);
+			AppCriterium keyCriterium = new AppCriterium(appWhere);
+			AppCriterium filterCriterium = new AppCriterium(where);
+			aw.putValue(1, keyCriterium);
+			aw.putValue(1, filterCriterium);
 			// Counts rows that have this ID and also match the set's filter; zero means the saved
 			// record has left the set and its row must be dropped.
-			int num = home.count(aw, false);
-			if (0 != num)
+			int matchCount = home.count(aw, false);
+			if (0 != matchCount)
 			{
 				return;
 			}
-			int num2 = 1;
+			int rowKept = 1;
 			notifyListeners((IAppEntitySet)this, 2, (object)iaoid);
 			primaryKeyList.removeElement(iaoid);
 			// The filter is cleared so the search below sees every row, including ones the current
@@ -151,9 +151,9 @@ namespace com.hp.ifc.wf
 					if (pkField.getLong() == iaoid.longValue())
 					{
 						currentValue.delete();
-						// num2 becomes 0 only when a row was actually deleted, so listeners hear
+						// rowKept becomes 0 only when a row was actually deleted, so listeners hear
 						// of a change only then.
-						num2 = 0;
+						rowKept = 0;
 						break;
 					}
 					currentValue.moveNext();
@@ -164,7 +164,7 @@ namespace com.hp.ifc.wf
 				// Puts the filter back after the search; this happens only when refresh is
 				// allowed, otherwise the recordset stays unfiltered.
 				currentValue.setFilter(currentFilter.getFilter());
-				if (num2 == 0)
+				if (rowKept == 0)
 				{
 					notifyListeners((IAppEntitySet)this, 64, (object)null);
 				}
@@ -182,10 +182,10 @@ namespace com.hp.ifc.wf
 			init(aas, aw, null);
 		}
 
-		public override IAppEntity addNew(AppOID iaoid1, AppOID iaoid2, AppAttributeSelection aas, bool b)
+		public override IAppEntity addNew(AppOID iaoid1, AppOID iaoid2, AppAttributeSelection aas, bool persistOnAdd)
 		{
 			// The flag is passed through an int and compared back to a bool for openNew.
-			int num = b ? 1 : 0;
+			int num = persistOnAdd ? 1 : 0;
 			AppAttributeSelection appAttributeSelection;
 			if (aas == null)
 			{
@@ -202,10 +202,10 @@ namespace com.hp.ifc.wf
 			newRecords.addElement(appEntity);
 			appEntity.addEntityListener(this);
 			currentValue.addNew();
-			AppOID iaoid3 = appEntity.getPrimaryKeyAttr();
-			object value = appEntity.getValue(iaoid3);
-			long num3 = ((AppOID)value).longValue();
-			pkField.setValue(new java.lang.Long(num3));
+			AppOID keyAttributeId = appEntity.getPrimaryKeyAttr();
+			object value = appEntity.getValue(keyAttributeId);
+			long primaryKey = ((AppOID)value).longValue();
+			pkField.setValue(new java.lang.Long(primaryKey));
 			primaryKeyList.addElement((AppOID)value);
 			return appEntity;
 		}
@@ -213,18 +213,18 @@ namespace com.hp.ifc.wf
 		internal override void saveChanges(AppTransactionEx atex, java.util.Vector vector1, java.util.Vector vector2, java.util.Vector vector3)
 		{
 			AppIdSet appIdSet = new AppIdSet();
-			java.util.Enumeration enumerator = deletedRecords.elements();
-			while (enumerator.hasMoreElements())
+			java.util.Enumeration deletedEnumerator = deletedRecords.elements();
+			while (deletedEnumerator.hasMoreElements())
 			{
-				AppEntity appEntity = (AppEntity)enumerator.nextElement();
-				if (!appEntity.isNew())
+				AppEntity deletedEntity = (AppEntity)deletedEnumerator.nextElement();
+				if (!deletedEntity.isNew())
 				{
 					// Only entities already stored are destroyed; new ones were never written.
 					// Each destroyed ID is sent with its lock sequence value.
-					appEntity.beforeAction(1);
-					java.lang.Integer lockSequence = (java.lang.Integer)appEntity.getValue(home.getLockseqID());
-					appIdSet.setValue(appEntity.getID(), lockSequence.intValue());
-					vector2.addElement(appEntity);
+					deletedEntity.beforeAction(1);
+					java.lang.Integer lockSequence = (java.lang.Integer)deletedEntity.getValue(home.getLockseqID());
+					appIdSet.setValue(deletedEntity.getID(), lockSequence.intValue());
+					vector2.addElement(deletedEntity);
 				}
 			}
 			if (0 < appIdSet.getSize())
@@ -233,22 +233,22 @@ namespace com.hp.ifc.wf
 				// same transaction.
 				atex.destroy(entityId, appIdSet);
 			}
-			java.util.Enumeration enumerator2 = newRecords.elements();
-			while (enumerator2.hasMoreElements())
+			java.util.Enumeration newEnumerator = newRecords.elements();
+			while (newEnumerator.hasMoreElements())
 			{
-				AppEntity appEntity2 = (AppEntity)enumerator2.nextElement();
-				if (appEntity2.isChanged())
+				AppEntity newEntity = (AppEntity)newEnumerator.nextElement();
+				if (newEntity.isChanged())
 				{
-					appEntity2.saveEdit(atex, vector1, vector2, vector3);
+					newEntity.saveEdit(atex, vector1, vector2, vector3);
 				}
 			}
-			java.util.Enumeration enumerator3 = updatedRecords.elements();
-			while (enumerator3.hasMoreElements())
+			java.util.Enumeration updatedEnumerator = updatedRecords.elements();
+			while (updatedEnumerator.hasMoreElements())
 			{
-				AppEntity appEntity3 = (AppEntity)enumerator3.nextElement();
-				if (appEntity3.isChanged())
+				AppEntity updatedEntity = (AppEntity)updatedEnumerator.nextElement();
+				if (updatedEntity.isChanged())
 				{
-					appEntity3.saveEdit(atex, vector1, vector2, vector3);
+					updatedEntity.saveEdit(atex, vector1, vector2, vector3);
 				}
 			}
 			vector3.addElement(this);
