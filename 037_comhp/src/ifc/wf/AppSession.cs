@@ -80,12 +80,10 @@ namespace com.hp.ifc.wf
         internal AppSession(AppApplAccount aaa, int i, bool flag) : 
                 this()
         {
-            bool flag1 = flag;
-            AppApplAccount aaa1 = aaa;
             hostName = AppSystem.getLocalHostname();
             ipPort = i;
-            applAccount = aaa1;
-            interactive = flag1;
+            applAccount = aaa;
+            interactive = flag;
             loggedon = false;
             GC.KeepAlive(this);
         }
@@ -93,25 +91,23 @@ namespace com.hp.ifc.wf
         internal AppSession(int i, AppApplAccount aaa, AppRoleInfo ari, string s, int j) : 
                 this()
         {
-            AppRoleInfo ari1 = ari;
-            int j1 = j;
             // In debug builds this constructor ends the whole process unless a caller from the
             // com.hp.ifc.bus package is on the stack.
             if (AppCompilerDirectives.DEBUG)
             {
-                string s1 = AppUtilities.getStackTraceText();
-                if ((java.lang.String.instancehelper_indexOf(s1, "com/hp/ifc/bus/") == -1 && java.lang.String.instancehelper_indexOf(s1, "com.hp.ifc.bus.") == -1))
+                string stackTrace = AppUtilities.getStackTraceText();
+                if ((java.lang.String.instancehelper_indexOf(stackTrace, "com/hp/ifc/bus/") == -1 && java.lang.String.instancehelper_indexOf(stackTrace, "com.hp.ifc.bus.") == -1))
                 {
-                    java.lang.System.@out.println(new StringBuffer().append("TRACE : ").append(s1).toString());
+                    java.lang.System.@out.println(new StringBuffer().append("TRACE : ").append(stackTrace).toString());
                     java.lang.System.@out.println("You may not call this method");
                     java.lang.System.exit(1);
                 }
             }
             ID = i;
             applAccount = aaa;
-            roleInfo = ari1;
+            roleInfo = ari;
             hostName = s;
-            ipPort = j1;
+            ipPort = j;
             interactive = false;
             // A session built here is considered already logged on and non-interactive.
             loggedon = true;
@@ -262,11 +258,11 @@ namespace com.hp.ifc.wf
                 {
                     // The helper class is reached by reflection. Any failure is logged, and the
                     // current value is returned unchanged.
-                    Class class1 = Class.forName("com.hp.itsm.common.cl.ITSMUtilities", getCallerId());
-                    if (class1 != null)
+                    Class utilitiesClass = Class.forName("com.hp.itsm.common.cl.ITSMUtilities", getCallerId());
+                    if (utilitiesClass != null)
                     {
                         Class[] aclass = new Class[]{LoadClass("com.hp.ifc.wf.AppSession")};
-                        sCurrentPerson = ((string)class1.getMethod("getCurrentPersonAsString", aclass, getCallerId()).invoke(class1, new object[]{this}, getCallerId()));
+                        sCurrentPerson = ((string)utilitiesClass.getMethod("getCurrentPersonAsString", aclass, getCallerId()).invoke(utilitiesClass, new object[]{this}, getCallerId()));
                     }
                 }
                 catch (System.Exception e)
@@ -285,11 +281,11 @@ namespace com.hp.ifc.wf
         {
             try
             {
-                Class class1 = Class.forName("com.hp.itsm.common.cl.ITSMUtilities", getCallerId());
-                if (class1 != null)
+                Class utilitiesClass = Class.forName("com.hp.itsm.common.cl.ITSMUtilities", getCallerId());
+                if (utilitiesClass != null)
                 {
                     Class[] aclass = new Class[]{LoadClass("com.hp.ifc.wf.AppSession")};
-                    currentPerson = ((AppOID)class1.getMethod("getCurrentPerson", aclass, getCallerId()).invoke(class1, new object[]{this}, getCallerId()));
+                    currentPerson = ((AppOID)utilitiesClass.getMethod("getCurrentPerson", aclass, getCallerId()).invoke(utilitiesClass, new object[]{this}, getCallerId()));
                     if (currentPerson != null)
                     {
                         // Workgroups are fetched only for assignment-group or creator-group
@@ -298,11 +294,11 @@ namespace com.hp.ifc.wf
                         // that are not fetched keep their earlier values.
                         if ((getRoleInfo().isAuthorizedByAssignmentGroup() || getRoleInfo().isAuthorizedByCreatorGroup()))
                         {
-                            currentWorkgroups = ((AppOID[])class1.getMethod("getCurrentWorkgroups", aclass, getCallerId()).invoke(class1, new object[]{this}, getCallerId()));
+                            currentWorkgroups = ((AppOID[])utilitiesClass.getMethod("getCurrentWorkgroups", aclass, getCallerId()).invoke(utilitiesClass, new object[]{this}, getCallerId()));
                         }
                         if ((getRoleInfo().isAuthorizedByCreatorGroup() && currentWorkgroups != null))
                         {
-                            currentAccountsWithSameWorkgroup = ((AppOID[])class1.getMethod("getAccountWithSameWorkgroup", aclass, getCallerId()).invoke(class1, new object[]{this}, getCallerId()));
+                            currentAccountsWithSameWorkgroup = ((AppOID[])utilitiesClass.getMethod("getAccountWithSameWorkgroup", aclass, getCallerId()).invoke(utilitiesClass, new object[]{this}, getCallerId()));
                         }
                     }
                 }
@@ -322,12 +318,12 @@ namespace com.hp.ifc.wf
             // The account entity is opened with only attribute 28. That attribute holds the OID of
             // the entity class whose home then reopens the same account ID with every attribute of
             // entity 201.
-            AppEntityHome aappentityhome = this.getEntityHome(201L);
+            AppEntityHome accountHome = this.getEntityHome(201L);
             AppAttributeSelection aaas = new AppAttributeSelection();
             aaas.putValue(28L);
-            IAppEntity iappentity = aappentityhome.open(this.getAccountID(), aaas, false);
-            AppOID appoid = (AppOID)iappentity.getValue(28L);
-            AppEntityHome aappentityhome1 = this.getEntityHome(appoid);
+            IAppEntity iappentity = accountHome.open(this.getAccountID(), aaas, false);
+            AppOID entityClassId = (AppOID)iappentity.getValue(28L);
+            AppEntityHome entityClassHome = this.getEntityHome(entityClassId);
             AppEntityInfo aappentityinfo = AppObjectModel.getEntityInfo(new AppOID(201L));
             AppOID[] aaappoid = aappentityinfo.getAttributeIds();
             aaas = new AppAttributeSelection();
@@ -335,7 +331,7 @@ namespace com.hp.ifc.wf
             {
                 aaas.putValue(aaappoid[i]);
             }
-            return (com.hp.idk.rep.IAccount)aappentityhome1.open(this.getAccountID(), aaas, false);
+            return (com.hp.idk.rep.IAccount)entityClassHome.open(this.getAccountID(), aaas, false);
         }
         
         /**
@@ -376,10 +372,10 @@ namespace com.hp.ifc.wf
         */
         internal static Class LoadClass(string s)
         {
-            Class class1 = null;
+            Class loadedClass = null;
             try
             {
-                class1 = Class.forName(s, getCallerId());
+                loadedClass = Class.forName(s, getCallerId());
             }
             catch (java.lang.ClassNotFoundException classnotfoundexception)
             {
@@ -387,7 +383,7 @@ namespace com.hp.ifc.wf
                 // checked-exception handling.
                 throw new NoClassDefFoundError(classnotfoundexception.getMessage());
             }
-            return class1;
+            return loadedClass;
         }
         
         /**
@@ -565,20 +561,18 @@ namespace com.hp.ifc.wf
             if (appentityhome == null)
             {
                 AppEntityInfo aappentityinfo = AppObjectModel.getEntityInfo(aoid);
-                Class class1 = aappentityinfo.getHomeClass();
+                Class homeClass = aappentityinfo.getHomeClass();
                 try
                 {
-                    appentityhome = ((AppEntityHome)class1.newInstance(getCallerId()));
+                    appentityhome = ((AppEntityHome)homeClass.newInstance(getCallerId()));
                 }
                 catch (InstantiationException instantiationexception)
                 {
-                    InstantiationException instantiationexception1 = instantiationexception;
-                    AppLog.log(instantiationexception1);
+                    AppLog.log(instantiationexception);
                 }
                 catch (IllegalAccessException illegalaccessexception)
                 {
-                    IllegalAccessException illegalaccessexception1 = illegalaccessexception;
-                    AppLog.log(illegalaccessexception1);
+                    AppLog.log(illegalaccessexception);
                 }
                 appentityhome.initialize(this, aappentityinfo);
                 homes.put(aoid, appentityhome);
@@ -644,10 +638,10 @@ namespace com.hp.ifc.wf
             // called.
             if (assignedLCID == 0)
             {
-                java.lang.Integer integer1 = AppSettings.USER_SETTINGS.getPropertyAsInteger("lcid");
-                if (integer1 != null)
+                java.lang.Integer lcid = AppSettings.USER_SETTINGS.getPropertyAsInteger("lcid");
+                if (lcid != null)
                 {
-                    assignedLCID = integer1.intValue();
+                    assignedLCID = lcid.intValue();
                 }
             }
             if (assignedLCID == 0)
@@ -824,8 +818,8 @@ namespace com.hp.ifc.wf
             if (AppSystem.isClient())
             {
                 IAppSrvDispatch iappsrvdispatch = (IAppSrvDispatch)AppORB.proxyOf(LoadClass("com.hp.ifc.bus.ps.IAppSrvDispatch"));
-                java.lang.Boolean boolean1 = ((java.lang.Boolean)iappsrvdispatch.invokeStatic("com.hp.ifc.wf.AppSession", "getRolesModifiedServer", new object[]{new Integer(this.getID())}));
-                return boolean1.booleanValue();
+                java.lang.Boolean modified = ((java.lang.Boolean)iappsrvdispatch.invokeStatic("com.hp.ifc.wf.AppSession", "getRolesModifiedServer", new object[]{new Integer(this.getID())}));
+                return modified.booleanValue();
             }
             return modifiedRoles;
         }
@@ -837,15 +831,14 @@ namespace com.hp.ifc.wf
         */
         public void setRolesModified(bool flag)
         {
-            bool flag1 = flag;
             if (AppSystem.isClient())
             {
                 IAppSrvDispatch iappsrvdispatch = (IAppSrvDispatch)AppORB.proxyOf(LoadClass("com.hp.ifc.bus.ps.IAppSrvDispatch"));
-                iappsrvdispatch.invokeStatic("com.hp.ifc.wf.AppSession", "setRolesModifiedServer", new object[]{new Integer(this.getID()), new java.lang.Boolean(flag1)});
+                iappsrvdispatch.invokeStatic("com.hp.ifc.wf.AppSession", "setRolesModifiedServer", new object[]{new Integer(this.getID()), new java.lang.Boolean(flag)});
             }
             else
             {
-                modifiedRoles = flag1;
+                modifiedRoles = flag;
             }
         }
         
@@ -871,9 +864,8 @@ namespace com.hp.ifc.wf
         */
         public static void setRolesModifiedServer(int i, bool flag)
         {
-            bool flag1 = flag;
             AppSession aussession = AppWorkflowManager.getSession(i);
-            aussession.modifiedRoles = flag1;
+            aussession.modifiedRoles = flag;
         }
         
         /**
@@ -909,31 +901,25 @@ namespace com.hp.ifc.wf
                     // Integer parameter, so renaming any of these breaks it without a compile
                     // error. Reflection failures are logged and the homes are still discarded
                     // below.
-                    Class class1 = Class.forName("com.hp.ifc.bus.AppServerSession", getCallerId());
-                    Class class2 = class1;
-                    string s = "logoutStatic";
-                    Class[] aclass1 = new Class[]{LoadClass("java.lang.Integer")};
-                    class2.getMethod(s, aclass1, getCallerId()).invoke(class1, new object[]{new Integer(this.ID)}, getCallerId());
+                    Class serverSessionClass = Class.forName("com.hp.ifc.bus.AppServerSession", getCallerId());
+                    Class[] parameterTypes = new Class[]{LoadClass("java.lang.Integer")};
+                    serverSessionClass.getMethod("logoutStatic", parameterTypes, getCallerId()).invoke(serverSessionClass, new object[]{new Integer(this.ID)}, getCallerId());
                 }
                 catch (ClassNotFoundException classnotfoundexception)
                 {
-                    ClassNotFoundException classnotfoundexception1 = classnotfoundexception;
-                    AppLog.log(classnotfoundexception1);
+                    AppLog.log(classnotfoundexception);
                 }
                 catch (IllegalAccessException illegalaccessexception)
                 {
-                    IllegalAccessException illegalaccessexception1 = illegalaccessexception;
-                    AppLog.log(illegalaccessexception1);
+                    AppLog.log(illegalaccessexception);
                 }
                 catch (NoSuchMethodException nosuchmethodexception)
                 {
-                    NoSuchMethodException nosuchmethodexception1 = nosuchmethodexception;
-                    AppLog.log(nosuchmethodexception1);
+                    AppLog.log(nosuchmethodexception);
                 }
                 catch (InvocationTargetException invocationtargetexception)
                 {
-                    InvocationTargetException invocationtargetexception1 = invocationtargetexception;
-                    AppLog.log(invocationtargetexception1);
+                    AppLog.log(invocationtargetexception);
                 }
                 // Dropping the cached homes means that any later getEntityHome call rebuilds and
                 // reinitializes a home for this session.
@@ -983,8 +969,7 @@ namespace com.hp.ifc.wf
         
         public void setFindExactSearchcode(bool flag)
         {
-            bool flag1 = flag;
-            findExactSearchcode = flag1;
+            findExactSearchcode = flag;
         }
         
         public string getExtension()
