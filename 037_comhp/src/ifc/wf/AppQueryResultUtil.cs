@@ -42,13 +42,12 @@ namespace com.hp.ifc.wf {
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private AppQueryResultUtil(AppRecordset appRecordset)
         {
-            AppQueryResultUtil aqru = this;
             queryResult = appRecordset;
             // Copies the fields in recordset order; the selection must list its plain fields in
             // the same order as the columns.
-            int i = appRecordset.getFields().Length;
-            field = new AppField[i];
-            for (int j = 0; j < i; j++)
+            int fieldCount = appRecordset.getFields().Length;
+            field = new AppField[fieldCount];
+            for (int j = 0; j < fieldCount; j++)
             {
                 field[j] = appRecordset.getField(j);
             }
@@ -60,14 +59,14 @@ namespace com.hp.ifc.wf {
         private AppAttributeValues setAttributeValues(AppAttributeSelection appAttributeSelection)
         {
             AppAttributeValues appattributevalues = new AppAttributeValues();
-            int i = appAttributeSelection.getSize();
+            int size = appAttributeSelection.getSize();
 
             // An empty result is reported as error 2 instead of returning empty values.
             if (queryResult.getRecordCount() == 0)
             {
                 throw AppMsg.create(2L);
             } 
-            for (int j = 0; j < i; j++)
+            for (int j = 0; j < size; j++)
             {
                 AppOID appoid = appAttributeSelection.getAttributeId(j);
                 AppAttributeInfo appattributeinfo = AppObjectModel.getAttributeInfo(appoid);
@@ -80,30 +79,30 @@ namespace com.hp.ifc.wf {
                 }
                 if (!appAttributeSelection.containsSubSelection(j))
                 {
-                    Object obj = field[fieldId].getValue();
-                    if (obj != null)
+                    Object value = field[fieldId].getValue();
+                    if (value != null)
                     {
-                        obj = appattributeinfo.toObject(null, obj);
+                        value = appattributeinfo.toObject(null, value);
                     }
-                    Object obj2 = appattributevalues.getValue(appoid);
+                    Object storedValue = appattributevalues.getValue(appoid);
                     // When a nested value set was already stored for this attribute, an id value
                     // is added into it as its primary key instead of replacing it.
-                    if (appattributeinfo.getSystemType() == AppSystemTypeEnum.stEntityRef && obj2 is AppAttributeValues)
+                    if (appattributeinfo.getSystemType() == AppSystemTypeEnum.stEntityRef && storedValue is AppAttributeValues)
                     {
-                        AppAttributeValues appattributevalues2 = (AppAttributeValues)obj2;
-                        if (obj is AppOID)
+                        AppAttributeValues storedValues = (AppAttributeValues)storedValue;
+                        if (value is AppOID)
                         {
                             AppEntityInfo appentityinfo = appattributeinfo.getEntityToInfo();
-                            AppOID appoid2 = appentityinfo != null ? appentityinfo.getPrimaryKeyID() : null;
-                            if (appoid2 != null && !appattributevalues2.containsKey(appoid2))
+                            AppOID primaryKeyId = appentityinfo != null ? appentityinfo.getPrimaryKeyID() : null;
+                            if (primaryKeyId != null && !storedValues.containsKey(primaryKeyId))
                             {
-                                appattributevalues2.setValue(appoid2, obj);
+                                storedValues.setValue(primaryKeyId, value);
                             }
                         }
                     }
                     else
                     {
-                        appattributevalues.setValue(appoid, obj);
+                        appattributevalues.setValue(appoid, value);
                     }
                     // Only plain fields advance the column index; sub-selections consume their
                     // columns inside the recursive call, which shares this same counter.
@@ -113,29 +112,29 @@ namespace com.hp.ifc.wf {
                 {
                     // The recursive call reads the next columns from the same instance, so the
                     // sub-selection's fields must come next in the result.
-                    AppAttributeValues appattributevalues5 = setAttributeValues(appAttributeSelection.getSubSelection(j));
-                    Object obj3 = appattributevalues.getValue(appoid);
-                    if (obj3 is AppAttributeValues)
+                    AppAttributeValues subValues = setAttributeValues(appAttributeSelection.getSubSelection(j));
+                    Object storedValue = appattributevalues.getValue(appoid);
+                    if (storedValue is AppAttributeValues)
                     {
-                        AppAttributeValues appattributevalues3 = (AppAttributeValues)obj3;
+                        AppAttributeValues storedValues = (AppAttributeValues)storedValue;
                         // A repeated attribute merges into the nested set already stored instead
                         // of overwriting it.
-                        appattributevalues3.merge(appattributevalues5);
+                        storedValues.merge(subValues);
                     }
                     else
                     {
-                        if (obj3 is AppOID)
+                        if (storedValue is AppOID)
                         {
                             AppEntityInfo appentityinfo = appattributeinfo.getEntityToInfo();
-                            AppOID appoid2 = appentityinfo != null ? appentityinfo.getPrimaryKeyID() : null;
+                            AppOID primaryKeyId = appentityinfo != null ? appentityinfo.getPrimaryKeyID() : null;
                             // An id read earlier for this attribute becomes the primary-key value
                             // of the new nested set unless it already has one.
-                            if (appoid2 != null && !appattributevalues5.containsKey(appoid2))
+                            if (primaryKeyId != null && !subValues.containsKey(primaryKeyId))
                             {
-                                appattributevalues5.setValue(appoid2, obj3);
+                                subValues.setValue(primaryKeyId, storedValue);
                             }
                         }
-                        appattributevalues.setValue(appoid, appattributevalues5);
+                        appattributevalues.setValue(appoid, subValues);
                     }
                 }
             }
@@ -147,7 +146,6 @@ namespace com.hp.ifc.wf {
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private AppQueryResultUtil(AppRecordset appRecordset, AppField[] aappfield)
         {
-            AppQueryResultUtil aqru = this;
             queryResult = appRecordset;
             // The given field array is used as passed, not copied, and must follow the same column
             // order as the selection.
