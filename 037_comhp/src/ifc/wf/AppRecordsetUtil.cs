@@ -29,12 +29,12 @@ namespace com.hp.ifc.wf
             fillValues(appEntity, appAttributeSelection, appRecordset.getFields());
         }
 
-        private void fillValues(IAppEntity appEntity, com.hp.ifc.util.marshal.AppAttributeSelection appAttributeSelection, AppField[] array)
+        private void fillValues(IAppEntity appEntity, com.hp.ifc.util.marshal.AppAttributeSelection appAttributeSelection, AppField[] fields)
         {
             com.hp.ifc.util.marshal.AppAttributeSelection entitySelection = appEntity.getSelection();
-            int num = appAttributeSelection.getSize();
-            int num2 = entitySelection.getSize();
-            for (int i = 0; i < num; i++)
+            int selectionSize = appAttributeSelection.getSize();
+            int entitySelectionSize = entitySelection.getSize();
+            for (int i = 0; i < selectionSize; i++)
             {
                 AppOID appOID = appAttributeSelection.getAttributeId(i);
                 com.hp.ifc.rep.AppAttributeInfo attributeInfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(appOID);
@@ -53,38 +53,38 @@ namespace com.hp.ifc.wf
                     }
                     continue;
                 }
-                int num3 = 0;
+                int found = 0;
                 // Linear scan of the record's own selection, so cost grows with both selection
                 // sizes.
-                for (int j = 0; j < num2; j++)
+                for (int j = 0; j < entitySelectionSize; j++)
                 {
                     if (entitySelection.getAttributeId(j).longValue() == appOID.longValue())
                     {
-                        num3 = 1;
+                        found = 1;
                         break;
                     }
                 }
-                if (num3 != 0)
+                if (found != 0)
                 {
                     if (appAttributeSelection.containsSubSelection(i))
                     {
-                        int num4 = column;
+                        int groupStart = column;
                         try
                         {
-                            fillValues((IAppEntity)appEntity.getValue(appOID), appAttributeSelection.getSubSelection(i), array);
+                            fillValues((IAppEntity)appEntity.getValue(appOID), appAttributeSelection.getSubSelection(i), fields);
                         }
                         catch (System.Exception ex) when (ikvm.runtime.Util.mapException(ex) is Exception)
                         {
                             // If reading the nested group fails, move the cursor to the group's
                             // start plus its width so later attributes still land in their own
                             // columns. Fields already written inside the group keep their values.
-                            column = num4 + appAttributeSelection.getSubSelection(i).getSize();
+                            column = groupStart + appAttributeSelection.getSubSelection(i).getSize();
                         }
                     }
                     else
                     {
                         object value = appEntity.getValue(appOID);
-                        AppField appField = array[column];
+                        AppField appField = fields[column];
                         if (null == value)
                         {
                             appField.setNull();
