@@ -25,30 +25,30 @@ namespace com.hp.ifc.ui
         /// Uses the caption for the type; CONFIRMATION has no case in getCaption and gets
         /// "Message".
         /// </summary>
-        public static int show(int i, string str)
+        public static int show(int type, string text)
         {
-            return show((OVAbstractFrame)null, i, getCaption(i), str);
+            return show((OVAbstractFrame)null, type, getCaption(type), text);
         }
 
-        public static int show(int i, string str1, string str2)
+        public static int show(int type, string caption, string text)
         {
-            return show((OVAbstractFrame)null, i, str1, str2);
+            return show((OVAbstractFrame)null, type, caption, text);
         }
 
         /// <summary>
         /// Any exception from building or showing the dialog, for example with no display
         /// available, is caught so the caller still gets a value and the text is not lost.
         /// </summary>
-        public static int show(OVAbstractFrame ovaf, int i, string str1, string str2)
+        public static int show(OVAbstractFrame ovaf, int type, string caption, string text)
         {
             try
             {
-                return showAwt(ovaf, i, str1, str2);
+                return showAwt(ovaf, type, caption, text);
             }
             catch (System.Exception e)
             {
-                java.lang.System.err.println("Service Desk Message: " + str1 + ": " + str2);
-                AppLog.log("System", "Service Desk Message: " + str1 + ": " + str2);
+                java.lang.System.err.println("Service Desk Message: " + caption + ": " + text);
+                AppLog.log("System", "Service Desk Message: " + caption + ": " + text);
                 AppLog.log("System", e);
                 // 0 is none of the button values, so callers can tell that no answer was given.
                 return 0;
