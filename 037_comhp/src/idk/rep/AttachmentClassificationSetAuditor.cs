@@ -332,8 +332,8 @@ public partial class AttachmentClassificationSetAuditor : com.hp.idk.rep.AbsSpec
 			java.lang.StringBuffer removeSB = new java.lang.StringBuffer();
 			com.hp.ifc.wf.AppSession session = com.hp.ifc.wf.AppWorkflowManager.getCurrentSession();
 			com.hp.ifc.rep.AppAttributeInfo attrInfo = com.hp.ifc.rep.AppObjectModel.getAttributeInfo(633318783189087L);
-			bool flag1 = false;
-			bool flag2 = false;
+			bool anyAdded = false;
+			bool anyRemoved = false;
 			if (com.hp.ifc.util.AppCompilerDirectives.DEBUG)
 			{
 				com.hp.ifc.util.AppDebug.println("[AttachmentClassificationSetAudit] toBuildHistoryContent");
@@ -346,21 +346,21 @@ public partial class AttachmentClassificationSetAuditor : com.hp.idk.rep.AbsSpec
 				string lovText = com.hp.ifc.wf.AppCodes.getCode(session, attrInfo, code).getText();
 				if (((java.lang.Integer) codes.get(code)).intValue() == NEW_ADDED)
 				{
-					if (flag1)
+					if (anyAdded)
 					{
 						addSB.append(",");
 					}
 					addSB.append(lovText).append(" ");
-					flag1 = true;
+					anyAdded = true;
 				}
 				else
 				{
-					if (flag2)
+					if (anyRemoved)
 					{
 						removeSB.append(",");
 					}
 					removeSB.append(lovText).append(" ");
-					flag2 = true;
+					anyRemoved = true;
 				}
 			}
 			java.lang.StringBuffer sb = new java.lang.StringBuffer(classficiation);
