@@ -24,28 +24,26 @@ namespace com.hp.ifc.util.marshal
 		private static byte[] unzip(byte[] zipArray)
 		{
 			ByteArrayInputStream byteArrayInputStream = new ByteArrayInputStream(zipArray);
-			byte[] array = new byte[4];
-			byteArrayInputStream.read(array, 0, 4);
+			byte[] header = new byte[4];
+			byteArrayInputStream.read(header, 0, 4);
 			// Reads the header as big-endian; bytes are unsigned in C#, so no sign masking is
 			// needed.
-			int num = ((int)array[0] << 24) + ((int)array[1] << 16) + ((int)array[2] << 8) + ((int)array[3] << 0);
+			int magic = ((int)header[0] << 24) + ((int)header[1] << 16) + ((int)header[2] << 8) + ((int)header[3] << 0);
 			// The value must equal AppMagic.mgZip, which zip writes as its first four bytes.
-			if (num != 1715223792)
+			if (magic != AppMagic.mgZip)
 			{
-				string message = "invalid magic number.";
-				throw new java.lang.InternalError(message);
+				throw new java.lang.InternalError("invalid magic number.");
 			}
-			byteArrayInputStream.read(array, 0, 4);
-			int num2 = ((int)array[0] << 24) + ((int)array[1] << 16) + ((int)array[2] << 8) + ((int)array[3] << 0);
+			byteArrayInputStream.read(header, 0, 4);
+			int length = ((int)header[0] << 24) + ((int)header[1] << 16) + ((int)header[2] << 8) + ((int)header[3] << 0);
 			// The stored length is the uncompressed size; a negative value means a corrupt header.
-			if (num2 < 0)
+			if (length < 0)
 			{
-				string message = "invalid length.";
-				throw new java.lang.InternalError(message);
+				throw new java.lang.InternalError("invalid length.");
 			}
 			// Output is read in blocks of at most 8192 bytes; for a stored length of 20000 that is
 			// reads of 8192, 8192 and 3616.
-			int chunkSize = System.Math.Min(num2, 8192);
+			int chunkSize = System.Math.Min(length, 8192);
 			// A zero length still needs a buffer size of at least 1, since the stream rejects 0.
 			ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream(chunkSize > 0 ? chunkSize : 1);
 			byte[] chunk = new byte[chunkSize];
@@ -56,9 +54,9 @@ namespace com.hp.ifc.util.marshal
 			try
 			{
 				int total = 0;
-				while (total < num2)
+				while (total < length)
 				{
-					int n = inflaterInputStream.read(chunk, 0, System.Math.Min(chunk.Length, num2 - total));
+					int n = inflaterInputStream.read(chunk, 0, System.Math.Min(chunk.Length, length - total));
 					// Stops early on truncated data, so the result can be shorter than the stored
 					// length.
 					if (n <= 0)
@@ -84,20 +82,20 @@ namespace com.hp.ifc.util.marshal
 			// Starts with a buffer of one sixteenth of the input size but never less than 64
 			// bytes.
 			ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream(num > 64 ? num : 64);
-			byte[] array2 = new byte[4];
-			array2[0] = 102;
-			array2[1] = 60;
-			array2[2] = 60;
-			array2[3] = 240;
+			byte[] header = new byte[4];
+			header[0] = 102;
+			header[1] = 60;
+			header[2] = 60;
+			header[3] = 240;
 			// Writes the four bytes of AppMagic.mgZip in big-endian order.
-			byteArrayOutputStream.write(array2, 0, 4);
+			byteArrayOutputStream.write(header, 0, 4);
 			// Then writes the uncompressed length big-endian; unzip uses it to stop reading and to
 			// size its buffer.
-			array2[0] = (byte)(length >> 24);
-			array2[1] = (byte)(length >> 16);
-			array2[2] = (byte)(length >> 8);
-			array2[3] = (byte)(length >> 0);
-			byteArrayOutputStream.write(array2, 0, 4);
+			header[0] = (byte)(length >> 24);
+			header[1] = (byte)(length >> 16);
+			header[2] = (byte)(length >> 8);
+			header[3] = (byte)(length >> 0);
+			byteArrayOutputStream.write(header, 0, 4);
 			// Raw deflate, matching the nowrap inflater in unzip.
 			Deflater deflater = new Deflater(-1, true);
 			DeflaterOutputStream deflaterOutputStream = new DeflaterOutputStream(byteArrayOutputStream, deflater);
