@@ -174,11 +174,11 @@ namespace com.hp.ifc.ui.comp
 			// Anything other than two list items compares as equal, so mixed arrays keep their
 			// relative order in a stable sort. Two items with null text on the left side throw.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual int compare(object obj1, object obj2)
+			public virtual int compare(object first, object second)
 			{
-				if (obj1 is OVListItem && obj2 is OVListItem)
+				if (first is OVListItem && second is OVListItem)
 				{
-					return java.lang.String.instancehelper_compareTo(((OVListItem)obj1).text, ((OVListItem)obj2).text);
+					return java.lang.String.instancehelper_compareTo(((OVListItem)first).text, ((OVListItem)second).text);
 				}
 				return 0;
 			}
@@ -215,8 +215,6 @@ namespace com.hp.ifc.ui.comp
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public Component getListCellRendererComponent(JList list, object value, int index, bool isSelected, bool cellHasFocus)
 			{
-				int num = isSelected ? 1 : 0;
-				int num2 = cellHasFocus ? 1 : 0;
 				OVIcon oVIcon = null;
 				string text;
 				// Values that are not list items fall back to their own toString and get no icon.
@@ -231,7 +229,7 @@ namespace com.hp.ifc.ui.comp
 				}
 				setText(text);
 				setIcon((oVIcon != null) ? oVIcon.getJIcon() : null);
-				if (num != 0)
+				if (isSelected)
 				{
 					setBackground(list.getSelectionBackground());
 					setForeground(list.getSelectionForeground());
@@ -243,7 +241,7 @@ namespace com.hp.ifc.ui.comp
 				}
 				setEnabled(list.isEnabled());
 				setFont(list.getFont());
-				setBorder((num2 != 0) ? UIManager.getBorder("List.focusCellHighlightBorder") : noFocusBorder);
+				setBorder(cellHasFocus ? UIManager.getBorder("List.focusCellHighlightBorder") : noFocusBorder);
 				return this;
 			}
 
