@@ -198,65 +198,65 @@ namespace com.hp.ifc.rep {
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private string addAttributeContext(string s, AppDictionary appdictionary, AppOID[] aappoid)
         {
-            // i differs from j only when %a occurs at least twice; then the fields are joined
-            // inline with spaces, for example "name" and "city" give "name city".
-            int i = java.lang.String.instancehelper_indexOf(s, "%a");
-            int j = java.lang.String.instancehelper_lastIndexOf(s, "%a");
-            if (i != j)
+            // firstMarker differs from lastMarker only when %a occurs at least twice; then the
+            // fields are joined inline with spaces, for example "name" and "city" give "name city".
+            int firstMarker = java.lang.String.instancehelper_indexOf(s, "%a");
+            int lastMarker = java.lang.String.instancehelper_lastIndexOf(s, "%a");
+            if (firstMarker != lastMarker)
             {
-                String s1 = "";
+                String fieldList = "";
                 // This loop has no null check on the array itself, so two %a markers with no field
                 // list fail here.
                 for (int k = 0; k < aappoid.Length; k++)
                 {
                     if (aappoid[k] != null)
                     {
-                        s1 = new java.lang.StringBuffer().append(s1).append(AppUtilities.toCaptionWithoutAmpersand(appdictionary.getAttributeText(aappoid[k]))).append(" ").toString();
+                        fieldList = new java.lang.StringBuffer().append(fieldList).append(AppUtilities.toCaptionWithoutAmpersand(appdictionary.getAttributeText(aappoid[k]))).append(" ").toString();
                     }
                 }
-                s = AppUtilities.replace(s, "%a", java.lang.String.instancehelper_toLowerCase(java.lang.String.instancehelper_trim(s1)), true);
+                s = AppUtilities.replace(s, "%a", java.lang.String.instancehelper_toLowerCase(java.lang.String.instancehelper_trim(fieldList)), true);
             }
             else if (aappoid != null)
             {
-                String s2 = "";
-                String s3 = java.lang.System.getProperty("line.separator");
+                String fieldLines = "";
+                String lineSeparator = java.lang.System.getProperty("line.separator");
                 // A single field goes on its own new line after the text, ending with a full stop,
                 // and is lower-cased.
                 if (aappoid.Length == 1)
                 {
                     int l = 0;
-                    s2 = new java.lang.StringBuffer().append(s2).append(s3).append(AppUtilities.toCaptionWithoutAmpersand(new java.lang.StringBuffer().append(appdictionary.getAttributeText(aappoid[l])).append(".").toString())).toString();
-                    s = AppUtilities.replace(s, "%a", new java.lang.StringBuffer().append(s3).append(java.lang.String.instancehelper_toLowerCase(s2)).toString(), true);
+                    fieldLines = new java.lang.StringBuffer().append(fieldLines).append(lineSeparator).append(AppUtilities.toCaptionWithoutAmpersand(new java.lang.StringBuffer().append(appdictionary.getAttributeText(aappoid[l])).append(".").toString())).toString();
+                    s = AppUtilities.replace(s, "%a", new java.lang.StringBuffer().append(lineSeparator).append(java.lang.String.instancehelper_toLowerCase(fieldLines)).toString(), true);
                 }
                 else
                 {
-                    int i1 = 0;
-                    while (i1 < aappoid.Length) 
+                    int index = 0;
+                    while (index < aappoid.Length) 
                     {
-                        if (aappoid[i1] != null)
+                        if (aappoid[index] != null)
                         {
                             // With several fields each goes on its own line: the first after a
                             // blank line, the middle ones ending with a comma and the last with a
                             // full stop, each capitalised.
-                            if (i1 == aappoid.Length - 1)
+                            if (index == aappoid.Length - 1)
                             {
-                                s2 = new java.lang.StringBuffer().append(s2).append(s3).append(AppUtilities.toCaptionWithoutAmpersand(new java.lang.StringBuffer().append(AppUtilities.capitalize(appdictionary.getAttributeText(aappoid[i1]))).append(".").toString())).toString();
+                                fieldLines = new java.lang.StringBuffer().append(fieldLines).append(lineSeparator).append(AppUtilities.toCaptionWithoutAmpersand(new java.lang.StringBuffer().append(AppUtilities.capitalize(appdictionary.getAttributeText(aappoid[index]))).append(".").toString())).toString();
                             }
                             else
                             {
-                                if (i1 != 0)
+                                if (index != 0)
                                 {
-                                    s2 = new java.lang.StringBuffer().append(s2).append(s3).append(AppUtilities.toCaptionWithoutAmpersand(AppUtilities.capitalize(appdictionary.getAttributeText(aappoid[i1])))).append(",").toString();
+                                    fieldLines = new java.lang.StringBuffer().append(fieldLines).append(lineSeparator).append(AppUtilities.toCaptionWithoutAmpersand(AppUtilities.capitalize(appdictionary.getAttributeText(aappoid[index])))).append(",").toString();
                                 }
                                 else
                                 {
-                                    s2 = new java.lang.StringBuffer().append(s2).append(s3).append(s3).append(AppUtilities.toCaptionWithoutAmpersand(AppUtilities.capitalize(appdictionary.getAttributeText(aappoid[i1])))).append(",").toString();
+                                    fieldLines = new java.lang.StringBuffer().append(fieldLines).append(lineSeparator).append(lineSeparator).append(AppUtilities.toCaptionWithoutAmpersand(AppUtilities.capitalize(appdictionary.getAttributeText(aappoid[index])))).append(",").toString();
                                 }
                             }
                         }
-                        i1++;
+                        index++;
                     }
-                    s = AppUtilities.replace(s, "%a", s2, true);
+                    s = AppUtilities.replace(s, "%a", fieldLines, true);
                 }
             }
             return s;
