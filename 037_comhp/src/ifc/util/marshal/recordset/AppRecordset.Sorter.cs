@@ -31,15 +31,15 @@ namespace com.hp.ifc.util.marshal.recordset
             private Row[] sort()
             {
                 AppArrays.sort(rowList);
-                int num = rowList.Length;
-                Row[] array = new Row[num];
-                for (int num2 = 0; num2 < num; num2++)
+                int rowCount = rowList.Length;
+                Row[] sortedRows = new Row[rowCount];
+                for (int i = 0; i < rowCount; i++)
                 {
                     // The new Row objects start with filter state -1, so filter results cached
                     // before sorting are lost.
-                    array[num2] = new Row(recordset, SortRow.originalPositionOf(rowList[num2]), SortRow.stateOf(rowList[num2]));
+                    sortedRows[i] = new Row(recordset, SortRow.originalPositionOf(rowList[i]), SortRow.stateOf(rowList[i]));
                 }
-                return array;
+                return sortedRows;
             }
 
             /// <summary>
@@ -50,18 +50,18 @@ namespace com.hp.ifc.util.marshal.recordset
             {
                 this.recordset = recordset;
                 rowList = new SortRow[rowarr.Length];
-                int num = objarr.Length;
-                int num2 = rowarr.Length;
-                for (int i = 0; i < num2; i++)
+                int columnCount = objarr.Length;
+                int rowCount = rowarr.Length;
+                for (int i = 0; i < rowCount; i++)
                 {
                     Row row = rowarr[i];
-                    int row2 = row.getRow();
-                    AppValue[] array = new AppValue[num];
-                    for (int j = 0; j < num; j++)
+                    int slot = row.getRow();
+                    AppValue[] keyValues = new AppValue[columnCount];
+                    for (int j = 0; j < columnCount; j++)
                     {
-                        array[j] = objarr[j][row2];
+                        keyValues[j] = objarr[j][slot];
                     }
-                    rowList[i] = new SortRow(recordset, row.getRow(), row.getState(), array, null);
+                    rowList[i] = new SortRow(recordset, row.getRow(), row.getState(), keyValues, null);
                 }
             }
 
