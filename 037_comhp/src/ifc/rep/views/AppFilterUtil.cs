@@ -27,39 +27,38 @@ namespace com.hp.ifc.rep.views
 		public static com.hp.ifc.rep.rules.AppRuleConditionCompound convert(com.hp.ifc.util.AppList al, AppFilterInfo afi)
 		{
 			AppConditionInfo appConditionInfo = null;
-			com.hp.ifc.util.AppList appList = new com.hp.ifc.util.AppList();
-			com.hp.ifc.util.AppList appList2 = new com.hp.ifc.util.AppList();
-			com.hp.ifc.util.AppList appList3 = new com.hp.ifc.util.AppList();
+			com.hp.ifc.util.AppList advancedConditions = new com.hp.ifc.util.AppList();
+			com.hp.ifc.util.AppList standardAttributes = new com.hp.ifc.util.AppList();
+			com.hp.ifc.util.AppList moreChoicesAttributes = new com.hp.ifc.util.AppList();
 			com.hp.ifc.rep.rules.AppRuleConditionCompound appRuleConditionCompound = new com.hp.ifc.rep.rules.AppRuleConditionCompound();
-			com.hp.ifc.util.AppList appList4 = al;
-			java.lang.Class obj = ((ConditionInfoClass == null) ? (ConditionInfoClass = LoadClass("com.hp.ifc.rep.views.AppConditionInfo")) : ConditionInfoClass);
-			AppConditionInfo[] array = (AppConditionInfo[])appList4.getAllItems(obj);
+			java.lang.Class conditionInfoClass = ((ConditionInfoClass == null) ? (ConditionInfoClass = LoadClass("com.hp.ifc.rep.views.AppConditionInfo")) : ConditionInfoClass);
+			AppConditionInfo[] conditions = (AppConditionInfo[])al.getAllItems(conditionInfoClass);
 			try
 			{
-				for (int i = 0; i < array.Length; i++)
+				for (int i = 0; i < conditions.Length; i++)
 				{
-					appConditionInfo = array[i];
-					int pageIndex = afi.getPageIndex(array[i]);
+					appConditionInfo = conditions[i];
+					int pageIndex = afi.getPageIndex(conditions[i]);
 					// Resolved from afi on every pass, so every condition is checked against the
 					// same entity.
 					AppEntityInfo entityInfo = AppObjectModel.getEntityInfo(afi.getEntityID());
-					if (!appList2.containsItem(array[i].getAttribute()) && getConditionIsApplicableToStandardPage(entityInfo, array[i], pageIndex))
+					if (!standardAttributes.containsItem(conditions[i].getAttribute()) && getConditionIsApplicableToStandardPage(entityInfo, conditions[i], pageIndex))
 					{
-						appList2.addItem(array[i].getAttribute());
+						standardAttributes.addItem(conditions[i].getAttribute());
 						continue;
 					}
-					if (!appList3.containsItem(array[i].getAttribute()) && getConditionIsApplicableToMoreChoicesPage(entityInfo, array[i], pageIndex))
+					if (!moreChoicesAttributes.containsItem(conditions[i].getAttribute()) && getConditionIsApplicableToMoreChoicesPage(entityInfo, conditions[i], pageIndex))
 					{
-						appList3.addItem(array[i].getAttribute());
+						moreChoicesAttributes.addItem(conditions[i].getAttribute());
 						continue;
 					}
-					if (getConditionIsApplicableToAdvancedPage(array[i], pageIndex))
+					if (getConditionIsApplicableToAdvancedPage(conditions[i], pageIndex))
 					{
 						// The empty array is the OID path argument. The value is copied over
 						// separately after conversion.
-						com.hp.ifc.rep.rules.AppRuleConditionInfo appRuleConditionInfo = com.hp.ifc.rep.rules.AppRuleConditionInfo.toRuleConditionInfo(array[i], new AppOID[0]);
-						appRuleConditionInfo.setValue(array[i].getValueOnly());
-						appList.addItem(appRuleConditionInfo);
+						com.hp.ifc.rep.rules.AppRuleConditionInfo appRuleConditionInfo = com.hp.ifc.rep.rules.AppRuleConditionInfo.toRuleConditionInfo(conditions[i], new AppOID[0]);
+						appRuleConditionInfo.setValue(conditions[i].getValueOnly());
+						advancedConditions.addItem(appRuleConditionInfo);
 					}
 				}
 			}
@@ -71,9 +70,8 @@ namespace com.hp.ifc.rep.views
 				// far.
 				com.hp.ifc.util.AppLog.error("Query Error occurred in conversion of filter - " + ((appConditionInfo != null) ? appConditionInfo.toString((com.hp.ifc.wf.AppSession)null, false) : "Dummy") + " with exception: " + ex);
 			}
-			com.hp.ifc.util.AppList appList5 = appList;
-			java.lang.Class obj2 = ((RuleConditionInfoClass == null) ? (RuleConditionInfoClass = LoadClass("com.hp.ifc.rep.rules.AppRuleConditionInfo")) : RuleConditionInfoClass);
-			appRuleConditionCompound.setExpressions((com.hp.ifc.rep.rules.IRuleExpression[])appList5.getAllItems(obj2));
+			java.lang.Class ruleConditionInfoClass = ((RuleConditionInfoClass == null) ? (RuleConditionInfoClass = LoadClass("com.hp.ifc.rep.rules.AppRuleConditionInfo")) : RuleConditionInfoClass);
+			appRuleConditionCompound.setExpressions((com.hp.ifc.rep.rules.IRuleExpression[])advancedConditions.getAllItems(ruleConditionInfoClass));
 			return appRuleConditionCompound;
 		}
 
@@ -127,17 +125,17 @@ namespace com.hp.ifc.rep.views
 		public static bool getConditionIsApplicableToMoreChoicesPage(AppEntityInfo aei, AppConditionInfo aci, int i)
 		{
 			bool flag = false;
-			AppFilterInfo.AttributeItem[] array = null;
+			AppFilterInfo.AttributeItem[] specialSearchFields = null;
 			try
 			{
 				// The special search fields are looked up by reflection. On failure the error is
-				// logged and array stays null.
-				java.lang.Class obj = java.lang.Class.forName("com.hp.itsm.common.cl.ITSMUtilities", GetCallerId());
-				java.lang.Class[] obj2 = new java.lang.Class[1]
+				// logged and specialSearchFields stays null.
+				java.lang.Class utilitiesClass = java.lang.Class.forName("com.hp.itsm.common.cl.ITSMUtilities", GetCallerId());
+				java.lang.Class[] parameterTypes = new java.lang.Class[1]
 				{
 					(EntityInfoClass != null) ? EntityInfoClass : (EntityInfoClass = LoadClass("com.hp.ifc.rep.AppEntityInfo"))
 				};
-				array = (AppFilterInfo.AttributeItem[])obj.getMethod("getSpecialSearchFields", obj2, GetCallerId()).invoke(obj, new object[1] { aei }, GetCallerId());
+				specialSearchFields = (AppFilterInfo.AttributeItem[])utilitiesClass.getMethod("getSpecialSearchFields", parameterTypes, GetCallerId()).invoke(utilitiesClass, new object[1] { aei }, GetCallerId());
 			}
 			catch (Exception value)
 			{
@@ -148,16 +146,16 @@ namespace com.hp.ifc.rep.views
 			// the special condition value.
 			if (aci != null && (i == 0 || i == 5 || i == -1))
 			{
-				object value2 = aci.getValue(0);
-				if (value2 != null && array != null && java.lang.Object.instancehelper_equals(value2, AppFilterInfo.getSpecialConditionValue()))
+				object firstValue = aci.getValue(0);
+				if (firstValue != null && specialSearchFields != null && java.lang.Object.instancehelper_equals(firstValue, AppFilterInfo.getSpecialConditionValue()))
 				{
-					for (int j = 0; j < array.Length; j++)
+					for (int j = 0; j < specialSearchFields.Length; j++)
 					{
-						if (!(array[j] is AppFilterInfo.AttributeItem))
+						if (!(specialSearchFields[j] is AppFilterInfo.AttributeItem))
 						{
 							continue;
 						}
-						AppFilterInfo.AttributeItem attributeItem = array[j];
+						AppFilterInfo.AttributeItem attributeItem = specialSearchFields[j];
 						if (com.hp.ifc.util.AppUtilities.equals(attributeItem.getAttribute(), aci.getAttribute()))
 						{
 							flag = true;
