@@ -12,14 +12,14 @@ namespace com.hp.ifc.ev.ag
 		private static global::ikvm.@internal.CallerID @callerId;
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public AppAgentActionCmdLine(string @str1, string @str2) : base(@str2)
+		public AppAgentActionCmdLine(string @cmdLine, string @infoString) : base(@infoString)
 		{
 			this._cmdLine = null;
 
 			// Backslashes become forward slashes before tokenizing because StreamTokenizer treats
 			// a backslash inside a quoted string as an escape, which would alter quoted Windows
 			// paths.
-			_cmdLine = @str1.Replace('\\', '/');
+			_cmdLine = @cmdLine.Replace('\\', '/');
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -129,13 +129,13 @@ namespace com.hp.ifc.ev.ag
 					string @text = @stringTokenizer.nextToken();
 					if (@text.Equals("%") && @stringTokenizer.hasMoreTokens())
 					{
-						string @text2 = @stringTokenizer.nextToken();
-						string @text3 = null;
+						string @variableName = @stringTokenizer.nextToken();
+						string @substitute = null;
 
 						try
 						{
 							global::java.lang.Class @class = global::java.lang.Class.forName("com.hp.ifc.ev.ag.sdalocal.AppAgent", GetCallerId());
-							@text3 = (string)@class.getMethod("getProperty", new global::java.lang.Class[]{@StringClass ?? (@StringClass = LoadClass("java.lang.String"))}, GetCallerId()).invoke(@class, new object[]{@text2}, GetCallerId());
+							@substitute = (string)@class.getMethod("getProperty", new global::java.lang.Class[]{@StringClass ?? (@StringClass = LoadClass("java.lang.String"))}, GetCallerId()).invoke(@class, new object[]{@variableName}, GetCallerId());
 						}
 						catch(global::java.lang.ClassNotFoundException @ex)
 						{
@@ -156,18 +156,18 @@ namespace com.hp.ifc.ev.ag
 							throw (global::com.hp.ifc.rep.AppException)@ex.getTargetException();
 						}
 
-						if (@text3 == null)
+						if (@substitute == null)
 						{
-							global::com.hp.ifc.ev.ag.AppAgentDebug.println(("No substitute for environment \'" + @text2 + "\' given, querying OS"));
-							@text3 = @properties.getProperty(@text2);
-							if (@text3 == null)
+							global::com.hp.ifc.ev.ag.AppAgentDebug.println(("No substitute for environment \'" + @variableName + "\' given, querying OS"));
+							@substitute = @properties.getProperty(@variableName);
+							if (@substitute == null)
 							{
-								global::com.hp.ifc.ev.ag.AppAgentDebug.println(("Environment " + @text2 + " undefined, it appears"));
+								global::com.hp.ifc.ev.ag.AppAgentDebug.println(("Environment " + @variableName + " undefined, it appears"));
 							}
 						}
-						if (@text3 != null)
+						if (@substitute != null)
 						{
-							@stringBuffer.append(@text3);
+							@stringBuffer.append(@substitute);
 							if (@stringTokenizer.hasMoreTokens())
 							{
 								// Consumes the closing percent sign so it does not reach the
@@ -177,7 +177,7 @@ namespace com.hp.ifc.ev.ag
 						}
 						else
 						{
-							@stringBuffer.append(("%" + @text2));
+							@stringBuffer.append(("%" + @variableName));
 							if (@stringTokenizer.hasMoreTokens())
 							{
 								@stringBuffer.append(@stringTokenizer.nextToken());
@@ -200,7 +200,7 @@ namespace com.hp.ifc.ev.ag
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public AppAgentActionCmdLine(string @str1, string @str2, string @str3) : base(@str3)
+		public AppAgentActionCmdLine(string @str1, string @str2, string @infoString) : base(@infoString)
 		{
 			this._cmdLine = null;
 
