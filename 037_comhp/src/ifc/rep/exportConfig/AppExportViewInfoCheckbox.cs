@@ -15,10 +15,10 @@ namespace com.hp.ifc.rep.exportConfig {
 		
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-	public AppExportViewCheckboxItem(com.hp.ifc.types.AppOID aoid, System.String str1, System.String str2) {
+	public AppExportViewCheckboxItem(com.hp.ifc.types.AppOID aoid, System.String label, System.String icon) {
 			this.id = aoid;
-			this.label = str1;
-			this.icon = str2;
+			this.label = label;
+			this.icon = icon;
 		}
 		
 		public virtual com.hp.ifc.types.AppOID getID() {
@@ -26,11 +26,11 @@ namespace com.hp.ifc.rep.exportConfig {
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-	public AppExportViewCheckboxItem(long l1, long l2, System.String str):this(new com.hp.ifc.types.AppOID(l1), AppDictionary.getInstance().getLabelText(l2), str){
+	public AppExportViewCheckboxItem(long id, long labelId, System.String icon):this(new com.hp.ifc.types.AppOID(id), AppDictionary.getInstance().getLabelText(labelId), icon){
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-	public AppExportViewCheckboxItem(long l, System.String str1, System.String str2):this(new com.hp.ifc.types.AppOID(l), str1, str2){
+	public AppExportViewCheckboxItem(long id, System.String label, System.String icon):this(new com.hp.ifc.types.AppOID(id), label, icon){
 		}
 		
 		public virtual bool isSelected() {
