@@ -18,13 +18,13 @@ namespace com.hp.ifc.bus.ps
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public void stopServer(string str1, string str2)
+		public void stopServer(string serverName, string password)
 		{
 			try
 			{
 				// Operation 5; the two strings are sent in this order, so swapping the arguments
 				// changes which value the server reads first.
-				__voidInvoke(5, new object[] { (object)str1, (object)str2 });
+				__voidInvoke(5, new object[] { (object)serverName, (object)password });
 			}
 			catch (global::System.Exception ex)
 			{
@@ -108,13 +108,13 @@ namespace com.hp.ifc.bus.ps
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public int login(string str1, string str2)
+		public int login(string userName, string password)
 		{
 			try
 			{
 				// Operation 1, the string overload of login; it returns an int, unlike the
 				// argument-object overload on operation 0.
-				return (int)__intInvoke(1, new object[] { (object)str1, (object)str2 });
+				return (int)__intInvoke(1, new object[] { (object)userName, (object)password });
 			}
 			catch (global::System.Exception ex)
 			{
