@@ -30,22 +30,19 @@ namespace com.hp.itsm.api.impl
 			IProjectCategory[] result;
 			if (avs != null)
 			{
-				// Length minus one plus one is just the length; checked only matters if the length
-				// were zero-based arithmetic overflow, which it cannot be here.
-				IProjectCategory[] array = new IProjectCategory[checked(avs.Length - 1 + 1)];
-				int num = 0;
+				IProjectCategory[] array = new IProjectCategory[avs.Length];
+				int index = 0;
 				while (true)
 				{
-					int num2 = num;
-					int num3 = avs.Length - 1;
-					if (num2 > num3)
+					int lastIndex = avs.Length - 1;
+					if (index > lastIndex)
 					{
 						break;
 					}
 					// The cast holds because sApiEntity names ApiProjectCategory, which implements
 					// IProjectCategory.
-					array[num] = (IProjectCategory)this.entityOpen(avs[num]);
-					num++;
+					array[index] = (IProjectCategory)this.entityOpen(avs[index]);
+					index++;
 				}
 				result = array;
 			}
