@@ -164,13 +164,13 @@ namespace com.hp.ifc.util.marshal.recordset
 				base.compareTo(obj);
 				return 0;
 			}
-			float num = ((AppFloatValue)obj).getFloat();
-			float num2 = getFloat();
-			if (num2 > num)
+			float otherValue = ((AppFloatValue)obj).getFloat();
+			float thisValue = getFloat();
+			if (thisValue > otherValue)
 			{
 				return 1;
 			}
-			if (num > num2)
+			if (otherValue > thisValue)
 			{
 				return -1;
 			}

@@ -34,11 +34,11 @@ namespace com.hp.ifc.util.marshal.recordset
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void load(IAppDataStream iAppDataStream_0)
+		public override void load(IAppDataStream iads)
 		{
-			base.load(iAppDataStream_0);
+			base.load(iads);
 			// Base fields come before the long, matching the write order in save.
-			value = iAppDataStream_0.readLong();
+			value = iads.readLong();
 		}
 
 		public override long getLong()
@@ -47,9 +47,9 @@ namespace com.hp.ifc.util.marshal.recordset
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public AppLongValue(IAppDataStream iAppDataStream_0) : base()
+		public AppLongValue(IAppDataStream iads) : base()
 		{
-			load(iAppDataStream_0);
+			load(iads);
 		}
 
 		/// <summary>
@@ -90,10 +90,7 @@ namespace com.hp.ifc.util.marshal.recordset
 				return value;
 			}
 			string text = new Long(value).toString();
-			string text2 = "Long";
-			string text3 = "Double";
-			string text4 = "Value out of range.";
-			throw new AppValue.ConversionException(text, text2, text3, text4);
+			throw new AppValue.ConversionException(text, "Long", "Double", "Value out of range.");
 		}
 
 		public override void setDouble(double d)
@@ -113,10 +110,7 @@ namespace com.hp.ifc.util.marshal.recordset
 				return (int)value;
 			}
 			string text = new Long(value).toString();
-			string text2 = "Long";
-			string text3 = "Integer";
-			string text4 = "Value out of range.";
-			throw new AppValue.ConversionException(text, text2, text3, text4);
+			throw new AppValue.ConversionException(text, "Long", "Integer", "Value out of range.");
 		}
 
 		public override void setInt(int i)
@@ -134,10 +128,7 @@ namespace com.hp.ifc.util.marshal.recordset
 				return value;
 			}
 			string text = new Long(value).toString();
-			string text2 = "Long";
-			string text3 = "Float";
-			string text4 = "Value out of range.";
-			throw new AppValue.ConversionException(text, text2, text3, text4);
+			throw new AppValue.ConversionException(text, "Long", "Float", "Value out of range.");
 		}
 
 		public override void setFloat(float f)
@@ -168,13 +159,13 @@ namespace com.hp.ifc.util.marshal.recordset
 				base.compareTo(obj);
 				return 0;
 			}
-			long num = ((AppLongValue)obj).getLong();
-			long num2 = getLong();
-			if (num2 > num)
+			long otherValue = ((AppLongValue)obj).getLong();
+			long thisValue = getLong();
+			if (thisValue > otherValue)
 			{
 				return 1;
 			}
-			if (num <= num2)
+			if (otherValue <= thisValue)
 			{
 				return 0;
 			}
@@ -182,10 +173,10 @@ namespace com.hp.ifc.util.marshal.recordset
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void save(IAppDataStream iAppDataStream_0)
+		public override void save(IAppDataStream iads)
 		{
-			base.save(iAppDataStream_0);
-			iAppDataStream_0.writeLong(value);
+			base.save(iads);
+			iads.writeLong(value);
 		}
 	}
 }
