@@ -36,10 +36,10 @@ namespace com.hp.ifc.util.marshal
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public AppPair(object obj1, object obj2)
+		public AppPair(object first, object second)
 		{
-			this.first = obj1;
-			this.second = obj2;
+			this.first = first;
+			this.second = second;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
