@@ -36,15 +36,15 @@ namespace com.hp.ifc.rep.templates
 		/// non-positive ID.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public AppTemplateValueInfo(AppOID appOID1, AppOID appOID2, AppOID appOID3, string str1, string str2, AppOID appOID4, AppTemplateEntitySetValueInfo[] array)
+		public AppTemplateValueInfo(AppOID id, AppOID attributeId, AppOID attrAggrId, string value, string valueCurrentPerson, AppOID valueTemplate, AppTemplateEntitySetValueInfo[] entitySetValues)
 		{
-			this.setID(appOID1);
-			this.iAttribute = ((appOID2 != null && appOID2.longValue() > 0L) ? appOID2 : null);
-			this.iAttrAggr = ((appOID3 != null && appOID3.longValue() > 0L) ? appOID3 : null);
-			this.sValue = str1;
-			this.iValueTemplate = ((appOID4 != null && appOID4.longValue() > 0L) ? appOID4 : null);
-			this.esValues = array;
-			this.sValueCurrentPerson = str2;
+			this.setID(id);
+			this.iAttribute = ((attributeId != null && attributeId.longValue() > 0L) ? attributeId : null);
+			this.iAttrAggr = ((attrAggrId != null && attrAggrId.longValue() > 0L) ? attrAggrId : null);
+			this.sValue = value;
+			this.iValueTemplate = ((valueTemplate != null && valueTemplate.longValue() > 0L) ? valueTemplate : null);
+			this.esValues = entitySetValues;
+			this.sValueCurrentPerson = valueCurrentPerson;
 		}
 
 		public virtual AppOID getAttributeID()
