@@ -104,18 +104,18 @@ namespace com.hp.ifc.rep.forms
 		public static AppFormInfo getFormInfo(string str)
 		{
 			AppFormInfo[] forms = getForms();
-			for (int num = 0; num < forms.Length; num++)
+			for (int i = 0; i < forms.Length; i++)
 			{
-				if (string.Equals(forms[num].ToString(), str, System.StringComparison.OrdinalIgnoreCase))
+				if (string.Equals(forms[i].ToString(), str, System.StringComparison.OrdinalIgnoreCase))
 				{
-					return forms[num];
+					return forms[i];
 				}
 			}
-			for (int num2 = 0; num2 < forms.Length; num2++)
+			for (int i = 0; i < forms.Length; i++)
 			{
-				if (string.Equals(forms[num2].getEntityInfo().getName(), str, System.StringComparison.OrdinalIgnoreCase))
+				if (string.Equals(forms[i].getEntityInfo().getName(), str, System.StringComparison.OrdinalIgnoreCase))
 				{
-					return forms[num2];
+					return forms[i];
 				}
 			}
 			return null;
