@@ -55,13 +55,13 @@ namespace com.hp.ifc.rep.actions
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public AppSmartLinkParameterInfo(long l, int i, String str1, String str2, AppOID[] aoidarr)
+		public AppSmartLinkParameterInfo(long id, int ordering, String preText, String postText, AppOID[] attribute)
 		{
-			this.id = new AppOID(l);
-			ordering = i;
-			preText = str1;
-			postText = str2;
-			attribute = aoidarr;
+			this.id = new AppOID(id);
+			this.ordering = ordering;
+			this.preText = preText;
+			this.postText = postText;
+			this.attribute = attribute;
 		}
 		// Returns null when there are no attributes or when the first OID is 0, so callers treat
 		// both cases as having no attribute.
@@ -192,10 +192,10 @@ namespace com.hp.ifc.rep.actions
 				IAppEntitySet aea = (IAppEntitySet) iae.getValue(416485L);
 				for (int i = 0; i < attribute.Length; i++)
 				{
-					IAppEntity iae2 = aea.addNew(aas);
-					iae2.setValue(428277764L, new java.lang.Integer(i));
-					iae2.setValue(428277765L, attribute[i]);
-					iae2.transferChanges();
+					IAppEntity attributeEntity = aea.addNew(aas);
+					attributeEntity.setValue(428277764L, new java.lang.Integer(i));
+					attributeEntity.setValue(428277765L, attribute[i]);
+					attributeEntity.transferChanges();
 				}
 			}
 		}
