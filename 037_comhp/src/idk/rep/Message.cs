@@ -36,24 +36,16 @@ namespace com.hp.idk.rep
 		{
 			AppOID appOID = (AppOID)this.getValue(21L);
 			string text = (string)this.getValue(281478465519712L);
-			int num;
-			if (this.getValueAsBoolean(2066L))
-			{
-				num = 1;
-			}
-			else
-			{
-				num = 0;
-			}
+			bool showHelp = this.getValueAsBoolean(2066L);
 			object value = this.getValue(372716L);
 			// The level defaults to 2 when field 372716 does not hold an entity. Otherwise the
 			// entity id is narrowed to int.
-			int num2 = 2;
+			int severity = 2;
 			if (value is IAppEntity)
 			{
-				num2 = (int)((IAppEntity)value).getID().longValue();
+				severity = (int)((IAppEntity)value).getID().longValue();
 			}
-			this.getSession().getDictionary().putMessageText(appOID, text, num != 0, num2);
+			this.getSession().getDictionary().putMessageText(appOID, text, showHelp, severity);
 			AppCacheManager.setAsUnFresh(205L);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
