@@ -238,9 +238,9 @@ namespace com.hp.ifc.ui.comp
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual void addFilter(string str1, string str2)
+		public virtual void addFilter(string extension, string description)
 		{
-			addFilter(new string[1] { str1 }, str2);
+			addFilter(new string[1] { extension }, description);
 		}
 
 		static OVFileSelector()
