@@ -32,16 +32,15 @@ namespace com.hp.ifc.rep.templates
 		public const string REVISION = "$Revision: 9 $";
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public AppTemplateInfo(AppOID appOID1, AppOID appOID2, string str, AppOID appOID3, bool flag1, AppTemplateValueInfo[] array, AppOID appOID4)
+		public AppTemplateInfo(AppOID entityId, AppOID id, string name, AppOID category, bool defaultTemplate, AppTemplateValueInfo[] values, AppOID folder)
 		{
-			int num = flag1 ? 1 : 0;
-			this.setID(appOID2);
-			this.oEntityID = appOID1;
-			this.sName = str;
-			this.oCategory = appOID3;
-			this.defaultTemplate = (num != 0);
-			this.values = array;
-			this.oFolder = appOID4;
+			this.setID(id);
+			this.oEntityID = entityId;
+			this.sName = name;
+			this.oCategory = category;
+			this.defaultTemplate = defaultTemplate;
+			this.values = values;
+			this.oFolder = folder;
 		}
 
 		public virtual void setEntityID(AppOID appOID)
