@@ -13,10 +13,10 @@ namespace com.hp.ifc.rep.exportConfig {
     [Modifiers(Modifiers.Public | Modifiers.Super), SourceFile("AppExtractionVisitorRequiredFields.java")]
     public class AppExtractionVisitorRequiredFields : AppAbstractExtractionVisitor {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal AppExtractionVisitorRequiredFields(AppList A_1)
+        internal AppExtractionVisitorRequiredFields(AppList selectedIDs)
         {
             this.depth = 0;
-            this.selectedIDs = A_1;
+            this.selectedIDs = selectedIDs;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ namespace com.hp.ifc.rep.exportConfig {
             // here.
             if (entityToInfo.isInheritedFrom(AppExtractionVisitorRequiredFields.statusEntInfo))
             {
-                AppEntityHome entityHome2 = @as.getEntityHome(entityToInfo.getID());
+                AppEntityHome statusHome = @as.getEntityHome(entityToInfo.getID());
                 // This where clause has no criteria, so all status records of the target type are
                 // queried.
                 AppWhere appWhere = new AppWhere();
@@ -76,7 +76,7 @@ namespace com.hp.ifc.rep.exportConfig {
                 this.log.writeln(1, "Search condition:");
                 this.log.writeIndent(1, appWhere.toStringEx());
                 AppAttributeSelection statusAttributeSelection = this.getStatusAttributeSelection(false);
-                IAppEntitySet appEntitySet = entityHome2.find(statusAttributeSelection, appWhere);
+                IAppEntitySet appEntitySet = statusHome.find(statusAttributeSelection, appWhere);
                 this.log.writeln(1, "Exported items: " + appEntitySet.getEntityCount());
                 this.log.decrIndent();
                 if (this.monitor != null)
