@@ -45,9 +45,9 @@ namespace com.hp.ifc.ev.rules
             iae.beginEdit(false);
           }
 
-          for (int i1 = 0; i1 < array.Length; i1++)
+          for (int i = 0; i < array.Length; i++)
           {
-            global::com.hp.ifc.rep.rules.actions.AppRuleUpdateDataInfo aRUDI = array[i1];
+            global::com.hp.ifc.rep.rules.actions.AppRuleUpdateDataInfo aRUDI = array[i];
 
             global::com.hp.ifc.types.AppOID[] attribute = aRUDI.getAttribute();
             // get the AppAttributeInfo for the target attribute
@@ -71,7 +71,7 @@ namespace com.hp.ifc.ev.rules
 
             // This is the current value at the target path. It is passed on as "target" and is not
             // read further by setNewValue.
-            object value1 = iae.getValue(attribute);
+            object target = iae.getValue(attribute);
 
             int flag = 0;
             if (value.getFunctionInfo() != null)
@@ -87,12 +87,12 @@ namespace com.hp.ifc.ev.rules
 
             if (aRUDI.getRelatedEntityID() != null)
             {
-              AppExecuteDataUpdate.updateRelatedItems(attribute, iae, aai, obj, value1, aRUDI.getReverseServiceEventRelationAttribute(), aRUDI.getRelatedAttribute(), aRUDI.getRelatedEntityID(), aRUDI.getReverseServiceEventRelationEntityID(), value, flag != 0, doSilent);
+              AppExecuteDataUpdate.updateRelatedItems(attribute, iae, aai, obj, target, aRUDI.getReverseServiceEventRelationAttribute(), aRUDI.getRelatedAttribute(), aRUDI.getRelatedEntityID(), aRUDI.getReverseServiceEventRelationEntityID(), value, flag != 0, doSilent);
             }
             else
             {
               // update attribute (no set)
-              AppExecuteDataUpdate.update(attribute, iae, aai, obj, value1, flag != 0, doSilent);
+              AppExecuteDataUpdate.update(attribute, iae, aai, obj, target, flag != 0, doSilent);
             }
           }
 
@@ -111,10 +111,10 @@ namespace com.hp.ifc.ev.rules
               {
                 iae.saveEdit();
               }
-              catch (global::com.hp.ifc.rep.AppException ex1)
+              catch (global::com.hp.ifc.rep.AppException ex)
               {
                 // check if the problem is that the object was already modified and therefore can't be saved
-                if (ex1.getId() == 18L)
+                if (ex.getId() == 18L)
                 {
                   // remove the rule, as otherwise we would add it twice, as AppExecuteUpdateData will retry it
                   global::com.hp.ifc.ev.rules.AppUpdatedByDBRuleQueue.remove(appUpdatedByDBRuleEntry);
@@ -183,10 +183,6 @@ namespace com.hp.ifc.ev.rules
     [global::IKVM.Attributes.Throws(new string[] { "java.lang.Exception" })]
     private static void updateRelatedItems(global::com.hp.ifc.types.AppOID[] attributes, global::com.hp.ifc.wf.IAppEntity iae, global::com.hp.ifc.rep.AppAttributeInfo targetAttribute, object obj, object target, long reverseServiceEventRelationAttribute, global::com.hp.ifc.types.AppOID relatedAttributeID, global::com.hp.ifc.types.AppOID relatedEntityID, long reverseServiceEventRelationEntityID, global::com.hp.ifc.rep.functions.AppValueContainer avc, bool updateDirectly, bool doSilent)
     {
-      int flag = updateDirectly ? 1 : 0;
-
-      int flag1 = doSilent ? 1 : 0;
-
       global::com.hp.ifc.util.marshal.AppAttributeSelection appAttributeSelection = new global::com.hp.ifc.util.marshal.AppAttributeSelection();
 
       appAttributeSelection.putValueIfNotExists(attributes);
@@ -232,15 +228,15 @@ namespace com.hp.ifc.ev.rules
 
         try
         {
-          AppExecuteDataUpdate.update(attributes, appEntity, targetAttribute, obj, target, flag != 0, flag1 != 0);
+          AppExecuteDataUpdate.update(attributes, appEntity, targetAttribute, obj, target, updateDirectly, doSilent);
         }
-        catch (global::com.hp.ifc.rep.AppException ex1)
+        catch (global::com.hp.ifc.rep.AppException ex)
         {
           // This single error id is downgraded to a warning so that the remaining items are still
           // updated. Every other AppException aborts the loop.
-          if (ex1.getId() == 281479927169637L)
+          if (ex.getId() == 281479927169637L)
           {
-            global::com.hp.ifc.util.AppLog.log(AppExecuteDataUpdate._contextWarning, ex1.getMessage());
+            global::com.hp.ifc.util.AppLog.log(AppExecuteDataUpdate._contextWarning, ex.getMessage());
           }
           else
           {
@@ -582,9 +578,9 @@ namespace com.hp.ifc.ev.rules
 
         global::com.hp.ifc.util.AppLog.log(AppExecuteDataUpdate._contextError, appException);
       }
-      catch (global::System.Exception ex2)
+      catch (global::System.Exception ex)
       {
-        global::com.hp.ifc.util.AppLog.log("AppExecuteUpdateData", ex2);
+        global::com.hp.ifc.util.AppLog.log("AppExecuteUpdateData", ex);
       }
 
       return null;
