@@ -254,10 +254,6 @@ namespace com.hp.ifc.ev.rules
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     internal static void update(global::com.hp.ifc.types.AppOID[] attrs, global::com.hp.ifc.wf.IAppEntity iae, global::com.hp.ifc.rep.AppAttributeInfo targetAttribute, object obj, object target, bool value_equals_zerolike, bool hotspot)
     {
-      int flag = value_equals_zerolike ? 1 : 0;
-
-      int i = hotspot ? 1 : 0;
-
       switch (attrs.Length)
       {
         case 0:
@@ -272,7 +268,7 @@ namespace com.hp.ifc.ev.rules
             iae.beginEdit(false);
           }
 
-          AppExecuteDataUpdate.setNewValue(iae, targetAttribute, obj, target, flag != 0);
+          AppExecuteDataUpdate.setNewValue(iae, targetAttribute, obj, target, value_equals_zerolike);
 
           break;
 
@@ -287,15 +283,15 @@ namespace com.hp.ifc.ev.rules
               global::com.hp.ifc.wf.IAppEntity appEntity = (global::com.hp.ifc.wf.IAppEntity) iae.getValue(attrs[0]);
               global::com.hp.ifc.rep.AppEntityInfo entityToInfo = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(attrs[0]).getEntityToInfo();
               global::com.hp.ifc.wf.AppEntityHome entityHome = iae.getSession().getEntityHome(entityToInfo.getID().longValue());
-              global::com.hp.ifc.wf.IAppEntity appEntity1 = entityHome.open(appEntity.getID(), new global::com.hp.ifc.util.marshal.AppAttributeSelection(attrs[1]));
+              global::com.hp.ifc.wf.IAppEntity openedEntity = entityHome.open(appEntity.getID(), new global::com.hp.ifc.util.marshal.AppAttributeSelection(attrs[1]));
 
-              appEntity1.beginEdit(false);
+              openedEntity.beginEdit(false);
 
-              AppExecuteDataUpdate.setNewValue(appEntity1, targetAttribute, obj, target, flag != 0);
+              AppExecuteDataUpdate.setNewValue(openedEntity, targetAttribute, obj, target, value_equals_zerolike);
 
-              if (appEntity1.isChanged())
+              if (openedEntity.isChanged())
               {
-                appEntity1.saveEdit();
+                openedEntity.saveEdit();
               }
             }
             else
@@ -305,15 +301,15 @@ namespace com.hp.ifc.ev.rules
 
               // In hotspot (silent) mode, the changes made on the child are transferred back into
               // the parent's edit so iae accepts them.
-              if (i != 0)
+              if (hotspot)
               {
                 iae.beginEdit(false);
               }
 
-              AppExecuteDataUpdate.setNewValue(appEntity, targetAttribute, obj, target, flag != 0);
+              AppExecuteDataUpdate.setNewValue(appEntity, targetAttribute, obj, target, value_equals_zerolike);
 
               // now we need to excplitly transfer to prevent the check in IAppEntity to fail
-              if (i != 0)
+              if (hotspot)
               {
                 iae.transferChanges();
               }
@@ -345,15 +341,15 @@ namespace com.hp.ifc.ev.rules
 
                 global::com.hp.ifc.wf.AppEntityHome entityHome = appEntity.getSession().getEntityHome(entityToInfo.getID().longValue());
 
-                global::com.hp.ifc.wf.IAppEntity appEntity2 = entityHome.open(appEntity.getID(), appEntity.getSelection());
+                global::com.hp.ifc.wf.IAppEntity openedEntity = entityHome.open(appEntity.getID(), appEntity.getSelection());
 
-                appEntity2.beginEdit(false);
+                openedEntity.beginEdit(false);
 
-                AppExecuteDataUpdate.setNewValue(appEntity2, targetAttribute, obj, target, flag != 0);
+                AppExecuteDataUpdate.setNewValue(openedEntity, targetAttribute, obj, target, value_equals_zerolike);
 
-                if (appEntity2.isChanged())
+                if (openedEntity.isChanged())
                 {
-                  appEntity2.saveEdit();
+                  openedEntity.saveEdit();
                 }
               }
             }
@@ -375,27 +371,27 @@ namespace com.hp.ifc.ev.rules
 
                 global::com.hp.ifc.wf.AppEntityHome entityHome = appEntity.getSession().getEntityHome(entityToInfo.getID().longValue());
 
-                global::com.hp.ifc.wf.IAppEntity appEntity2 = entityHome.open(appEntity.getID(), appEntity.getSelection());
+                global::com.hp.ifc.wf.IAppEntity openedEntity = entityHome.open(appEntity.getID(), appEntity.getSelection());
 
-                appEntity2.beginEdit(false);
+                openedEntity.beginEdit(false);
 
-                global::com.hp.ifc.wf.IAppEntity appEntity3 = (global::com.hp.ifc.wf.IAppEntity) appEntity2.getValue(attrs[attrs.Length - 2]);
+                global::com.hp.ifc.wf.IAppEntity childEntity = (global::com.hp.ifc.wf.IAppEntity) openedEntity.getValue(attrs[attrs.Length - 2]);
 
-                if (i != 0)
+                if (hotspot)
                 {
-                  appEntity3.beginEdit(false);
+                  childEntity.beginEdit(false);
                 }
 
-                AppExecuteDataUpdate.setNewValue(appEntity3, targetAttribute, obj, target, flag != 0);
+                AppExecuteDataUpdate.setNewValue(childEntity, targetAttribute, obj, target, value_equals_zerolike);
 
-                if (i != 0)
+                if (hotspot)
                 {
-                  appEntity3.transferChanges();
+                  childEntity.transferChanges();
                 }
 
-                if (appEntity2.isChanged())
+                if (openedEntity.isChanged())
                 {
-                  appEntity2.saveEdit();
+                  openedEntity.saveEdit();
                 }
               }
             }
