@@ -367,7 +367,7 @@ namespace com.hp.ifc.rep {
 		/// <deprecated />
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         [Obsolete]
-        public AppException(long l, object obj1, object obj2):this(l,new object[]{obj1,obj2})
+        public AppException(long l, object param1, object param2):this(l,new object[]{param1,param2})
 		{
 		}// AppException
 
@@ -381,7 +381,7 @@ namespace com.hp.ifc.rep {
 		/// <deprecated />
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         [Obsolete]
-        public AppException(long l, AppOID aoid, object obj1, object obj2):this(l,aoid,new object[]{obj1,obj2})
+        public AppException(long l, AppOID aoid, object param1, object param2):this(l,aoid,new object[]{param1,param2})
 	
 		{
 		}// AppException
@@ -401,7 +401,7 @@ namespace com.hp.ifc.rep {
 		/// <deprecated />
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         [Obsolete]
-        public AppException(long l, AppOID aoid, AppOID[] aoidarr, object obj1, object obj2):this(l,aoid,aoidarr,new object[]{obj1,obj2})
+        public AppException(long l, AppOID aoid, AppOID[] aoidarr, object param1, object param2):this(l,aoid,aoidarr,new object[]{param1,param2})
 	
 		
 		{
@@ -504,9 +504,9 @@ namespace com.hp.ifc.rep {
 		/// <deprecated />
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         [Obsolete]
-        public static string translate(long l, AppOID aoid, AppOID[] aoidarr, object obj1, object obj2)
+        public static string translate(long l, AppOID aoid, AppOID[] aoidarr, object param1, object param2)
         {
-            return translate(l,aoid,aoidarr,new object[]{obj1,obj2});
+            return translate(l,aoid,aoidarr,new object[]{param1,param2});
         }// AppException.translate
 
 		/// <include file='AppException.jdoc' path='doc/method[@name="getLocalizedMessage"]/*' />

@@ -56,11 +56,11 @@ namespace com.hp.ifc.rep {
 		/// <deprecated />
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         [Obsolete]
-        public static AppException create(long l, object obj1, object obj2)
+        public static AppException create(long l, object param1, object param2)
         {
             // Kept for older callers; the two values end up as parameters %1 and %2, the same as
             // passing a two-element array.
-            return new AppException(l, obj1, obj2);
+            return new AppException(l, param1, param2);
         }// AppMsg.create
 
 		/// <include file='AppMsg.jdoc' path='doc/method[@name="create"]/*' />
@@ -90,9 +90,9 @@ namespace com.hp.ifc.rep {
         /// <deprecated />
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         [Obsolete]
-        public static AppException create(long l, AppOID aoid, object obj1, object obj2)
+        public static AppException create(long l, AppOID aoid, object param1, object param2)
         {
-            return new AppException(l, aoid, obj1, obj2);
+            return new AppException(l, aoid, param1, param2);
         }// AppMsg.create
 
 		/// <include file='AppMsg.jdoc' path='doc/method[@name="create"]/*' />
@@ -106,9 +106,9 @@ namespace com.hp.ifc.rep {
         /// <deprecated />
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         [Obsolete]
-        public static AppException create(long l, AppOID aoid, AppOID[] aoidarr, object obj1, object obj2)
+        public static AppException create(long l, AppOID aoid, AppOID[] aoidarr, object param1, object param2)
         {
-            return new AppException(l, aoid, aoidarr, obj1, obj2);
+            return new AppException(l, aoid, aoidarr, param1, param2);
         }// AppMsg.create
 
 		/// <include file='AppMsg.jdoc' path='doc/method[@name="create"]/*' />
@@ -131,9 +131,9 @@ namespace com.hp.ifc.rep {
 		/// <deprecated />
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         [Obsolete]
-        public static string translate(long l, AppOID aoid, AppOID[] aoidarr, object obj1, object obj2)
+        public static string translate(long l, AppOID aoid, AppOID[] aoidarr, object param1, object param2)
         {
-            return AppException.translate(l, aoid, aoidarr, obj1, obj2);
+            return AppException.translate(l, aoid, aoidarr, param1, param2);
         }// AppMsg.translate
 
 		/// <include file='AppMsg.jdoc' path='doc/method[@name="translate"]/*' />
