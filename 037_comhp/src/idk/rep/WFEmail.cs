@@ -325,29 +325,29 @@ namespace com.hp.idk.rep
 		protected internal virtual IAppEntity getContext()
 		{
 			IAppEntity result = null;
-			Class classObject;
+			Class entitySetClass;
 			if (EntitySetType == null)
 			{
-				classObject = (EntitySetType = LoadClass("com.hp.ifc.wf.IAppEntitySet"));
+				entitySetClass = (EntitySetType = LoadClass("com.hp.ifc.wf.IAppEntitySet"));
 			}
 			else
 			{
-				classObject = EntitySetType;
+				entitySetClass = EntitySetType;
 			}
 			// Returns the entity owning the set that holds this e-mail. It is null when the parent
 			// is not a set or the set's owner is not an entity.
-			if (classObject.isInstance(getParent()))
+			if (entitySetClass.isInstance(getParent()))
 			{
-				Class classObject2;
+				Class entityClass;
 				if (EntityType == null)
 				{
-					classObject2 = (EntityType = LoadClass("com.hp.ifc.wf.IAppEntity"));
+					entityClass = (EntityType = LoadClass("com.hp.ifc.wf.IAppEntity"));
 				}
 				else
 				{
-					classObject2 = EntityType;
+					entityClass = EntityType;
 				}
-				if (classObject2.isInstance((object)((IAppEntitySet)getParent()).getParent()))
+				if (entityClass.isInstance((object)((IAppEntitySet)getParent()).getParent()))
 				{
 					result = ((IAppEntitySet)getParent()).getParent();
 				}
@@ -481,18 +481,18 @@ namespace com.hp.idk.rep
 			// Attachments are removed only when the related entity's flag is true.
 			if (!(value is IAppEntity)) return;
 			IAppEntity obj = (IAppEntity)value;
-			object value2 = obj.getValue(899743748L);
+			object flagValue = obj.getValue(899743748L);
 			Class classObject;
 			if (BooleanType == null)
 			{
 				classObject = (BooleanType = LoadClass("java.lang.Boolean"));
 			}
 			else classObject = BooleanType;
-			if (classObject.isInstance(value2) && ((java.lang.Boolean)value2).booleanValue())
+			if (classObject.isInstance(flagValue) && ((java.lang.Boolean)flagValue).booleanValue())
 			{
-				object value3 = obj.getValue(906297345L);
-				if (!(value3 is IAppEntitySet)) return;
-				IAppEntitySet appEntitySet = (IAppEntitySet)value3;
+				object attachmentsValue = obj.getValue(906297345L);
+				if (!(attachmentsValue is IAppEntitySet)) return;
+				IAppEntitySet appEntitySet = (IAppEntitySet)attachmentsValue;
 				AppOID[] idList = appEntitySet.getIdList();
 				for (int i = 0; i < idList.Length; i++)
 				{
