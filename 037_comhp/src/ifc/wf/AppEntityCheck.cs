@@ -81,7 +81,7 @@ namespace com.hp.ifc.wf {
                 var aoid = aas1.getAttributeId(i);
                 var aoi = global::com.hp.ifc.rep.AppObjectModel.getAttributeInfo(aoid);
                 if ((aas1.containsSubSelection(i) 
-                            && (aoi.getSystemType() != 372965378))) {
+                            && (aoi.getSystemType() != com.hp.ifc.rep.AppSystemTypeEnum.stEntitySetRef))) {
                     var targetEntityId = aoi.getEntityToInfo().getID();
                     var aeh = @as.getEntityHome(targetEntityId);
                     var aas3 = aeh.getInvisibleDetailSelection();
@@ -114,7 +114,7 @@ namespace com.hp.ifc.wf {
                 else {
                     // Attributes of this system type are left out of the result together with
                     // their sub-selection.
-                    if ((aoi.getSystemType() != 372965378)) {
+                    if ((aoi.getSystemType() != com.hp.ifc.rep.AppSystemTypeEnum.stEntitySetRef)) {
                         if (aoi.isDependent()) {
                             result.putValue(aoid, filterSelection(aeh, aas.getSubSelection(jj)));
                         }
@@ -314,7 +314,7 @@ namespace com.hp.ifc.wf {
                     var messagee = new global::System.Text.StringBuilder().Append("Mandatory field is missing in selection : ").Append(aei.getName()).Append(".").Append(attrs[jj].getName()).ToString();
                     throw new global::com.hp.ifc.rep.AppException(messagee);
                 }
-                if ((attrs[jj].getSystemType() == 372965377)) {
+                if ((attrs[jj].getSystemType() == com.hp.ifc.rep.AppSystemTypeEnum.stEntityRef)) {
                     if (attrs[jj].getEntityToInfo() != null) {
                         var id = aas.indexOf(attrs[jj].getID());
                         if ((id == -1)) {

@@ -61,7 +61,7 @@ public class AppExportViewInfoFilter : global::com.hp.ifc.rep.exportConfig.AppAb
         if (ei != null) {
             global::com.hp.ifc.rep.AppAttributeInfo[] ais = ei.getAttributes();
             for (int i = 0; i < ais.Length; i++) {
-                if (ais[i].getSystemType() == 372965377 && ais[i].getEntityToInfo().getID().longValue() == 102) {
+                if (ais[i].getSystemType() == AppSystemTypeEnum.stEntityRef && ais[i].getEntityToInfo().getID().longValue() == 102) {
                     return ais[i].getID();
                 }
             }
@@ -85,7 +85,7 @@ public class AppExportViewInfoFilter : global::com.hp.ifc.rep.exportConfig.AppAb
             // branches may use it.
             if (!trace.containsItem(ais[i])) {
                 if (isValidAttribute(ais[i], ei, prevousEi)) {
-                    if (ais[i].getSystemType() == 372965378 || ais[i].getSystemType() == 372965377) {
+                    if (ais[i].getSystemType() == AppSystemTypeEnum.stEntitySetRef || ais[i].getSystemType() == AppSystemTypeEnum.stEntityRef) {
                         // No Associated Entities for UserLink and GroupGUIDRef. 
                         if (ais[i].isDependent()) {
                             if (isAttributeToAssociatedEntity(ais[i], ei)) {
@@ -157,7 +157,7 @@ public class AppExportViewInfoFilter : global::com.hp.ifc.rep.exportConfig.AppAb
         for (int i = 0; i <= ais.Length - 1; i += 1) {
             if (!trace.containsItem(ais[i])) {
                 if (isValidAttribute(ais[i], ei, prevousEi)) {
-                    if (ais[i].getSystemType() == 372965378 || ais[i].getSystemType() == 372965377)
+                    if (ais[i].getSystemType() == AppSystemTypeEnum.stEntitySetRef || ais[i].getSystemType() == AppSystemTypeEnum.stEntityRef)
                      {
                         // No Associated Entities for UserLink and GroupGUIDRef.
                         global::com.hp.ifc.types.AppOID entityTo = ais[i].getEntityToInfo().getID();

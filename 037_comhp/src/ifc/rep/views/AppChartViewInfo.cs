@@ -247,7 +247,7 @@ namespace com.hp.ifc.rep.views
             {
                 com.hp.ifc.types.AppOID[] aois = this.yAxisAttrib;
                 AppAttributeInfo ai = AppObjectModel.getAttributeInfo(aois[0]);
-                if (ai != null && (ai.getSystemType() == 372965382 || ai.getSystemType() == 372965381))
+                if (ai != null && (ai.getSystemType() == AppSystemTypeEnum.stId || ai.getSystemType() == AppSystemTypeEnum.stObjectId))
                     this.yAxisAttrib = null;
             }
             return base.viewAllowed(this.yAxisAttrib) ? this.yAxisAttrib : null;
@@ -358,7 +358,7 @@ namespace com.hp.ifc.rep.views
 				if (a == null || a.Length == 0)
 					return null;
 				AppAttributeInfo ai = AppObjectModel.getAttributeInfo(a[a.Length - 1]);
-				if (ai.getSystemType() == 372965377)
+				if (ai.getSystemType() == AppSystemTypeEnum.stEntityRef)
 				{
 					AppEntityInfo ei = ai.getEntityToInfo();
 					com.hp.ifc.types.AppOID orgAttr = ei.getOrderingAttributeID();
