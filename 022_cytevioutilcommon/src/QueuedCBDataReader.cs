@@ -64,7 +64,7 @@ namespace cytevio.util.common {
 				if ( r == null )
 					return false;
 
-				Throtte();
+				Throttle();
 				var n = new object[columnCount];
 				foreach ( var key in r.Keys )
 				{
@@ -83,7 +83,7 @@ namespace cytevio.util.common {
 				if ( r == null )
 					return false;
 
-				Throtte();
+				Throttle();
 				// Without copy the caller's array is queued as is, so the caller must not reuse
 				// it.
 				if(copy) {

@@ -159,7 +159,7 @@ namespace cytevio.util.common {
 					var v = transformer.TransformValue( s, fldType );
 					output[i] = v;
 				}
-				Throtte();
+				Throttle();
 				rowQueue.Enqueue( output );
 				ctx.RowCount++;
 			}

@@ -43,7 +43,7 @@ namespace cytevio.util.common {
 			{
 				while ( !disposed && baseReader.Read() )
 				{
-					Throtte();
+					Throttle();
 
 					var objs = new object[columnCount];
 					// A fresh array per row is required because queued rows are held until read.

@@ -16,7 +16,7 @@ namespace cytevio.util.common {
 		/// Once the queue passes maxQueueSize the producer waits until it drains to this level,
 		/// giving hysteresis between 5000 and 1250 rows.
 		/// </summary>
-		public const int resumeLimt = 1250;
+		public const int resumeLimit = 1250;
 
 		protected readonly ConcurrentQueue<object[]> rowQueue = new ConcurrentQueue<object[]>();
 		int checkCounter = 0;
@@ -36,7 +36,7 @@ namespace cytevio.util.common {
 		/// per-row cost low.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		protected void Throtte()
+		protected void Throttle()
 		{
 			checkCounter++;
 			if ( checkCounter < 1000 )
@@ -49,7 +49,7 @@ namespace cytevio.util.common {
 // ReSharper restore RedundantCheckBeforeAssignment
 			{
 				queueFullCounter++;
-				while ( rowQueue.Count > resumeLimt && !disposed )
+				while ( rowQueue.Count > resumeLimit && !disposed )
 				{
 					// Polls every 2 ms; the producer blocks here until the consumer reads enough
 					// rows.
