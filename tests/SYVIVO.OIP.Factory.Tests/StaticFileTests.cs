@@ -1,4 +1,6 @@
 using System.IO;
+using System.ServiceModel;
+using SYVIVO.WebServerService;
 using Xunit;
 
 namespace SYVIVO.OIP.Factory.Tests
@@ -45,6 +47,17 @@ namespace SYVIVO.OIP.Factory.Tests
             Assert.Equal(307, without.Status);
             Assert.Equal("/web/login.html", without.Headers["Location"]);
             Assert.Equal(307, unknown.Status);
+        }
+
+        [Fact]
+        public void GetFile_UnderMainAfterCurrentFolder_NeedsSession()
+        {
+            Site("main/index.html", "<html>main</html>");
+
+            // the HTTP host hands the path on with ./ resolved; a direct call gets it as written
+            using (var factory = new ChannelFactory<IStaticFileService>(new WebHttpBinding(), TestHost.BaseUrl + "/web"))
+            using (new OperationContextScope((IContextChannel)factory.CreateChannel()))
+                Assert.Null(new StaticFileService().GetFile("./main/index.html"));
         }
 
         [Fact]

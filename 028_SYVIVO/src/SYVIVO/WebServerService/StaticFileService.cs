@@ -82,7 +82,8 @@ namespace SYVIVO.WebServerService
 			{
 
 				// Paths starting with "main" need a valid session; without one, null is returned.
-				if (file.ToLower().StartsWith("main"))
+				// The path is resolved first, so "./main/..." needs one as well.
+				if (Path.GetFullPath(Path.Combine(SiteRoot, file)).StartsWith(Path.GetFullPath(Path.Combine(SiteRoot, "main")), StringComparison.OrdinalIgnoreCase))
 				{
 					if (!Sessions.CheckSession())
 						return null;
