@@ -54,6 +54,7 @@ namespace SYVIVO.OIP.Factory
 						if(!refs.TryGetValue(subView,out objElem))
 						{
 							objElem=Activator.CreateInstance(pi.PropertyType);
+							refs[subView]=objElem;
 							ViewToObject(subView,objElem,refs);
 						}
 						pi.SetValue(obj,objElem,null);
