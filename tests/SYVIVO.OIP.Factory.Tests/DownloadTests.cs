@@ -13,7 +13,7 @@ namespace SYVIVO.OIP.Factory.Tests
     /// </summary>
     public class DownloadTests
     {
-        static string Session()
+        internal static string Session()
         {
             var asm = typeof(CSDMService).Assembly;
             var sessions = (IDictionary)asm.GetType("SYVIVO.OIP.Factory.Services.Sessions").GetField("_sessions", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);

@@ -1,5 +1,7 @@
 using System.IO;
+using System.Linq;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using SYVIVO.WebServerService;
 using Xunit;
 
@@ -47,6 +49,19 @@ namespace SYVIVO.OIP.Factory.Tests
             Assert.Equal(307, without.Status);
             Assert.Equal("/web/login.html", without.Headers["Location"]);
             Assert.Equal(307, unknown.Status);
+        }
+
+        [Fact]
+        public void GetFile_UnderMain_ServesEachOfSessionsMadeAtOnce()
+        {
+            Site("main/index.html", "<html>main</html>");
+
+            // logins on several threads at once
+            var cookies = new string[8][];
+            Parallel.For(0, cookies.Length, i => cookies[i] = Enumerable.Range(0, 2000).Select(n => DownloadTests.Session()).ToArray());
+
+            foreach (var cookie in cookies.SelectMany(c => c.Where((x, n) => n % 500 == 0)))
+                Assert.Equal(200, TestHost.Call("GET", "/web/main/index.html", null, cookie).Status);
         }
 
         [Fact]

@@ -7,6 +7,7 @@ using SYVIVO.Model;
 using SYVIVO.Trace;
 using SYVIVO.Trigger.Model;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
@@ -693,7 +694,7 @@ namespace SYVIVO.OIP.Factory.Services
     {
         private const string cSes = "SYVIVOSession";
 
-        private static Dictionary<string, Session> _sessions = new Dictionary<string, Session>();
+        private static ConcurrentDictionary<string, Session> _sessions = new ConcurrentDictionary<string, Session>();
 
 
         internal static int SessionTimeout = int.MaxValue;
@@ -775,7 +776,10 @@ namespace SYVIVO.OIP.Factory.Services
             if (_sessions.TryGetValue(sesid, out ses))
             {
                 if (ses.LastAction.AddMinutes(SessionTimeout) < DateTime.Now)
+                {
+                    _sessions.TryRemove(sesid, out ses);
                     return CheckSessionResult.Timedout;
+                }
 
                 ses.LastAction = DateTime.Now;
 
@@ -795,7 +799,7 @@ namespace SYVIVO.OIP.Factory.Services
 
             var sesid = Guid.NewGuid().ToString().Replace("-", ""); //guid always 32 chars
             var s = new Session() { LastAction = DateTime.Now, SessionID = sesid, User = user };
-            _sessions.Add(sesid, s);
+            _sessions.TryAdd(sesid, s);
 
             return cSes + "=" + sesid;
         }
