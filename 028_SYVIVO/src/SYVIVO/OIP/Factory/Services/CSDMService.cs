@@ -453,7 +453,7 @@ namespace SYVIVO.OIP.Factory.Services
                     if (string.IsNullOrEmpty(port))
                         port = agentView["Port"];
 
-                    filter = (filter ?? "").Replace("%", "%25");
+                    filter = Uri.EscapeDataString(filter ?? "");
                     var url = String.Format("{0}://{1}:{2}/dm/GetViewData?tableID={3}&filter={4}&type={5}", agentView["ProtocolType"], agentView["Hostname"], port, np.PopFirst(), filter ?? "", type);
 
                     //Get resultset from hosting agent (icm,history,hostdata whatever is hosting the request)
@@ -606,7 +606,7 @@ namespace SYVIVO.OIP.Factory.Services
                         port = agentView["Port"];
 
                     var url = String.Format("{0}://{1}:{2}/dm/GetViewData?tableID={3}&filter={4}&type={5}",
-                        agentView["ProtocolType"], agentView["Hostname"], port, np.PopFirst(), filter ?? "", type);
+                        agentView["ProtocolType"], agentView["Hostname"], port, np.PopFirst(), Uri.EscapeDataString(filter ?? ""), type);
 
                     //Get resultset from hosting agent (icm,history,hostdata whatever is hosting the request)
                     var req = WebRequest.Create(url);
