@@ -5,12 +5,14 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using com.hp.ifc.ev.rules;
 using com.hp.ifc.io;
 using com.hp.ifc.net.http;
 using com.hp.ifc.net.mq;
 using com.hp.ifc.net.smtp;
 using com.hp.ifc.net.tcp;
 using com.hp.ifc.rep;
+using com.hp.ifc.rep.rules.actions;
 using Xunit;
 
 namespace comhp.Tests
@@ -42,6 +44,24 @@ namespace comhp.Tests
 		{
 			string sep = java.io.File.separator;
 			Assert.Equal("base" + sep + "name" + sep + ".", AppFile.combine("base", sep + "name" + sep + "."));
+		}
+
+		[Fact]
+		public void CommandLineRuleHandsAQuotedSectionOverAsOneArgument()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "comhp-cmdline-" + Guid.NewGuid().ToString("N"));
+			string application = "/bin/sh -c 'printf %s \"$1\" > " + file + "' sh \"a b\"";
+			try
+			{
+				AppExecuteCmdLine.execute(false, new AppRuleCmdExecInfo("run", false, application, "", null, null), "rule");
+				for (int i = 0; i < 100 && (!File.Exists(file) || new FileInfo(file).Length == 0); i++)
+					Thread.Sleep(100);
+				Assert.Equal("a b", File.ReadAllText(file));
+			}
+			finally
+			{
+				File.Delete(file);
+			}
 		}
 
 		[Fact]

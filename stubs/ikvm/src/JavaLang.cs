@@ -537,14 +537,16 @@ namespace java.lang
         public void gc() => GC.Collect();
         public long freeMemory() => 0;
         public long totalMemory() => GC.GetTotalMemory(false);
-        public Process exec(string command)
-        {
-            var parts = command.Split(new[] { ' ' }, 2);
-            return exec(parts.Length > 1 ? new[] { parts[0], parts[1] } : new[] { parts[0] });
-        }
+        public Process exec(string command) => exec(command.Split(new[] { ' ', '\t', '\n', '\r', '\f' }, StringSplitOptions.RemoveEmptyEntries));
+        /// <summary>Each element reaches the program as one argument, as in Java: quoted for the platform's argument parser.</summary>
         public Process exec(string[] cmd)
         {
-            var psi = new global::System.Diagnostics.ProcessStartInfo(cmd[0], cmd.Length > 1 ? string.Join(" ", cmd, 1, cmd.Length - 1) : "")
+            var args = new string[cmd.Length - 1];
+            for (int i = 1; i < cmd.Length; i++)
+                args[i - 1] = global::System.Environment.OSVersion.Platform == PlatformID.Win32NT
+                    ? "\"" + global::System.Text.RegularExpressions.Regex.Replace(cmd[i], @"(\\*)(""|\z)", m => m.Groups[1].Value + m.Groups[1].Value + (m.Groups[2].Length > 0 ? "\\\"" : "")) + "\""
+                    : "\"" + cmd[i].Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
+            var psi = new global::System.Diagnostics.ProcessStartInfo(cmd[0], string.Join(" ", args))
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, RedirectStandardInput = true };
             try { return new Process(global::System.Diagnostics.Process.Start(psi)); }
             catch (global::System.ComponentModel.Win32Exception e) { throw new java.io.IOException(e.Message); }

@@ -79,7 +79,7 @@ namespace com.hp.ifc.ev.rules
 							}
 							if (str != null)
 							{
-								param.append(removeReturns(str));
+								param.append(quote(param.ToString(), removeReturns(str)));
 							}
 						}
 						catch (global::System.Exception z)
@@ -128,6 +128,47 @@ namespace com.hp.ifc.ev.rules
 				}
 			}
 			return str;
+		}
+		
+		/// <summary> Keeps a parameter value within one argument of parse: inside a quoted section that the
+		/// command line so far leaves open, backslashes and that quote character are escaped; elsewhere a value
+		/// holding a blank, a control character or a quote character is put in double quotes.
+		/// </summary>
+		private static string quote(string line, string str)
+		{
+			char open = '\0';
+			bool escape = false;
+			foreach (char c in line)
+			{
+				if (escape)
+				{
+					escape = false;
+				}
+				else if (open != '\0' && c == '\\')
+				{
+					escape = true;
+				}
+				else if (open != '\0' ? c == open || c == '\n' || c == '\r' : c == '\"' || c == '\'')
+				{
+					open = open != '\0' ? '\0' : c;
+				}
+			}
+			if (open == '\0')
+			{
+				bool plain = true;
+				foreach (char c in str)
+				{
+					plain &= c > ' ' && c != '\"' && c != '\'';
+				}
+				if (plain)
+				{
+					return str;
+				}
+			}
+			char q = open != '\0' ? open : '\"';
+			string escaped = str.Replace("\\", "\\\\").Replace(q.ToString(), "\\" + q);
+			// A backslash left pending at the end of the line takes a backslash of its own.
+			return open != '\0' ? (escape ? "\\" : "") + escaped : q + escaped + q;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -190,7 +231,7 @@ namespace com.hp.ifc.ev.rules
 							}
 							if (str != null)
 							{
-								param.append(removeReturns(str));
+								param.append(quote(param.ToString(), removeReturns(str)));
 							}
 						}
 						catch (global::System.Exception z)
