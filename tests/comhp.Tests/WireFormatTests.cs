@@ -36,6 +36,28 @@ namespace comhp.Tests
 		}
 
 		[Fact]
+		public void SerializedValueReadsWhatWriteValueSendsAndRefusesOtherClasses()
+		{
+			java.util.Vector sent = new java.util.Vector();
+			sent.add(new java.lang.Long(5));
+			sent.add(new AppOID(7));
+			sent.add(new java.util.Date(1000));
+			byte[] data = Write(s => AppStreamer.writeValue(s, sent));
+			Assert.Equal((byte)76, data[0]);
+			java.util.Vector back = (java.util.Vector)AppStreamer.readValue(Reader(data));
+			Assert.Equal(new java.lang.Long(5), back.get(0));
+			Assert.Equal(new AppOID(7), back.get(1));
+			Assert.Equal(1000L, ((java.util.Date)back.get(2)).getTime());
+
+			java.io.ByteArrayOutputStream bytes = new java.io.ByteArrayOutputStream();
+			java.io.ObjectOutputStream output = new java.io.ObjectOutputStream(bytes);
+			output.writeObject(new System.Collections.ArrayList { 1 });
+			output.flush();
+			byte[] other = Write(s => { s.writeByte(76); s.writeInt(bytes.toByteArray().Length); s.writeBytes(bytes.toByteArray()); });
+			Assert.Throws<AppStreamException>(() => AppStreamer.readValue(Reader(other)));
+		}
+
+		[Fact]
 		public void UnknownTagIsRefused()
 		{
 			AppStreamException e = Assert.Throws<AppStreamException>(() => AppStreamer.readValue(Reader(new byte[] { (byte)'?' })));

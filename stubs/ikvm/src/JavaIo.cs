@@ -482,13 +482,21 @@ namespace java.io
         public void defaultReadObject() { }
         private sealed class Resolver : global::System.Runtime.Serialization.SerializationBinder
         {
+            // The .NET types that the serializable classes of this library hold (Vector, Hashtable, StringBuffer, TimeZone).
+            // Every other class of the stream goes through resolveClass, as in Java, so that a subclass can refuse it.
+            private static readonly string[] Own =
+            {
+                typeof(global::System.Collections.Generic.List<object>).FullName, typeof(global::System.Collections.Generic.Dictionary<object, object>).FullName,
+                typeof(global::System.Collections.Generic.KeyValuePair<object, object>).FullName, global::System.Collections.Generic.EqualityComparer<object>.Default.GetType().FullName,
+                typeof(global::System.Text.StringBuilder).FullName, typeof(TimeZoneInfo).FullName, typeof(TimeZoneInfo.AdjustmentRule).FullName, typeof(TimeZoneInfo.TransitionTime).FullName,
+                typeof(DayOfWeek).FullName
+            };
             private readonly ObjectInputStream owner;
             internal Resolver(ObjectInputStream o) { owner = o; }
             public override Type BindToType(string assemblyName, string typeName)
             {
-                if (typeName.StartsWith("System.", StringComparison.Ordinal)) return null;
-                try { return owner.resolveClass(new ObjectStreamClass(typeName.Replace('+', '$'))).ToType(); }
-                catch (ClassNotFoundException) { return null; }
+                if (Array.IndexOf(Own, typeName) >= 0) return null;
+                return owner.resolveClass(new ObjectStreamClass(typeName.Replace('+', '$'))).ToType();
             }
         }
     }

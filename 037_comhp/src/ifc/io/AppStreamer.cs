@@ -254,7 +254,7 @@ namespace com.hp.ifc.io
                         int length = iads.readInt();
                         byte[] bufferArray1 = iads.readBytes(length);
                         java.io.ByteArrayInputStream stream1 = new java.io.ByteArrayInputStream(bufferArray1);
-                        java.io.ObjectInputStream stream2 = new java.io.ObjectInputStream(stream1);
+                        java.io.ObjectInputStream stream2 = new FilteringObjectInputStream(stream1);
                         return stream2.readObject();
                     }
                     catch (Exception exception7)
@@ -574,5 +574,26 @@ namespace com.hp.ifc.io
         }
 
         internal static java.lang.Class AppDataStreamClass;
+
+        /// <summary>
+        /// Reads back what writeValue sends as SERIALIZABLE: objects of the Java classes and of this framework's
+        /// classes. Any other class named in the bytes is refused before an object of it is made.
+        /// </summary>
+        private sealed class FilteringObjectInputStream : java.io.ObjectInputStream
+        {
+            internal FilteringObjectInputStream(java.io.InputStream input) : base(input)
+            {
+            }
+
+            protected override java.lang.Class resolveClass(java.io.ObjectStreamClass desc)
+            {
+                string name = desc.getName();
+                if (!name.StartsWith("java.", StringComparison.Ordinal) && !name.StartsWith("com.hp.", StringComparison.Ordinal))
+                {
+                    throw new java.io.InvalidClassException(name, "Unexpected class in a serialized value");
+                }
+                return base.resolveClass(desc);
+            }
+        }
     }
 }
