@@ -28,6 +28,14 @@ namespace cytevio.Tests
             public override bool Authorized(IData request, Context ctx) => false;
         }
 
+        class PlainHandler : RequestHandler
+        {
+            public PlainHandler(IConfigurationFactory factory) : base(factory) { }
+
+            [Handler(Secure = true)]
+            public IData Secret(IData request) => factory.Create().Set("secret", 1);
+        }
+
         void StoreRoundTrip(string address)
         {
             var store = new StoreBase<IConfiguration>();
@@ -143,6 +151,15 @@ namespace cytevio.Tests
             {
                 server.Stop();
             }
+        }
+
+        [Fact]
+        public void SecureCallsAreRefusedWhenTheHandlerDoesNotCheckAccess()
+        {
+            var ctx = new Context("PUT", "Secret");
+            var rv = new PlainHandler(factory).HandleRequest(factory.Create(), ctx);
+            Assert.Equal(401, ctx.ResponseCode);
+            Assert.Null(rv.Value.AsData);
         }
 
         [Fact]

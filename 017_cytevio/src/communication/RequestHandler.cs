@@ -26,7 +26,8 @@ namespace cytevio.communication
         protected Dictionary<string, (MethodInfo, bool)> functions;
         public String Prefix { get; set; }
 
-        public virtual bool Authorized(IData request, Context ctx) { return true; }
+        // Secure handlers are refused unless a derived class grants access.
+        public virtual bool Authorized(IData request, Context ctx) { return false; }
 
 		public RequestHandler(IConfigurationFactory factory) : base(factory)
 		{
