@@ -157,7 +157,9 @@ namespace SYVIVO.Trace
                 return;
             Exception ex = e.Exception;
             // The first-chance event can fire on any thread at once, so the dictionary is only
-            // touched under lockException.
+            // touched under lockException. lockBuffer is taken first, as Trace and a flush whose
+            // pipe write throws take it, so the two locks are always taken in the same order.
+            lock(lockBuffer)
             lock(lockException)
             {
                 while(ex != null)
@@ -213,6 +215,7 @@ namespace SYVIVO.Trace
                         }
                         else return;
                     }
+                    lock(lockBuffer)
                     lock(lockException)
                     {
                         foreach(TraceExceptionData loggedException in this.loggedExceptions.Values)
