@@ -130,6 +130,35 @@ namespace cytevio.Tests
         }
 
         [Fact]
+        public void PipeServerTakesARequestLineWithAPath()
+        {
+            var name = $"cytevio{Guid.NewGuid():N}";
+            var server = ApiServer.Create(factory, new EchoHandler(factory)).Start($"pipe://{name}/api/");
+            try
+            {
+                var call = System.Threading.Tasks.Task.Run(() =>
+                {
+                    using (var pipe = new System.IO.Pipes.NamedPipeClientStream("qxhttp_" + name))
+                    {
+                        pipe.Connect(15000);
+                        // The path is resolved against the server's address, as an absolute url
+                        // is read; Mono would read a bare path as a file url, query and all.
+                        var request = System.Text.Encoding.UTF8.GetBytes("PUT /api/Echo?x=1 HTTP/1.1\nContent-Length: 13\n\n{\"text\":\"hi\"}");
+                        pipe.Write(request, 0, request.Length);
+                        return new System.IO.StreamReader(pipe).ReadToEnd();
+                    }
+                });
+                Assert.True(call.Wait(TimeSpan.FromSeconds(20)), "no answer from the pipe server");
+                Assert.StartsWith("HTTP/1.1 200 OK", call.Result);
+                Assert.Contains("\"echo\":\"hi\"", call.Result);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
         public void UnknownActionsAndUnauthorizedCallsAreRefused()
         {
             var address = $"http://127.0.0.1:{TestUtil.FreePort()}/api/";

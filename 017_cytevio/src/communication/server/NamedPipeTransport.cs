@@ -13,6 +13,7 @@ namespace cytevio.communication.server
     {
         private NamedPipeServerStream stream;
         private String name;
+        private Uri baseAddress;
         IConfigurationFactory factory;
 
         public NamedPipeTransport(IConfigurationFactory factory)
@@ -25,6 +26,8 @@ namespace cytevio.communication.server
             // Only the host part names the pipe, as on the client; the path is the prefix of the
             // request urls. A '/' is not allowed in a pipe name on Unix.
             name = "qxhttp_" + address.Replace("pipe://", "").Split('/')[0];
+            // A request line with a path rather than an absolute url is resolved against it.
+            baseAddress = new Uri(address);
         }
 
         public void Start()
@@ -45,7 +48,7 @@ namespace cytevio.communication.server
             var connected = stream;
             connected.EndWaitForConnection(result);
             Start();
-            return new TransportContext(factory, connected);
+            return new TransportContext(factory, connected, baseAddress);
         }
 
         private class TransportContext : IHttpServerTransportContext
@@ -54,6 +57,7 @@ namespace cytevio.communication.server
             IHttpServerTransportResponse response;
             IConfigurationFactory factory;
             NamedPipeServerStream stream;
+            Uri baseAddress;
 
             private IHttpServerTransportRequest ParseRequest()
             {
@@ -98,13 +102,14 @@ namespace cytevio.communication.server
                     remaining -= n;
                 }
                 mStream.Position = 0;
-                return new TransportRequest(factory, method, url, mStream, hdr);
+                return new TransportRequest(factory, method, url, mStream, hdr, baseAddress);
             }
 
-            public TransportContext(IConfigurationFactory factory, NamedPipeServerStream stream)
+            public TransportContext(IConfigurationFactory factory, NamedPipeServerStream stream, Uri baseAddress)
             {
                 this.factory = factory ?? throw null;
                 this.stream = stream ?? throw null;
+                this.baseAddress = baseAddress;
                 this.request = ParseRequest();
                 this.response = new TransportResponse(stream);
             }
@@ -121,14 +126,14 @@ namespace cytevio.communication.server
             MemoryStream body;
             IData headers;
             public Encoding ContentEncoding { get; set; } = Encoding.UTF8;
-            public TransportRequest(IConfigurationFactory factory, String method, String url, MemoryStream body, IData headers)
+            public TransportRequest(IConfigurationFactory factory, String method, String url, MemoryStream body, IData headers, Uri baseAddress)
             {
                 this.factory = factory ?? throw null;
                 this.method = method ?? throw null;
                 this.url = url ?? throw null;
                 this.body = body ?? throw null;
                 this.headers = headers ?? throw null;
-                Url = new Uri(url);
+                Url = new Uri(baseAddress, url);
                 RawUrl = url;
             }
 
