@@ -89,6 +89,27 @@ namespace SYVIVO.Trace.Tests
         }
 
         [Fact]
+        public void QueryStopsBeforeTheUpperRecordBound()
+        {
+            WriteStore(
+                Tuple.Create(512002, new object[0]),
+                Tuple.Create(512002, new object[0]),
+                Tuple.Create(512002, new object[0]));
+
+            var recNrs = new List<long>();
+            using(var con = new TraceConnection())
+            {
+                con.Open(root);
+                var ctx = con.Query(0, 2, new[] { "RecNr" }, null);
+                while(ctx.Reader.Read())
+                    recNrs.Add(ctx.Reader.GetInt64(0));
+                Assert.Equal(2, ctx.CurrentRecNr);
+            }
+
+            Assert.Equal(new long[] { 0, 1 }, recNrs);
+        }
+
+        [Fact]
         public void ArgumentsReadBackOnAnyThread()
         {
             var id = Guid.NewGuid();

@@ -125,8 +125,8 @@ namespace SYVIVO.Trace.API
         const int cHeadSize = 512; // Magic(4) + Version(4) + StoreID(16) + StartRecNr(8), padded
 
         /// <summary>
-        /// Creates a reader over the records of the Trace store, starting at the given record
-        /// and optionally restricted by a filter expression.
+        /// Creates a reader over the records of the Trace store, from fromRecNr up to but not
+        /// including toRecNr, and optionally restricted by a filter expression.
         /// </summary>
         public ReaderContext Query(long fromRecNr, long toRecNr, IEnumerable<string> columns, string filter = null)
         {
@@ -192,6 +192,7 @@ namespace SYVIVO.Trace.API
 
             #region Data row "cursor"
             long recNr = -1;   // current Trace record number
+            long toRecNr;      // first record number past the requested range
             #endregion
 
             // Fields
@@ -213,6 +214,7 @@ namespace SYVIVO.Trace.API
                 // Starts one before the first record because ReadRow increments recNr before each
                 // row.
                 recNr = fromRecNr - 1;
+                this.toRecNr = toRecNr;
 
                 this.mainFile    = mainFile;
                 this.argsFile    = argsFile;
@@ -457,13 +459,13 @@ namespace SYVIVO.Trace.API
                 currentArgs = null;
                 argsDecoded = false;
                 // A short read at the end of the file, such as a record the writer has only half
-                // written, ends the read. recNr still advances.
+                // written, ends the read, and so does the record at toRecNr. recNr still advances.
                 var readOk  =  mainFile.Read(mainBuffer, 0, cMainSize) == cMainSize;
 
                 recNr++;
                 readerContext.CurrentRecNr = recNr;
 
-                return readOk;
+                return readOk && recNr < toRecNr;
             }
 
             #region IDataReader
