@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Jalvavel.Model.Base;
+using Jalvavel.Model.Enums.EntryPointCaller;
 using Jalvavel.Model.Nesting;
 using Jalvavel.Model.Stock;
 using Xunit;
@@ -60,6 +61,20 @@ namespace Jalvavel.Model.Tests
             var statusCopy = (OrderStatusDto)status.Clone();
             Assert.NotSame(status.Employee, statusCopy.Employee);
             Assert.Equal("Lee", statusCopy.Employee.Name);
+        }
+
+        [Fact]
+        public void ResultDataCloneHasItsOwnBodyAndResponse()
+        {
+            var result = new EntryPointCallerResultDataDto();
+            result.FromBodyParameter.SetCData("body", MediaType.None);
+            var copy = (EntryPointCallerResultDataDto)result.Clone();
+            Assert.Equal("body", copy.FromBodyParameter.GetCData());
+
+            copy.FromBodyParameter.SetCData("changed", MediaType.None);
+            copy.ResponseMediaTypeAsInt = 2;
+            Assert.Equal("body", result.FromBodyParameter.GetCData());
+            Assert.Equal(0, result.ResponseMediaTypeAsInt);
         }
 
         [Theory]

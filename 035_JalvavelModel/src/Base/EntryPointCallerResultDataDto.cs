@@ -178,8 +178,8 @@ namespace Jalvavel.Model.Base
                    AuthMethod = this.AuthMethod,
                    CallType = this.CallType,
                    AdditionalParameter = this.AdditionalParameter,
-                   FromBodyParameter = this.FromBodyParameter,
-                   Response = this.Response,
+                   FromBodyParameter = this.FromBodyParameter == null ? null : new EntryPointCDataObjDto { RawData = this.FromBodyParameter.RawData, MediaType = this.FromBodyParameter.MediaType },
+                   Response = this.Response == null ? null : new EntryPointCDataObjDto { RawData = this.Response.RawData, MediaType = this.Response.MediaType },
                    Exception = this.Exception,
                    ResponseStatus = this.ResponseStatus,
                };
