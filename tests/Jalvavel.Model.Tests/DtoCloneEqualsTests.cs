@@ -64,6 +64,14 @@ namespace Jalvavel.Model.Tests
         }
 
         [Fact]
+        public void ANewArticleIsEmptyUntilItHasAProfileOrMaterial()
+        {
+            Assert.True(new StockArticleDto().IsEmpty());
+            Assert.False(new StockArticleDto { MaterialId = 3 }.IsEmpty());
+            Assert.False(new StockArticleDto { Profile = new ProfileDto { Id = 2 } }.IsEmpty());
+        }
+
+        [Fact]
         public void ResultDataCloneHasItsOwnBodyAndResponse()
         {
             var result = new EntryPointCallerResultDataDto();

@@ -81,12 +81,11 @@ namespace Jalvavel.Model.Stock
 
         public bool IsEmpty()
         {
-            // Lifted comparisons with null are false, so a null ProfileId or MaterialId makes the
-            // article count as non-empty; only ids of zero or less, with no positive nested Id,
-            // give true.
-            var empty = this.ProfileId <= 0
+            // A null ProfileId or MaterialId counts as zero, so an article with no ids of more than
+            // zero and no positive nested Id is empty.
+            var empty = this.ProfileId.GetValueOrDefault() <= 0
                         && (this.Profile == null || this.Profile.Id <= 0)
-                        && this.MaterialId <= 0
+                        && this.MaterialId.GetValueOrDefault() <= 0
                         && (this.Material == null || this.Material.Id <= 0);
             return empty;
         }
