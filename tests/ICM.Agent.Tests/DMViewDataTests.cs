@@ -55,6 +55,9 @@ namespace ICM.Agent.Tests
                     Assert.Equal(2, rows.Count);
                     Assert.Equal("Bob", (string)Values(rows[0])[1]);
                     Assert.Equal(JTokenType.Null, Values(rows[0])[3].Type);
+                    // the filter's values go as parameters
+                    result = JObject.Parse(web.DownloadString(dmUrl + "/GetViewData?tableID=people&type=Source&filter=" + Uri.EscapeDataString("FullName LIKE N'B%' OR [S4MID] IN (3, 4.5)")).TrimStart('\uFEFF'));
+                    Assert.Equal(new[] { "Bob", "Cy" }, Values(result["data"]).Select(r => (string)Values(r)[1]));
                 }
             }
             finally

@@ -17,6 +17,7 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Text;
+using System.Text.RegularExpressions;
 
 #endregion
 
@@ -287,11 +288,47 @@ namespace ICM_WS.Service.Services
             string inputTable = tableID;
             if (!string.IsNullOrEmpty(type))
                 inputTable = inputTable + "_" + type;
+            List<SqlParameter> parameters = new List<SqlParameter>();
             if (!string.IsNullOrWhiteSpace(filter))
-                filter = " WHERE " + filter;
+                filter = " WHERE " + FilterCondition(filter, parameters);
             return ProcessQueryReader<FetchDataResult>(DataSourceEntity.SqlClientImportConnectionString(),
-                                                       "SELECT * FROM [IMPORTED_DM_" + QuoteIdentifier(inputTable) + "] " + filter);
+                                                       "SELECT * FROM [IMPORTED_DM_" + QuoteIdentifier(inputTable) + "] " + filter, parameters.ToArray());
 
+        }
+
+        private static readonly Regex FilterToken = new Regex(@"\G\s*(?:N?'(?<text>(?:[^']|'')*)'|\[(?<name>(?:[^\]]|\]\])+)\]|(?<word>[\p{L}_][\w@#$]*)|(?<number>[0-9]+(?:\.[0-9]+)?)|(?<op><>|!=|<=|>=|[=<>(),+*/%-]))");
+        private static readonly string[] FilterKeywords = { "AND", "OR", "NOT", "IS", "NULL", "LIKE", "IN", "BETWEEN" };
+
+        // The filter is a condition on the table's columns: its names are quoted as columns, its values ('text',
+        // N'text', numbers) go as parameters, and its keywords and operators are kept; any other text is refused.
+        private static string FilterCondition(string filter, List<SqlParameter> parameters)
+        {
+            StringBuilder sb = new StringBuilder();
+            filter = filter.TrimEnd();
+            for (int index = 0; index < filter.Length; )
+            {
+                Match m = FilterToken.Match(filter, index);
+                if (!m.Success)
+                    throw new ArgumentException("Filter not understood at: " + filter.Substring(index));
+                index += m.Length;
+                int number;
+                string value = m.Groups["number"].Value;
+                if (m.Groups["text"].Success || m.Groups["number"].Success)
+                {
+                    // a number is an int where it fits, as the same literal in T-SQL
+                    parameters.Add(new SqlParameter("@f" + parameters.Count, m.Groups["text"].Success ? m.Groups["text"].Value.Replace("''", "'")
+                        : int.TryParse(value, out number) ? (object)number : decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture)));
+                    sb.Append(parameters[parameters.Count - 1].ParameterName);
+                }
+                else if (m.Groups["op"].Success)
+                    sb.Append(m.Groups["op"].Value);
+                else if (m.Groups["word"].Success && Array.IndexOf(FilterKeywords, m.Groups["word"].Value.ToUpperInvariant()) >= 0)
+                    sb.Append(m.Groups["word"].Value);
+                else
+                    sb.Append("[" + QuoteIdentifier(m.Groups["name"].Success ? m.Groups["name"].Value.Replace("]]", "]") : m.Groups["word"].Value) + "]");
+                sb.Append(' ');
+            }
+            return sb.ToString();
         }
 
         private static void UpdateRecords(SaveResult result)
@@ -437,7 +474,7 @@ namespace ICM_WS.Service.Services
             }
         }
 
-        private static T ProcessQueryReader<T>(string connectionString, string query) where T : BaseDataResult, new()
+        private static T ProcessQueryReader<T>(string connectionString, string query, params SqlParameter[] parameters) where T : BaseDataResult, new()
         {
             List<List<object>> result = new List<List<object>>();
             List<DataField> fields = new List<DataField>();
@@ -445,6 +482,7 @@ namespace ICM_WS.Service.Services
             {
                 cn.Open();
                 SqlCommand cmd = new SqlCommand(query, cn);
+                cmd.Parameters.AddRange(parameters);
                 using (var reader = cmd.ExecuteReader(System.Data.CommandBehavior.SequentialAccess))
                 {
                     for (int i = 0; i < reader.FieldCount;i++)
