@@ -50,8 +50,10 @@ namespace InstallerCore
         /// <returns>Processed Password. Otherwise, return null.</returns>
         private static String EncDecPassword(String input, bool encrypt)
         {
-            // The input is read as a connection string; only the value of a "password" key, in any
-            // case, is changed.
+            // A single word (no '=') is the password itself. Other input is read as a connection
+            // string; only the value of a "password" key, in any case, is changed.
+            if (input.Length > 0 && input.IndexOf('=') < 0)
+                return encrypt ? Encryption.EncryptAsHex(input) : Encryption.DecryptAsHex(input);
             String[] parameters = input.Split(';');
             String[] temp = new String[parameters.Length];
             int i = 0;
@@ -59,7 +61,7 @@ namespace InstallerCore
             foreach (String para in parameters)
             {
                 // Splitting at the first '=' only keeps '=' characters inside values. A part with
-                // no '=' has no second element, so a bare "password" makes pair[1] throw.
+                // no '=' has no second element, so a "password" part without '=' makes pair[1] throw.
                 String[] pair = para.Split(new char[] { '=' }, 2);
 
                 if (pair[0].ToLower() == "password")
