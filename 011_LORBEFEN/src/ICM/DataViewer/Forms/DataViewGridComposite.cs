@@ -80,9 +80,9 @@ namespace ICM.DataViewer.Forms
             // 
             // DataViewGridComposite
             // 
-            this.Controls.Add(this.rightPanel);
             this.Controls.Add(this.leftGrid);
             this.Controls.Add(this.splitter1);
+            this.Controls.Add(this.rightPanel);
             this.Controls.Add(this.cbDisplayType);
             this.Name = "DataViewGridComposite";
             this.Size = new System.Drawing.Size(928, 398);
