@@ -170,9 +170,8 @@ namespace ICM.GUILibrary
             if (myStream != null)
             {
                 folder = new Bitmap(myStream);
-                
+                myStream.Close();
             }
-            myStream.Close();
 
             tclGroups.SuspendLayout();
             tclGroups.BeginInit();
