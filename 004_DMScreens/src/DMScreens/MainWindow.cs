@@ -965,9 +965,8 @@ namespace DMScreens
                     }
                 }
                 string fileName = Path.GetFileName(outStr);
-                // Replace removes every occurrence of fileName, not only the final one, so a
-                // directory with the same name is cut as well.
-                outStr = outStr.Replace(fileName, "");
+                // Only the last segment is cut; it may be empty (a trailing separator).
+                outStr = outStr.Substring(0, outStr.Length - fileName.Length);
                 char[] anotherInvalid = Path.GetInvalidFileNameChars().Concat(extraInvalid).ToArray();
                 foreach (char c in anotherInvalid)
                 {
