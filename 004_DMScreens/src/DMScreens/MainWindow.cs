@@ -436,11 +436,11 @@ namespace DMScreens
                     else
                         chkDBsProgress[key] = "Checking";
                     DBExistWorker.ReportProgress(i);
-                    // The password is sent wrapped in double quotes. The result string is later
-                    // parsed in DBExistCheck for "OK", "error:", "Login failed" and "Cannot open
-                    // database".
+                    // The password is sent as typed, as the install uses it. The result string is
+                    // later parsed in DBExistCheck for "OK", "error:", "Login failed" and "Cannot
+                    // open database".
                     chkDBsProgress[key] = actions.DataBaseExists(chkDBsInfo["USER"],
-                                "\"" + chkDBsInfo["PASS"] + "\"", chkDBsInfo["SERVER"], chkDBsInfo[key]);
+                                chkDBsInfo["PASS"], chkDBsInfo["SERVER"], chkDBsInfo[key]);
                     i++;
                 }
             }
