@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
+using System.Threading.Tasks;
 using SYVIVO.GenericWS;
 using SYVIVO.Model;
 using SYVIVO.Service;
@@ -115,6 +116,23 @@ namespace SYVIVO.Service.Tests
             Assert.Equal("bob", SYS.Services.AuthenticateUser("bob", "secret")["Name"]);
             Assert.Null(SYS.Services.AuthenticateUser("bob", "wrong"));
             Assert.Null(SYS.Services.AuthenticateUser("nobody", "secret"));
+        }
+
+        [Fact]
+        public void MakeWriteLock_WaitsForTheReader_ThenKeepsNewReadersOut()
+        {
+            var path = "User/lock" + Guid.NewGuid().ToString("N");
+            Assert.True(ObjectLock.GetLock(path, false));
+            var writer = Task.Run(() => ObjectLock.MakeWriteLock(path));
+            Assert.False(writer.Wait(300));
+            ObjectLock.ReleaseLock(path);
+            Assert.True(writer.Wait(5000) && writer.Result);
+
+            var reader = Task.Run(() => ObjectLock.GetLock(path, false));
+            Assert.False(reader.Wait(300));
+            ObjectLock.ReleaseLock(path);
+            Assert.True(reader.Wait(5000) && reader.Result);
+            ObjectLock.ReleaseLock(path);
         }
 
         [Fact]

@@ -30,10 +30,9 @@ namespace SYVIVO.Service
                     _openLocks[objectRef] = ol;
                     return true;
                 }
-                // Turns the existing entry into a write lock without waiting and keeps its Count.
-                o.IsWriteLock = true;
-                return true;
             }
+            // An entry held by readers or another writer is waited for, as GetLock does for a writer.
+            return GetLock(objectRef, true);
         }
 
 
