@@ -185,5 +185,18 @@ namespace SYVIVO.Service.Tests
             Assert.Equal(inv.ID, loaded.ID);
             Assert.True(loaded.AllowTrigger);
         }
+
+        [Fact]
+        public void SaveStoreEntity_WaitsForTheReaderOfTheEntity()
+        {
+            var key = "inv" + Guid.NewGuid().ToString("N");
+            Assert.True(ObjectLock.GetLock("WSInvocation\\" + key, false));
+            var data = Encoding.UTF8.GetBytes("<Invocation />");
+            var save = Task.Run(() => SYS.Factory.SaveStoreEntity("WSInvocation", key, data));
+            Assert.False(save.Wait(300));
+            ObjectLock.ReleaseLock("WSInvocation\\" + key);
+            Assert.True(save.Wait(5000));
+            Assert.Equal(data, SYS.Factory.LoadStoreEntity("WSInvocation", key));
+        }
     }
 }

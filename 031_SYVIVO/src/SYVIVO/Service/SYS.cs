@@ -910,7 +910,7 @@ namespace SYVIVO.Service
             {
                 var objectRef = GetObjectRef(typeName, key);
                 var filename = GetFilename(objectRef, ".xml");
-                ObjectLock.GetLock(objectRef, false);
+                ObjectLock.GetLock(objectRef, true);
                 try
                 {
                     _dataStore.WriteAll(filename, data);
