@@ -119,6 +119,19 @@ namespace SYVIVO.Service.Tests
         }
 
         [Fact]
+        public void AuthenticateUser_AtTheSameTime_AcceptsEachRightPassword()
+        {
+            NewUser("carol", "secret");
+            int refused = 0;
+            System.Threading.Tasks.Parallel.For(0, 400, i =>
+            {
+                if (SYS.Services.AuthenticateUser("carol", "secret") == null)
+                    System.Threading.Interlocked.Increment(ref refused);
+            });
+            Assert.Equal(0, refused);
+        }
+
+        [Fact]
         public void MakeWriteLock_WaitsForTheReader_ThenKeepsNewReadersOut()
         {
             var path = "User/lock" + Guid.NewGuid().ToString("N");

@@ -718,7 +718,12 @@ namespace SYVIVO.Service
             string GetHash(string pw)
             {
                 var data = UTF8Encoding.UTF8.GetBytes(pw);
-                var hash = sha.ComputeHash(data);
+                byte[] hash;
+                // One SHA512 serves every request thread; it must not hash two passwords at once.
+                lock (sha)
+                {
+                    hash = sha.ComputeHash(data);
+                }
                 return BytesToString(hash);
             }
 
