@@ -85,6 +85,10 @@ namespace SYVIVO.Service.Tests
 
             Assert.Contains("already exists", SYS.Factory.RenameStoreEntity("User", "new1", "taken"));
             Assert.Contains("does not exists", SYS.Factory.RenameStoreEntity("User", "missing", "other"));
+
+            // A rename to its own name is refused like any existing target, and the object stays usable.
+            Assert.Contains("already exists", SYS.Factory.RenameStoreEntity("User", "taken", "taken"));
+            Assert.Equal("taken", SYS.Factory.LoadObject("User", "taken", forceLoad: true)["Name"]);
         }
 
         [Fact]

@@ -877,7 +877,9 @@ namespace SYVIVO.Service
                 var oldFname = GetFilename(objectRefOld, ".xml");
                 var newFname = GetFilename(objectRefNew, ".xml");
                 ObjectLock.GetLock(objectRefOld, true);
-                ObjectLock.GetLock(objectRefNew, true);
+                // A rename to its own name holds the one lock once; a second request would wait for itself.
+                if (objectRefNew != objectRefOld)
+                    ObjectLock.GetLock(objectRefNew, true);
                 try
                 {
                     if (_dataStore.Exists(newFname))
@@ -900,7 +902,8 @@ namespace SYVIVO.Service
                 finally
                 {
                     ObjectLock.ReleaseLock(objectRefOld);
-                    ObjectLock.ReleaseLock(objectRefNew);
+                    if (objectRefNew != objectRefOld)
+                        ObjectLock.ReleaseLock(objectRefNew);
                 }
                 if (typeName != "WSInvocation")
                 {
