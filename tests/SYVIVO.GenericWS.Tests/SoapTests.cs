@@ -32,6 +32,19 @@ namespace SYVIVO.GenericWS.Tests
         public TreeNode Parent { get; set; }
     }
 
+    /// <summary>
+    /// Plays the OIP store for the listener's Basic check: every ExternalWfUser has the password "pa:ss".
+    /// </summary>
+    public class ExternalWfUserTestService : ServiceStack.ServiceHost.IService<SYVIVO.Model.RetrieveObjectRequest>
+    {
+        public object Execute(SYVIVO.Model.RetrieveObjectRequest request)
+        {
+            var hash = string.Concat(System.Security.Cryptography.SHA512.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes("pa:ss")).Select(b => b.ToString("x2")));
+            var user = new Base.Model.Types.Bag(new object[] { new Base.Model.Types.Layout(request.Parameters.TypeName, "Name", "PasswordHash"), request.Parameters.Key, hash }, false);
+            return new SYVIVO.Model.RetrieveObjectResponse { Result = user };
+        }
+    }
+
     public class SoapTests
     {
         /// <summary>
@@ -133,6 +146,56 @@ namespace SYVIVO.GenericWS.Tests
             }
         }
     
+        [Fact]
+        public void ListenerWithBasicAuthChecksTheWholePasswordAfterTheFirstColon()
+        {
+            var oip = "http://127.0.0.1:" + Env.FreePort() + "/";
+            var url = "http://127.0.0.1:" + Env.FreePort() + "/listen";
+            var ws = GreeterInvocation(url);
+            var inv = ws.Invocation;
+            inv.ListenerAddress = url;
+            inv.ListenerAuthMethod = "Basic";
+            inv.ListenerReturnStructuredOutput = true;
+            Env.Sql("INSERT INTO [" + inv.OutputPrefix + "_" + inv.OutputMapping.Target + "] (Greet_ReturnValue) VALUES (N'pong')");
+            var before = SYVIVO.Model.DataStore.WebServerBaseUrl;
+            using (var store = new ServiceStack.WebHost.Endpoints.AppHostHttpListenerBase("OIP", typeof(ExternalWfUserTestService).Assembly))
+            {
+                store.Start(oip);
+                SYVIVO.Model.DataStore.WebServerBaseUrl = oip;
+                ws.StartListener();
+                try
+                {
+                    Assert.Equal("pong", GreetAs(url, "ext:pa:ss"));
+                    Assert.ThrowsAny<Exception>(() => GreetAs(url, "ext:pa"));
+                }
+                finally
+                {
+                    ws.StopListener();
+                    SYVIVO.Model.DataStore.WebServerBaseUrl = before;
+                }
+            }
+        }
+
+        static string GreetAs(string url, string credentials)
+        {
+            var factory = new ChannelFactory<IGreeter>(new BasicHttpBinding(), new EndpointAddress(url));
+            try
+            {
+                var channel = factory.CreateChannel();
+                using (new OperationContextScope((IContextChannel)channel))
+                {
+                    var http = new System.ServiceModel.Channels.HttpRequestMessageProperty();
+                    http.Headers["Authorization"] = "Basic " + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(credentials));
+                    OperationContext.Current.OutgoingMessageProperties[System.ServiceModel.Channels.HttpRequestMessageProperty.Name] = http;
+                    return channel.Greet("x", 1);
+                }
+            }
+            finally
+            {
+                factory.Abort();
+            }
+        }
+
         [Fact]
         public void FailedCallsAreCountedLoggedAndTheOtherRowsStillWritten()
         {

@@ -1322,7 +1322,7 @@ namespace SYVIVO.GenericWS
                     if( authHeader.StartsWith("Basic "))
                     {
                         authHeader = authHeader.Substring(6);
-                        var cred = Encoding.UTF8.GetString(Convert.FromBase64String(authHeader)).Split(new char[] { ':' });
+                        var cred = Encoding.UTF8.GetString(Convert.FromBase64String(authHeader)).Split(new char[] { ':' }, 2);
                         if (cred.Length == 2)
                         {
                             var usr = dataStore.GetObject("ExternalWfUser", cred[0]);
