@@ -52,6 +52,18 @@ namespace SPLib.Tests
             Assert.Equal(false, staff.ReadWrapper(null).Single()[1]);
         }
 
+        [Theory]
+        [InlineData("ActivityType", "Booking")]
+        [InlineData("Location", "SharedWithAllDepartments")]
+        public void FlagsTakeBoolFalse(string entity, string flag)
+        {
+            SyllabusPlusBase adapter = global.Open(entity, new List<string> { "HostKey", flag }, progId);
+            adapter.Insert(new object[] { "K1", true });
+
+            adapter.Update("K1", new object[] { SyllabusSpecialField.Null, false });
+            Assert.Equal(false, adapter.ReadWrapper(null).Single()[1]);
+        }
+
         [Fact]
         public void ReferenceFieldIsWrittenAndReadThroughTheReferencedHostKey()
         {

@@ -177,17 +177,16 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                     switch (fieldName)
                     {
                         case "Booking":
-                            // Accepts a bool true, anything whose text is "1", or a string that
-                            // bool.Parse reads as true. For example true, 1 and "True" give true,
-                            // while "false" and 0 give false. A non-string value that is neither
-                            // bool nor "1" fails the cast and the field is left unchanged.
-                            record.Booking = (values[i] is bool && (bool)values[i] || values[i].ToString() == "1") || (values[i].ToString() != "0" && bool.Parse((string)values[i]));
+                            // Accepts a bool true, anything whose text is "1", or anything whose
+                            // text bool.Parse reads as true. For example true, 1 and "True" give
+                            // true, while false, "false" and 0 give false.
+                            record.Booking = (values[i] is bool && (bool)values[i] || values[i].ToString() == "1") || (values[i].ToString() != "0" && bool.Parse(values[i].ToString()));
                             break;
                         case "Contact":
-                            record.Contact = (values[i] is bool && (bool)values[i] || values[i].ToString() == "1") || (values[i].ToString() != "0" && bool.Parse((string)values[i]));
+                            record.Contact = (values[i] is bool && (bool)values[i] || values[i].ToString() == "1") || (values[i].ToString() != "0" && bool.Parse(values[i].ToString()));
                             break;
                         case "Cover":
-                            record.Cover = (values[i] is bool && (bool)values[i] || values[i].ToString() == "1") || (values[i].ToString() != "0" && bool.Parse((string)values[i]));
+                            record.Cover = (values[i] is bool && (bool)values[i] || values[i].ToString() == "1") || (values[i].ToString() != "0" && bool.Parse(values[i].ToString()));
                             break;
                         // The incoming value is a department host key resolved through
                         // Departments.Find, not a department object.

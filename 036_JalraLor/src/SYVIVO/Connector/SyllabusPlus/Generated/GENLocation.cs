@@ -287,14 +287,13 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                             record.RelationshipChanges2 = ((string)(values[count]));
                             break;
                         case "SharedWithAllDepartments":
-                            // Accepts a boolean true, the text "1", or any text bool.Parse
-                            // understands; "0" gives false. For "no", bool.Parse throws and the catch
-                            // leaves the property unchanged; a non-string, non-bool value fails the
-                            // cast the same way.
+                            // Accepts a boolean true, the text "1", or any value whose text bool.Parse
+                            // understands, so false gives false; "0" gives false. For "no", bool.Parse
+                            // throws and the catch leaves the property unchanged.
                             record.SharedWithAllDepartments = (((values[count] is bool) 
                                         && ((bool)(values[count])))
                                         || (values[count].ToString() == "1")
-                                        || ((values[count].ToString() != "0") && bool.Parse(((string)(values[count])))));
+                                        || ((values[count].ToString() != "0") && bool.Parse(values[count].ToString())));
                             break;
                         case "StartPreferencePattern_HostKey":
                             record.StartPreferencePattern = this.FindObject<StartPreferencePattern>(values[count], ((string x) => ((IStartPreferencePatterns)this._college.StartPreferencePatterns).Find(x, "", "")));
