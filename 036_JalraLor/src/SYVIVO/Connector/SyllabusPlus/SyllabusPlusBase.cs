@@ -37,7 +37,7 @@ namespace SYVIVO.Connector.SyllabusPlus
         public SyllabusPlusBase(JalraLor.Application application, List<string> selectedFields)
 		{
 			_application = application;
-			_college = application.ActiveCollege;
+			_college = application?.ActiveCollege;
 			_selectedFields = selectedFields;
 		}
 
