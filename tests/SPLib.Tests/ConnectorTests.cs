@@ -42,6 +42,15 @@ namespace SPLib.Tests
         }
 
         [Fact]
+        public void AValueThatCannotBeWrittenIsReportedAndTheOtherFieldsAreWritten()
+        {
+            SyllabusPlusBase tags = global.Open("Tag", new List<string> { "Name", "HostKey" }, progId);
+
+            Assert.Throws<InvalidCastException>(() => tags.Insert(new object[] { 5, "T1" }));
+            Assert.Equal("T1", tags.ReadWrapper(null).Single()[1]);
+        }
+
+        [Fact]
         public void FlagsTakeTextZeroAsFalse()
         {
             SyllabusPlusBase staff = global.Open("StaffMember", new List<string> { "HostKey", "PartTime" }, progId);

@@ -274,6 +274,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
          /// </summary>
          public void SetValues(JalraLor.IActivity record, object[] values)
          {
+             Exception error = null;
              for (int i = 0; i < _selectedFields.Count; i++)
              {
                  // The special Null marker means leave this field as it is. It does not clear the
@@ -339,8 +340,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                     case "Zone_HostKey": record.Zone =FindObject<JalraLor.Zone >(values[i],(x)=>  _college.Zones.Find(x,"","")); break;
                     }
                 }
-                catch {}
+                catch (Exception ex) { if (error == null) error = ex; }
             }
+             if (error != null) throw error;
          }
          #region Relationships
 

@@ -91,12 +91,13 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 		/// unchanged rather than clearing it.
 		/// </summary>
 		public void SetValues(JalraLor.IActivityGroup record, object[] values) {
+			System.Exception error = null;
 			for(int i = 0; i < this._selectedFields.Count; i++) {
 				// A plain null entry is passed on to the field setter.
 				if(object.Equals(values[i], SP.Model.SyllabusSpecialField.Null))
 					continue;
 				// Any failure on one field (bad cast, unmatched department, server rejection) is
-				// swallowed, and the remaining fields are still written.
+				// kept, the remaining fields are still written, and the first one is then thrown.
 				try {
 					switch(this._selectedFields[i]) {
 						// The department is resolved by key in _college's Departments, not in
@@ -115,8 +116,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 						case "UserText5": record.UserText5 = (string)values[i]; break;
 						default: break;
 					}
-				} catch{}
+				} catch (System.Exception ex) { if (error == null) error = ex; }
 			}
+			if (error != null) throw error;
 		} 
 		
 		internal override GenEnumerable<JalraLor.IObjectWithName> OpenCollection() {

@@ -281,6 +281,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         {
             // values is indexed by the position of the selected field, so it must hold at least
             // _selectedFields.Count items in the same order that GetValues produces.
+            Exception error = null;
             for (int i = 0; i < _selectedFields.Count; i++)
             {
                 // A SyllabusSpecialField.Null value means "leave this field as it is", so the
@@ -303,7 +304,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                         case "DaysForMaximum":
                             // Accepts a bool, the text "1", or any text other than "0" that
                             // bool.Parse reads; "0" yields false without parsing. Text such as
-                            // "yes" makes bool.Parse throw, and the empty catch below then leaves
+                            // "yes" makes bool.Parse throw, and the catch below then leaves
                             // the property unchanged.
                             record.DaysForMaximum = ((values[i] is bool && (bool)values[i]) || values[i].ToString() == "1" || (!(values[i] is bool) && values[i].ToString() != "0" && bool.Parse(values[i].ToString())));
                             break;
@@ -397,8 +398,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                             record.Zone = FindObject<JalraLor.Zone>(values[i], x => ((JalraLor.IZones)_college.Zones).Find(x, "", ""));
                             break;
                     }
-                } catch { }
+                } catch (Exception ex) { if (error == null) error = ex; }
             }
+            if (error != null) throw error;
         }
 
         internal override GenEnumerable<JalraLor.IObjectWithName> OpenCollection()

@@ -88,11 +88,12 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 		/// current value. A plain null entry is passed on to the setter.
 		/// </summary>
 		public void SetValues(JalraLor.IActivityTemplateGroup record, object[] values) {
+			System.Exception error = null;
 			for(int i = 0; i < this._selectedFields.Count; i++) {
 				if(object.Equals(values[i], SP.Model.SyllabusSpecialField.Null))
 					continue;
 				// Per-field failures, such as a wrong type or an unmatched department, are
-				// swallowed, and later fields still get written.
+				// kept, later fields still get written, and the first one is then thrown.
 				try {
 					switch(this._selectedFields[i]) {
 						// The department key is looked up in _college's Departments, not in
@@ -111,8 +112,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 						case "UserText5": record.UserText5 = (string)values[i]; break;
 						default: break;
 					}
-				} catch{}
+				} catch (System.Exception ex) { if (error == null) error = ex; }
 			}
+			if (error != null) throw error;
 		} 
 		
 		internal override GenEnumerable<JalraLor.IObjectWithName> OpenCollection() {

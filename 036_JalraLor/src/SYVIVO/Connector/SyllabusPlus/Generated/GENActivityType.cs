@@ -161,6 +161,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         /// </summary>
         public void SetValues(IActivityType record, object[] values)
         {
+            Exception error = null;
             for (int i = 0; i < _selectedFields.Count; i++)
             {
                 // A value equal to the Null marker means leave this field as it is, which differs
@@ -232,8 +233,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                         default:
                             break;
                     }
-                } catch {}
+                } catch (Exception ex) { if (error == null) error = ex; }
             }
+            if (error != null) throw error;
         }
 
         internal override GenEnumerable<IObjectWithName> OpenCollection()

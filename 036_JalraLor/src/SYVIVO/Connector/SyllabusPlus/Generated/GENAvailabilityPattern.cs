@@ -142,6 +142,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         /// </summary>
         public void SetValues(IAvailabilityPattern record, object[] values)
         {
+            Exception error = null;
             for (int i = 0; i < _selectedFields.Count; i++)
             {
                 if (object.Equals(values[i], SP.Model.SyllabusSpecialField.Null))
@@ -197,8 +198,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                         default:
                             break;
                     }
-                } catch {}
+                } catch (Exception ex) { if (error == null) error = ex; }
             }
+            if (error != null) throw error;
         }
 
         internal override GenEnumerable<IObjectWithName> OpenCollection()

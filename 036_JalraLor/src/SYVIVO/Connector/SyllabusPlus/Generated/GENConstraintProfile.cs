@@ -181,6 +181,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 			}
 		public void SetValues(IConstraintProfile record, object[] values)
 			{
+			Exception error = null;
 			for (int index = 0; index < _selectedFields.Count; index ++)
 				{
 				// Fields sent as SyllabusSpecialField.Null are skipped, so the record keeps its
@@ -191,8 +192,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 					continue;
 					}
 				// Any failure for one field, such as a failed cast or a failed lookup, is
-				// swallowed. That field is left unchanged and the remaining fields are still
-				// applied.
+				// kept. That field is left unchanged, the remaining fields are still
+				// applied, and the first failure is then thrown.
 				try
 					{
 					switch (_selectedFields[index])
@@ -238,10 +239,12 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 							break;
 						}
 					}
-				catch
+				catch (Exception ex)
 					{
+						if (error == null) error = ex;
 					}
 				}
+			if (error != null) throw error;
 			}
 		/// <summary>
 		/// Passes the host key as read after creation. It may be empty if it has not been set yet.

@@ -94,6 +94,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 
 		public void SetValues(JalraLor.IConstraintProfileGroup record, object[] values)
 		{
+			Exception error = null;
 			for (int i = 0; i < _selectedFields.Count; i++)
 			{
 				// The Null marker means "leave unchanged", so the current value stays. values must
@@ -123,8 +124,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 						case "UserText5": record.UserText5 = (string)values[i]; break;
 					}
 				}
-				catch { continue; }
+				catch (Exception ex) { if (error == null) error = ex; continue; }
 			}
+			if (error != null) throw error;
 		}
 
 		internal override GenEnumerable<JalraLor.IObjectWithName> OpenCollection()

@@ -168,6 +168,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 		public void SetValues(ICourse record, Object[] values) { 
 			// values must have at least as many entries as _selectedFields and be in the same
 			// order. A shorter array throws IndexOutOfRange outside the per-field try.
+			Exception error = null;
 			for (var i = 0; i < _selectedFields.Count; i++) {
 				// SyllabusSpecialField.Null marks a column to leave as it is. The value is
 				// skipped, not written as null. A real null in values is passed on to the setter.
@@ -200,7 +201,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 
 				case "PlannedSize":
 		// The value may come in as an int or as text. For example, "25" is parsed to 25. Text that
-		// is not a number throws, which the catch swallows, so PlannedSize stays as it was.
+		// is not a number throws, which the catch keeps for the end, so PlannedSize stays as it was.
 		record.PlannedSize = values[i] is int ? (int)values[i] : int.Parse(values[i].ToString());
 		
 				break;
@@ -238,8 +239,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 					break; 
 
 				}
-				} catch {}
+				} catch (Exception ex) { if (error == null) error = ex; }
 			}
+			if (error != null) throw error;
 		}
 
 		internal override GenEnumerable<IObjectWithName> OpenCollection() {

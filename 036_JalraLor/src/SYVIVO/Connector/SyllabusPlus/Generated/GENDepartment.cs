@@ -217,6 +217,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         public void SetValues(JalraLor.IDepartment record, object[] values)
         {
             int i = 0;
+            Exception error = null;
             while (i < _selectedFields.Count)
             {
                 // SyllabusSpecialField.Null means "leave unchanged": the property is not touched
@@ -290,12 +291,14 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        if (error == null) error = ex;
                     }
                 }
                 i++;
             }
+            if (error != null) throw error;
         }
 
 

@@ -130,14 +130,15 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 		}
 
 		public void SetValues(IDepartmentGroup record, Object[] values) { 
+			Exception error = null;
 			for (var i = 0; i < _selectedFields.Count; i++) {
 				// Null marker columns are skipped. A real null entry is passed on to the
 				// setter.
 				if (object.Equals(values[i], SyllabusSpecialField.Null)) {
 					continue;
 				}
-				// A failing field is skipped without notice, and the later fields are still
-				// written.
+				// A failing field is skipped, the later fields are still written, and the
+				// first failure is then thrown.
 				try {
 				switch (_selectedFields[i]) { 
 
@@ -190,8 +191,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 					break; 
 
 				}
-				} catch {}
+				} catch (Exception ex) { if (error == null) error = ex; }
 			}
+			if (error != null) throw error;
 		}
 
 		internal override GenEnumerable<IObjectWithName> OpenCollection() {

@@ -216,6 +216,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         public void SetValues(JalraLor.IECPPathway record, object[] values)
         {
             int i = 0;
+            Exception error = null;
             while (i < _selectedFields.Count)
             {
                 if (object.Equals(values[i], SyllabusSpecialField.Null))
@@ -305,12 +306,14 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        if (error == null) error = ex;
                     }
                 }
                 i++;
             }
+            if (error != null) throw error;
         }
 
 

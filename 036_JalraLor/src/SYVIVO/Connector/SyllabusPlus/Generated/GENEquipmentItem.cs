@@ -169,6 +169,7 @@ using SP.Model;
 		
 		public void SetValues(JalraLor.IEquipmentItem record, object[] values)
 		{
+			Exception error = null;
 			for (int i = 0; i < _selectedFields.Count; i++)
 			{
 				// A SyllabusSpecialField.Null entry means "leave this property as it is", which is
@@ -254,8 +255,9 @@ using SP.Model;
 						break;
 					}
 				}
-				catch { }
+				catch (Exception ex) { if (error == null) error = ex; }
 			}
+			if (error != null) throw error;
 		}		
 
 		internal override GenEnumerable<JalraLor.IObjectWithName> OpenCollection()

@@ -91,7 +91,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 		public override void Insert(object[] values)
 		{
 			// The group is created before any value is applied. A failed assignment in SetValues
-			// is swallowed, so the group can still exist with that field unset.
+			// is thrown after the other fields are set, so the group still exists with that field unset.
 			var item = _application.ActiveCollege.CreateEquipmentItemGroup();
 				
 			SetValues(item, values);
@@ -167,6 +167,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 		/// </summary>
 		public void SetValues(IEquipmentItemGroup record, object[] values)
 		{
+			Exception error = null;
 			for(int i = 0; i < _selectedFields.Count; i++)
 			{
 				// A SyllabusSpecialField.Null marker leaves the current property value untouched
@@ -195,8 +196,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 						case "UserText5": record.UserText5 = (string)values[i];break;
 					}
 				}
-				catch{ }
+				catch (Exception ex) { if (error == null) error = ex; }
 			}
+			if (error != null) throw error;
 		}
 		
 		internal override GenEnumerable OpenCollection() {

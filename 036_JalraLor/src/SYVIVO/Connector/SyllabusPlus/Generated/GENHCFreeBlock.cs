@@ -195,6 +195,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
     /// Given a Syllabus+ Object and a set of values which is not null, populate Syllabus+ 
     /// </summary>
     public void SetValues(IHCFreeBlock record, object[] values) {
+      Exception error = null;
       for(int col = 0; col < _selectedFields.Count; col++) {
         // A column holding the Null marker is skipped, leaving the current value as it is; a plain
         // null is passed on to the setter.
@@ -259,8 +260,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
               record.UserText5 = (string) values[col];
 			break;
 	    }
-      }catch(Exception ex) { }
+      }catch(Exception ex) { if (error == null) error = ex; }
       }
+      if (error != null) throw error;
     }
 
 

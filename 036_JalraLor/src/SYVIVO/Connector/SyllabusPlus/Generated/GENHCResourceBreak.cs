@@ -169,6 +169,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 		/// </summary>
 		public void SetValues(IHCResourceBreak record, object[] values)
         {
+			Exception error = null;
 			for(int i= 0; i< _selectedFields.Count; i++)
             {
 				// A SyllabusSpecialField.Null entry means the field is left untouched, not
@@ -231,8 +232,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 							break;
                     }
                 }
-				catch { }
+				catch (Exception ex) { if (error == null) error = ex; }
 			}
+			if (error != null) throw error;
 		}
 		/// <summary>
 		/// If the object is not an IHCResourceBreak, it becomes null here, and every selected slot

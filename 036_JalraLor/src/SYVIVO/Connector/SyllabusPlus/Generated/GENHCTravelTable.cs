@@ -186,6 +186,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         /// </summary>
         public void SetValues(IHCTravelTable record, object[] values)
         {
+            Exception error = null;
             for (int i = 0; i < _selectedFields.Count; i++)
             {
                 // Uses the static Equals, so a plain null entry is passed on and written as null.
@@ -198,7 +199,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                         case "Department_HostKey":
                             // Resolves the host key to a department through FindObject. What
                             // happens when no department matches is up to FindObject; any
-                            // exception is swallowed below.
+                            // exception is thrown once the other fields are written.
                             record.Department = (Department)FindObject<Department>(values[i], x => _college.Departments.Find(x,"",""));
                             break;
                         case "Description":
@@ -242,10 +243,12 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                             break;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (error == null) error = ex;
                 }
             }
+            if (error != null) throw error;
         }
 
         internal override GenEnumerable<IObjectWithName> OpenCollection()

@@ -228,6 +228,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         public void SetValues(ILocation record, object[] values)
         {
             int count = 0;
+            Exception error = null;
             while ((count < this._selectedFields.Count))
             {
                 // A cell equal to SyllabusSpecialField.Null leaves that property untouched on the
@@ -239,8 +240,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                     continue;
                 }
                 // Every failure inside the switch, such as a bad cast, a parse error or a failed
-                // lookup, is swallowed so that one bad cell only skips its own property and the
-                // remaining fields are still written.
+                // lookup, is kept so that one bad cell only skips its own property and the
+                // remaining fields are still written; the first failure is then thrown.
                 try
                 {
                     // Read-only fields such as ActivityCount, GroupNames, ObjectId or TimeStamp
@@ -327,11 +328,13 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                             break;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (error == null) error = ex;
                 }
                 count = (count + 1);
             }
+            if (error != null) throw error;
         }
         
         /// <summary>

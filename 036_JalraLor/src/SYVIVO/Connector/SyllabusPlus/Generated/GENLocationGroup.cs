@@ -167,10 +167,11 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 
         /// <summary>
         /// Values are matched to selected fields by position. SyllabusSpecialField.Null leaves a
-        /// field untouched, and per-field errors are swallowed so the other fields still apply.
+        /// field untouched, and the first per-field error is thrown after the other fields apply.
         /// </summary>
         public void SetValues(ILocationGroup record, object[] values)
         {
+            Exception error = null;
             for (int i = 0; i < _selectedFields.Count; i++)
             {
                 // A null entry is not the special marker and is passed on to the setter below.
@@ -182,7 +183,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                     {
                         case "Department_HostKey":
                             // The department is looked up by host key through FindObject; a
-                            // failure is swallowed and the old department stays.
+                            // failure leaves the old department and is thrown after the other
+                            // fields.
                             record.Department = (Department)FindObject<Department>(values[i], x => _college.Departments.Find(x,"",""));
                             break;
                         case "Description":
@@ -220,10 +222,12 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                             break;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (error == null) error = ex;
                 }
             }
+            if (error != null) throw error;
         }
 
         internal override GenEnumerable<IObjectWithName> OpenCollection()

@@ -239,6 +239,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
             // values must be in the same order as _selectedFields and hold at least as many
             // entries. Read-only fields such as Size or TimeStamp have no case here and are
             // ignored.
+            Exception error = null;
             for (int ifields=0; ifields < _selectedFields.Count; ifields++)
             {
 				// A slot holding the SyllabusSpecialField.Null marker is skipped, so the module
@@ -246,8 +247,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 				if (object.Equals(values[ifields], SyllabusSpecialField.Null))
 					continue;
 				// Any failure while setting one field, such as a bad cast, a parse error or a
-				// lookup that FindObject cannot resolve, is swallowed here. The remaining fields
-				// are still applied, so a module can end up partly updated.
+				// lookup that FindObject cannot resolve, is kept here. The remaining fields
+				// are still applied, so a module can end up partly updated, and the first
+				// failure is then thrown.
 				try
 				{	
 					switch (_selectedFields[ifields])
@@ -261,7 +263,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 						case "CreditProvided":
 							// Accepts either a boxed int or anything whose text parses as an
 							// integer, e.g. the string "12" becomes 12. Non-numeric text throws
-							// and is swallowed below, so the field is left unchanged.
+							// and is caught below, so the field is left unchanged.
 							record.CreditProvided = values[ifields] is int ? (int)values[ifields] : int.Parse(values[ifields].ToString());
 							break;
 						case "Department_HostKey":
@@ -322,9 +324,10 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 							break;
 					}
 		        }
-				catch 
-				{}
+				catch (Exception ex)
+				{ if (error == null) error = ex; }
 			}
+            if (error != null) throw error;
         }
 
 		internal override GenEnumerable<IObjectWithName> OpenCollection()

@@ -162,6 +162,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 		{
 			// Values must be at least as long as the selected field list; a null entry is passed on
 			// to the setter.
+			Exception error = null;
 			for (int i = 0; i < _selectedFields.Count; i++)
 			{
 				// Values equal to SyllabusSpecialField.Null are skipped, so the record keeps its
@@ -184,7 +185,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 							break;
 						case "Description":
 							// The casts require string values for these fields; any other type
-							// throws and is swallowed by the catch below, leaving that field
+							// throws and is caught below, leaving that field
 							// unchanged.
 							record.Description = (string) values[i];
 							break;
@@ -220,11 +221,14 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 							break;
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
-					// ignore any errors from Syllabus (e.g. putting a link or graphic into a "to many" linkset
+					// keep the first error from Syllabus (e.g. putting a link or graphic into a "to many" linkset
+					// for after the loop
+					if (error == null) error = ex;
 				}
 			}
+			if (error != null) throw error;
 		}
 
         internal override GenEnumerable<JalraLor.IObjectWithName> OpenCollection()

@@ -198,6 +198,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         public void SetValues(JalraLor.IPooledResource record, object[] values)
         {
             int i = 0;
+            Exception error = null;
             while (i < _selectedFields.Count)
             {
                 // The special Null marker keeps the current property value. A real null in values
@@ -295,12 +296,13 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                             break;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    if (error == null) error = ex;
                 }
                 i++;
             }
+            if (error != null) throw error;
         }
 
         #endregion

@@ -173,6 +173,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         public void SetValues(JalraLor.IPooledResourceGroup record, object[] values)
         {
             int i = 0;
+            Exception error = null;
             while (i < _selectedFields.Count)
             {
                 // The special Null marker means "leave as is": the property keeps its current
@@ -236,12 +237,13 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                             break;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    if (error == null) error = ex;
                 }
                 i++;
             }
+            if (error != null) throw error;
         }
 
         #endregion

@@ -162,6 +162,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         /// </summary>
         public void SetValues(IPost record, object[] values)
         {
+            Exception error = null;
             for (int i = 0; i < this._selectedFields.Count; i++)
             {
                 // The Null sentinel skips the field. A real null is passed on to the
@@ -243,8 +244,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                             break;
                     }
                 }
-                catch { }
+                catch (Exception ex) { if (error == null) error = ex; }
             }
+            if (error != null) throw error;
         }
         
         internal override GenEnumerable<IObjectWithName> OpenCollection()

@@ -45,8 +45,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         public override void Insert(object[] values)
         {
             // The new post group is created before any values are applied. A value that fails to
-            // convert is skipped silently, so the group can be left with only some of its fields
-            // set.
+            // convert is skipped and reported after the others, so the group can be left with only
+            // some of its fields set.
             PostGroup p = this._application.ActiveCollege.CreatePostGroup();
             SetValues(p, values);
         }
@@ -153,6 +153,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         /// </summary>
         public void SetValues(IPostGroup record, object[] values)
         {
+            Exception error = null;
             for (int i = 0; i < this._selectedFields.Count; i++)
             {
                 // The Null sentinel means "leave unchanged", not "clear". A real null in the slot
@@ -165,7 +166,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                     {
                         case "Department_HostKey":
                             // The department is resolved by host key within the current college.
-                            // Any failure inside FindObject is absorbed by the catch below, and
+                            // Any failure inside FindObject is caught below, and
                             // the department stays as it was.
                             record.Department = FindObject<Department>(values[i], (x) => this._college.Departments.Find(x, "", ""));
                             break;
@@ -206,8 +207,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                             break;
                     }
                 }
-                catch { }
+                catch (Exception ex) { if (error == null) error = ex; }
             }
+            if (error != null) throw error;
         }
         
         internal override GenEnumerable<IObjectWithName> OpenCollection()

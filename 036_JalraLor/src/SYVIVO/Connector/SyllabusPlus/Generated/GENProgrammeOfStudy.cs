@@ -182,6 +182,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         /// </summary>
         public void SetValues(IProgrammeOfStudy record, object[] values)
         {
+            Exception error = null;
             for (int i = 0; i < _selectedFields.Count; ++i)
             {
                 // The Null marker means "leave this field as it is". It does not clear the field.
@@ -190,7 +191,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                     continue;
                 }
 
-                // A failed cast or parse is swallowed, and the field keeps its previous value.
+                // A failed cast or parse leaves the field at its previous value and is thrown after
+                // the loop.
                 try
                 {
                     // Only writable fields have cases here. Read-only names such as ActivityCount
@@ -251,10 +253,12 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                             break;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (error == null) error = ex;
                 }
             }
+            if (error != null) throw error;
         }
 
         internal override GenEnumerable<IObjectWithName> OpenCollection()

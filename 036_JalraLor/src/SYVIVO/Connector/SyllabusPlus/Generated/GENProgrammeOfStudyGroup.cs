@@ -158,6 +158,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 		/// </summary>
 		public void SetValues(JalraLor.IProgrammeOfStudyGroup record, object[] values)
 		{
+			Exception error = null;
 			for (int i = 0; i < _selectedFields.Count; i++)
 			{
 				if (object.Equals(values[i], SyllabusSpecialField.Null))
@@ -212,10 +213,12 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 							break;
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					if (error == null) error = ex;
 				}
 			}
+			if (error != null) throw error;
 		}
 
 		internal override GenEnumerable<IObjectWithName> OpenCollection()

@@ -175,6 +175,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         /// </summary>
         public void SetValues(ISection record, object[] values)
         {
+            Exception error = null;
             for (int i = 0; i < _selectedFields.Count; i++)
             {
                 // The Null marker means "leave as is": the property keeps its current value rather
@@ -232,10 +233,12 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 	                        break;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (error == null) error = ex;
                 }
             }
+            if (error != null) throw error;
         }
         
         ///

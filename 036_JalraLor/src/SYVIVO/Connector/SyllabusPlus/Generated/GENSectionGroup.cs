@@ -146,6 +146,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         /// </summary>
         public void SetValues(ISectionGroup record, object[] values)
         {
+            Exception error = null;
             for (int i = 0; i < _selectedFields.Count; ++i)
             {
                 if (object.Equals(values[i], SyllabusSpecialField.Null))
@@ -153,7 +154,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                     continue;
                 }
 
-                // Cast or lookup failures are swallowed, and the field keeps its old value.
+                // A cast or lookup failure leaves the field at its old value and is thrown after the
+                // loop.
                 try
                 {
                     switch (_selectedFields[i])
@@ -198,10 +200,12 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                             break;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (error == null) error = ex;
                 }
             }
+            if (error != null) throw error;
         }
 
         internal override GenEnumerable<IObjectWithName> OpenCollection()

@@ -71,8 +71,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         public override void Insert(object[] values)
         {
             // The record is created first and its values are set afterwards. Because SetValues
-            // ignores per-field failures, the new staff member exists even if some or all of its
-            // values could not be set.
+            // throws a per-field failure only at the end, the new staff member exists even if some
+            // or all of its values could not be set.
             StaffMember record = _application.ActiveCollege.CreateStaffMember();
             SetValues(record, values);
         }
@@ -160,6 +160,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         {
             // values must have at least as many entries as _selectedFields, because it is indexed
             // by the same position.
+            Exception error = null;
             for (int i = 0; i < _selectedFields.Count; i++)
             {
                 // A slot holding SyllabusSpecialField.Null is skipped, so that field keeps its
@@ -177,7 +178,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                     case "AvailabilityPattern_HostKey":  record.AvailabilityPattern = FindObject<JalraLor.AvailabilityPattern>(values[i], x => _college.AvailabilityPatterns.Find(x)); break;
                     // Accepts either a boxed int or any value whose text form parses as an int,
                     // for example "12". Text that does not parse throws, and the catch below
-                    // swallows it, so the field is left unchanged.
+                    // keeps it for the end, so the field is left unchanged.
                     case "ContractPeriodsPerWeek":  record.ContractPeriodsPerWeek = values[i] is int ? (int)values[i] : Int32.Parse(values[i].ToString()); break;
                     case "CostBand_HostKey":  record.CostBand = FindObject<JalraLor.CostBand>(values[i], x => _college.CostBands.Find(x)); break;
                     case "Department_HostKey":  record.Department = FindObject<JalraLor.Department>(values[i], x => _college.Departments.Find(x)); break;
@@ -203,8 +204,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                     case "Zone_HostKey":  record.Zone = FindObject<JalraLor.Zone>(values[i], x => _college.Zones.Find(x)); break;
                     }
                 }
-                catch { }
+                catch (Exception ex) { if (error == null) error = ex; }
             }
+            if (error != null) throw error;
         }
 
 

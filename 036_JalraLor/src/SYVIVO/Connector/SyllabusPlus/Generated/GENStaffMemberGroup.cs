@@ -148,6 +148,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         /// </summary>
         public void SetValues(IStaffMemberGroup record, object[] values)
         {
+            Exception error = null;
             for (int i = 0; i < _selectedFields.Count; i++)
             {
                 if (object.Equals(values[i], SyllabusSpecialField.Null))
@@ -197,10 +198,12 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 	                        break;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (error == null) error = ex;
                 }
             }
+            if (error != null) throw error;
         }
         
         ///

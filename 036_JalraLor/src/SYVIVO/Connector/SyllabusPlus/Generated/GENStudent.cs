@@ -199,6 +199,7 @@ Link 7	StudentSets	Student	StudentSet	Set(s) that this student is a member of.  
         /// </summary>
         public void SetValues(JalraLor.IStudent record, object[] values)
         {
+           System.Exception error = null;
            for (int i = 0; i < _selectedFields.Count; i++)
            {
               // A slot holding SyllabusSpecialField.Null means "leave unchanged", so that field is
@@ -208,7 +209,8 @@ Link 7	StudentSets	Student	StudentSet	Set(s) that this student is a member of.  
                  continue;
               }
               // Any failure on a single field, such as a non-string value or a department that
-              // cannot be resolved, is swallowed, and the loop goes on with the next field.
+              // cannot be resolved, is kept, and the loop goes on with the next field; the first
+              // is thrown at the end.
               try
               {
                  switch (_selectedFields[i])
@@ -235,10 +237,12 @@ Link 7	StudentSets	Student	StudentSet	Set(s) that this student is a member of.  
                     
                  }
               }
-              catch
+              catch (System.Exception ex)
               {
+                 if (error == null) error = ex;
               }
            }
+           if (error != null) throw error;
         }
 
         #region Links

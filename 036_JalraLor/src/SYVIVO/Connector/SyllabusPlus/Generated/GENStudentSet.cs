@@ -265,6 +265,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
       {
          // Columns are matched to values by position, so values must follow the same order as
          // _selectedFields and be at least as long.
+         Exception error = null;
          for (int i = 0; i < _selectedFields.Count; i++)
          {
             // Entries equal to SyllabusSpecialField.Null are skipped, so the record keeps its
@@ -275,9 +276,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                continue;
             }
 
-            // Any failure on one column is swallowed and that column is left as it was, so the
-            // remaining columns are still applied. This covers a failed lookup, a bad cast or an
-            // int that won't parse.
+            // Any failure on one column is kept and that column is left as it was, so the
+            // remaining columns are still applied and the first failure is thrown after them.
+            // This covers a failed lookup, a bad cast or an int that won't parse.
             try
             {
                // Only writable fields have a case here. Read-only columns such as ActivityCount,
@@ -365,11 +366,13 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                      break;
                }
             }
-            catch
+            catch (Exception ex)
             {
-               // assume exceptions relate to lookup failures and ignore
+               // assume exceptions relate to lookup failures and throw the first after the loop
+               if (error == null) error = ex;
             }
          }
+         if (error != null) throw error;
       }
 
       internal override GenEnumerable<IObjectWithName> OpenCollection()

@@ -159,6 +159,7 @@ Link 2	Members	StudentSetGroup	StudentSet	Set of students that comprise this stu
         /// </summary>
         public void SetValues(JalraLor.IStudentSetGroup record, object[] values)
         {
+           System.Exception error = null;
            for (int i = 0; i < _selectedFields.Count; i++)
            {
               // SyllabusSpecialField.Null marks a field to leave as it is.
@@ -166,7 +167,7 @@ Link 2	Members	StudentSetGroup	StudentSet	Set of students that comprise this stu
               {
                  continue;
               }
-              // Per-field failures are swallowed, so a bad value affects only its own field.
+              // A bad value affects only its own field; the first failure is thrown after the loop.
               try
               {
                  switch (_selectedFields[i])
@@ -192,10 +193,12 @@ Link 2	Members	StudentSetGroup	StudentSet	Set of students that comprise this stu
                     
                  }
               }
-              catch
+              catch (System.Exception ex)
               {
+                 if (error == null) error = ex;
               }
            }
+           if (error != null) throw error;
         }
 
         #region Links

@@ -81,6 +81,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 		}
 
 		public void SetValues(JalraLor.ISuitability record, object[] values) {
+			Exception error = null;
 			for (int i = 0; i < _selectedFields.Count; i++) {
 				// An entry equal to SyllabusSpecialField.Null means "leave this field as it is".
 				// A null entry is passed on to the setter.
@@ -109,8 +110,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 						case "UserText5": record.UserText5 = (string)values[i]; break;
 					}
 				}
-				catch { }
+				catch (Exception ex) { if (error == null) error = ex; }
 			}
+			if (error != null) throw error;
 		}
 
 		internal override GenEnumerable<JalraLor.IObjectWithName> OpenCollection() {

@@ -99,6 +99,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 		/// </summary>
 		public void SetValues(JalraLor.ISuitabilityGroup record, object[] values)
 		{
+			Exception error = null;
 			for(int i=0; i < _selectedFields.Count; i++)
 			{	
 				// The Null marker means "leave unchanged", not "clear"; a plain null in values
@@ -112,7 +113,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 					{
 						// Read-only fields such as ObjectId, TimeStamp and SubTypeTitle have no
 						// case, so values supplied for them are ignored; failed casts or setter
-						// errors are swallowed per field.
+						// errors skip their field and the first is thrown after the loop.
 						switch (@_selectedFields[i]) {
 							case "Department_HostKey": 
 								// The department is resolved from the given key through the
@@ -142,9 +143,10 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 								record.UserText5 = (string)values[i];break;
 						}
 					} 
-					catch{}
+					catch (Exception ex) { if (error == null) error = ex; }
 				}
 			}
+			if (error != null) throw error;
 		}
 
 		internal override GenEnumerable<IObjectWithName> OpenCollection()

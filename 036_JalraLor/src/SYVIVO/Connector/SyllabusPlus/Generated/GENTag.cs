@@ -96,6 +96,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 		/// values must hold at least as many items as there are selected fields, in the same order.
 		/// </summary>
 		public void SetValues(JalraLor.ITag record, object[] values) {
+			Exception error = null;
 			for (int i = 0; i < _selectedFields.Count; i++) {
 				// The special Null marker means "leave unchanged", so that field is skipped, not
 				// cleared. A C# null in values is passed on to the setter.
@@ -107,8 +108,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 						// department key; what an unmatched key does is left to FindObject.
 						record.Department = this.FindObject<JalraLor.Department>(values[i], x => _college.Departments.Find(x, "", ""));
 						break;
-					// The casts require string values; any other type throws and is dropped
-					// silently, so that field simply does not change.
+					// The casts require string values; any other type throws, so that field
+					// does not change and the error is thrown after the loop.
 					case "Description": record.Description = (string)values[i]; break;
 					case "HostKey": record.HostKey = (string)values[i]; break;
 					case "Name": record.Name = (string)values[i]; break;
@@ -124,8 +125,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 					case "UserText4": record.UserText4 = (string)values[i]; break;
 					case "UserText5": record.UserText5 = (string)values[i]; break;
 					}
-				} catch {}
+				} catch (Exception ex) { if (error == null) error = ex; }
 			}
+			if (error != null) throw error;
 		}
 
 		internal override GenEnumerable<JalraLor.IObjectWithName> OpenCollection() {

@@ -95,6 +95,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 		/// </summary>
 		public void SetValues(JalraLor.ITagGroup record, object[] values)
 		{
+			Exception error = null;
 			for(int i=0; i < _selectedFields.Count; i++)
 			{	
 				// The Null marker skips the field so its current value is kept; a plain null entry
@@ -107,8 +108,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 					try 
 					{
 						// Only writable fields have cases; values for ObjectId, TimeStamp,
-						// SubTypeTitle and RelationshipChanges are dropped, and errors per field
-						// are swallowed.
+						// SubTypeTitle and RelationshipChanges are dropped, and the first error per
+						// field is thrown after the loop.
 						switch (@_selectedFields[i]) {
 							case "Department_HostKey": 
 								record.Department = FindObject<JalraLor.Department>(values[i], x => ((ISyllabus.IDepartments)_college.Departments).Find(x, "", ""));break;
@@ -136,9 +137,10 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 								record.UserText5 = (string)values[i];break;
 						}
 					} 
-					catch{}
+					catch (Exception ex) { if (error == null) error = ex; }
 				}
 			}
+			if (error != null) throw error;
 		}
 
 		internal override GenEnumerable<IObjectWithName> OpenCollection()

@@ -89,6 +89,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 		}
 
 		public void SetValues(JalraLor.ITimeBlockGroup record, object[] values) {
+			Exception error = null;
 			for (int i = 0; i < _selectedFields.Count; i++) {
 				// The Null marker skips the field and leaves its current value. A plain null entry
 				// is passed on to the setter.
@@ -117,8 +118,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 					case "UserText4": record.UserText4 = (string)values[i]; break;
 					case "UserText5": record.UserText5 = (string)values[i]; break;
 					}
-				} catch {}
+				} catch (Exception ex) { if (error == null) error = ex; }
 			}
+			if (error != null) throw error;
 		}
 
 		internal override GenEnumerable<JalraLor.IObjectWithName> OpenCollection() {

@@ -73,6 +73,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 		}
 
 		public void SetValues(JalraLor.IUsagePreferencePattern record, object[] values) {
+			Exception error = null;
 			for (int i = 0; i < _selectedFields.Count; i++) {
 				if (object.Equals(values[i], SP.Model.SyllabusSpecialField.Null)) continue;
 				try {
@@ -93,8 +94,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 					case "UserText4": record.UserText4 = (string)values[i]; break;
 					case "UserText5": record.UserText5 = (string)values[i]; break;
 					}
-				} catch {}
+				} catch (Exception ex) { if (error == null) error = ex; }
 			}
+			if (error != null) throw error;
 		}
 
 		internal override GenEnumerable<JalraLor.IObjectWithName> OpenCollection() {

@@ -180,6 +180,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         /// </summary>
         public void SetValues(IZone record, object[] values)
         {
+            Exception error = null;
             for (int i = 0; i < _selectedFields.Count; i++)
             {
                 // The Null marker skips the field and leaves it unchanged. A plain null element
@@ -235,8 +236,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                                 break;
                     }
                 }
-                catch  {   }
+                catch (Exception ex) { if (error == null) error = ex; }
             }
+            if (error != null) throw error;
         }
 
         internal override GenEnumerable<IObjectWithName>  OpenCollection()

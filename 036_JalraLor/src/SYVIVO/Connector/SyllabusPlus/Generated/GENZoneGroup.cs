@@ -68,8 +68,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         }
         /// <summary>
         /// The record is created first and filled afterwards. If a value fails to apply, the
-        /// swallowed exception in SetValues leaves the new record with that field unset, not rolled
-        /// back.
+        /// exception SetValues throws after the other fields leaves the new record with that field
+        /// unset, not rolled back.
         /// </summary>
         public override void Insert(object[] values)
         {
@@ -180,6 +180,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
         /// </summary>
         public void SetValues(IZoneGroup record, object[] values)
         {
+            Exception error = null;
             for (int i = 0; i < _selectedFields.Count; i++)
             {
                 // The Null marker means "leave unchanged", so the property is never set. The static
@@ -198,8 +199,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                                     (x) => _college.Departments.Find(x));
                                 break;
                             case "Description":
-                                // The cast throws for a non-string value. The catch below swallows
-                                // that, and the property keeps its previous value.
+                                // The cast throws for a non-string value. The catch below keeps
+                                // that for the end, and the property keeps its previous value.
                                 record.Description = (string) values[i];
                                 break;
                             case "HostKey":
@@ -234,8 +235,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
                                 break;
                     }
                 }
-                catch  {   }
+                catch (Exception ex) { if (error == null) error = ex; }
             }
+            if (error != null) throw error;
         }
 
         internal override GenEnumerable<IObjectWithName>  OpenCollection()

@@ -127,6 +127,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
         }
 
         public void SetValues(ICostBand record, object[] values) {
+            Exception error = null;
             for(int i = 0; i < _selectedFields.Count; i++) {
                 // A slot holding SyllabusSpecialField.Null is skipped, so that property keeps its
                 // current value rather than being cleared. values must have at least as many
@@ -156,8 +157,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
                         case "UserText4": record.UserText4 = (string)values[i]; break;
                         case "UserText5": record.UserText5 = (string)values[i]; break;
                     }
-                } catch { }
+                } catch (Exception ex) { if (error == null) error = ex; }
             }
+            if (error != null) throw error;
         }
 
         internal override GenEnumerable<IObjectWithName> OpenCollection() {
@@ -361,6 +363,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
         }
 
         public void SetValues(ICourseGroup record, object[] values) {
+            Exception error = null;
             for(int i = 0; i < _selectedFields.Count; i++) {
                 // A SyllabusSpecialField.Null slot leaves the property as it is. A null entry is
                 // passed on, and values must be at least as long as _selectedFields.
@@ -380,8 +383,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
                         case "UserText4": record.UserText4 = (string)values[i]; break;
                         case "UserText5": record.UserText5 = (string)values[i]; break;
                     }
-                } catch { }
+                } catch (Exception ex) { if (error == null) error = ex; }
             }
+            if (error != null) throw error;
         }
 
         internal override GenEnumerable<IObjectWithName> OpenCollection() {

@@ -87,6 +87,7 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 		}
 
 		public void SetValues(JalraLor.ITimeBlock record, object[] values) {
+			Exception error = null;
 			for (int i = 0; i < _selectedFields.Count; i++) {
 				// The Null marker means "keep the current value"; a C# null entry is passed
 				// on to the setter.
@@ -98,8 +99,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 						// departments.
 						record.Department = this.FindObject<JalraLor.Department>(values[i], x => _college.Departments.Find(x, "", ""));
 						break;
-					// A value that is not a string fails the cast and is dropped silently, so the
-					// field keeps its old value.
+					// A value that is not a string fails the cast, so the field keeps its old
+					// value and the error is thrown after the loop.
 					case "Description": record.Description = (string)values[i]; break;
 					case "HostKey": record.HostKey = (string)values[i]; break;
 					case "Name": record.Name = (string)values[i]; break;
@@ -115,8 +116,9 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated {
 					case "UserText4": record.UserText4 = (string)values[i]; break;
 					case "UserText5": record.UserText5 = (string)values[i]; break;
 					}
-				} catch {}
+				} catch (Exception ex) { if (error == null) error = ex; }
 			}
+			if (error != null) throw error;
 		}
 
 		internal override GenEnumerable<JalraLor.IObjectWithName> OpenCollection() {
