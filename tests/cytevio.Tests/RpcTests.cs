@@ -71,6 +71,27 @@ namespace cytevio.Tests
         }
 
         [Fact]
+        public void CallsOverHttpLeaveNoConnectionOpen()
+        {
+            var port = TestUtil.FreePort();
+            var address = $"http://127.0.0.1:{port}/api/";
+            var server = ApiServer.Create(factory, new EchoHandler(factory)).Start(address);
+            try
+            {
+                var client = new APIClient(address, new JsonFormatter(factory));
+                for (int i = 0; i < 20; i++)
+                    Assert.Equal("t" + i, client.Execute("Echo", factory.Create().Set("text", "t" + i)).Str("echo"));
+                var open = System.Net.NetworkInformation.IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections()
+                    .Count(c => c.RemoteEndPoint.Port == port && c.State == System.Net.NetworkInformation.TcpState.Established);
+                Assert.True(open <= 1, open + " connections left open by 20 calls");
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
         public void StoreIsServedAndCalledOverANamedPipe()
         {
             var address = $"pipe://cytevio{Guid.NewGuid():N}/store/";

@@ -48,8 +48,8 @@ namespace cytevio.communication {
             if (verb != "PUT" && verb != "POST" && verb != "GET") {
                 throw new ArgumentException($"Unsupported Method {method}, only GET,POST and PUT are supported");
             }
-            // A new transport is made per call, so no connection is kept between sends.
-            var client = GetClient();
+            // A new transport is made per call and disposed after it, so no connection is kept between sends.
+            using var client = GetClient();
             IHttpClientResponse response = null;
             client.Headers = ctx?.RequestHeaders;
             var url = address + name;

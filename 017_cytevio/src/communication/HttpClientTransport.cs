@@ -66,6 +66,8 @@ namespace cytevio.communication {
             return new HttpClientResponse(res);
         }
 
+        public void Dispose() => client.Dispose();
+
         #endregion
     }
 }

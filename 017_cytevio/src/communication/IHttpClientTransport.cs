@@ -12,7 +12,7 @@ namespace cytevio.communication {
     /// <summary>
     /// Headers set here go with every call made through this transport.
     /// </summary>
-    public interface IHttpClientTransport {
+    public interface IHttpClientTransport : System.IDisposable {
         interfaces.IData Headers { get; set; }
 
         IHttpClientResponse Get(string url);

@@ -155,6 +155,8 @@ namespace cytevio.communication {
             return ParseResponse();
         }
 
+        public void Dispose() => stream?.Dispose();
+
         #endregion
     }
 }
