@@ -62,7 +62,7 @@ namespace DMScreens
         /// <summary>
         /// Keys that contain "|" name a database to check, and "USER", "PASS" and "SERVER" carry
         /// the connection values. Two database boxes with the same text give the same "|" key, so
-        /// Add throws.
+        /// that database is checked once.
         /// </summary>
         public Dictionary<string, string> chkDBsInfo = new Dictionary<string, string>();
         /// <summary>
@@ -266,9 +266,9 @@ namespace DMScreens
             chkDBsProgress = new Dictionary<string, string>();
             // The "|" prefix marks a key as a database to check. DBExistWorker_DoWork counts only
             // these keys, and DBExistCheck splits on "|" to recover the name.
-            chkDBsInfo.Add("|" + txtSqlETL.Text, txtSqlETL.Text);
-            chkDBsInfo.Add("|" + txtSqlGenWS.Text, txtSqlGenWS.Text);
-            chkDBsInfo.Add("|" + txtSqlETLData.Text, txtSqlETLData.Text);
+            chkDBsInfo["|" + txtSqlETL.Text] = txtSqlETL.Text;
+            chkDBsInfo["|" + txtSqlGenWS.Text] = txtSqlGenWS.Text;
+            chkDBsInfo["|" + txtSqlETLData.Text] = txtSqlETLData.Text;
             chkDBsInfo.Add("USER", txtSqlUsername.Text);
             chkDBsInfo.Add("PASS", txtSqlPassword.Password);
             chkDBsInfo.Add("SERVER", txtSqlServer.Text);
