@@ -48,6 +48,24 @@ namespace comhp.Tests
 			Assert.True(account.getIntegration());
 		}
 
+		// The uniqueness check fails for a reason other than a taken number.
+		private sealed class TaskWithFailingCheck : com.hp.idk.rep.DataExchangeBatchTask
+		{
+			public TaskWithFailingCheck() => afterCreate();
+			protected override void setDefaultOrderingAttribute(long l) { }
+			public override bool checkUniqueValue(long attributeId, object obj) => throw new java.lang.RuntimeException("database down");
+		}
+
+		[Fact]
+		public void OrderNumberCheckFailureIsReported()
+		{
+			TaskWithFailingCheck task = new TaskWithFailingCheck();
+			java.util.Hashtable setters = (java.util.Hashtable)typeof(AppEntity).GetField("setMethods", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(task);
+			SpecificSet ordering = (SpecificSet)setters.get(AppOIDPool.getOID(281484122915561L));
+			java.lang.RuntimeException e = Assert.Throws<java.lang.RuntimeException>(() => ordering.set(new java.lang.Integer(5)));
+			Assert.Equal("database down", e.getMessage());
+		}
+
 		// Pauses until resumed; a cancel is then pending.
 		private sealed class PausedParent : java.lang.Object, IAppCancelable
 		{

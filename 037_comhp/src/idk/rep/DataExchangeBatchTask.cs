@@ -59,10 +59,11 @@ namespace com.hp.idk.rep
 				{
 					unique = checkUniqueValue(281484122915561L, value);
 				}
-				catch (global::System.Exception) 
+				catch (global::com.hp.ifc.rep.AppException ex) when (ex.getId() == 71368L) 
 				{
-					// When the uniqueness check throws, the next number up is tried through
-					// setValue, which can run this method again and keep stepping up from there.
+					// When the uniqueness check finds the number taken (its message 71368), the next
+					// number up is tried through setValue, which can run this method again and keep
+					// stepping up from there. Any other failure of the check is thrown on.
 					setValue(281484122915561L, new global::java.lang.Integer(((global::java.lang.Integer)value).intValue() + 1));
 					return;
 				}

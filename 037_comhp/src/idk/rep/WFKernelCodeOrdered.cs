@@ -10,9 +10,10 @@ namespace com.hp.idk.rep
 		public const System.String REVISION = "$Revision: 3 $";
 		
 		/// <summary>
-		/// Non-Integer values are ignored. A unique value is stored. If the uniqueness check
-		/// throws, the set is retried with value+1 through setValue, so a taken 5 tries 6, then 7,
-		/// and so on until a free one is found.
+		/// Non-Integer values are ignored. A unique value is stored. If the uniqueness check finds
+		/// the value taken (message 71368), the set is retried with value+1 through setValue, so a
+		/// taken 5 tries 6, then 7, and so on until a free one is found; any other failure of the
+		/// check is thrown on.
 		/// </summary>
 		private void  setOrdering(System.Object b)
 		{
@@ -23,7 +24,7 @@ namespace com.hp.idk.rep
 				{
 					unique = checkUniqueValue(281481141616857L, b);
 				}
-				catch (System.Exception)
+				catch (com.hp.ifc.rep.AppException ex) when (ex.getId() == 71368L)
 				{
 					long l = 281481141616857L;
 					setValue(l, new java.lang.Integer(((java.lang.Integer) b).intValue() + 1));
