@@ -38,6 +38,24 @@ namespace comhp.Tests
 		}
 
 		[Fact]
+		public void HashMapWithANullKeyLoadsBackWhatItSaved()
+		{
+			AppHashMap map = new AppHashMap();
+			map.put(null, null);
+			map.put("a", "1");
+			java.io.ByteArrayOutputStream bytes = new java.io.ByteArrayOutputStream();
+			com.hp.ifc.io.AppDataStream output = new com.hp.ifc.io.AppDataStream(bytes);
+			map.save(output);
+			com.hp.ifc.io.AppStreamer.writeValue(output, "after");
+			output.flush();
+			com.hp.ifc.io.AppDataStream input = new com.hp.ifc.io.AppDataStream(new java.io.ByteArrayInputStream(bytes.toByteArray()));
+			AppHashMap back = new AppHashMap();
+			back.load(input);
+			Assert.Equal("1", back.get("a"));
+			Assert.Equal("after", com.hp.ifc.io.AppStreamer.readValue(input));
+		}
+
+		[Fact]
 		public void ClonedLinkedTableKeepsItsOwnKeys()
 		{
 			AppLinkedHashTable table = new AppLinkedHashTable();

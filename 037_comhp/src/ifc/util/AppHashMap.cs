@@ -291,12 +291,9 @@ public class AppHashMap : java.util.Dictionary, com.hp.ifc.io.IAppPersistable {
    while(d.hasMoreElements()) {
     b = d.nextElement();
     c = get(b);
-    // A pair is skipped only when both the key and the value are null. In that case fewer pairs
-    // are written than the count written first.
-    if(b != null || c != null) {
-     com.hp.ifc.io.AppStreamer.writeValue(iads, b);
-     com.hp.ifc.io.AppStreamer.writeValue(iads, c);
-    }
+    // Every pair is written, as many as the count written first; load skips a null key.
+    com.hp.ifc.io.AppStreamer.writeValue(iads, b);
+    com.hp.ifc.io.AppStreamer.writeValue(iads, c);
    }
   }
  }
