@@ -58,6 +58,13 @@ namespace comhp.Tests
 		}
 
 		[Fact]
+		public void MemoryStreamOverPartOfAnArrayHoldsThatPart()
+		{
+			Assert.Equal(new byte[] { 4, 5 }, new AppMemoryStream(new byte[] { 1, 2, 3, 4, 5 }, 3, 2).toByteArray());
+			Assert.Throws<java.lang.RuntimeException>(() => new AppMemoryStream(new byte[] { 1, 2, 3, 4 }, 1, 4));
+		}
+
+		[Fact]
 		public void UnknownTagIsRefused()
 		{
 			AppStreamException e = Assert.Throws<AppStreamException>(() => AppStreamer.readValue(Reader(new byte[] { (byte)'?' })));

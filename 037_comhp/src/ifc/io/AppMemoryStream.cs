@@ -50,13 +50,12 @@ namespace com.hp.ifc.io
 			{
 				throw new global::java.lang.RuntimeException("buf can not be null.");
 			}
-			// i2 is checked against barr.Length as an end index, not a count, yet initbuf adds it
-			// to origin, so with i1 > 0 length can pass the array's end.
-			if (i1 < 0 || i1 > i2)
+			// i2 is a count from i1, as initbuf adds it to origin; both must stay inside barr.
+			if (i1 < 0 || i2 < 0)
 			{
 				throw new global::java.lang.RuntimeException("Illegal argument: out of bounds.");
 			}
-			if (i2 > barr.Length)
+			if (barr.Length - i1 < i2)
 			{
 				throw new global::java.lang.RuntimeException("Invalid readcount.");
 			}
