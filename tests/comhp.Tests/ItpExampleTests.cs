@@ -53,6 +53,14 @@ namespace comhp.Tests
 		}
 
 		[Fact]
+		public void SessionOnAServerNameWithoutPortUsesTheDefaultPort()
+		{
+			com.hp.ifc.api.ApiORB.addSession(41, "localhost");
+			java.lang.Class type = IKVM.Runtime.ClassLiteral<com.hp.ifc.apiserver.ps.IApiServerSession>.Value;
+			Assert.Same(AppORB.proxyOf(type, new com.hp.ifc.net.AppURL("ITP", "localhost", AppItpRequest.DEFAULT_PORT)), com.hp.ifc.api.ApiORB.proxyOf(41, type));
+		}
+
+		[Fact]
 		public void ServerAnswersAfterIdlingPastTheAcceptTimeout()
 		{
 			int port = FreePort();

@@ -26,12 +26,17 @@ namespace com.hp.ifc.api
 
         public static void addSession(int sessionId, string ipPort)
         {
-            // Splits at the first colon, so the text must contain one; without it IndexOf gives -1
-            // and Substring throws. A port that is not numeric fails in parseInt.
-            string ip = ipPort.Substring(0, ipPort.IndexOf(':'));
-            string port = ipPort.Substring(ipPort.IndexOf(':') + 1);
+            // Reads the server name as ApiSession does: none means the default server address; with
+            // no colon, or one in first place, the whole text is the host and the port is 30999.
+            // A port that is not numeric fails in parseInt.
+            if (ipPort == null) {
+                sessions.put(new Integer(sessionId), AppORB.getDefaultServerAddress());
+                return;
+            }
+            int colon = ipPort.IndexOf(':');
+            string ip = colon > 0 ? ipPort.Substring(0, colon) : ipPort;
             try {
-                AppURL url = new AppURL("ITP", ip, Integer.parseInt(port));
+                AppURL url = new AppURL("ITP", ip, colon > 0 ? Integer.parseInt(ipPort.Substring(colon + 1)) : com.hp.ifc.net.itp.AppItpRequest.DEFAULT_PORT);
                 // Re-adding an existing id replaces its address.
                 sessions.put(new Integer(sessionId), url);
             } catch (java.net.UnknownHostException uhe) {
