@@ -159,11 +159,11 @@ namespace com.hp.ifc.wf
 					currentValue.moveNext();
 				}
 			}
+			// Puts the filter back after the search; listeners hear of a removed row only when
+			// refresh is allowed.
+			currentValue.setFilter(currentFilter.getFilter());
 			if (bRefreshAllowed)
 			{
-				// Puts the filter back after the search; this happens only when refresh is
-				// allowed, otherwise the recordset stays unfiltered.
-				currentValue.setFilter(currentFilter.getFilter());
 				if (rowKept == 0)
 				{
 					notifyListeners((IAppEntitySet)this, 64, (object)null);
