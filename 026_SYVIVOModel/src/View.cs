@@ -600,6 +600,8 @@ namespace SYVIVO.Model
                 value = null;
 
             _bag[_layout.GetIndex(fieldName)] = value;
+            if (oldName != null)
+                this.Root.RenameView(this, oldName, new HashSet<View>());
 
             if (PropertyChanged != null)
             {
@@ -634,12 +636,12 @@ namespace SYVIVO.Model
             if (handled.Contains(this))
                 return;
             handled.Add(this);
-            if (this.V.ContainsValue(view))
+            if (this._bag.IsArray && this.V.ContainsValue(view))
             {
                 this.V.Remove(oldName);
                 this.V[view["Name"]] = view;
             }
-            foreach (View v in view.V.Values)
+            foreach (View v in this.V.Values)
             {
                 v.RenameView(view, oldName, handled);
             }

@@ -573,6 +573,9 @@ namespace SYVIVO.Model {
                 }
             }
             _bag[_layout.GetIndex(fieldName)] = value;
+            if (oldKey != null) {
+                this.Root.RenameView(this, oldKey, new HashSet<View>());
+            }
             if (PropertyChanged != null) {
                 PropertyChanged(this, new PropertyChangedEventArgs(fieldName));
                 // Also raised as Item[name] so that bindings through the string indexer refresh.
@@ -585,17 +588,17 @@ namespace SYVIVO.Model {
         }
 
         /// <summary>
-        /// Re-keys view in this View's V under its current Name, then continues into view's
-        /// children. handled stops repeats and cycles.
+        /// Re-keys view in this array View's V under its current Name, then continues into this
+        /// View's children. handled stops repeats and cycles.
         /// </summary>
         void RenameView(View view, string oldName, HashSet<View> handled) {
             if (handled.Contains(this)) { return; }
             handled.Add(this);
-            if (this.V.ContainsValue(view)) {
+            if (this._bag.IsArray && this.V.ContainsValue(view)) {
                 this.V.Remove(oldName);
                 this.V[view["Name"]] = view;
             }
-            foreach (var val in view.V.Values) {
+            foreach (var val in this.V.Values) {
                 val.RenameView(view, oldName, handled);
             }
         }

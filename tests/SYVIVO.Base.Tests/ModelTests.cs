@@ -109,6 +109,21 @@ namespace SYVIVO.Base.Tests
         }
 
         [Fact]
+        public void Renaming_an_array_element_rekeys_it_in_its_parent()
+        {
+            var part = new Bag(new object[] { new Layout("Part", "Name"), "a" }, false);
+            var bag = new Bag(new object[] { new Layout("Box", "Name", "Parts"), "b1", new Bag(new object[] { part }, true) }, false);
+            var view = View.Create(null, bag);
+            var child = view.V["Parts"].V["a"];
+
+            child["Name"] = "b";
+
+            Assert.Same(child, view.V["Parts"].V["b"]);
+            Assert.False(view.V["Parts"].V.ContainsKey("a"));
+            Assert.Same(part, ((Bag)bag[2])[0]);
+        }
+
+        [Fact]
         public void NodePath_splits_divides_and_pops_segments()
         {
             var path = new global::Base.Service.Services.NodePath("/con//7/dbo/");
