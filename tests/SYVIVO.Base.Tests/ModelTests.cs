@@ -69,6 +69,18 @@ namespace SYVIVO.Base.Tests
         }
 
         [Fact]
+        public void Filtering_integer_fields_with_Greater_compares_numbers()
+        {
+            var small = new Bag(new object[] { new Layout("Part", "Name", "Size"), "s", 5 }, false);
+            var big = new Bag(new object[] { new Layout("Part", "Name", "Size"), "b", 10 }, false);
+            var bag = new Bag(new object[] { new Layout("Box", "Parts"), new Bag(new object[] { small, big }, true) }, false);
+
+            var parts = (Bag)bag.DeepClone(new ObjectFilter { AttributePath = "Parts/Size", Operator = ObjectFilterOperator.Greater, Value = 9 })[1];
+
+            Assert.Equal("b", ((Bag)Assert.Single(parts.ItemsArray))[1]);
+        }
+
+        [Fact]
         public void Invocation_xml_round_trip_keeps_password_and_defaults()
         {
             var inv = new Invocation { Name = "orders", Password = "secret", WriteOutput = false, Timeout = 60 };

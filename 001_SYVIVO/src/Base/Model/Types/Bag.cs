@@ -571,14 +571,15 @@ namespace Base.Model.Types
             return retVal.ToArray();
         }
 
-        private static bool IsFloatingPoint(object obj)
+        private static bool IsNumeric(object obj)
         {
-            return obj is float || obj is double || obj is decimal;
+            return obj is float || obj is double || obj is decimal || obj is sbyte || obj is byte || obj is short
+                || obj is ushort || obj is int || obj is uint || obj is long || obj is ulong;
         }
 
 
         /// <summary>
-        /// Values are compared as numbers if both are float, double or decimal, or if one is
+        /// Values are compared as numbers if both are integers, float, double or decimal, or if one is
         /// numeric and the other is a string that parses as a number. Otherwise they are compared
         /// as dates when AsDateTime is set, and as ordinal strings in all other cases. Invalid is
         /// returned only when a date fails to parse.
@@ -617,8 +618,8 @@ namespace Base.Model.Types
                     dstString = dstString.Replace("\n", "\r\n").Replace("\r\r\n", "\r\n");
             }
 
-            bool isSrcDouble = IsFloatingPoint(src);
-            bool isDstDouble = IsFloatingPoint(dst);
+            bool isSrcDouble = IsNumeric(src);
+            bool isDstDouble = IsNumeric(dst);
 
             double srcDouble, dstDouble;
 
@@ -630,14 +631,14 @@ namespace Base.Model.Types
                 else if (src is float)
                     srcDouble = (float)src;
                 else
-                    srcDouble = (double)src;
+                    srcDouble = Convert.ToDouble(src);
 
                 if (dst is decimal)
                     dstDouble = (double)(decimal)dst;
                 else if (dst is float)
                     dstDouble = (float)dst;
                 else
-                    dstDouble = (double)dst;
+                    dstDouble = Convert.ToDouble(dst);
 
                 if (srcDouble == dstDouble)
                     return ValueCompareResult.Equal;
@@ -656,7 +657,7 @@ namespace Base.Model.Types
                     else if (dst is float)
                         dstDouble = (float)dst;
                     else
-                        dstDouble = (double)dst;
+                        dstDouble = Convert.ToDouble(dst);
 
                     if (srcDouble == dstDouble)
                         return ValueCompareResult.Equal;
@@ -676,7 +677,7 @@ namespace Base.Model.Types
                     else if (src is float)
                         srcDouble = (float)src;
                     else
-                        srcDouble = (double)src;
+                        srcDouble = Convert.ToDouble(src);
 
                     if (srcDouble == dstDouble)
                         return ValueCompareResult.Equal;

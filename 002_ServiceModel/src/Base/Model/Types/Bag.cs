@@ -432,8 +432,9 @@ namespace Base.Model.Types {
             return ret.ToArray();
         }
 
-        static bool IsFloatingPoint(object obj) {
-            return ((obj is double) || (obj is float) || (obj is decimal));
+        static bool IsNumeric(object obj) {
+            return ((obj is double) || (obj is float) || (obj is decimal) || (obj is sbyte) || (obj is byte) || (obj is short)
+                || (obj is ushort) || (obj is int) || (obj is uint) || (obj is long) || (obj is ulong));
         }
 
         /// <summary>
@@ -470,10 +471,10 @@ namespace Base.Model.Types {
                     xdst = xdst.Replace("\n", "\r\n").Replace("\r\r\n", "\r\n");
             }
 
-            bool srcIsFloat = IsFloatingPoint(src);
-            bool dstIsFloat = IsFloatingPoint(dst);
+            bool srcIsFloat = IsNumeric(src);
+            bool dstIsFloat = IsNumeric(dst);
 
-            // Two floating values compare numerically as doubles; decimal loses precision in the
+            // Two numbers compare numerically as doubles; decimal loses precision in the
             // conversion, e.g. 0.1m against 0.1f compares unequal.
             if (srcIsFloat && dstIsFloat)  {
                 double fls;
@@ -484,7 +485,7 @@ namespace Base.Model.Types {
                 else if (src is float) {
                     fls = (float)src;
                 } else {
-                    fls = (double)src;
+                    fls = Convert.ToDouble(src);
                 }
                 if (dst is decimal) {
                     fld = (double)((decimal)dst);
@@ -492,7 +493,7 @@ namespace Base.Model.Types {
                 else if (dst is float) {
                     fld = (float)dst;
                 } else {
-                    fld = (double)dst;
+                    fld = Convert.ToDouble(dst);
                 }
 
                 if (fls == fld) {
@@ -511,7 +512,7 @@ namespace Base.Model.Types {
                 else if (dst is float) {
                     fld = (float)dst;
                 } else {
-                    fld = (double)dst;
+                    fld = Convert.ToDouble(dst);
                 }
 
                 if (fld == dsrc) {
@@ -530,7 +531,7 @@ namespace Base.Model.Types {
                 else if (src is float) {
                     fls = (float)src;
                 } else {
-                    fls = (double)src;
+                    fls = Convert.ToDouble(src);
                 }
 
                 if (fls == ddst) {
