@@ -120,6 +120,16 @@ namespace cytevio.Tests
         }
 
         [Fact]
+        public void ANonNumericArgumentFailsTheParse()
+        {
+            var layout = new List<IData> { factory.Create().Set("name", "count").Set("type", "Int32") };
+            var res = new Arguments(factory).Parse("many", layout);
+
+            Assert.True(res.Failure);
+            Assert.Contains("'many'", res.Info());
+        }
+
+        [Fact]
         public void AResultFailsOnlyOnAnError()
         {
             Assert.True(RV<int>.AsRV(MsgType.Warning, "w").Success);

@@ -31,7 +31,12 @@ namespace cytevio.data.common {
         /// <summary>
         /// More arguments are found than the enum is using, thus it become difficult to map correctly
         /// </summary>
-        ToManyArguments
+        ToManyArguments,
+
+        /// <summary>
+        /// The value cannot be converted to the type the layout gives
+        /// </summary>
+        InvalidValue
     }
 }
 #nullable restore

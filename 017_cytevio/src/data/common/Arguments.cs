@@ -239,7 +239,15 @@ namespace cytevio.data.common
 					// item to consume input.
 					while (index < args.Length)
 					{
-						var converted = Convert.ChangeType(args[index], elementType);
+						object converted;
+						try
+						{
+							converted = Convert.ChangeType(args[index], elementType);
+						}
+						catch (Exception e) when (e is FormatException || e is OverflowException)
+						{
+							return (ArgumentParseResult.InvalidValue, args[index], GetName(item));
+						}
 						list.Add(converted);
 						index++;
 					}
@@ -259,7 +267,15 @@ namespace cytevio.data.common
 					}
 					// Guid is parsed separately because Convert.ChangeType cannot convert a string
 					// to Guid.
-					var value = nonarrayType == typeof(Guid) ? Guid.Parse(args[index].ToString()) : Convert.ChangeType(args[index], nonarrayType);
+					object value;
+					try
+					{
+						value = nonarrayType == typeof(Guid) ? Guid.Parse(args[index].ToString()) : Convert.ChangeType(args[index], nonarrayType);
+					}
+					catch (Exception e) when (e is FormatException || e is OverflowException)
+					{
+						return (ArgumentParseResult.InvalidValue, args[index], GetName(item));
+					}
 					target[argName] = value;
 					index++;
 				}
@@ -344,6 +360,8 @@ namespace cytevio.data.common
 					return $"Invalid argument '{param1}', must be one of '{param2}'";
 				case ArgumentParseResult.ToManyArguments:
 					return $"Unexpected argument '{param1}' at position {param2}";
+				case ArgumentParseResult.InvalidValue:
+					return $"Invalid value '{param1}' for argument '{param2}'";
 				default:
 					return $"Unknown error: {parseResult}";
 			}
