@@ -123,6 +123,17 @@ namespace cytevio.db.sqlserver.Tests {
         }
 
         [Fact]
+        public void ADecimalColumnKeepsItsFraction() {
+            var t = NewTable();
+            var defs = new List<FieldDef> { new FieldDef("Price", typeof(decimal)) };
+            db.EnsureTable(t, defs).Check();
+
+            db.Insert(db.Prepare(DbStatementType.Insert, t, defs).Value, factory.CreateData().Set("Price", 1.25m)).Check();
+
+            Assert.Equal(1.25m, db.SingleValue<decimal>(Q($"SELECT [Price] FROM [{t}]")).Value);
+        }
+
+        [Fact]
         public void BulkInsertLoadsRows() {
             var t = NewTable();
             db.EnsureTable(t, Fields()).Check();

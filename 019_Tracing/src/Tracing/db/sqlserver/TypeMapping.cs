@@ -51,8 +51,9 @@ namespace Tracing.db.sqlserver
                 case "System.Single":
                     return "real";
                 case "System.Decimal":
-                    // SQL Server gives decimal(38) a precision of 38 and a scale of 0.
-                    return "decimal" + (addSize ? "(38)" : "");
+                    // Scale 9 keeps nine digits after the point and leaves 29 before it, as many as
+                    // a decimal can hold.
+                    return "decimal" + (addSize ? "(38, 9)" : "");
                 case "System.Guid":
                     return "uniqueidentifier";
                 case "System.String":
