@@ -27,6 +27,9 @@ namespace cytevio.store.query
 				return type + field.ToString().Replace(type, type + type) + type;
 			}
 
+			if (field is DateTime)
+				return LQ.FormatDate((DateTime)field);
+
 			return field.ToString();
 		}
 		public new object Field { get { return field; } set { field = value; } }

@@ -136,9 +136,7 @@ namespace cytevio.store.query
 
 		public virtual string FormatDate(DateTime date)
 		{
-			// The quotes are written doubled, so the date text reads as a literal when the result
-			// is embedded inside another quoted string.
-			return "''" + date.ToString("yyyy.MM.dd HH:mm:ss") + "''";
+			return TextualToken + date.ToString("yyyy.MM.dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + TextualToken;
 		}
 
 		public virtual string DefaultOwner

@@ -100,6 +100,24 @@ namespace cytevio.Tests
                 query.ToString(new LocalizedSQLServer(null, 0)));
         }
 
+        [Fact]
+        public void QueryBuilderWritesADateAsAQuotedLiteral()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fi-FI");
+            try
+            {
+                var query = QueryBuilder.Create().From("Person", "p").Select("Name")
+                    .Where().Op("p", "Born", Operator.Greater, new DateTime(2020, 1, 2, 13, 45, 0)).Done();
+
+                Assert.Contains("WHERE p.[Born] > '2020.01.02 13:45:00'", query.ToString(new LocalizedSQLServer(null, 0)));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         class Points : TPBase
         {
             public override int DefaultBlockID => 7;
