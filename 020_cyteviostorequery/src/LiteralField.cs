@@ -30,7 +30,8 @@ namespace cytevio.store.query
 			if (field is DateTime)
 				return LQ.FormatDate((DateTime)field);
 
-			return field.ToString();
+			// Numbers are written with a point, whatever the culture.
+			return Convert.ToString(field, System.Globalization.CultureInfo.InvariantCulture);
 		}
 		public new object Field { get { return field; } set { field = value; } }
 	}

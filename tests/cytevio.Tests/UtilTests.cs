@@ -118,6 +118,23 @@ namespace cytevio.Tests
             }
         }
 
+        [Fact]
+        public void QueryBuilderWritesANumberWithAPoint()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                var query = QueryBuilder.Create().From("Item", "i").Select("Name").Where().Op("i", "Price", Operator.Greater, 1.5m).Done();
+
+                Assert.Contains("WHERE i.[Price] > 1.5", query.ToString(new LocalizedSQLServer(null, 0)));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         class Points : TPBase
         {
             public override int DefaultBlockID => 7;
