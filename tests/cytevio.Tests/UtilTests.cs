@@ -39,6 +39,20 @@ namespace cytevio.Tests
         }
 
         [Fact]
+        public void CsvReaderGivesABadRowsErrorToRead()
+        {
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllText(file, "id\r\n1\r\nx\r\n");
+            File.WriteAllText(Path.ChangeExtension(file, ".meta"), "id: Int32\n");
+
+            using (var reader = new QueuedCsvReader(file, ';', new DefaultTextTransformer()))
+            {
+                Assert.True(reader.Read());
+                Assert.Throws<System.Data.DataException>(() => reader.Read());
+            }
+        }
+
+        [Fact]
         public void AColumnWithoutATypeIsReadAsText()
         {
             Assert.Equal("Ann", new DefaultTextTransformer().TransformValue("Ann", null));

@@ -88,29 +88,39 @@ namespace cytevio.util.common
             
             // The batch is 200 KB short of 20 MB: 20,971,520 − 204,800 = 20,766,720 bytes.
             processor.BatchSize = 20 * 1024 * 1024 - 200 * 1024;
-            using(var stream = File.OpenRead(fileName))
+            try
             {
-                processor.Stream = stream;
-                processor.Delimiter = sep;
-                
-                while (processor.ReadBuffer())
+                using(var stream = File.OpenRead(fileName))
                 {
-                    processor.CheckLiterals = new bool[columnCount];
-                    processor.SplitCsvBufferFullScan(1, out List<int> starts, out List<int> sizes);
-
-                    TextFileProcessor.Context ctx = processor.CreateContext(columnCount);
-                    ctx.Data = processor.InputBuffer;
-                    ctx.FieldDelimiter = sep;
-                    ctx.Offset = starts[0];
-                    ctx.Size = sizes[0];
-                    ctx.CheckLiterals = Enumerable.Range(0, columnCount).Select(x => true).ToArray();
+                    processor.Stream = stream;
+                    processor.Delimiter = sep;
                     
-                    processor.ProcessData(ctx, NewLine);
+                    while (processor.ReadBuffer())
+                    {
+                        processor.CheckLiterals = new bool[columnCount];
+                        processor.SplitCsvBufferFullScan(1, out List<int> starts, out List<int> sizes);
+
+                        TextFileProcessor.Context ctx = processor.CreateContext(columnCount);
+                        ctx.Data = processor.InputBuffer;
+                        ctx.FieldDelimiter = sep;
+                        ctx.Offset = starts[0];
+                        ctx.Size = sizes[0];
+                        ctx.CheckLiterals = Enumerable.Range(0, columnCount).Select(x => true).ToArray();
+                        
+                        processor.ProcessData(ctx, NewLine);
+                    }
                 }
             }
-
-            // Queues the end marker after the last batch.
-            Terminate();
+            catch (Exception e)
+            {
+                // A bad row ends the load; Read gives this error after the rows queued before it.
+                loaderError = e;
+            }
+            finally
+            {
+                // Queues the end marker after the last batch.
+                Terminate();
+            }
         }
 
         void NewLine(TextFileProcessor.Context ctx, ref int currentFileOffset, ref int index, ref int fieldStart)
