@@ -52,6 +52,21 @@ namespace cytevio.Tests
             }
         }
 
+        class TextCsvReader : QueuedCsvReader { public TextCsvReader(string file) : base(file, ';') { } }
+
+        [Fact]
+        public void CsvReaderWithoutATransformerGivesText()
+        {
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllText(file, "id\r\n1\r\n");
+
+            using (var reader = new TextCsvReader(file))
+            {
+                Assert.True(reader.Read());
+                Assert.Equal("1", reader.GetValue(0));
+            }
+        }
+
         [Fact]
         public void AColumnWithoutATypeIsReadAsText()
         {

@@ -157,7 +157,7 @@ namespace cytevio.util.common
                 {
                     string s = enc.GetString(data, starts[i], sizes[i]);
                     Type t = GetFieldType(i);
-                    var v = transformer.TransformValue(s, t);
+                    var v = transformer != null ? transformer.TransformValue(s, t) : s;
                     row[i] = v;
                 }
 
