@@ -97,14 +97,16 @@ namespace SYVIVO.Connector.SyllabusPlus
 				_actions = new List<Action<EventInfo>>();
 				SubscribeEvents();
 			}
-			_actions.Add(action);
+			lock (_eventTrackers)
+				_actions.Add(action);
 		}
 
 		public virtual void UnregisterAction(Action<EventInfo> action)
 		{
 			if (_actions == null)
 				return;
-			_actions.Remove(action);
+			lock (_eventTrackers)
+				_actions.Remove(action);
 			if (_actions.Count == 0)
 			{
 				lock (_eventTrackers)
@@ -196,8 +198,10 @@ namespace SYVIVO.Connector.SyllabusPlus
 				info.Type = EventInfo.ChangeType.Deleted;
 				info.Values.Add("HostKey", key);
 				info.EntityType = GetType().Name.Substring(3);
+				lock (_eventTrackers)
 				{
-					foreach (Action<EventInfo> action in _actions)
+					// The actions may all have been unregistered since the delete.
+					foreach (Action<EventInfo> action in _actions ?? Enumerable.Empty<Action<EventInfo>>())
 					{
 						try
 						{
@@ -278,9 +282,10 @@ namespace SYVIVO.Connector.SyllabusPlus
 			}
 
 			info.EntityType = GetType().Name.Substring(3);
+			lock (_eventTrackers)
 			{
 				Log("Invoking actions: " + key);
-				foreach (Action<EventInfo> action in _actions)
+				foreach (Action<EventInfo> action in _actions ?? Enumerable.Empty<Action<EventInfo>>())
 				{
 					try
 					{
