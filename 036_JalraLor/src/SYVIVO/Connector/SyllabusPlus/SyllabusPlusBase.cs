@@ -273,6 +273,9 @@ namespace SYVIVO.Connector.SyllabusPlus
 				}
 				_eventTrackers.Remove(key);
 			}
+			// UnregisterAction has cleared the trackers since this timer fired.
+			if (tracker == null)
+				return;
 
 			EventInfo info = tracker.Info;
 			object[] values = GetValues(Object);
