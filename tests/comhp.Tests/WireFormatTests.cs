@@ -65,6 +65,19 @@ namespace comhp.Tests
 		}
 
 		[Fact]
+		public void MemoryStreamFromAStreamWithoutAvailableCountHoldsAllOfIt()
+		{
+			System.IO.MemoryStream packed = new System.IO.MemoryStream();
+			using (System.IO.Compression.DeflateStream zip = new System.IO.Compression.DeflateStream(packed, System.IO.Compression.CompressionMode.Compress, true))
+			{
+				zip.Write(new byte[] { 1, 2, 3 }, 0, 3);
+			}
+			packed.Position = 0;
+			java.io.InputStream input = new java.io.InputStream.NetStream(new System.IO.Compression.DeflateStream(packed, System.IO.Compression.CompressionMode.Decompress));
+			Assert.Equal(new byte[] { 1, 2, 3 }, new AppMemoryStream(input).toByteArray());
+		}
+
+		[Fact]
 		public void UnknownTagIsRefused()
 		{
 			AppStreamException e = Assert.Throws<AppStreamException>(() => AppStreamer.readValue(Reader(new byte[] { (byte)'?' })));

@@ -447,12 +447,17 @@ namespace com.hp.ifc.io
 			}
 			try
 			{
-			    // Takes only what available() reports, possibly less than the whole stream, and
-			    // reads it once without checking how many bytes arrived.
-			    int num = @is.available();
-			    byte[] array = new byte[num];
-			    @is.read(array);
-			    initbuf(array, 0, num);
+			    // Reads to the end of the stream, as available() may report less than the whole
+			    // stream and one read may bring fewer bytes.
+			    global::java.io.ByteArrayOutputStream bytes = new global::java.io.ByteArrayOutputStream();
+			    byte[] array = new byte[4096];
+			    int num;
+			    while ((num = @is.read(array)) != -1)
+			    {
+			        bytes.write(array, 0, num);
+			    }
+			    array = bytes.toByteArray();
+			    initbuf(array, 0, array.Length);
 			    return;
 			}
 			catch (global::java.io.IOException ex)
