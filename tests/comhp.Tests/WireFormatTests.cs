@@ -78,6 +78,12 @@ namespace comhp.Tests
 		}
 
 		[Fact]
+		public void EmptyMemoryStreamGivesAnEmptyArray()
+		{
+			Assert.Empty(new AppMemoryStream().toByteArray());
+		}
+
+		[Fact]
 		public void UnknownTagIsRefused()
 		{
 			AppStreamException e = Assert.Throws<AppStreamException>(() => AppStreamer.readValue(Reader(new byte[] { (byte)'?' })));

@@ -153,7 +153,11 @@ namespace com.hp.ifc.io
 		public virtual byte[] toByteArray()
 		{
 			byte[] array = new byte[length - origin];
-			global::IKVM.Runtime.ByteCodeHelper.arraycopy_primitive_1((global::System.Array)buf, origin, (global::System.Array)array, 0, length - origin);
+			// A stream made with no size has no buffer until its first write.
+			if (buf != null)
+			{
+				global::IKVM.Runtime.ByteCodeHelper.arraycopy_primitive_1((global::System.Array)buf, origin, (global::System.Array)array, 0, length - origin);
+			}
 			return array;
 		}
 
