@@ -65,6 +65,12 @@ namespace comhp.Tests
 		}
 
 		[Fact]
+		public void AttachmentWithoutFileValidates()
+		{
+			new AppAttachment().validate(null, null, new AppAttachment("mail.txt", "/tmp/mail.txt", "text/plain"));
+		}
+
+		[Fact]
 		public void VersionTypeSuffixKeepsServicePackBuild()
 		{
 			Assert.Equal("4.5.0588.3901", new AppVersionInfo("4.5.0588.3901beta").toLongVersionString());

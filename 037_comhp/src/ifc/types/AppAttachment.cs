@@ -84,11 +84,15 @@ namespace com.hp.ifc.types
 				return ;
 			}
 			System.String str;
-			// An attachment value is checked by the full path of its file; any other value is
-			// checked by its ToString text.
+			// An attachment value is checked by the full path of its file, and one without a file,
+			// as toObject, gives nothing to check; any other value is checked by its ToString text.
 			if (obj is AppAttachment)
 			{
 				AppAttachment aAttachment = (AppAttachment) obj;
+				if (aAttachment.getFile() == null)
+				{
+					return ;
+				}
 				str = AppFile.getFullPath(aAttachment.getFile().ToString());
 			}
 			else
