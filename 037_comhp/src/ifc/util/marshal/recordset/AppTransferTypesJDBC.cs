@@ -54,8 +54,9 @@ namespace com.hp.ifc.util.marshal.recordset
 		/// <summary>
 		/// Reads each named public static int from typeLib and records it under an internal code.
 		/// getInt is given null because the fields are static. Internal codes 1 and 3 both receive
-		/// NUMERIC, and 7 receives CHAR then VARCHAR. Code 9 is never set here. A missing field or
-		/// a null typeLib ends in a RuntimeException, and only the last catch logs first.
+		/// NUMERIC, 4 (double) receives FLOAT then DOUBLE, both double precision, and 7 receives
+		/// CHAR then VARCHAR. Codes 5 and 9 are never set here. A missing field or a null typeLib
+		/// ends in a RuntimeException, and only the last catch logs first.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal virtual void initTypes()
@@ -71,7 +72,7 @@ namespace com.hp.ifc.util.marshal.recordset
 				global::java.lang.reflect.Field field4 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("FLOAT"));
 				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(4, field4.getInt(null));
 				global::java.lang.reflect.Field field5 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("DOUBLE"));
-				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(5, field5.getInt(null));
+				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(4, field5.getInt(null));
 				global::java.lang.reflect.Field field6 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("TIMESTAMP"));
 				global::com.hp.ifc.util.marshal.recordset.AppTransferTypes.setTypeDriverCode(6, field6.getInt(null));
 				global::java.lang.reflect.Field field7 = global::com.hp.ifc.util.marshal.recordset.AppTransferTypesJDBC.typeLib.getField(global::System.String.Intern("CHAR"));
