@@ -318,32 +318,32 @@ public class AppLocale : java.lang.Object
     // required for java compatibilty of attribute handler for day of week 
     public static int toDayNr( int dotNetDayOfWeek )
     {
-        // Input 0 gives Calendar.MONDAY (2) and 6 gives Calendar.SUNDAY (1), so 0 is taken as
-        // Monday here; any other input gives 0.
+        // Input 0 (DayOfWeek.Sunday) gives Calendar.SUNDAY (1) and 6 (DayOfWeek.Saturday) gives
+        // Calendar.SATURDAY (7); any other input gives 0.
         int day;
         
     	switch ( dotNetDayOfWeek )
     	{
     		case 0: 
-    			day = Calendar.MONDAY;
+    			day = Calendar.SUNDAY;
     			break;
     		case 1: 
-    		    day = Calendar.TUESDAY;
+    		    day = Calendar.MONDAY;
     		    break;
     		case 2:
-    			day = Calendar.WEDNESDAY;
+    			day = Calendar.TUESDAY;
     			break;
     		case 3:
-    			day = Calendar.THURSDAY;
+    			day = Calendar.WEDNESDAY;
     			break;
     		case 4:
-    			day = Calendar.FRIDAY;
+    			day = Calendar.THURSDAY;
     			break;
     		case 5:
-    			day = Calendar.SATURDAY;
+    			day = Calendar.FRIDAY;
     			break;
     		case 6:
-    			day = Calendar.SUNDAY;
+    			day = Calendar.SATURDAY;
     			break;
     		default:
     		    day = 0;
