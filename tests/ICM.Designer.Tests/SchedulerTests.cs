@@ -228,6 +228,34 @@ namespace ICM.Designer.Tests
         }
 
         [Fact]
+        public void OnErrorChangedWhileAllJobsAreShownChangesNoStep()
+        {
+            ScheduleJobEntity job = new ScheduleJobEntity();
+            job.JobName = "Job " + n;
+            job.Save();
+            JobGroupCollection roots = new JobGroupCollection();
+            roots.GetMulti(PredicateFactory.CompareNull(JobGroupFieldIndex.ParentGroupID));
+            JobGroupEntity group = new JobGroupEntity();
+            group.GroupNm = "Group " + n;
+            group.ParentGroupID = roots.Cast<JobGroupEntity>().Single(g => g.GroupNm == "Job flows").RowID;
+            JobGroupItemEntity item = new JobGroupItemEntity();
+            item.JobID = job.RowID;
+            group.JobGroupItems.Add(item);
+            group.Save(true);
+
+            using (ScheduleJobs f = new ScheduleJobs())
+            {
+                f.Show();
+                TreeList tree = Find<TreeList>(f, "trlGroups");
+                tree.FocusedNode = tree.FindNodeByKeyID(group.RowID);
+                tree.FocusedNode = tree.FindNodeByKeyID(roots.Cast<JobGroupEntity>().Single(g => g.GroupNm == "All Jobs").RowID);
+                // the user picks Resume in the box
+                Find<ComboBoxEdit>(f, "cboOnError").Controls.OfType<ComboBox>().Single().SelectedIndex = 1;
+            }
+            Assert.Equal(0, new JobGroupItemEntity(item.RowID).ErrorHandlingType);
+        }
+
+        [Fact]
         public void SchedulerShowsTheScheduledTaskOfAJob()
         {
             Environment.SetEnvironmentVariable("TASKSCHEDULER_STANDIN_DIR", Path.Combine(Path.GetTempPath(), "icmtasks" + n));

@@ -1640,7 +1640,8 @@ namespace ICM.GUILibrary
         private void cboOnError_SelectedIndexChanged(object sender, EventArgs e)
         {
             int rowhandle = this.viewJobs.FocusedRowHandle;
-            if (rowhandle >= 0)
+            // Only a group's list has On error values; the full job list has none.
+            if (rowhandle >= 0 && this.viewJobs.DataSource is ArrayList)
             {
                 JobGroupEntity grp = (JobGroupEntity)this.trlGroups.GetDataRecordByNode(this.trlGroups.FocusedNode);
 
