@@ -48,7 +48,9 @@ namespace ICM.GUILibrary
             storageColumn.OrderNr = displayColumn.SortIndex;
             storageColumn.GroupBy = displayColumn.GroupIndex;
             storageColumn.Filter = GetFilterString(displayColumn.FilterInfo);
-            storageColumn.WidthPercent = CalcWidthPercentage(viewWidth, displayColumn.VisibleWidth);
+            // A view without width (not yet shown) gives no percentage; the width is left as it is.
+            if (viewWidth > 0)
+                storageColumn.WidthPercent = CalcWidthPercentage(viewWidth, displayColumn.VisibleWidth);
         }
 
         public static void SaveOrUpdate(GridView view, int taskId)

@@ -50,7 +50,8 @@ namespace ICM.DataViewer
 
         /// <summary>
         /// Index fields use the grid's convention of -1 for hidden, unsorted or ungrouped. Width is
-        /// stored as a percentage so the layout can be scaled to a different view width.
+        /// stored as a percentage so the layout can be scaled to a different view width; a view
+        /// without width (not yet shown) gives no percentage, so the width is left as it is.
         /// </summary>
         private static void SaveColumn(string gridtag, int viewWidth, GridCustomizationEntity gridColumn, GridColumn column)
         {
@@ -60,7 +61,8 @@ namespace ICM.DataViewer
             gridColumn.OrderNr = column.SortIndex;
             gridColumn.GroupBy = column.GroupIndex;
             gridColumn.Filter = GetFilterString(column.FilterInfo);
-            gridColumn.WidthPercent = CalcWidthPercentage(viewWidth, column.VisibleWidth);
+            if (viewWidth > 0)
+                gridColumn.WidthPercent = CalcWidthPercentage(viewWidth, column.VisibleWidth);
 
             gridColumn.Save();
         }
@@ -76,7 +78,8 @@ namespace ICM.DataViewer
                 gridColumn.OrderNr = column.SortIndex;
                 gridColumn.GroupBy = column.GroupIndex;
                 gridColumn.Filter = GetFilterString(column.FilterInfo);
-                gridColumn.WidthPercent = CalcWidthPercentage(viewWidth, column.VisibleWidth);
+                if (viewWidth > 0)
+                    gridColumn.WidthPercent = CalcWidthPercentage(viewWidth, column.VisibleWidth);
 
                 gridColumn.Save();
             }
