@@ -246,8 +246,8 @@ namespace SYVIVO.Connector.SyllabusPlus.Generated
 				// keeps its current value for that field instead of having it overwritten.
 				if (object.Equals(values[ifields], SyllabusSpecialField.Null))
 					continue;
-				// Any failure while setting one field, such as a bad cast, a parse error or a
-				// lookup that FindObject cannot resolve, is kept here. The remaining fields
+				// Any failure while setting one field, such as a bad cast or a parse error, is
+				// kept here (a host key that FindObject cannot resolve sets none). The remaining fields
 				// are still applied, so a module can end up partly updated, and the first
 				// failure is then thrown.
 				try
