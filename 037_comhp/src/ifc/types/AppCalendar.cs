@@ -62,7 +62,15 @@ namespace com.hp.ifc.types
 				{
 				}
 			}
-			cal.setTime(global::java.text.DateFormat.getDateInstance().parse(text));
+			try
+			{
+				cal.setTime(global::java.text.DateFormat.getDateInstance().parse(text));
+			}
+			catch (global::java.text.ParseException ex)
+			{
+				// Unchecked, as AppAbstractDate.toObject then goes on to the display format.
+				throw new global::java.lang.IllegalArgumentException(ex.getMessage());
+			}
 		}
 
 		/// <summary>From .NET ticks of the wall-clock time in the default zone.</summary>
