@@ -113,6 +113,21 @@ namespace SP.Agent.Tests
             Assert.Equal(0, b.AssociatedTags.Count);
         }
 
+        [Fact]
+        public void RelationsReadWithAHostKeyFilterKeepToTheFilteredEntities()
+        {
+            College college = College;
+            foreach (string key in new[] { "A", "B", "C" })
+                college.CreateTag().HostKey = key;
+            var fields = new List<string> { "FromKey", "ToKey" };
+            Relations(Command.CreateRelations, Open("Tag", fields, true), "Tag_AssociatedTags", new[] { "A", "A" }, new[] { "B", "C" });
+            string session = Worker.Do.Execute<SyllabusObjectSession>(Command.Open, new Tuple<string, List<string>, bool, string, string, bool, bool>(
+                "Tag", fields, true, progId, "[HostKey] <> 'C'", false, false)).SessionID;
+
+            List<object[]> rows = Worker.Do.Execute<List<object[]>>(Command.ReadRelations, new Tuple<string, string>(session, "Tag_AssociatedTags"));
+            Assert.Equal(new[] { new object[] { "A", "B" } }, rows.Where(r => r != null));
+        }
+
         private string[] Staff(string activity)
         {
             IActivity a = College.Activities.Find(activity, "", "")[1];

@@ -122,14 +122,18 @@ namespace SP.Agent
 
                     var fromKey = (string)values[0];
                     var toKey = (string)values[1];
+                    string fromHostKey = null, toHostKey = null;
+                    // A host key filter reaches the relation only through the key maps: skip links to entities outside it.
+                    if (fromKeyPresent && !fromKeys.TryGetValue(fromKey, out fromHostKey) || toKeyPresent && !toKeys.TryGetValue(toKey, out toHostKey))
+                        continue;
                     if (fromPresent)
                         arr[fromIdx] = fromKey;
                     if (fromKeyPresent)
-                        arr[fromKeyIdx] = fromKeys[fromKey];
+                        arr[fromKeyIdx] = fromHostKey;
                     if (toPresent)
                         arr[toIdx] = toKey;
                     if (toKeyPresent)
-                        arr[toKeyIdx] = toKeys[toKey];
+                        arr[toKeyIdx] = toHostKey;
                     for (int i = 0; i < count; i++)
                         arr[idx + i] = values[2 + i];
                     records.Add(arr);
