@@ -61,6 +61,13 @@ namespace comhp.Tests
 		}
 
 		[Fact]
+		public void AccountOnAnAddressThatCannotBeSetIsNotCreatedElsewhere()
+		{
+			java.lang.RuntimeException e = Assert.Throws<java.lang.RuntimeException>(() => com.hp.ifc.api.ApiSession.createSPAccount("localhost:3099x", new java.lang.Long(7)));
+			Assert.Contains("3099x", e.getMessage());
+		}
+
+		[Fact]
 		public void ServerAnswersAfterIdlingPastTheAcceptTimeout()
 		{
 			int port = FreePort();

@@ -186,8 +186,8 @@ namespace com.hp.ifc.api
 		{
 			try
 			{
-				// If the address cannot be set, the trace is printed and the search still goes to
-				// the default address set earlier.
+				// An address that cannot be set is rethrown unchecked with its message, so nothing
+				// goes to the default address set earlier.
 				AppORB.setDefaultServerAddress(serverAddress);
 			}
 			catch (System.Exception ex)
@@ -197,7 +197,7 @@ namespace com.hp.ifc.api
 				{
 					throw;
 				}
-				Throwable.instancehelper_printStackTrace(mapped);
+				throw new RuntimeException(Throwable.instancehelper_toString(mapped));
 			}
 			IApiServerSession iApiServerSession = (IApiServerSession)AppORB.proxyOf(IKVM.Runtime.ClassLiteral<IApiServerSession>.Value);
 			return iApiServerSession.searchPerson(firstName, lastName, email, accountName);
@@ -216,7 +216,7 @@ namespace com.hp.ifc.api
 				{
 					throw;
 				}
-				Throwable.instancehelper_printStackTrace(mapped);
+				throw new RuntimeException(Throwable.instancehelper_toString(mapped));
 			}
 			IApiServerSession iApiServerSession = (IApiServerSession)AppORB.proxyOf(IKVM.Runtime.ClassLiteral<IApiServerSession>.Value);
 			return iApiServerSession.verifySPAccount(personId);
@@ -235,7 +235,7 @@ namespace com.hp.ifc.api
 				{
 					throw;
 				}
-				Throwable.instancehelper_printStackTrace(mapped);
+				throw new RuntimeException(Throwable.instancehelper_toString(mapped));
 			}
 			IApiServerSession iApiServerSession = (IApiServerSession)AppORB.proxyOf(IKVM.Runtime.ClassLiteral<IApiServerSession>.Value);
 			iApiServerSession.createSPAccount(personId);
