@@ -81,6 +81,18 @@ namespace SYVIVO.Base.Tests
         }
 
         [Fact]
+        public void Filtering_an_array_with_an_empty_appended_slot_skips_the_slot()
+        {
+            var parts = new Bag(new object[] { new Bag(new object[] { new Layout("Part", "Name", "Size"), "b", 10 }, false) }, true);
+            parts.AppendItems(1);
+            var bag = new Bag(new object[] { new Layout("Box", "Parts"), parts }, false);
+
+            var kept = (Bag)bag.DeepClone(new ObjectFilter { AttributePath = "Parts/Size", Operator = ObjectFilterOperator.Greater, Value = 9 })[1];
+
+            Assert.Equal("b", ((Bag)Assert.Single(kept.ItemsArray))[1]);
+        }
+
+        [Fact]
         public void Invocation_xml_round_trip_keeps_password_and_defaults()
         {
             var inv = new Invocation { Name = "orders", Password = "secret", WriteOutput = false, Timeout = 60 };

@@ -507,8 +507,9 @@ namespace Base.Model.Types
         }
 
         /// <summary>
-        /// Every item is assumed to be a non-array bag whose index 0 is a Layout. An item whose
-        /// field compares as the filter requires is kept as a deep copy.
+        /// Every item other than an empty (null) slot, which is skipped, is assumed to be a
+        /// non-array bag whose index 0 is a Layout. An item whose field compares as the filter
+        /// requires is kept as a deep copy.
         /// </summary>
         private object[] GetFiltereItemsArray(Dictionary<Bag, Bag> cloned, object[] ItemsArray, ObjectFilter inObjectFilter, string name)
         {
@@ -520,6 +521,8 @@ namespace Base.Model.Types
 
             foreach (var item in ItemsArray)
             {
+                if (item == null)
+                    continue;
                 var index = ((Layout)((Bag)item)[0]).GetIndex(name);
                 var fileFldVal = ((Bag)item)[index];
                 var refFldVal = inObjectFilter.Value;

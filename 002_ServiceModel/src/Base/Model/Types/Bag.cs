@@ -367,13 +367,17 @@ namespace Base.Model.Types {
         }
 
         /// <summary>
-        /// Each element must be a record Bag whose index 0 is a Layout holding name; a non-Bag
-        /// element causes an InvalidCastException in the foreach.
+        /// Each element must be a record Bag whose index 0 is a Layout holding name, or an empty
+        /// (null) slot, which is skipped; a non-Bag element causes an InvalidCastException in the
+        /// foreach.
         /// </summary>
         private object[] GetFiltereItemsArray(Dictionary<Bag, Bag> cloned, object [] ItemsArray, ObjectFilter inObjectFilter, string name) {
             List<object> ret = new List<object>();
             var options = FieldCompareOptions.TreatEmptyAsNull;
             foreach (Bag b in ItemsArray) {
+                if (b == null) {
+                    continue;
+                }
                 // GetIndex returns -1 for an unknown name, so b[-1] throws.
                 var index = (b[0] as Layout).GetIndex(name);
                 var src = b[index];
