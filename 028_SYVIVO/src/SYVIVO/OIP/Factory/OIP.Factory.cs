@@ -88,6 +88,8 @@ namespace SYVIVO.OIP.Factory
 
 		public static List<string> GetCheckedList<T>(bool checkHideForAdmin=false) where T : class, new() {
 			List<string>list=GetList(typeof(T).Name);
+			if (list==null)
+				return null;
 			List<string>chk=new List<string> ();
 			foreach (var ob in list) {
 				if (CheckAccess<T>(ob,checkHideForAdmin))
