@@ -458,7 +458,8 @@ namespace SYVIVO.OIP.Factory.Services
 
                     //Get resultset from hosting agent (icm,history,hostdata whatever is hosting the request)
                     var req = WebRequest.Create(url);
-                    var sr = new StreamReader(req.GetResponse().GetResponseStream());
+                    using var response = req.GetResponse();
+                    using var sr = new StreamReader(response.GetResponseStream());
 
                     var fileName = "Export_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss") + "."+format;
                     var path = Path.Combine(exportFolder, fileName);
