@@ -220,7 +220,7 @@ namespace SYVIVO.OIP.Factory.Services
         /// </summary>
         /// <param name="workflowName"></param>
         /// <param name="triggerName"></param>
-        /// <param name="paramsJson"></param>
+        /// <param name="paramsJson">The workflow's parameters as a JSON object of names and values</param>
         /// <param name="sourceID"></param>
         /// <returns></returns>
         public string StartWorkflow(string workflowName, string triggerName, string paramsJson, string sourceID)
@@ -231,6 +231,9 @@ namespace SYVIVO.OIP.Factory.Services
 
             List<CmdParam> paramList = new List<CmdParam>();
 
+            if (!string.IsNullOrEmpty(paramsJson))
+                foreach (var p in JsonConvert.DeserializeObject<Dictionary<string, object>>(paramsJson))
+                    paramList.Add(new CmdParam() { Name = p.Key, Value = p.Value });
 
             paramList.Add(new CmdParam() { Name = "__synchronized", Value = false });
 
