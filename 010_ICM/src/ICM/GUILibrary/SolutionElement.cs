@@ -817,11 +817,11 @@ namespace ICM.GUILibrary
 				diagram.Sources[0].Delete();
 			}
 
-			// Removing items from Controls while the foreach is still enumerating that collection
-			// changes the collection during iteration.
-			foreach(Control designer in this.Parent.Parent.Controls)
+			// The designers are enumerated from a copy, so removing one does not skip the next;
+			// only the designers of this diagram are removed.
+			foreach(Control designer in new ArrayList(this.Parent.Parent.Controls))
             {
-				if (designer is DiagramDesigner)
+				if (designer is DiagramDesigner && ((DiagramDesigner)designer).Diagram == diagram)
 				{
 					this.Parent.Parent.Controls.Remove(designer);
 				}
