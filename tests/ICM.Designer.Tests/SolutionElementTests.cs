@@ -46,5 +46,29 @@ namespace ICM.Designer.Tests
             finally { RunMode.Admin = false; }
             Assert.Equal(new Control[] { canvas, other1, other2 }, area.Controls.Cast<Control>().ToArray());
         }
+
+        [Fact]
+        public void TaskWhoseDeleteFailsIsReportedToTheUser()
+        {
+            // a consolidation task whose mapping was never made
+            TaskEntity task = Task("Consolidation");
+            ConsolidationTaskEntity ct = new ConsolidationTaskEntity();
+            ct.TaskID = task.RowID;
+            ct.Save();
+            Panel canvas = new Panel();
+            new Panel().Controls.Add(canvas);
+            string shown = null;
+            EventHandler idle = delegate
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (box == null) return;
+                shown = box.Text;
+                box.Close();
+            };
+            Application.Idle += idle;
+            try { new SolutionElement(task) { Parent = canvas }.RequestClose(); }
+            finally { Application.Idle -= idle; RunMode.Admin = false; }
+            Assert.Equal("Error deleting Task", shown);
+        }
     }
 }

@@ -728,7 +728,7 @@ namespace ICM.GUILibrary
 					// The loop runs backwards so that deleting a step does not shift the indexes
 					// still to be visited. Only steps in the job whose ID comes from the
 					// "Favorites.Root" setting are removed. Int32.Parse throws if that setting is
-					// not a number, and the catch below then ends the delete.
+					// not a number, and the catch below then ends the delete and shows the error.
 					for (int i = Task.ScheduleStep.Count - 1; i >= 0; i--)
 					{
 						if (Task.ScheduleStep[i].JobID == favId)
@@ -752,7 +752,10 @@ namespace ICM.GUILibrary
 				Dispose();
 				Application.DoEvents();
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				MsgBox.ShowError(ex, "Error deleting Task");
+			}
 		}
 
 
