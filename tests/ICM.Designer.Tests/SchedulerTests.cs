@@ -185,6 +185,32 @@ namespace ICM.Designer.Tests
         }
 
         [Fact]
+        public void StepOptionWithACommaIsReadBackAsSaved()
+        {
+            ScheduleJobEntity job = new ScheduleJobEntity();
+            job.JobName = "Job " + n;
+            job.Save();
+            ScheduleStepEntity step = Model.Step(job, Task(repo, "Options " + n), "Import", 1, "<none>", 0);
+            ScheduleStepDetails.solutions = new SolutionCollection();
+            ScheduleStepDetails.solutions.GetMulti(null);
+            using (ScheduleStepDetails d = new ScheduleStepDetails(step))
+            {
+                d.Show();
+                Find<TextBox>(d, "txtImportRelateLevel").Text = "1,2";
+                Find<CheckBox>(d, "chkExport").Checked = true;
+                d.SaveOptions();
+            }
+            // the job's reader and the dialog, opened again
+            Assert.Equal("1,2", new ScheduleStepEntity(step.RowID).GetOptions()["MaxLevel"]);
+            using (ScheduleStepDetails d = new ScheduleStepDetails(new ScheduleStepEntity(step.RowID)))
+            {
+                d.Show();
+                Assert.Equal("1,2", Find<TextBox>(d, "txtImportRelateLevel").Text);
+                Assert.True(Find<CheckBox>(d, "chkExport").Checked);
+            }
+        }
+
+        [Fact]
         public void SchedulerListsAllJobsAndAGroupsJobsAndGroupsByName()
         {
             Environment.SetEnvironmentVariable("TASKSCHEDULER_STANDIN_DIR", Path.Combine(Path.GetTempPath(), "icmtasks" + n));

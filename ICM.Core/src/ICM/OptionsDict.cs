@@ -1,11 +1,12 @@
 // The ICM core (project code missing from the parts): the option lists stored as "Name=Value,Name=Value".
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 
 namespace ICM
 {
     /// <summary>
     /// Options of a schedule step, category ... as stored in their Options column: "Name=Value" pairs separated by
-    /// commas, "&lt;none&gt;" when empty (the form ScheduleStepDetails writes).
+    /// commas, a comma in a value doubled, "&lt;none&gt;" when empty (the form ScheduleStepDetails writes).
     /// </summary>
     public class OptionsDict : Dictionary<string, string>
     {
@@ -15,11 +16,11 @@ namespace ICM
         {
             if (string.IsNullOrEmpty(options) || options == "<none>" || options == "none")
                 return;
-            foreach (string o in options.Split(','))
+            foreach (string o in Regex.Split(options, "(?<=(?:^|[^,])(?:,,)*),(?!,)"))
             {
                 int i = o.IndexOf('=');
                 if (i < 0) continue;
-                this[o.Substring(0, i)] = o.Substring(i + 1);
+                this[o.Substring(0, i)] = o.Substring(i + 1).Replace(",,", ",");
             }
         }
 
@@ -56,7 +57,7 @@ namespace ICM
             if (Count == 0) return "<none>";
             List<string> parts = new List<string>();
             foreach (KeyValuePair<string, string> kv in this)
-                parts.Add(kv.Key + "=" + kv.Value);
+                parts.Add(kv.Key + "=" + (kv.Value ?? "").Replace(",", ",,"));
             return string.Join(",", parts.ToArray());
         }
     }

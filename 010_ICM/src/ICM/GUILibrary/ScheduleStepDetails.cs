@@ -564,7 +564,8 @@ namespace ICM.GUILibrary
                         else
                             val = c.Text;
 
-                        options += optionName + "=" + val + ",";
+                        // A comma in a value is doubled, so it is not read as the end of the option.
+                        options += optionName + "=" + val.Replace(",", ",,") + ",";
                     }
                 }
 
@@ -611,10 +612,12 @@ namespace ICM.GUILibrary
 
                 // Any failure, such as an entry without '=', ends loading silently and leaves the
                 // remaining entries unapplied.
-                string[] options = Step.Options.Split(',');
+                // A single comma ends an option, a doubled one is a comma of the value; the
+                // value is all after the first '='.
+                string[] options = System.Text.RegularExpressions.Regex.Split(Step.Options, "(?<=(?:^|[^,])(?:,,)*),(?!,)");
                 foreach (string o in options)
                 {
-                    string[] formdef = o.Split('=');
+                    string[] formdef = o.Replace(",,", ",").Split(new char[] { '=' }, 2);
 
                     string optionName = formdef[0];
                     string val = formdef[1];
