@@ -10,13 +10,16 @@ namespace ICM
     /// </summary>
     public class OptionsDict : Dictionary<string, string>
     {
+        /// <summary>The commas that end an option: single ones, not those of a doubled comma in a value.</summary>
+        public static readonly Regex Separator = new Regex("(?<=(?:^|[^,])(?:,,)*),(?!,)");
+
         public OptionsDict() { }
 
         public OptionsDict(string options)
         {
             if (string.IsNullOrEmpty(options) || options == "<none>" || options == "none")
                 return;
-            foreach (string o in Regex.Split(options, "(?<=(?:^|[^,])(?:,,)*),(?!,)"))
+            foreach (string o in Separator.Split(options))
             {
                 int i = o.IndexOf('=');
                 if (i < 0) continue;

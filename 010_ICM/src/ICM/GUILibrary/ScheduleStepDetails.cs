@@ -614,7 +614,7 @@ namespace ICM.GUILibrary
                 // remaining entries unapplied.
                 // A single comma ends an option, a doubled one is a comma of the value; the
                 // value is all after the first '='.
-                string[] options = System.Text.RegularExpressions.Regex.Split(Step.Options, "(?<=(?:^|[^,])(?:,,)*),(?!,)");
+                string[] options = OptionsDict.Separator.Split(Step.Options);
                 foreach (string o in options)
                 {
                     string[] formdef = o.Replace(",,", ",").Split(new char[] { '=' }, 2);
